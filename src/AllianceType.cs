@@ -1,0 +1,30 @@
+public enum AllianceType
+{
+    /// <summary>
+    /// Zero is Npc, not None, so an unassigned or default value reads as Npc.
+    /// </summary>
+    Npc = 0,
+    /// <summary>
+    /// 中立
+    /// </summary>
+    Neutrality = 1,
+    MajorCharacter = 2,
+    FriendMonster = 3,
+    EnemyMonster = 4,
+    FriendRemote = 5,
+    EnemyRemote = 6,
+    /// <summary>
+    /// 队友
+    /// </summary>
+    TeammateCharacter = 7,
+    /// <summary>
+    /// 敌人
+    /// </summary>
+    EnemyCharacter = 8,
+    FriendPartner = 9,
+    OthersPartner = 10,
+    /// <summary>
+    /// 无
+    /// </summary>
+    None = 11,
+}

@@ -1,0 +1,48 @@
+using NetSocket.Common;
+using NetSocket.Message;
+using NetSocket.Response;
+using com.game.module.test;
+
+namespace NetSocket.Handler
+{
+	/// <summary>
+	/// Passes the whole decoded message to the equipment data, which applies the result.
+	/// </summary>
+	public class SBlackSmithBesetHandler : IMessageHandler
+	{
+		private int _msg_id;
+		private Com.Message.obretix_wwS_BLACKSMITH_BESET _msg;
+
+		public SBlackSmithBesetHandler() : base()
+		{
+		}
+
+		public void buildMessage(byte[] data, int messageId)
+		{
+			Google.Protobuf.CodedInputStream _input = new Google.Protobuf.CodedInputStream(data);
+
+			this._msg = new Com.Message.obretix_wwS_BLACKSMITH_BESET();
+			this._msg.MergeFrom(_input);
+
+		}
+
+		public string getMessageString()
+		{
+			if (this._msg == null)
+			{
+				return string.Empty;
+			}
+			else
+			{
+				return this._msg.ToString();
+			}
+		}
+
+		public void action()
+		{
+            // All validation and UI updates happen inside the equipment data.
+            PadDataManager._buildEquip.OnBlackSmithBeset(_msg);
+        }
+	}
+
+}

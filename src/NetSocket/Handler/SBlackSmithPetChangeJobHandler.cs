@@ -1,0 +1,47 @@
+using NetSocket.Common;
+using NetSocket.Message;
+
+namespace NetSocket.Handler
+{
+	/// <summary>
+	/// Decodes the message only; action does nothing.
+	/// </summary>
+	public class SBlackSmithPetChangeJobHandler : IMessageHandler
+	{
+		private int _msg_id;
+		private Com.Message.obretix_wwS_BLACK_SMITH_PET_CHANGEJOB _msg;
+
+		public SBlackSmithPetChangeJobHandler() : base()
+		{
+		}
+
+		public void buildMessage(byte[] data, int messageId)
+		{
+			Google.Protobuf.CodedInputStream _input = new Google.Protobuf.CodedInputStream(data);
+
+			this._msg = new Com.Message.obretix_wwS_BLACK_SMITH_PET_CHANGEJOB();
+			this._msg.MergeFrom(_input);
+		}
+
+		public string getMessageString()
+		{
+			if (this._msg == null)
+			{
+				return string.Empty;
+			}
+			else
+			{
+				return this._msg.ToString();
+			}
+		}
+
+		/// <summary>
+		/// The message is ignored after decoding.
+		/// </summary>
+		public void action()
+		{
+				
+		}
+	}
+
+}

@@ -1,0 +1,47 @@
+using Google.Protobuf;
+using UnityEngine;
+using LP.ToolKits.WndManager;
+using Cross;
+using Com.Message;
+
+namespace NetSocket.Handler
+{
+	/// <summary>
+	/// Decodes a dragon reward reply; the message is only used for logging.
+	/// </summary>
+	public class SGetDragonReward : IMessageHandler
+	{
+		private int _msg_id;
+		private obretix_wwS_GET_DRAGON_REWARD _msg;
+		
+		public SGetDragonReward()
+		{
+		}
+		
+		#region IMessageHandler implementation
+		public void buildMessage(byte[] data, int messageId)
+		{
+			CodedInputStream input = new CodedInputStream(data);
+			
+			_msg = new obretix_wwS_GET_DRAGON_REWARD();
+			
+			_msg.MergeFrom(input);
+		}
+		
+		public string getMessageString()
+		{
+			if(_msg == null)
+				return string.Empty;
+			
+			return _msg.ToString();
+		}
+		
+		/// <summary>
+		/// Receiving this reply changes no game state.
+		/// </summary>
+		public void action()
+		{
+		}
+		#endregion
+	}
+}

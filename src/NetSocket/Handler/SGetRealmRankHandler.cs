@@ -1,0 +1,45 @@
+/*
+ *  gid='20'
+ *  generate C# message handler file
+ */
+using Com.Message;
+using Games;
+
+namespace NetSocket.Handler
+{
+    /// <summary>
+    /// Passes the realm ranking reply to WuXunRankResult.
+    /// </summary>
+    public class SGetRealmRankHandler : IMessageHandler
+    {
+	private int _msg_id;
+        private obretix_wwS_GET_REALM_RANK _msg = null;
+
+        public SGetRealmRankHandler()
+        {
+            
+        }
+
+        public void buildMessage(byte[] data, int messageId)
+        {
+	    _msg_id = messageId;
+            Google.Protobuf.CodedInputStream content = new Google.Protobuf.CodedInputStream(data);
+	    _msg = new obretix_wwS_GET_REALM_RANK();
+            _msg.MergeFrom(content);
+        }
+
+	public string getMessageString()
+	{
+		if (_msg == null) {
+			return string.Empty;
+		} else {
+			return _msg.ToString();
+		}
+	}
+
+	public void action()
+        {
+	    GameDataManager.rankData.WuXunRankResult(_msg);
+        }
+    }
+}

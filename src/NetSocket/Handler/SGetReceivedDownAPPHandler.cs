@@ -1,0 +1,46 @@
+using UnityEngine;
+using Com.Message;
+using Google.Protobuf;
+
+namespace NetSocket.Handler
+{
+   /// <summary>
+   /// Handles the reply that lists which app download rewards are received.
+   /// </summary>
+   public class SGetReceivedDownAPPHandler : IMessageHandler
+	{
+		int _msg_id;
+		obretix_wwS_GET_RECEIVED_DOWNAPP _msg;
+				
+		public SGetReceivedDownAPPHandler()
+		{
+		}
+
+		public void buildMessage(byte[] data, int messageId)
+		{
+			_msg_id = messageId;
+			CodedInputStream stream = new CodedInputStream(data);
+			_msg = new obretix_wwS_GET_RECEIVED_DOWNAPP();
+			_msg.MergeFrom(stream);
+		}
+
+		public string getMessageString()
+		{
+			if (_msg == null)
+			{
+				return string.Empty;
+			}
+			
+			return _msg.ToString();
+		}
+		
+	
+		//处理逻辑
+		public void  action()
+		{
+			// The whole reply goes to the game box data. Nothing is read here.
+			PadDataManager._gameboxData.GetReceivedDownAPPHandle( _msg);
+		}
+	}
+	
+}

@@ -1,0 +1,43 @@
+namespace NetSocket.Handler
+{
+	using Google.Protobuf;
+	using UnityEngine;
+	using Com.Message;
+	
+	/// <summary>
+	/// Handler for the guild log, passed whole to the clan data.
+	/// </summary>
+	public class SGuildLogHandler : IMessageHandler
+	{
+		private int _msg_id;
+		private obretix_wwS_GUILD_LOG _msg;
+		
+		public SGuildLogHandler ()
+		{
+		}
+		
+		public void action ()
+		{
+			GameDataManager.clanData.WhenGetLog (_msg);
+		}
+		
+		/// <summary>
+		/// Each call replaces the previous message.
+		/// </summary>
+		public void buildMessage (byte[] data, int messageId)
+		{
+			_msg_id = messageId;
+			CodedInputStream stream = new CodedInputStream (data);
+			_msg = new obretix_wwS_GUILD_LOG ();
+			_msg.MergeFrom (stream);
+		}
+		
+		public string getMessageString ()
+		{
+			if (_msg == null) {
+				return string.Empty;
+			}
+			return _msg.ToString ();
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using NetSocket;
+using NetSocket.Handler;
+using Google.Protobuf;
+using Com.Message;
+using UnityEngine;
+
+namespace NetSocket.Handler
+{
+	/// <summary>
+	/// Passes the guild level-up result to the clan data.
+	/// </summary>
+	public class SGuildUpLevelHandler : IMessageHandler
+	{
+		int _msg_id;
+		obretix_wwS_GUILD_UPLEVEL _msg;
+		
+		public SGuildUpLevelHandler ()
+		{
+
+		}
+		
+		public void buildMessage(byte[] data, int messageId){
+			this._msg_id = messageId;
+			
+			CodedInputStream nStream = new CodedInputStream(data);
+			
+			this._msg = new obretix_wwS_GUILD_UPLEVEL();
+			this._msg.MergeFrom(nStream);
+		}
+		
+		public string getMessageString(){
+			if(_msg == null) return string.Empty;
+			return _msg.ToString();
+		}
+		
+		public void action(){
+			GameDataManager.clanData.UpgradeResult(_msg);
+
+		}
+	}
+}

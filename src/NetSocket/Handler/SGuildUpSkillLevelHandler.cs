@@ -1,0 +1,40 @@
+using NetSocket;
+using NetSocket.Handler;
+using Google.Protobuf;
+using Com.Message;
+using UnityEngine;
+
+namespace NetSocket.Handler
+{
+	/// <summary>
+	/// Passes the guild skill level-up result to the clan data.
+	/// </summary>
+	public class SGuildUpSkillLevelHandler : IMessageHandler
+	{
+		int _msg_id;
+		obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL _msg;
+		
+		public SGuildUpSkillLevelHandler ()
+		{
+		}
+		
+		public void buildMessage(byte[] data, int messageId){
+			this._msg_id = messageId;
+			
+			CodedInputStream nStream = new CodedInputStream(data);
+			
+			this._msg = new obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL();
+			this._msg.MergeFrom(nStream);
+		}
+		
+		public string getMessageString(){
+			if(_msg == null) return string.Empty;
+			return _msg.ToString();
+		}
+		
+		public void action(){
+			GameDataManager.clanData.UpgradeSkillResult(_msg);
+
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using Google.Protobuf;
+using System;
+using NetSocket.Protocol.Module1;
+using NetSocket.Protocol;
+using Com.Message;
+
+namespace NetSocket.Handler
+{
+	/// <summary>
+	/// Handles the end of the JHPD activity; the message fields are not read.
+	/// </summary>
+	public class SJHPDActOverHandler : Handler.IMessageHandler
+	{
+		private int _msg_id;
+
+		private obretix_wwS_JHPD_ACT_OVER _msg;
+
+		public SJHPDActOverHandler(){}
+		
+		public void buildMessage(byte[] data, int messageId)
+		{
+			_msg_id = messageId;
+			
+			CodedInputStream input = new CodedInputStream(data);
+			_msg = new obretix_wwS_JHPD_ACT_OVER();
+			_msg.MergeFrom(input);
+		}
+		
+		public string getMessageString()
+		{
+			if (_msg == null) {
+				return String.Empty;
+			}
+			return _msg.ToString();
+		}
+		
+		public void action()
+		{
+			// Only the arrival of this packet matters, so the panel call takes no arguments.
+			GUIManager.CopyGuidePanel.OnJHPDActOver();
+		}
+	}
+}

@@ -1,0 +1,58 @@
+using Com.Game.Module;
+using Mogo.Util;
+using NetSocket.Handler.Helper;
+using Net_Socket.Handler.Helper;
+using Game.UI.UIComponent;
+using UnityEngine;
+
+namespace NetSocket.Handler
+{
+    /// <summary>
+    /// Player revival. Restores the player, stores the revival count and hides the death tooltips.
+    /// </summary>
+    public class SPlayerRevivalHandler : IMessageHandler
+    {
+        //服务器为我们定义的消息号
+        private int _msg_id;
+        //服务器发过来的消息，将被序列化为此类
+        private Com.Message.obretix_wwS_PLAYER_REVIVAL _msg;
+        //封装为构造函数
+        public SPlayerRevivalHandler()
+        {
+
+        }
+
+        //消息内容的反序列化，因为这个消息内容由客户端定义，所以长度未知，需要进行转化
+        public void buildMessage(byte[] data, int messageId)
+        {
+            this._msg_id = messageId;
+            //通过客户端定义的那个构造函数完成消息的反序列化
+            Google.Protobuf.CodedInputStream input = new Google.Protobuf.CodedInputStream(data);
+            _msg = new Com.Message.obretix_wwS_PLAYER_REVIVAL();
+            _msg.MergeFrom(input);
+        }
+
+        //非必须，主要用于日志打印
+        public string getMessageString()
+        {
+            if (_msg == null)
+            {
+                return string.Empty;
+            }
+            return _msg.ToString();
+        }
+
+        //从服务端收到消息应做的事情
+        public void action()
+        {
+
+            // Relive runs before the count and the tooltips change.
+            PlayController.Instance.Relive(_msg);
+            // The server's RevivalTimes overwrites the local count.
+            PlayerManager.characterInfo.RevivalTime = _msg.RevivalTimes;
+            // The death tip is hidden with empty text, then all tooltips are hidden.
+            UIToolTipManager.Instance.ToolDeathTip.Show(false, string.Empty);
+            UIToolTipManager.Instance.SetToolTipsHide();
+        }
+    }
+}

@@ -1,0 +1,44 @@
+/*
+ *  gid='10'
+ *  generate C# message handler file
+ */
+using Com.Message;
+
+namespace NetSocket.Handler
+{
+    /// <summary>
+    /// Applies a relation deletion from the server to the social data.
+    /// </summary>
+    public class SRelationDeleteHandler : IMessageHandler
+    {
+	private int _msg_id;
+        private obretix_wwS_RELATION_DELETE _msg = null;
+
+        public SRelationDeleteHandler()
+        {
+            
+        }
+
+        public void buildMessage(byte[] data, int messageId)
+        {
+	    _msg_id = messageId;
+            Google.Protobuf.CodedInputStream content = new Google.Protobuf.CodedInputStream(data);
+	    _msg = new obretix_wwS_RELATION_DELETE();
+            _msg.MergeFrom(content);
+        }
+
+	public string getMessageString()
+	{
+		if (_msg == null) {
+			return string.Empty;
+		} else {
+			return _msg.ToString();
+		}
+	}
+
+	public void action()
+        {
+	    PadDataManager._socialData.OnRelationDelete(_msg);
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+using Com.Message;
+using Google.Protobuf;
+
+namespace NetSocket.Handler
+{
+   /// <summary>
+   /// Handles the sign-in reward claim reply.
+   /// </summary>
+   public class SWelfareHallSignReceiveHandler : IMessageHandler
+	{
+		int _msg_id;
+		obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE _msg;
+				
+		/// <summary>
+		/// The message type name repeats its prefix. GetRegistAwardResult takes the whole reply and
+		/// does all reading.
+		/// </summary>
+		public SWelfareHallSignReceiveHandler()
+		{
+		}
+
+		public void buildMessage(byte[] data, int messageId)
+		{
+			_msg_id = messageId;
+			CodedInputStream stream = new CodedInputStream(data);
+			_msg = new obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE();
+			_msg.MergeFrom(stream);
+		}
+
+		public string getMessageString()
+		{
+			if (_msg == null)
+			{
+				return string.Empty;
+			}
+			
+			return _msg.ToString();
+		}
+		
+	
+		//处理逻辑
+		public void  action()
+		{
+			//签到奖励处理
+			GameDataManager.awardData.GetRegistAwardResult(_msg);
+		}
+	}
+
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+using XLua;
+using xc;
+
+public class UIToolTipEquipShow : MonoBehaviour {
+	public GuiModelBag modelParent;
+	public UILabel itemName;
+
+	public void Hide() {
+        // Deactivates the whole panel object, so its model and label hide too.
+        NGUITools.SetActive(this.gameObject, false);
+	}
+}
