@@ -111,54 +111,54 @@ namespace Com.Message {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Com.Message.CommonReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_GET_BACKPACK_LIST), global::Com.Message.S_GET_BACKPACK_LIST.Parser, new[]{ "BackPackList", "BackpackSize" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_GET_BACKPACK_LIST), global::Com.Message.C_GET_BACKPACK_LIST.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_TIDY_BACKPACK), global::Com.Message.S_TIDY_BACKPACK.Parser, new[]{ "BackPackList" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_TIDY_BACKPACK), global::Com.Message.C_TIDY_BACKPACK.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_SELL_BACKPACK_ITEM), global::Com.Message.C_SELL_BACKPACK_ITEM.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_OPEN_BACKPACK_GRID), global::Com.Message.S_OPEN_BACKPACK_GRID.Parser, new[]{ "BackpackSize" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_OPEN_BACKPACK_GRID), global::Com.Message.C_OPEN_BACKPACK_GRID.Parser, new[]{ "OpenNum" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_USE_BACKPACK_ITEM), global::Com.Message.C_USE_BACKPACK_ITEM.Parser, new[]{ "PlayerBackpackID", "Num", "Index", "GetExpCondition" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_BACKPACK_DECOMPOSE), global::Com.Message.C_BACKPACK_DECOMPOSE.Parser, new[]{ "PlayerBackpackID", "Num" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_BACKPACK_DESTORY), global::Com.Message.C_BACKPACK_DESTORY.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.PlayerBackpackMsg), global::Com.Message.PlayerBackpackMsg.Parser, new[]{ "PlayerBackpackID", "PlayerID", "ItemID", "ItemIndex", "Num", "IsBinding", "StrongLevel", "BesetMsg", "AscriptionID", "EnchantLevel", "PetChangeJobLevel", "AvoidTime", "XilianProMsg", "XilianProPreMsg", "Star", "ZizhiLevel", "PartnerLevel", "PartnerExp", "PartnerSkill", "FutiPos", "PartnerFightStatus", "PartnerRelieveTime", "WabaoMap", "WabaoPosX", "WabaoPosY", "Tizhen", "PartnerName", "AddExp" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_SYN_PLAYER_BACKPACK_PART), global::Com.Message.S_SYN_PLAYER_BACKPACK_PART.Parser, new[]{ "From", "PbList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_GET_BACKPACK_LIST), global::Com.Message.obretix_wwS_GET_BACKPACK_LIST.Parser, new[]{ "BackPackList", "BackpackSize" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_GET_BACKPACK_LIST), global::Com.Message.obretix_wwC_GET_BACKPACK_LIST.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_TIDY_BACKPACK), global::Com.Message.obretix_wwS_TIDY_BACKPACK.Parser, new[]{ "BackPackList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_TIDY_BACKPACK), global::Com.Message.obretix_wwC_TIDY_BACKPACK.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_SELL_BACKPACK_ITEM), global::Com.Message.obretix_wwC_SELL_BACKPACK_ITEM.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_OPEN_BACKPACK_GRID), global::Com.Message.obretix_wwS_OPEN_BACKPACK_GRID.Parser, new[]{ "BackpackSize" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_OPEN_BACKPACK_GRID), global::Com.Message.obretix_wwC_OPEN_BACKPACK_GRID.Parser, new[]{ "OpenNum" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_USE_BACKPACK_ITEM), global::Com.Message.obretix_wwC_USE_BACKPACK_ITEM.Parser, new[]{ "PlayerBackpackID", "Num", "Index", "GetExpCondition" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_BACKPACK_DECOMPOSE), global::Com.Message.obretix_wwC_BACKPACK_DECOMPOSE.Parser, new[]{ "PlayerBackpackID", "Num" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_BACKPACK_DESTORY), global::Com.Message.obretix_wwC_BACKPACK_DESTORY.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwPlayerBackpackMsg), global::Com.Message.obretix_wwPlayerBackpackMsg.Parser, new[]{ "PlayerBackpackID", "PlayerID", "ItemID", "ItemIndex", "Num", "IsBinding", "StrongLevel", "BesetMsg", "AscriptionID", "EnchantLevel", "PetChangeJobLevel", "AvoidTime", "XilianProMsg", "XilianProPreMsg", "Star", "ZizhiLevel", "PartnerLevel", "PartnerExp", "PartnerSkill", "FutiPos", "PartnerFightStatus", "PartnerRelieveTime", "WabaoMap", "WabaoPosX", "WabaoPosY", "Tizhen", "PartnerName", "AddExp" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART), global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART.Parser, new[]{ "From", "PbList" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.PlayerBackpackPartMsg), global::Com.Message.PlayerBackpackPartMsg.Parser, new[]{ "PlayerBackpackID", "ItemIndex", "Num" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_SYN_PLAYER_BACKPACK), global::Com.Message.S_SYN_PLAYER_BACKPACK.Parser, new[]{ "From", "BackPackList" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_SYN_PLAYER_BACKPACK_DELETE), global::Com.Message.S_SYN_PLAYER_BACKPACK_DELETE.Parser, new[]{ "From", "IdList" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_MOVE_ITEM_BAG_TO_STORAGE), global::Com.Message.C_MOVE_ITEM_BAG_TO_STORAGE.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_MOVE_ITEM_STORAGE_TO_BAG), global::Com.Message.C_MOVE_ITEM_STORAGE_TO_BAG.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_TIDY_STORAGE), global::Com.Message.C_TIDY_STORAGE.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_TIDY_STORAGE), global::Com.Message.S_TIDY_STORAGE.Parser, new[]{ "BackPackList" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_STORAGE_GET_BACKPACK_LIST), global::Com.Message.C_STORAGE_GET_BACKPACK_LIST.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_STORAGE_GET_BACKPACK_LIST), global::Com.Message.S_STORAGE_GET_BACKPACK_LIST.Parser, new[]{ "BackPackList" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_STORAGE_OPEN), global::Com.Message.C_STORAGE_OPEN.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_STORAGE_OPEN), global::Com.Message.S_STORAGE_OPEN.Parser, new[]{ "Flag" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_STORAGE_BUY), global::Com.Message.C_STORAGE_BUY.Parser, new[]{ "GridNum" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_STORAGE_BUY), global::Com.Message.S_STORAGE_BUY.Parser, new[]{ "StorageSize" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_BUY_SOLD_ITEM), global::Com.Message.C_BUY_SOLD_ITEM.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_BUY_SOLD_ITEM), global::Com.Message.S_BUY_SOLD_ITEM.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_SOLD_ITEM_INFO), global::Com.Message.C_SOLD_ITEM_INFO.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_SOLD_ITEM_INFO), global::Com.Message.S_SOLD_ITEM_INFO.Parser, new[]{ "PbList" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_SELECT_ITEM_INFO), global::Com.Message.C_SELECT_ITEM_INFO.Parser, new[]{ "PlayerID", "PlayerBackpackID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_SELECT_ITEM_INFO), global::Com.Message.S_SELECT_ITEM_INFO.Parser, new[]{ "PbMsg" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_FORGE_UPLEVEL), global::Com.Message.C_FORGE_UPLEVEL.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_FORGE_UPLEVEL), global::Com.Message.S_FORGE_UPLEVEL.Parser, new[]{ "ForgeLevel", "ForgeExp" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_SHOW_FORGE_INFO), global::Com.Message.C_SHOW_FORGE_INFO.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_SHOW_FORGE_INFO), global::Com.Message.S_SHOW_FORGE_INFO.Parser, new[]{ "ForgeLevel", "ForgeExp", "State", "ResetNum", "FinishNum", "MsgList", "ItemId", "ItemNum" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_RESET_FORGE), global::Com.Message.C_RESET_FORGE.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_RESET_FORGE), global::Com.Message.S_RESET_FORGE.Parser, new[]{ "ResetNum", "MsgList" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_FORGE_FUSION), global::Com.Message.C_FORGE_FUSION.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_FORGE_FUSION), global::Com.Message.S_FORGE_FUSION.Parser, new[]{ "RewardID", "RewardNum", "ForgeNum" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_FORGE_START), global::Com.Message.C_FORGE_START.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_FORGE_START), global::Com.Message.S_FORGE_START.Parser, new[]{ "MsgList", "State" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_GET_FORGE_REWARD), global::Com.Message.C_GET_FORGE_REWARD.Parser, new[]{ "ItemID", "ItemNum" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_GET_FORGE_REWARD), global::Com.Message.S_GET_FORGE_REWARD.Parser, new[]{ "CrucibleState" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_SHOW_DRUG_INFO), global::Com.Message.C_SHOW_DRUG_INFO.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_SHOW_DRUG_INFO), global::Com.Message.S_SHOW_DRUG_INFO.Parser, new[]{ "DrugID", "BloodPool" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_PUT_DRUG), global::Com.Message.C_PUT_DRUG.Parser, new[]{ "DrugID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_PUT_DRUG), global::Com.Message.S_PUT_DRUG.Parser, new[]{ "DrugID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_GET_BLOODPOOL_NUM), global::Com.Message.S_GET_BLOODPOOL_NUM.Parser, new[]{ "BloodNum" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK), global::Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK.Parser, new[]{ "From", "BackPackList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE), global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE.Parser, new[]{ "From", "IdList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_MOVE_ITEM_BAG_TO_STORAGE), global::Com.Message.obretix_wwC_MOVE_ITEM_BAG_TO_STORAGE.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_MOVE_ITEM_STORAGE_TO_BAG), global::Com.Message.obretix_wwC_MOVE_ITEM_STORAGE_TO_BAG.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_TIDY_STORAGE), global::Com.Message.obretix_wwC_TIDY_STORAGE.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_TIDY_STORAGE), global::Com.Message.obretix_wwS_TIDY_STORAGE.Parser, new[]{ "BackPackList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_STORAGE_GET_BACKPACK_LIST), global::Com.Message.obretix_wwC_STORAGE_GET_BACKPACK_LIST.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_STORAGE_GET_BACKPACK_LIST), global::Com.Message.obretix_wwS_STORAGE_GET_BACKPACK_LIST.Parser, new[]{ "BackPackList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_STORAGE_OPEN), global::Com.Message.obretix_wwC_STORAGE_OPEN.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_STORAGE_OPEN), global::Com.Message.obretix_wwS_STORAGE_OPEN.Parser, new[]{ "Flag" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_STORAGE_BUY), global::Com.Message.obretix_wwC_STORAGE_BUY.Parser, new[]{ "GridNum" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_STORAGE_BUY), global::Com.Message.obretix_wwS_STORAGE_BUY.Parser, new[]{ "StorageSize" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_BUY_SOLD_ITEM), global::Com.Message.obretix_wwC_BUY_SOLD_ITEM.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_BUY_SOLD_ITEM), global::Com.Message.obretix_wwS_BUY_SOLD_ITEM.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_SOLD_ITEM_INFO), global::Com.Message.obretix_wwC_SOLD_ITEM_INFO.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SOLD_ITEM_INFO), global::Com.Message.obretix_wwS_SOLD_ITEM_INFO.Parser, new[]{ "PbList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_SELECT_ITEM_INFO), global::Com.Message.obretix_wwC_SELECT_ITEM_INFO.Parser, new[]{ "PlayerID", "PlayerBackpackID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SELECT_ITEM_INFO), global::Com.Message.obretix_wwS_SELECT_ITEM_INFO.Parser, new[]{ "PbMsg" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_FORGE_UPLEVEL), global::Com.Message.obretix_wwC_FORGE_UPLEVEL.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_FORGE_UPLEVEL), global::Com.Message.obretix_wwS_FORGE_UPLEVEL.Parser, new[]{ "ForgeLevel", "ForgeExp" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_SHOW_FORGE_INFO), global::Com.Message.obretix_wwC_SHOW_FORGE_INFO.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SHOW_FORGE_INFO), global::Com.Message.obretix_wwS_SHOW_FORGE_INFO.Parser, new[]{ "ForgeLevel", "ForgeExp", "State", "ResetNum", "FinishNum", "MsgList", "ItemId", "ItemNum" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_RESET_FORGE), global::Com.Message.obretix_wwC_RESET_FORGE.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_RESET_FORGE), global::Com.Message.obretix_wwS_RESET_FORGE.Parser, new[]{ "ResetNum", "MsgList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_FORGE_FUSION), global::Com.Message.obretix_wwC_FORGE_FUSION.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_FORGE_FUSION), global::Com.Message.obretix_wwS_FORGE_FUSION.Parser, new[]{ "RewardID", "RewardNum", "ForgeNum" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_FORGE_START), global::Com.Message.obretix_wwC_FORGE_START.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_FORGE_START), global::Com.Message.obretix_wwS_FORGE_START.Parser, new[]{ "MsgList", "State" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_GET_FORGE_REWARD), global::Com.Message.obretix_wwC_GET_FORGE_REWARD.Parser, new[]{ "ItemID", "ItemNum" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_GET_FORGE_REWARD), global::Com.Message.obretix_wwS_GET_FORGE_REWARD.Parser, new[]{ "CrucibleState" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_SHOW_DRUG_INFO), global::Com.Message.obretix_wwC_SHOW_DRUG_INFO.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SHOW_DRUG_INFO), global::Com.Message.obretix_wwS_SHOW_DRUG_INFO.Parser, new[]{ "DrugID", "BloodPool" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_PUT_DRUG), global::Com.Message.obretix_wwC_PUT_DRUG.Parser, new[]{ "DrugID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_PUT_DRUG), global::Com.Message.obretix_wwS_PUT_DRUG.Parser, new[]{ "DrugID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_GET_BLOODPOOL_NUM), global::Com.Message.obretix_wwS_GET_BLOODPOOL_NUM.Parser, new[]{ "BloodNum" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.C_GET_FORGE_DIAMOND), global::Com.Message.C_GET_FORGE_DIAMOND.Parser, new[]{ "ItemID" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_GET_FORGE_DIAMOND), global::Com.Message.S_GET_FORGE_DIAMOND.Parser, null, null, null, null)
           }));
@@ -168,14 +168,14 @@ namespace Com.Message {
   }
 
   #region Messages
-  public sealed partial class S_GET_BACKPACK_LIST : pb::IMessage {
+  public sealed partial class obretix_wwS_GET_BACKPACK_LIST : pb::IMessage {
     
     /// <summary>
     /// Repeated fields expose only a getter. Callers add to or clear the existing list instead of
     /// assigning a new one. An empty list is sent as no data at all, so the receiver cannot tell it
     /// apart from a missing field.
     /// </summary>
-    public scg::IList<global::Com.Message.PlayerBackpackMsg> BackPackList {
+    public scg::IList<global::Com.Message.obretix_wwPlayerBackpackMsg> BackPackList {
       get { return backPackList_; }
     }
     
@@ -191,23 +191,23 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_GET_BACKPACK_LIST : pb::IMessage {
+  public sealed partial class obretix_wwC_GET_BACKPACK_LIST : pb::IMessage {
   }
 
-  public sealed partial class S_TIDY_BACKPACK : pb::IMessage {
+  public sealed partial class obretix_wwS_TIDY_BACKPACK : pb::IMessage {
     
     /// <summary>
     /// Holds the backpack contents after the server has reordered them.
     /// </summary>
-    public scg::IList<global::Com.Message.PlayerBackpackMsg> BackPackList {
+    public scg::IList<global::Com.Message.obretix_wwPlayerBackpackMsg> BackPackList {
       get { return backPackList_; }
     }
   }
 
-  public sealed partial class C_TIDY_BACKPACK : pb::IMessage {
+  public sealed partial class obretix_wwC_TIDY_BACKPACK : pb::IMessage {
   }
 
-  public sealed partial class C_SELL_BACKPACK_ITEM : pb::IMessage {
+  public sealed partial class obretix_wwC_SELL_BACKPACK_ITEM : pb::IMessage {
     
     /// <summary>
     /// Several entries can be sent in one request, since this field is repeated. An empty list
@@ -218,7 +218,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class S_OPEN_BACKPACK_GRID : pb::IMessage {
+  public sealed partial class obretix_wwS_OPEN_BACKPACK_GRID : pb::IMessage {
     
     /// <summary>
     /// Carries the backpack size after new grids have been opened.
@@ -231,7 +231,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_OPEN_BACKPACK_GRID : pb::IMessage {
+  public sealed partial class obretix_wwC_OPEN_BACKPACK_GRID : pb::IMessage {
     
     /// <summary>
     /// Sets how many grids to open. A value of zero is not written, so the receiver reads it as
@@ -245,7 +245,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_USE_BACKPACK_ITEM : pb::IMessage {
+  public sealed partial class obretix_wwC_USE_BACKPACK_ITEM : pb::IMessage {
     
     public int PlayerBackpackID {
       get { return playerBackpackID_; }
@@ -276,7 +276,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_BACKPACK_DECOMPOSE : pb::IMessage {
+  public sealed partial class obretix_wwC_BACKPACK_DECOMPOSE : pb::IMessage {
     
     public int PlayerBackpackID {
       get { return playerBackpackID_; }
@@ -293,7 +293,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_BACKPACK_DESTORY : pb::IMessage {
+  public sealed partial class obretix_wwC_BACKPACK_DESTORY : pb::IMessage {
     
     public int PlayerBackpackID {
       get { return playerBackpackID_; }
@@ -303,208 +303,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class PlayerBackpackMsg : pb::IMessage {
-    
-    public int PlayerBackpackID {
-      get { return playerBackpackID_; }
-      set {
-        playerBackpackID_ = value;
-      }
-    }
-    
-    public int PlayerID {
-      get { return playerID_; }
-      set {
-        playerID_ = value;
-      }
-    }
-    
-    public int ItemID {
-      get { return itemID_; }
-      set {
-        itemID_ = value;
-      }
-    }
-    
-    public int ItemIndex {
-      get { return itemIndex_; }
-      set {
-        itemIndex_ = value;
-      }
-    }
-    
-    public int Num {
-      get { return num_; }
-      set {
-        num_ = value;
-      }
-    }
-    
-    public int IsBinding {
-      get { return isBinding_; }
-      set {
-        isBinding_ = value;
-      }
-    }
-    
-    public int StrongLevel {
-      get { return strongLevel_; }
-      set {
-        strongLevel_ = value;
-      }
-    }
-    
-    /// <summary>
-    /// Each entry is an IntIntMapMsg pair, so a map travels as a repeated list of pairs rather than
-    /// a protobuf map field.
-    /// </summary>
-    public scg::IList<global::Com.Message.IntIntMapMsg> BesetMsg {
-      get { return besetMsg_; }
-    }
-    
-    public int AscriptionID {
-      get { return ascriptionID_; }
-      set {
-        ascriptionID_ = value;
-      }
-    }
-    
-    public int EnchantLevel {
-      get { return enchantLevel_; }
-      set {
-        enchantLevel_ = value;
-      }
-    }
-    
-    public int PetChangeJobLevel {
-      get { return petChangeJobLevel_; }
-      set {
-        petChangeJobLevel_ = value;
-      }
-    }
-    
-    public int AvoidTime {
-      get { return avoidTime_; }
-      set {
-        avoidTime_ = value;
-      }
-    }
-    
-    /// <summary>
-    /// XilianProMsg and XilianProPreMsg are separate lists of the same pair type. They are
-    /// registered under different field numbers, so their contents never merge.
-    /// </summary>
-    public scg::IList<global::Com.Message.IntIntMapMsg> XilianProMsg {
-      get { return xilianProMsg_; }
-    }
-    
-    public scg::IList<global::Com.Message.IntIntMapMsg> XilianProPreMsg {
-      get { return xilianProPreMsg_; }
-    }
-    
-    public int Star {
-      get { return star_; }
-      set {
-        star_ = value;
-      }
-    }
-    
-    public int ZizhiLevel {
-      get { return zizhiLevel_; }
-      set {
-        zizhiLevel_ = value;
-      }
-    }
-    
-    public int PartnerLevel {
-      get { return partnerLevel_; }
-      set {
-        partnerLevel_ = value;
-      }
-    }
-    
-    public int PartnerExp {
-      get { return partnerExp_; }
-      set {
-        partnerExp_ = value;
-      }
-    }
-    
-    /// <summary>
-    /// This is a repeated list of ints. Element order follows the wire, and duplicates are kept.
-    /// </summary>
-    public pbc::RepeatedField<int> PartnerSkill {
-      get { return partnerSkill_; }
-    }
-    
-    public int FutiPos {
-      get { return futiPos_; }
-      set {
-        futiPos_ = value;
-      }
-    }
-    
-    public int PartnerFightStatus {
-      get { return partnerFightStatus_; }
-      set {
-        partnerFightStatus_ = value;
-      }
-    }
-    
-    public int PartnerRelieveTime {
-      get { return partnerRelieveTime_; }
-      set {
-        partnerRelieveTime_ = value;
-      }
-    }
-    
-    public int WabaoMap {
-      get { return wabaoMap_; }
-      set {
-        wabaoMap_ = value;
-      }
-    }
-    
-    public int WabaoPosX {
-      get { return wabaoPosX_; }
-      set {
-        wabaoPosX_ = value;
-      }
-    }
-    
-    public int WabaoPosY {
-      get { return wabaoPosY_; }
-      set {
-        wabaoPosY_ = value;
-      }
-    }
-    
-    public int Tizhen {
-      get { return tizhen_; }
-      set {
-        tizhen_ = value;
-      }
-    }
-    
-    /// <summary>
-    /// In proto3 an empty string counts as the default value and is not written to the wire.
-    /// </summary>
-    public string PartnerName {
-      get { return partnerName_; }
-      set {
-        partnerName_ = value;
-      }
-    }
-    
-    public int AddExp {
-      get { return addExp_; }
-      set {
-        addExp_ = value;
-      }
-    }
-  }
-
-  public sealed partial class S_SYN_PLAYER_BACKPACK_PART : pb::IMessage {
+  public sealed partial class obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART : pb::IMessage {
     
     /// <summary>
     /// The same From field appears on all three sync messages, so a handler can treat them alike.
@@ -549,7 +348,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class S_SYN_PLAYER_BACKPACK : pb::IMessage {
+  public sealed partial class obretix_wwS_SYN_PLAYER_BACKPACK : pb::IMessage {
     
     public int From {
       get { return from_; }
@@ -558,12 +357,12 @@ namespace Com.Message {
       }
     }
     
-    public scg::IList<global::Com.Message.PlayerBackpackMsg> BackPackList {
+    public scg::IList<global::Com.Message.obretix_wwPlayerBackpackMsg> BackPackList {
       get { return backPackList_; }
     }
   }
 
-  public sealed partial class S_SYN_PLAYER_BACKPACK_DELETE : pb::IMessage {
+  public sealed partial class obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE : pb::IMessage {
     
     public int From {
       get { return from_; }
@@ -577,7 +376,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_MOVE_ITEM_BAG_TO_STORAGE : pb::IMessage {
+  public sealed partial class obretix_wwC_MOVE_ITEM_BAG_TO_STORAGE : pb::IMessage {
     
     public int PlayerBackpackID {
       get { return playerBackpackID_; }
@@ -587,7 +386,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_MOVE_ITEM_STORAGE_TO_BAG : pb::IMessage {
+  public sealed partial class obretix_wwC_MOVE_ITEM_STORAGE_TO_BAG : pb::IMessage {
     
     public int PlayerBackpackID {
       get { return playerBackpackID_; }
@@ -597,30 +396,30 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_TIDY_STORAGE : pb::IMessage {
+  public sealed partial class obretix_wwC_TIDY_STORAGE : pb::IMessage {
   }
 
-  public sealed partial class S_TIDY_STORAGE : pb::IMessage {
+  public sealed partial class obretix_wwS_TIDY_STORAGE : pb::IMessage {
     
-    public scg::IList<global::Com.Message.PlayerBackpackMsg> BackPackList {
+    public scg::IList<global::Com.Message.obretix_wwPlayerBackpackMsg> BackPackList {
       get { return backPackList_; }
     }
   }
 
-  public sealed partial class C_STORAGE_GET_BACKPACK_LIST : pb::IMessage {
+  public sealed partial class obretix_wwC_STORAGE_GET_BACKPACK_LIST : pb::IMessage {
   }
 
-  public sealed partial class S_STORAGE_GET_BACKPACK_LIST : pb::IMessage {
+  public sealed partial class obretix_wwS_STORAGE_GET_BACKPACK_LIST : pb::IMessage {
     
-    public scg::IList<global::Com.Message.PlayerBackpackMsg> BackPackList {
+    public scg::IList<global::Com.Message.obretix_wwPlayerBackpackMsg> BackPackList {
       get { return backPackList_; }
     }
   }
 
-  public sealed partial class C_STORAGE_OPEN : pb::IMessage {
+  public sealed partial class obretix_wwC_STORAGE_OPEN : pb::IMessage {
   }
 
-  public sealed partial class S_STORAGE_OPEN : pb::IMessage {
+  public sealed partial class obretix_wwS_STORAGE_OPEN : pb::IMessage {
     
     public int Flag {
       get { return flag_; }
@@ -630,7 +429,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_STORAGE_BUY : pb::IMessage {
+  public sealed partial class obretix_wwC_STORAGE_BUY : pb::IMessage {
     
     /// <summary>
     /// Sets how many storage grids to buy. The reply carries the resulting storage size.
@@ -643,7 +442,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class S_STORAGE_BUY : pb::IMessage {
+  public sealed partial class obretix_wwS_STORAGE_BUY : pb::IMessage {
     
     public int StorageSize {
       get { return storageSize_; }
@@ -653,7 +452,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_BUY_SOLD_ITEM : pb::IMessage {
+  public sealed partial class obretix_wwC_BUY_SOLD_ITEM : pb::IMessage {
     
     public int PlayerBackpackID {
       get { return playerBackpackID_; }
@@ -663,7 +462,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class S_BUY_SOLD_ITEM : pb::IMessage {
+  public sealed partial class obretix_wwS_BUY_SOLD_ITEM : pb::IMessage {
     
     public int PlayerBackpackID {
       get { return playerBackpackID_; }
@@ -673,17 +472,17 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_SOLD_ITEM_INFO : pb::IMessage {
+  public sealed partial class obretix_wwC_SOLD_ITEM_INFO : pb::IMessage {
   }
 
-  public sealed partial class S_SOLD_ITEM_INFO : pb::IMessage {
+  public sealed partial class obretix_wwS_SOLD_ITEM_INFO : pb::IMessage {
     
-    public scg::IList<global::Com.Message.PlayerBackpackMsg> PbList {
+    public scg::IList<global::Com.Message.obretix_wwPlayerBackpackMsg> PbList {
       get { return pbList_; }
     }
   }
 
-  public sealed partial class C_SELECT_ITEM_INFO : pb::IMessage {
+  public sealed partial class obretix_wwC_SELECT_ITEM_INFO : pb::IMessage {
     
     public int PlayerID {
       get { return playerID_; }
@@ -700,13 +499,13 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class S_SELECT_ITEM_INFO : pb::IMessage {
+  public sealed partial class obretix_wwS_SELECT_ITEM_INFO : pb::IMessage {
     
     /// <summary>
     /// A message field like this one is a reference. When it is null it is left off the wire, and a
     /// reader then gets null instead of an empty record.
     /// </summary>
-    public global::Com.Message.PlayerBackpackMsg PbMsg {
+    public global::Com.Message.obretix_wwPlayerBackpackMsg PbMsg {
       get { return pbMsg_; }
       set {
         pbMsg_ = value;
@@ -714,10 +513,10 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_FORGE_UPLEVEL : pb::IMessage {
+  public sealed partial class obretix_wwC_FORGE_UPLEVEL : pb::IMessage {
   }
 
-  public sealed partial class S_FORGE_UPLEVEL : pb::IMessage {
+  public sealed partial class obretix_wwS_FORGE_UPLEVEL : pb::IMessage {
     
     public int ForgeLevel {
       get { return forgeLevel_; }
@@ -734,10 +533,10 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_SHOW_FORGE_INFO : pb::IMessage {
+  public sealed partial class obretix_wwC_SHOW_FORGE_INFO : pb::IMessage {
   }
 
-  public sealed partial class S_SHOW_FORGE_INFO : pb::IMessage {
+  public sealed partial class obretix_wwS_SHOW_FORGE_INFO : pb::IMessage {
     
     public int ForgeLevel {
       get { return forgeLevel_; }
@@ -778,7 +577,7 @@ namespace Com.Message {
     /// This list holds the pair entries for the forge, using the same pair type as the reset and
     /// start replies.
     /// </summary>
-    public scg::IList<global::Com.Message.IntIntMapMsg> MsgList {
+    public scg::IList<global::Com.Message.obretix_wwIntIntMapMsg> MsgList {
       get { return msgList_; }
     }
     
@@ -801,10 +600,10 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_RESET_FORGE : pb::IMessage {
+  public sealed partial class obretix_wwC_RESET_FORGE : pb::IMessage {
   }
 
-  public sealed partial class S_RESET_FORGE : pb::IMessage {
+  public sealed partial class obretix_wwS_RESET_FORGE : pb::IMessage {
     
     public int ResetNum {
       get { return resetNum_; }
@@ -813,15 +612,15 @@ namespace Com.Message {
       }
     }
     
-    public scg::IList<global::Com.Message.IntIntMapMsg> MsgList {
+    public scg::IList<global::Com.Message.obretix_wwIntIntMapMsg> MsgList {
       get { return msgList_; }
     }
   }
 
-  public sealed partial class C_FORGE_FUSION : pb::IMessage {
+  public sealed partial class obretix_wwC_FORGE_FUSION : pb::IMessage {
   }
 
-  public sealed partial class S_FORGE_FUSION : pb::IMessage {
+  public sealed partial class obretix_wwS_FORGE_FUSION : pb::IMessage {
     
     public int RewardID {
       get { return rewardID_; }
@@ -845,12 +644,12 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_FORGE_START : pb::IMessage {
+  public sealed partial class obretix_wwC_FORGE_START : pb::IMessage {
   }
 
-  public sealed partial class S_FORGE_START : pb::IMessage {
+  public sealed partial class obretix_wwS_FORGE_START : pb::IMessage {
     
-    public scg::IList<global::Com.Message.IntIntMapMsg> MsgList {
+    public scg::IList<global::Com.Message.obretix_wwIntIntMapMsg> MsgList {
       get { return msgList_; }
     }
     
@@ -862,7 +661,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_GET_FORGE_REWARD : pb::IMessage {
+  public sealed partial class obretix_wwC_GET_FORGE_REWARD : pb::IMessage {
     
     public int ItemID {
       get { return itemID_; }
@@ -879,7 +678,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class S_GET_FORGE_REWARD : pb::IMessage {
+  public sealed partial class obretix_wwS_GET_FORGE_REWARD : pb::IMessage {
     
     public int CrucibleState {
       get { return crucibleState_; }
@@ -889,10 +688,10 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_SHOW_DRUG_INFO : pb::IMessage {
+  public sealed partial class obretix_wwC_SHOW_DRUG_INFO : pb::IMessage {
   }
 
-  public sealed partial class S_SHOW_DRUG_INFO : pb::IMessage {
+  public sealed partial class obretix_wwS_SHOW_DRUG_INFO : pb::IMessage {
     
     /// <summary>
     /// Repeated medicine IDs. Position in the list is kept on the wire, so index-based slot mapping
@@ -910,7 +709,7 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class C_PUT_DRUG : pb::IMessage {
+  public sealed partial class obretix_wwC_PUT_DRUG : pb::IMessage {
     
     /// <summary>
     /// Request and reply both carry the full list of medicine IDs, not a single change.
@@ -920,14 +719,14 @@ namespace Com.Message {
     }
   }
 
-  public sealed partial class S_PUT_DRUG : pb::IMessage {
+  public sealed partial class obretix_wwS_PUT_DRUG : pb::IMessage {
     
     public pbc::RepeatedField<int> DrugID {
       get { return drugID_; }
     }
   }
 
-  public sealed partial class S_GET_BLOODPOOL_NUM : pb::IMessage {
+  public sealed partial class obretix_wwS_GET_BLOODPOOL_NUM : pb::IMessage {
     
     public int BloodNum {
       get { return bloodNum_; }

@@ -91,7 +91,7 @@ namespace Com.Message {
       // property names must likewise list the fields in the order they are declared in that
       // message.
       descriptor = Google.Protobuf.Reflection.FileDescriptor.FromGeneratedCode(descriptorData,
-          new Google.Protobuf.Reflection.FileDescriptor[] { global::CommonReflection.Descriptor, },
+          new Google.Protobuf.Reflection.FileDescriptor[] { global::Com.Message.CommonReflection.Descriptor, },
           new Google.Protobuf.Reflection.GeneratedClrTypeInfo(null, new Google.Protobuf.Reflection.GeneratedClrTypeInfo[] {
             new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_BLACKSMITH_COMPOSE), global::Com.Message.obretix_wwC_BLACKSMITH_COMPOSE.Parser, new[]{ "ComposeID", "Types_", "ItemList", "Num", "IsBind" }, null, null, null),
             new Google.Protobuf.Reflection.GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_BLACKSMITH_COMPOSE), global::Com.Message.obretix_wwS_BLACKSMITH_COMPOSE.Parser, new[]{ "ComposeID", "SuccessNum", "FailNum" }, null, null, null),

@@ -31,7 +31,7 @@ namespace Com.Message {
     public static pbr::MessageDescriptor Descriptor {
       // Index 70 is this type's position among the Guild descriptor's message types; the types
       // below use 71 to 74. The order must match GuildReflection.
-      get { return global::GuildReflection.Descriptor.MessageTypes[70]; }
+      get { return global::Com.Message.GuildReflection.Descriptor.MessageTypes[70]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -255,7 +255,7 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GuildReflection.Descriptor.MessageTypes[71]; }
+      get { return global::Com.Message.GuildReflection.Descriptor.MessageTypes[71]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -375,7 +375,7 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GuildReflection.Descriptor.MessageTypes[72]; }
+      get { return global::Com.Message.GuildReflection.Descriptor.MessageTypes[72]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -521,7 +521,7 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GuildReflection.Descriptor.MessageTypes[73]; }
+      get { return global::Com.Message.GuildReflection.Descriptor.MessageTypes[73]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -698,7 +698,7 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::GuildReflection.Descriptor.MessageTypes[74]; }
+      get { return global::Com.Message.GuildReflection.Descriptor.MessageTypes[74]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,6 +1,5 @@
 using System;
 using Com.Message;
-using LitJson;
 using Google.Protobuf;
 using pb = global::Google.Protobuf;
 using pbr = global::Google.Protobuf.Reflection;

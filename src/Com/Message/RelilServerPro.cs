@@ -14,7 +14,7 @@ namespace Com.Message {
     public static pb::MessageParser<obretix_wwC_SHOW_DRAGON_HUNT_INFO> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CheckersReflection.Descriptor.MessageTypes[0]; }
+      get { return global::Com.Message.CheckersReflection.Descriptor.MessageTypes[0]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -89,7 +89,7 @@ namespace Com.Message {
     public static pbr::MessageDescriptor Descriptor {
       // The index is this message's position in the CheckersReflection descriptor. Reordering
       // messages in the schema shifts it.
-      get { return global::CheckersReflection.Descriptor.MessageTypes[1]; }
+      get { return global::Com.Message.CheckersReflection.Descriptor.MessageTypes[1]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
@@ -340,7 +340,7 @@ namespace Com.Message {
     public static pb::MessageParser<obretix_wwC_START_DRAGON_HUNT> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::CheckersReflection.Descriptor.MessageTypes[2]; }
+      get { return global::Com.Message.CheckersReflection.Descriptor.MessageTypes[2]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
