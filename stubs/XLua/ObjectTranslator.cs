@@ -108,6 +108,27 @@ return setmetatable({}, { __mode = 'v' })";
             }
         }
 
+        // Unity's value types go over as boxed copies, like any other C# value.
+        public void PushUnityEngineVector2(IntPtr L, UnityEngine.Vector2 val)
+        {
+            PushAny(L, val);
+        }
+
+        public void PushUnityEngineVector3(IntPtr L, UnityEngine.Vector3 val)
+        {
+            PushAny(L, val);
+        }
+
+        public void PushUnityEngineQuaternion(IntPtr L, UnityEngine.Quaternion val)
+        {
+            PushAny(L, val);
+        }
+
+        public void PushUnityEngineColor(IntPtr L, UnityEngine.Color val)
+        {
+            PushAny(L, val);
+        }
+
         public object GetObject(IntPtr L, int index, Type type)
         {
             return TryGet(KeraLua.Lua.FromIntPtr(L), index, type, out object value) ? value : null;
