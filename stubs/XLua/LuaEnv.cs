@@ -36,7 +36,7 @@ namespace XLua
             // In xLua a generated part of the runtime names the initer class; here it lives in the game assembly.
             foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
-                Type initer = assembly.GetType("XLua.CSObjectWrap.XLua_Gen_Initer_Register__");
+                Type initer = assembly.GetType("CSObjectWrap.XLua_Gen_Initer_Register__");
                 if (initer != null)
                     RuntimeHelpers.RunClassConstructor(initer.TypeHandle);
             }
