@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LuaDLL = XLua.LuaDLL.Lua;
 using XLua;
 using System.Collections;
 
@@ -23,27 +22,27 @@ namespace XLua
 				IntPtr L = luaEnv.L;
 				// The handler stays on the stack below the function for the whole call, so its
 				// index stays fixed no matter how many arguments follow.
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, pro_);
 				// A float is widened to a Lua number, so the script sees the same value as a
 				// double, for example 0.5f arrives as 0.5.
-				LuaDLL.lua_pushnumber(L, levelOfRate);
+				LuaDLL.Lua.lua_pushnumber(L, levelOfRate);
 				
 				// The argument count must equal the number of values pushed after the function
 				// (two here). With one result requested, Lua pads with nil when the script returns
 				// nothing and drops any extras.
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				// A result that is not a number or a numeric string reads as 0 rather than
 				// failing, so a script returning nil gives 0.
-				Int32 __gen_ret = LuaDLL.xlua_tointeger(L, errFunc + 1);
+				Int32 __gen_ret = LuaDLL.Lua.xlua_tointeger(L, errFunc + 1);
                 // Setting the top to errFunc - 1 removes the result and the error handler
                 // together, leaving the stack exactly as it was on entry. This must come after
                 // every result has been read.
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -53,19 +52,19 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, action);
-				LuaDLL.lua_pushnumber(L, delaySeconds);
+				LuaDLL.Lua.lua_pushnumber(L, delaySeconds);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				// The result is converted while it is still on the stack. Reading it after the
 				// settop below would read a slot that has already been discarded.
 				System.Collections.IEnumerator __gen_ret = (System.Collections.IEnumerator)translator.GetObject(L, errFunc + 1, typeof(System.Collections.IEnumerator));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -75,19 +74,19 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				// Vectors use the dedicated push rather than PushAny, so the script receives them
 				// through xLua's Vector3 mapping instead of as a generic boxed object.
 				translator.PushUnityEngineVector3(L, v3Target);
 				translator.PushUnityEngineVector3(L, v3Start);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
-				Int32 __gen_ret = LuaDLL.xlua_tointeger(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+				Int32 __gen_ret = LuaDLL.Lua.xlua_tointeger(L, errFunc + 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -97,19 +96,19 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				// Integer ids are pushed as Lua integers, not as floats, so table lookups keyed by
 				// integer in the script match them.
-				LuaDLL.xlua_pushinteger(L, modelId);
+				LuaDLL.Lua.xlua_pushinteger(L, modelId);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				PlayerAndEquipModel __gen_ret = (PlayerAndEquipModel)translator.GetObject(L, errFunc + 1, typeof(PlayerAndEquipModel));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -119,19 +118,19 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.PushAny(L, textAsset);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				// This reads the Lua string at that slot as raw bytes, so embedded zero bytes are
 				// kept.
-				byte[] __gen_ret = LuaDLL.lua_tobytes(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+				byte[] __gen_ret = LuaDLL.Lua.lua_tobytes(L, errFunc + 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -141,17 +140,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.PushAny(L, name);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				ArtRes __gen_ret = (ArtRes)translator.GetObject(L, errFunc + 1, typeof(ArtRes));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -161,17 +160,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, id);
+				LuaDLL.Lua.xlua_pushinteger(L, id);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				Skill __gen_ret = (Skill)translator.GetObject(L, errFunc + 1, typeof(Skill));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -181,17 +180,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, id);
+				LuaDLL.Lua.xlua_pushinteger(L, id);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				ShakeParamConfig __gen_ret = (ShakeParamConfig)translator.GetObject(L, errFunc + 1, typeof(ShakeParamConfig));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -201,17 +200,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, id);
+				LuaDLL.Lua.xlua_pushinteger(L, id);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				Rechargeinfo __gen_ret = (Rechargeinfo)translator.GetObject(L, errFunc + 1, typeof(Rechargeinfo));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -221,17 +220,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, id);
+				LuaDLL.Lua.xlua_pushinteger(L, id);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				CameraViewParamConfig __gen_ret = (CameraViewParamConfig)translator.GetObject(L, errFunc + 1, typeof(CameraViewParamConfig));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -241,17 +240,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.PushAny(L, atlasName);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				AtlasCtrlConfig __gen_ret = (AtlasCtrlConfig)translator.GetObject(L, errFunc + 1, typeof(AtlasCtrlConfig));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -261,19 +260,19 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, job);
-				LuaDLL.xlua_pushinteger(L, colorid);
+				LuaDLL.Lua.xlua_pushinteger(L, job);
+				LuaDLL.Lua.xlua_pushinteger(L, colorid);
 				
 				// Three arguments here: self plus two integers, so the count is 3.
-				int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				HeadColorConifg __gen_ret = (HeadColorConifg)translator.GetObject(L, errFunc + 1, typeof(HeadColorConifg));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -283,17 +282,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, mapid);
+				LuaDLL.Lua.xlua_pushinteger(L, mapid);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				System.Collections.Generic.List<MapCacheConfig> __gen_ret = (System.Collections.Generic.List<MapCacheConfig>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.List<MapCacheConfig>));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -303,17 +302,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, id);
+				LuaDLL.Lua.xlua_pushinteger(L, id);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				CameraCurve __gen_ret = (CameraCurve)translator.GetObject(L, errFunc + 1, typeof(CameraCurve));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -323,17 +322,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, id);
+				LuaDLL.Lua.xlua_pushinteger(L, id);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				TimeScaleCurve __gen_ret = (TimeScaleCurve)translator.GetObject(L, errFunc + 1, typeof(TimeScaleCurve));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -343,17 +342,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, type);
+				LuaDLL.Lua.xlua_pushinteger(L, type);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				LockBossCameraConfig __gen_ret = (LockBossCameraConfig)translator.GetObject(L, errFunc + 1, typeof(LockBossCameraConfig));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -363,18 +362,18 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, ID);
-				LuaDLL.xlua_pushinteger(L, Index);
+				LuaDLL.Lua.xlua_pushinteger(L, ID);
+				LuaDLL.Lua.xlua_pushinteger(L, Index);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				GuildData __gen_ret = (GuildData)translator.GetObject(L, errFunc + 1, typeof(GuildData));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -384,17 +383,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, level);
+				LuaDLL.Lua.xlua_pushinteger(L, level);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				SystemSettingConfig __gen_ret = (SystemSettingConfig)translator.GetObject(L, errFunc + 1, typeof(SystemSettingConfig));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -404,18 +403,18 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, id);
-				LuaDLL.xlua_pushinteger(L, index);
+				LuaDLL.Lua.xlua_pushinteger(L, id);
+				LuaDLL.Lua.xlua_pushinteger(L, index);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				OpenSystemPageData __gen_ret = (OpenSystemPageData)translator.GetObject(L, errFunc + 1, typeof(OpenSystemPageData));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -425,9 +424,9 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				// Each array element becomes a separate argument rather than one table. An array
 				// of two types therefore calls the script with three arguments in total, self
@@ -439,13 +438,13 @@ namespace XLua
 				
 				// The count is computed from the array length to match the loop above. With an
 				// empty array the script receives only self.
-				int __gen_error = LuaDLL.lua_pcall(L, 1 + classifyTypes.Length, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 1 + classifyTypes.Length, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				// Lua truthiness applies: only nil and false read as false, so a script returning
 				// 0 or an empty string gives true.
-				bool __gen_ret = LuaDLL.lua_toboolean(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+				bool __gen_ret = LuaDLL.Lua.lua_toboolean(L, errFunc + 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -459,15 +458,15 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
-				LuaDLL.lua_getref(L, luaReference);
-				LuaDLL.xlua_pushinteger(L, itemId);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
+				LuaDLL.Lua.lua_getref(L, luaReference);
+				LuaDLL.Lua.xlua_pushinteger(L, itemId);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
-				bool __gen_ret = LuaDLL.lua_toboolean(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+				bool __gen_ret = LuaDLL.Lua.lua_toboolean(L, errFunc + 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -477,20 +476,20 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.Push(L, type);
 				translator.Push(L, param1);
-				LuaDLL.xlua_pushinteger(L, param2);
+				LuaDLL.Lua.xlua_pushinteger(L, param2);
 				
 				// Zero results are requested, so anything the script returns is discarded and
 				// nothing is left above the handler.
-				int __gen_error = LuaDLL.lua_pcall(L, 4, 0, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 4, 0, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
-				LuaDLL.lua_settop(L, errFunc - 1);
+				LuaDLL.Lua.lua_settop(L, errFunc - 1);
 				
 			}
         }
@@ -500,18 +499,18 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 1, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				// The Lua number is a double and is narrowed to float here, so precision beyond
 				// float range or digits is lost.
-				float __gen_ret = (float)LuaDLL.lua_tonumber(L, errFunc + 1);
-                LuaDLL.lua_settop(L, errFunc - 1);
+				float __gen_ret = (float)LuaDLL.Lua.lua_tonumber(L, errFunc + 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -524,15 +523,15 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 0, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 0, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				SkillsData __gen_ret = (SkillsData)translator.GetObject(L, errFunc + 1, typeof(SkillsData));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -542,22 +541,22 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.PushAny(L, TriggerEvent);
-				LuaDLL.lua_pushnumber(L, _checkInterval);
-				LuaDLL.xlua_pushinteger(L, _triggerSingleFpsNum);
-				LuaDLL.xlua_pushinteger(L, _triggerAverageFpsNum);
+				LuaDLL.Lua.lua_pushnumber(L, _checkInterval);
+				LuaDLL.Lua.xlua_pushinteger(L, _triggerSingleFpsNum);
+				LuaDLL.Lua.xlua_pushinteger(L, _triggerAverageFpsNum);
 				// The six pushes after the function must stay in this order and match the count of
 				// 6 below, because the script receives them positionally.
-				LuaDLL.lua_pushboolean(L, _isoncecheck);
+				LuaDLL.Lua.lua_pushboolean(L, _isoncecheck);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 6, 0, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 6, 0, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
-				LuaDLL.lua_settop(L, errFunc - 1);
+				LuaDLL.Lua.lua_settop(L, errFunc - 1);
 				
 			}
         }
@@ -567,18 +566,18 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.PushAny(L, bagItem);
-				LuaDLL.lua_pushboolean(L, isShow);
-				LuaDLL.lua_pushboolean(L, isShowBtn);
+				LuaDLL.Lua.lua_pushboolean(L, isShow);
+				LuaDLL.Lua.lua_pushboolean(L, isShowBtn);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 4, 0, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 4, 0, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
-				LuaDLL.lua_settop(L, errFunc - 1);
+				LuaDLL.Lua.lua_settop(L, errFunc - 1);
 				
 			}
         }
@@ -588,24 +587,24 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.PushAny(L, suit);
 				
 				// Three results are requested, and Lua fills any the script omits with nil. They
 				// land at errFunc + 1, + 2 and + 3 in return order.
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 3, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 3, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				// The out values are assigned only after a successful call. If the script raises,
 				// the exception leaves this method before any out parameter is set.
-				cur = LuaDLL.xlua_tointeger(L, errFunc + 1);
-				total = LuaDLL.xlua_tointeger(L, errFunc + 2);
+				cur = LuaDLL.Lua.xlua_tointeger(L, errFunc + 1);
+				total = LuaDLL.Lua.xlua_tointeger(L, errFunc + 2);
 				list = (System.Collections.Generic.List<Int32>)translator.GetObject(L, errFunc + 3, typeof(System.Collections.Generic.List<Int32>));
 				// The stack is cleared only after all three results have been converted.
-				LuaDLL.lua_settop(L, errFunc - 1);
+				LuaDLL.Lua.lua_settop(L, errFunc - 1);
 				
 			}
         }
@@ -615,19 +614,19 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.PushAny(L, suit);
 				
 				// The single out value is the script's only return value, so one result is
 				// requested.
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				pro = (System.Collections.Generic.Dictionary<string, List<string>>)translator.GetObject(L, errFunc + 1, typeof(System.Collections.Generic.Dictionary<string, List<string>>));
-				LuaDLL.lua_settop(L, errFunc - 1);
+				LuaDLL.Lua.lua_settop(L, errFunc - 1);
 				
 			}
         }
@@ -637,20 +636,20 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				// The order self, position, prefab must match the script's parameter order,
 				// because Lua binds arguments by position only.
 				translator.PushUnityEngineVector3(L, pos_);
 				translator.PushAny(L, pf);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				UnityEngine.GameObject __gen_ret = (UnityEngine.GameObject)translator.GetObject(L, errFunc + 1, typeof(UnityEngine.GameObject));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -664,19 +663,19 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.PushUnityEngineVector3(L, pos_);
 				translator.PushAny(L, pf);
 				translator.PushAny(L, obj);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 4, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 4, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				UnityEngine.GameObject __gen_ret = (UnityEngine.GameObject)translator.GetObject(L, errFunc + 1, typeof(UnityEngine.GameObject));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -686,17 +685,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				translator.PushUnityEngineVector3(L, pos_);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				UnityEngine.GameObject __gen_ret = (UnityEngine.GameObject)translator.GetObject(L, errFunc + 1, typeof(UnityEngine.GameObject));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -706,20 +705,20 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
 				// Mixed pushes still go strictly in parameter order: self, integer, then two
 				// objects, for four in total.
-				LuaDLL.xlua_pushinteger(L, pemId_);
+				LuaDLL.Lua.xlua_pushinteger(L, pemId_);
 				translator.PushAny(L, holeGo_);
 				translator.PushAny(L, labelHole_);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 4, 0, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 4, 0, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
-				LuaDLL.lua_settop(L, errFunc - 1);
+				LuaDLL.Lua.lua_settop(L, errFunc - 1);
 				
 			}
         }
@@ -733,21 +732,21 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.lua_pushboolean(L, isShow);
+				LuaDLL.Lua.lua_pushboolean(L, isShow);
 				translator.PushAny(L, act);
 				translator.PushUnityEngineVector3(L, pos);
 				translator.PushAny(L, bagItems);
 				translator.PushAny(L, getItemData);
 				
 				// The count of 6 must track the pushes above if a parameter is added or removed.
-				int __gen_error = LuaDLL.lua_pcall(L, 6, 0, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 6, 0, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
-				LuaDLL.lua_settop(L, errFunc - 1);
+				LuaDLL.Lua.lua_settop(L, errFunc - 1);
 				
 			}
         }
@@ -757,17 +756,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.xlua_pushinteger(L, playerBagPackId);
+				LuaDLL.Lua.xlua_pushinteger(L, playerBagPackId);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
 				BagItem __gen_ret = (BagItem)translator.GetObject(L, errFunc + 1, typeof(BagItem));
-                LuaDLL.lua_settop(L, errFunc - 1);
+                LuaDLL.Lua.lua_settop(L, errFunc - 1);
                 return __gen_ret;
             }
         }
@@ -781,17 +780,17 @@ namespace XLua
 			lock (luaEnv.luaEnvLock)
 			{
 				IntPtr L = luaEnv.L;
-				int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+				int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
 				ObjectTranslator translator = luaEnv.translator;
-				LuaDLL.lua_getref(L, luaReference);
+				LuaDLL.Lua.lua_getref(L, luaReference);
 				translator.PushAny(L, self);
-				LuaDLL.lua_pushboolean(L, isShow);
+				LuaDLL.Lua.lua_pushboolean(L, isShow);
 				translator.PushAny(L, item);
 				
-				int __gen_error = LuaDLL.lua_pcall(L, 3, 0, errFunc);
+				int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 0, errFunc);
 				if (__gen_error != 0)
 					luaEnv.ThrowExceptionFromError(errFunc - 1);
-				LuaDLL.lua_settop(L, errFunc - 1);
+				LuaDLL.Lua.lua_settop(L, errFunc - 1);
 				
 			}
         }
