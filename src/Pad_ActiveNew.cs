@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using System.Text;
+using com.game.data.bean;
 
 public class Pad_ActiveNew : PadBase
 {

@@ -6,6 +6,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using XLua;
+using com.game.data.bean;
 
 /// <summary>
 /// Client-side bag state: config-filtered item lists, auto-sell settings, guard experience and the

@@ -1420,7 +1420,7 @@ public class Pad_BuildEquip : PadBase
             
                 if (LoadConfigManager.StrongProContainer.dict.ContainsKey(ItemConfig.SUB_TYPE + "_" + StrongLevel))
                 {
-                    T_strong_pro proConfig = LoadConfigManager.StrongProContainer.dict[ItemConfig.SUB_TYPE + "_" + StrongLevel];
+                    T_base_strong_pro proConfig = LoadConfigManager.StrongProContainer.dict[ItemConfig.SUB_TYPE + "_" + StrongLevel];
                   
                     levelOfRate=1+ (float.Parse(proConfig.PRO)/1000);
               

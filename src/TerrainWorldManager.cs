@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using System.Diagnostics;
 using AssetBundles;
-using GameData;
+using com.game.data.bean;
 using Mogo.Util;
 using com.game.manager;
 using Common.Data;

@@ -1,5 +1,4 @@
 using com.game;
-using com.game.utils;
 
 namespace com.game.data.bean
 {

@@ -1,5 +1,3 @@
-using com.game.module.bag;
-using com.game.module.user;
 
 namespace com.game.data.bean
 {

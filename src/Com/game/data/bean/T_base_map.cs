@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using com.game;
-using com.u3d.bases.loader;
-using com.u3d.bases.debug;
 namespace  com.game.data.bean
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using di;
 
 namespace com.game.data.bean{
 	/// <summary>

@@ -1,4 +1,3 @@
-using com.game.utils;
 
 namespace com.game.data.bean
 {

@@ -1,4 +1,3 @@
-using di;
 
 namespace com.game.data.bean{
 	/// <summary>
