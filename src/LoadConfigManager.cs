@@ -1,7 +1,7 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using com.game.data.bean;
+using UnityEngine;
 
 /// <summary>
 /// Holds every config table the game reads, one container per table, filled by Load when the game
@@ -11,10 +11,12 @@ using com.game.data.bean;
 public class LoadConfigManager
 {
     /// <summary>
-    /// Folder of the table files. By default the first resources/config found from the program's
-    /// folder upwards.
+    /// Folder of the table files: config/ beside StreamingAssets in the data folder.
     /// </summary>
-    public static string ConfigPath = FindConfigPath();
+    public static string ConfigPath
+    {
+        get { return Path.Combine(Path.GetDirectoryName(Application.streamingAssetsPath), "config"); }
+    }
 
     public static T_base_activeContainer ActiveContainer { get; private set; }
     public static T_base_baohu_expContainer baohuExpContainer { get; private set; }
@@ -200,19 +202,6 @@ public class LoadConfigManager
         xxyjContainer = new T_base_yijiContainer(Table("t_base_yiji"));
         ZdSkillContainer = new T_base_zd_skillContainer(Table("t_base_zd_skill"));
         ZldtContainer = new T_base_zldtContainer(Table("t_base_zldt"));
-    }
-
-    private static string FindConfigPath()
-    {
-        for (DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
-        {
-            string path = Path.Combine(dir.FullName, "resources", "config");
-            if (Directory.Exists(path))
-            {
-                return path;
-            }
-        }
-        return Path.Combine(AppContext.BaseDirectory, "resources", "config");
     }
 
     private static ByteArray Table(string name)
