@@ -12,6 +12,7 @@ public class GameManager : MonoBehaviour
     {
         Instance = this;
         DontDestroyOnLoad(gameObject);
+        LoadConfigManager.Load();
     }
 
     private void OnDestroy()
