@@ -19,5 +19,10 @@ namespace UnityEngine
         {
             Console.Error.WriteLine("Error: " + message);
         }
+
+        public static void LogErrorFormat(string format, params object[] args)
+        {
+            LogError(string.Format(format, args));
+        }
     }
 }

@@ -37,6 +37,7 @@ namespace UnityEngine
         public Transform transform { get { return (Transform)components[0]; } }
         public GameObject gameObject { get { return this; } }
         public string tag { get; set; } = "Untagged";
+        public int layer { get; set; }
         public bool activeSelf { get { return active; } }
 
         public bool activeInHierarchy

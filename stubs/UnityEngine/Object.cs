@@ -8,7 +8,7 @@ namespace UnityEngine
     {
         static int nextInstanceId;
 
-        readonly int instanceId = ++nextInstanceId;
+        int instanceId = ++nextInstanceId;
         string objectName = "";
         internal bool destroyed;
 
@@ -39,6 +39,14 @@ namespace UnityEngine
 
         public static bool operator !=(Object x, Object y) { return !(x == y); }
         public static implicit operator bool(Object exists) { return !IsNull(exists); }
+
+        // A copy of an asset (not a GameObject) under a new instance id.
+        internal virtual Object CopyAsset()
+        {
+            var copy = (Object)MemberwiseClone();
+            copy.instanceId = ++nextInstanceId;
+            return copy;
+        }
 
         // Marks the object as gone; GameObject and Component add their own teardown.
         internal virtual void DestroyNow() { destroyed = true; }
@@ -102,7 +110,7 @@ namespace UnityEngine
             GameObject source = original as GameObject ?? (original as Component)?.gameObject;
             if (source == null)
             {
-                Object copy = (Object)original.MemberwiseClone();
+                Object copy = original.CopyAsset();
                 copy.name = original.name + "(Clone)";
                 return copy;
             }

@@ -35,6 +35,7 @@ namespace UnityEngine
             var copy = new GameObject(source.name, false);
             map[source] = copy;
             copy.tag = source.tag;
+            copy.layer = source.layer;
             if (!source.activeSelf) copy.SetActive(false);
             Transform st = source.transform, ct = copy.transform;
             map[st] = ct;

@@ -1,0 +1,14 @@
+// Stand-in for the Unity engine (UnityEngine.Resources): assets under <ResourcesRoot>/Resources/.
+namespace UnityEngine
+{
+    public static class Resources
+    {
+        public static T Load<T>(string path) where T : Object
+        {
+            return AssetLoader.Load(System.IO.Path.Combine(Application.ResourcesRoot, "Resources", path), typeof(T)) as T;
+        }
+
+        // Loaded assets stay with their holders; nothing to free.
+        public static void UnloadAsset(Object assetToUnload) { }
+    }
+}
