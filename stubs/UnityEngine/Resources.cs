@@ -5,7 +5,12 @@ namespace UnityEngine
     {
         public static T Load<T>(string path) where T : Object
         {
-            return AssetLoader.Load(System.IO.Path.Combine(Application.ResourcesRoot, "Resources", path), typeof(T)) as T;
+            return LoadAsset(path, typeof(T)) as T;
+        }
+
+        internal static Object LoadAsset(string path, System.Type type)
+        {
+            return AssetLoader.Load(System.IO.Path.Combine(Application.ResourcesRoot, "Resources", path), type);
         }
 
         // Loaded assets stay with their holders; nothing to free.
