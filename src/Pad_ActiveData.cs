@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Common;
 using UnityEngine;
-using UnityEngine.EventSystems;
-using UnityEngine.UI;
 using System.Linq;
 using XLua;
 

@@ -2,7 +2,6 @@ using Fenratro.Data;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 
 public partial class Pad_Partner : PadBase
 {

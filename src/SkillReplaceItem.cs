@@ -6,7 +6,6 @@ using ZhuXian.Proto.Model;
 using XGame.UI.UIPrefabFields;
 using XGame.UI.UIStructs;
 using XGame.UI.DataConverter;
-using UnityEngine.Rendering;
 
 /// <summary>
 /// Serializable holder for one row of the replacement list; Unity keeps its fields with the owning
