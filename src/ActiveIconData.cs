@@ -1,5 +1,4 @@
 using UnityEngine;
-using LitJson;
 
 [System.Serializable]
 public class ActiveIconData  

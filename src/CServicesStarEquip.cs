@@ -1,6 +1,5 @@
 using Com.Message;
 using System.Collections.Generic;
-using DG.Tweening;
 using UnityEngine;
 using UnityEngine.Networking;
 using NetworkManager = CNetManager;

@@ -1,7 +1,6 @@
 using Com.Message;
 
 
-using DG.Tweening;
 
 using UnityEngine;
 using UnityEngine.Networking;

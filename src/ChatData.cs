@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using LitJson;
 using Msg.ClientMessage;
 using Protocol;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Linq.Expressions;
-using LuaInterface;
 using Com.Game.Module;
 using Com.Game.Manager;
 using Com.Game.Data;

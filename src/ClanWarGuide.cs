@@ -17,7 +17,6 @@ using Com.Game.Events;
 using Com.Game.Module.Setting;
 using Proto;
 using Google.Protobuf;
-using LuaInterface;
 using com.game;
 using com.game.data;
 using com.game.data.bean;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using DG.Tweening;
 
 /// <summary>
 /// Card texture animation: position, scale and rotation tweens, followed by an effect and a border

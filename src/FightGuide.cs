@@ -19,7 +19,6 @@ using Com.Game.Module.Effect;
 
 using Com.Game.Event;
 
-using Kit7zip;
 
 using Com.Game.Sound;
 

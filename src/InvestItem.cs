@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using LuaInterface;
 using UnityEngine;
 using com.game;
 using com.game.data.bean;

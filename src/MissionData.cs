@@ -8,7 +8,6 @@ using Com.Game.Comason;
 using Com.Game.Data;
 using Com.Game.Data.Configs;
 using Com.Game.Utils;
-using Google.ProtocolBuffers.Collections;
 using Mogo.Util;
 using UnityEngine;
 

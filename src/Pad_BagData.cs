@@ -1,5 +1,4 @@
 using Com.Message;
-using LuaFramework;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,7 +6,6 @@ using GameMain.ClanBattle;
 using GameMain.GlobeData;
 using com.game.Public.Message;
 using Mogo.GameData;
-using UMENG;
 using Mogo.Util;
 using com.game.manager;
 using game;

@@ -27,7 +27,6 @@ using Com.Game.Manager;
 using Com.Game.Command;
 using com.game.module.Fuben;
 using Game.Role;
-using Holoville.HOTween;
 using Com.Game.ConsultManager;
 using Com.Game.Protocal;
 using Com.Game.CommondData;
@@ -61,8 +60,6 @@ using HufflePuff;
 using com.game.module.FashionCloset;
 using Com.Game.Module.PaxCover;
 using Com.Game.Module.Task;
-using Pathfinding.RVO;
-using Holoville.HOTween.Plugins;
 
 
 public partial class Pad_MainGUI : PadBase

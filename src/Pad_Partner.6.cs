@@ -7,7 +7,6 @@ using Module.Log;
 using Module.Pattern;
 using com.game.manager;
 using com.game.data.bean;
-using LitJson;
 using Google.Protobuf;
 using System.Linq;
 using com.game.module.Map;

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using PetMessage;
 using System;
-using LuaInterface;
 
 #region 伙伴界面
 public partial class Pad_Partner : PadBase

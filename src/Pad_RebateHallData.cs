@@ -7,7 +7,6 @@ using Com.Game.Module;
 using com.game.manager;
 using Google.Protobuf.Collections;
 using com.game.data.bean;
-using LitJson;
 
 /// <summary>
 /// Holds rebate hall state; the Check*Red methods recompute each red-dot flag and CheckPadRed

@@ -7,7 +7,6 @@ using System.Linq;
 using Com.Game.Manager;
 using Com.Message;
 
-using fastJSON;
 using Com.Game;
 using Com.Game.Module.Vip;
 using Com.Game.Utils;

@@ -1,7 +1,6 @@
 using System;
 using XGame.UI.UIStateMachine;
 using UnityEngine;
-using behaviac;
 using UnityEngine.Rendering;
 using XGame.UI.UIStructs;
 using XGame.UI.DataConverter;

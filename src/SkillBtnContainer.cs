@@ -3,7 +3,6 @@ using pagkMsg;
 using common;
 using data;
 using System;
-using LuaInterface;
 
 /// <summary>
 /// Holds the UI parts and state of one skill button; a new container starts as Locked with an empty

@@ -1,7 +1,6 @@
 using System;
 using XGame.UI.UIStateMachine;
 using UnityEngine;
-using behaviac;
 using ZhuXian.Proto.Model;
 using XGame.UI.UIPrefabFields;
 using XGame.UI.UIStructs;

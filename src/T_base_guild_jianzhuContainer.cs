@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using com.game.data.bean;
-using LitJson;
 
 /// <summary>
 /// Holds the guild building records in file order. This table builds no lookup by ID, so callers

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using com.game.data.bean;
-using LitJson;
 
 /// <summary>
 /// Holds quiz records in file order and indexes them by their int ID.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using com.game.data.bean;
-using LitJson;
 
 /// <summary>
 /// Indexes guild skills by TYPE and SKILL_LEVEL joined as a string.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using com.game.data.bean;
-using LitJson;
 
 /// <summary>
 /// Indexes guild tasks by TASK_ID converted to a string, so lookups must pass the decimal text,

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using com.game.data.bean;
-using LitJson;
 
 /// <summary>
 /// Keeps welfare rows only as an ordered list. No ID index is built, so lookups must scan.

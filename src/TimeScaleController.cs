@@ -10,7 +10,6 @@ using UnityEngine;
 using Mogo.Util;
 using Object = UnityEngine.Object;
 using Vector3 = UnityEngine.Vector3;
-using XUPorterJSON;
 
 /// <summary>
 /// 场景速度缩放控制器

@@ -1,10 +1,6 @@
-using PathologicalGames;
-using BestHTTP;
-using BestHTTP.JSON;
 using Msg.ClientMessage;
 using System.Collections.Generic;
 using Protocol;
-using LitJson;
 using UnityEngine;
 
 /// <summary>

@@ -9,7 +9,6 @@ using Module.Log;
 using com.game.manager;
 using com.game;
 using System.Linq;
-using LitJson;
 using Module.Utils;
 
 /// <summary>

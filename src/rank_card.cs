@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using LuaInterface;
 using UnityEngine;
 using com.game;
 using com.game.data.bean;

@@ -5,7 +5,6 @@ using com.game;
 using com.game.manager;
 using com.game.vo;
 using com.net.interfaces;
-using fastJSON;
 using com.game.utils;
 using System;
 using com.u3d.bases.consts;

@@ -14,7 +14,6 @@ using Com.Game.Container;
 using Com.Game.Module.Team;
 using Com.Game.Module.Run;
 using Com.Game.Protocol;
-using LitJson;
 using Config;
 using Com.Game.Protocol.Module;
 using Google.Protobuf;

@@ -7,7 +7,6 @@ using com.game.manager;
 using com.game.Public.Message;
 using com.game.data.bean;
 using Games;
-using UtilityTools;
 
 namespace NetSocket.Handler
 {
