@@ -1,11 +1,10 @@
 using Com.Message;
-using LuaFramework;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.UI;
 using XLua;
+using com.game.data.bean;
 
 /// <summary>
 /// Client-side bag state: config-filtered item lists, auto-sell settings, guard experience and the

@@ -1,0 +1,19 @@
+// Stand-in for the Unity engine (UnityEngine.Resources): assets under <ResourcesRoot>/Resources/.
+namespace UnityEngine
+{
+    public static class Resources
+    {
+        public static T Load<T>(string path) where T : Object
+        {
+            return LoadAsset(path, typeof(T)) as T;
+        }
+
+        internal static Object LoadAsset(string path, System.Type type)
+        {
+            return AssetLoader.Load(System.IO.Path.Combine(Application.ResourcesRoot, "Resources", path), type);
+        }
+
+        // Loaded assets stay with their holders; nothing to free.
+        public static void UnloadAsset(Object assetToUnload) { }
+    }
+}
