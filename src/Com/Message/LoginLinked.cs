@@ -32,7 +32,7 @@ namespace Com.Message {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public obretix_wwS_SELECT_GENDER(obretix_wwS_SELECT_GENDER other) : this() {
       rlt_ = other.rlt_;
-      RoleMsg = other.roleMsg_ != null ? other.RoleMsg.Clone() : null;
+      obretix_wwRoleMsg = other.roleMsg_ != null ? other.obretix_wwRoleMsg.Clone() : null;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -52,10 +52,10 @@ namespace Com.Message {
     }
 
     /// <summary>Field number for the "roleMsg" field.</summary>
-    public const int RoleMsgFieldNumber = 2;
+    public const int obretix_wwRoleMsgFieldNumber = 2;
     private global::Com.Message.obretix_wwRoleMsg roleMsg_;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public global::Com.Message.obretix_wwRoleMsg RoleMsg {
+    public global::Com.Message.obretix_wwRoleMsg obretix_wwRoleMsg {
       get { return roleMsg_; }
       set {
         roleMsg_ = value;
@@ -76,7 +76,7 @@ namespace Com.Message {
         return true;
       }
       if (Rlt != other.Rlt) return false;
-      if (!object.Equals(RoleMsg, other.RoleMsg)) return false;
+      if (!object.Equals(obretix_wwRoleMsg, other.obretix_wwRoleMsg)) return false;
       return true;
     }
 
@@ -84,7 +84,7 @@ namespace Com.Message {
     public override int GetHashCode() {
       int hash = 1;
       if (Rlt != 0) hash ^= Rlt.GetHashCode();
-      if (roleMsg_ != null) hash ^= RoleMsg.GetHashCode();
+      if (roleMsg_ != null) hash ^= obretix_wwRoleMsg.GetHashCode();
       return hash;
     }
 
@@ -101,7 +101,7 @@ namespace Com.Message {
       }
       if (roleMsg_ != null) {
         output.WriteRawTag(18);
-        output.WriteMessage(RoleMsg);
+        output.WriteMessage(obretix_wwRoleMsg);
       }
     }
 
@@ -112,7 +112,7 @@ namespace Com.Message {
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(Rlt);
       }
       if (roleMsg_ != null) {
-        size += 1 + pb::CodedOutputStream.ComputeMessageSize(RoleMsg);
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(obretix_wwRoleMsg);
       }
       return size;
     }
@@ -129,7 +129,7 @@ namespace Com.Message {
         if (roleMsg_ == null) {
           roleMsg_ = new global::Com.Message.obretix_wwRoleMsg();
         }
-        RoleMsg.MergeFrom(other.RoleMsg);
+        obretix_wwRoleMsg.MergeFrom(other.obretix_wwRoleMsg);
       }
     }
 

@@ -40,12 +40,12 @@ namespace Com.Message {
     }
 
     /// <summary>Field number for the "msrefitMsg" field.</summary>
-    public const int MsrefitMsgFieldNumber = 1;
+    public const int obretix_wwMsrefitMsgFieldNumber = 1;
     private static readonly pb::FieldCodec<global::Com.Message.obretix_wwMsrefitMsg> _repeated_msrefitMsg_codec
       = pb::FieldCodec.ForMessage(10, global::Com.Message.obretix_wwMsrefitMsg.Parser);
     private readonly pbc::RepeatedField<global::Com.Message.obretix_wwMsrefitMsg> msrefitMsg_ = new pbc::RepeatedField<global::Com.Message.obretix_wwMsrefitMsg>();
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public pbc::RepeatedField<global::Com.Message.obretix_wwMsrefitMsg> MsrefitMsg {
+    public pbc::RepeatedField<global::Com.Message.obretix_wwMsrefitMsg> obretix_wwMsrefitMsg {
       get { return msrefitMsg_; }
     }
 
