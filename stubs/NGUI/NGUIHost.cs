@@ -49,13 +49,13 @@ public static class NGUIHost
 
     /// <summary>
     /// Focuses the UIInput on the object and types the text: each character changes the value
-    /// (onChange), "\n" submits (onSubmit), "\b" deletes. False if there is no input there.
+    /// (onChange), "\n" submits (onSubmit), "\b" deletes. False if there is no enabled input there.
     /// </summary>
     public static bool Type(string path, string text)
     {
         GameObject go = Target(path);
         UIInput input = go != null ? go.GetComponent<UIInput>() : null;
-        if (input == null)
+        if (input == null || !input.enabled)
         {
             return false;
         }
