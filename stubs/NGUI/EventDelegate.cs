@@ -54,16 +54,27 @@ public class EventDelegate
         }
         if (target != null && !string.IsNullOrEmpty(methodName))
         {
-            MethodInfo method = target.GetType().GetMethod(methodName,
-                BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            // A view's data can name the object but not which of its scripts: when the target
+            // lacks the method, the first script on its object that has it is called.
+            MonoBehaviour receiver = target;
+            MethodInfo method = Find(receiver);
+            foreach (MonoBehaviour mb in target.GetComponents<MonoBehaviour>())
+            {
+                if (method != null)
+                {
+                    break;
+                }
+                receiver = mb;
+                method = Find(mb);
+            }
             if (method == null)
             {
-                Debug.LogError("EventDelegate: " + target.GetType().Name + " has no method " + methodName + "()");
+                Debug.LogError("EventDelegate: " + target.name + " has no method " + methodName + "()");
                 return false;
             }
             try
             {
-                method.Invoke(target, null);
+                method.Invoke(receiver, null);
             }
             catch (TargetInvocationException e)
             {
@@ -72,6 +83,12 @@ public class EventDelegate
             return true;
         }
         return false;
+    }
+
+    MethodInfo Find(MonoBehaviour mb)
+    {
+        return mb.GetType().GetMethod(methodName,
+            BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
     }
 
     /// <summary>Runs every entry of the list in order; one-shot entries leave the list.</summary>
