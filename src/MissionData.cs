@@ -1816,7 +1816,7 @@ public class MissionData : PadData_base
     /// <param name="msg_"></param>
     public void GetSubmitDailyTask(obretix_wwS_SUBMIT_DAILY_TASK msg_)
     {
-        T_base_daily_task daily_task = LoadConfigManager.DailyTaskContainer.dict[msg_.TaskID];
+        LoadConfigManager.DailyTaskContainer.dict.TryGetValue(msg_.TaskID, out T_base_daily_task daily_task);
         // A config entry stored as null ends handling without any list change.
         if (daily_task == null) return;
         if (msg_.TaskMsg == null)

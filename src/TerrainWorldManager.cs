@@ -157,7 +157,7 @@ public class TerrainWorldManager : MonoBehaviour {
 
         LoggerHelper.Info("----------  begin LoadMap  ----------" + Time.realtimeSinceStartup);
 
-        T_base_map mapTemp = LoadConfigManager.MapContainer.dict[mapId];
+        LoadConfigManager.MapContainer.dict.TryGetValue(mapId, out T_base_map mapTemp);
         SystemManager.Loading.UpadteStep(8, 30, hide);
         if (mapTemp == null)
         {
@@ -268,6 +268,7 @@ public class TerrainWorldManager : MonoBehaviour {
     {
         LoggerHelper.Info("LoadScene start" + sceneName + Time.realtimeSinceStartup);
         m_isError = false;
+        fakestep = 0;
         if (string.IsNullOrEmpty(sceneName))
         {
             UnityEngine.Debug.Log(sceneName + " obj is empty");
