@@ -1,0 +1,7 @@
+/// <summary>
+/// A join-request record of a team; only named by the generated Lua bridge (a Lua function may
+/// return a list of them).
+/// </summary>
+public class team_join_reqs
+{
+}
