@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using com.game.data.bean;
 using UnityEngine;
 
 /// <summary>
@@ -31,6 +32,28 @@ public static class UtilityTools
     {
         DateTime startTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
         return startTime.AddSeconds(seconds).ToString("yyyy-MM-dd HH:mm");
+    }
+
+    /// <summary>
+    /// The fight score of an item's base properties, given as "id,value" entries with ';' between
+    /// them (the first '|' part of T_base_item.PRO). Each value is raised by rate and truncated, as
+    /// Pad_BuildEquip.GetEquipAttationInfo shows it, then weighted by the property's BATTLE_RATE and
+    /// truncated again, as the wash score does: "3,100" with rate 1.5 and BATTLE_RATE 2 gives 300.
+    /// </summary>
+    public static int GetEquipScore(string pro, float rate)
+    {
+        int score = 0;
+        foreach (string entry in pro.Split(';'))
+        {
+            string[] data = entry.Split(',');
+            if (data.Length >= 2)
+            {
+                T_base_fighter_property property = LoadConfigManager.FighterPropertyContainer.dict[data[0]];
+                int value = (int)(int.Parse(data[1]) * rate);
+                score += (int)(float.Parse(property.BATTLE_RATE) * value);
+            }
+        }
+        return score;
     }
 
     /// <summary>
