@@ -1,0 +1,146 @@
+using System;
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// Base of every panel (pad). A pad is one GameObject under the UI camera; ShowPad shows or hides
+/// it, and the Unity messages (Awake, Start, OnEnable, OnDisable, OnDestroy) are virtual so each
+/// pad adds its own refresh and clean-up to them. Red dots are child objects named "RedMask".
+/// </summary>
+public class PadBase : MonoBehaviour
+{
+    /// <summary>
+    /// Coming back to a pad: a pad that opens another one sets needCallBack, and callback to what
+    /// should happen when the other one closes (ClanMember.OnClickOP_info). If the pad then hides
+    /// itself, it is kept in cachePb. The next pad shown takes cachePb and callback over; when it
+    /// is hidden again, it shows cachePb once more and runs callback. Clearing the three statics
+    /// (TitleShow.OnClickIntegralMall) opens the next pad with no way back.
+    /// </summary>
+    public static bool needCallBack;
+    public static Action callback;
+    public static PadBase cachePb;
+
+    /// <summary>
+    /// While set, the skill buttons of the main screen take no touches.
+    /// </summary>
+    public static bool isOldCloseNpc;
+
+    private PadBase backPad;
+    private Action backCallback;
+
+    protected virtual void Awake()
+    {
+    }
+
+    protected virtual void Start()
+    {
+    }
+
+    protected virtual void OnEnable()
+    {
+    }
+
+    protected virtual void OnDisable()
+    {
+    }
+
+    protected virtual void OnDestroy()
+    {
+    }
+
+    public virtual void ShowPad(bool isShow)
+    {
+        if (isShow)
+        {
+            if (needCallBack && cachePb != this)
+            {
+                backPad = cachePb;
+                backCallback = callback;
+                needCallBack = false;
+                cachePb = null;
+                callback = null;
+            }
+            gameObject.SetActive(true);
+            return;
+        }
+
+        if (needCallBack && cachePb == null)
+        {
+            cachePb = this;
+        }
+        gameObject.SetActive(false);
+        if (backPad != null || backCallback != null)
+        {
+            PadBase pad = backPad;
+            Action action = backCallback;
+            backPad = null;
+            backCallback = null;
+            if (pad != null)
+            {
+                pad.ShowPad(true);
+            }
+            if (action != null)
+            {
+                action();
+            }
+        }
+    }
+
+    public bool IsShow()
+    {
+        return gameObject.activeSelf;
+    }
+
+    /// <summary>
+    /// Refreshes the pad's red dots; index picks one tab, -1 all. Nothing to refresh here.
+    /// </summary>
+    public virtual void CheckRedPoint(int index = -1)
+    {
+    }
+
+    /// <summary>
+    /// Calls action after the given number of frames, e.g. once a grid has laid out its new items.
+    /// </summary>
+    public void DelayAction(int frames, Action action)
+    {
+        StartCoroutine(DelayFrames(frames, action));
+    }
+
+    private IEnumerator DelayFrames(int frames, Action action)
+    {
+        for (int i = 0; i < frames; i++)
+        {
+            yield return null;
+        }
+        action();
+    }
+
+    /// <summary>
+    /// Shows or hides the red dot on target, adding the dot the first time it is shown.
+    /// </summary>
+    public void AddRedMask(Transform target, bool show)
+    {
+        Transform mask = target.Find("RedMask");
+        if (mask == null)
+        {
+            if (!show)
+            {
+                return;
+            }
+            mask = new GameObject("RedMask").transform;
+            mask.SetParent(target, false);
+        }
+        mask.gameObject.SetActive(show);
+    }
+
+    public void RemoveRedMask(Transform target)
+    {
+        AddRedMask(target, false);
+    }
+
+    public bool HaveRedMask(Transform target)
+    {
+        Transform mask = target.Find("RedMask");
+        return mask != null && mask.gameObject.activeSelf;
+    }
+}
