@@ -59,6 +59,9 @@ namespace UnityEngine
 
         public static void SetString(string key, string value) { Set(key, value ?? ""); }
 
+        public static void SetInt(string key, int value) { Set(key, value.ToString(CultureInfo.InvariantCulture)); }
+        public static void SetFloat(string key, float value) { Set(key, value.ToString(CultureInfo.InvariantCulture)); }
+
         public static string GetString(string key) { return Values.TryGetValue(key, out string v) ? v : ""; }
         public static int GetInt(string key, int defaultValue)
         {
