@@ -1,3 +1,6 @@
+using AssetBundles;
+using Audio;
+using Mogo.Util;
 using UnityEngine;
 
 /// <summary>
@@ -8,11 +11,30 @@ public class GameManager : MonoBehaviour
 {
     public static GameManager Instance;
 
+    public static AudioManager audioManager;
+    public static NewAssetBundleManager assetBundleNew;
+    public static ObjectCacheManager objectCacheMgr;
+    public static SettingController settingController;
+
     private void Awake()
     {
         Instance = this;
         DontDestroyOnLoad(gameObject);
         LoadConfigManager.Load();
+        // The loader and the cache come first: the audio manager plays through them.
+        assetBundleNew = gameObject.AddComponent<NewAssetBundleManager>();
+        objectCacheMgr = gameObject.AddComponent<ObjectCacheManager>();
+        audioManager = gameObject.AddComponent<AudioManager>();
+        settingController = new SettingController();
+    }
+
+    /// <summary>
+    /// Runs the timers once a frame.
+    /// </summary>
+    private void Update()
+    {
+        TimerHeap.Tick();
+        FrameTimerHeap.Tick();
     }
 
     private void OnDestroy()

@@ -4,7 +4,6 @@ using System.Collections;
 using System;
 using AssetBundles;
 using com.game.data.bean;
-using com.game.utils;
 
 namespace Audio
 {
