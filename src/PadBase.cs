@@ -25,6 +25,14 @@ public class PadBase : MonoBehaviour
     /// </summary>
     public static bool isOldCloseNpc;
 
+    /// <summary>
+    /// The atlases, fonts and pop-up list fonts the pad's widgets draw with; LuaPanelManager loads
+    /// the missing ones before it shows the pad and releases them when the pad closes.
+    /// </summary>
+    public UIAtlas[] allAtlas = new UIAtlas[0];
+    public UIFont[] allFonts = new UIFont[0];
+    public PopListFont[] allPopFont = new PopListFont[0];
+
     private PadBase backPad;
     private Action backCallback;
 
