@@ -1,10 +1,8 @@
 using Com.Message;
-using LuaFramework;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.UI;
 using XLua;
 using com.game.data.bean;
 
