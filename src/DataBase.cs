@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using UnityEngine;
 
 /// <summary>
 /// The text data the game looks up by name (SystemManager.database): the language park (every UI
 /// text, by section and key), the shielded words of the chat and name filter, and the per-atlas
-/// load settings. Load reads them from three text files in the given folder:
+/// load settings. Load reads them from three text files in TextPath:
 /// language.txt    "[section]" lines, then "key=value" lines; "\n" in a value is a line break.
 /// shieldword.txt  one word per line.
 /// atlasconfig.txt "atlasname,unload" lines; unload 0 keeps the atlas once loaded.
@@ -17,8 +18,17 @@ public class DataBase
     private readonly List<string> shieldWords = new List<string>();
     private readonly Dictionary<string, AtlasCtrlConfig> atlasConfigs = new Dictionary<string, AtlasCtrlConfig>();
 
-    public void Load(string folder)
+    /// <summary>
+    /// Folder of the text files: text/ beside StreamingAssets in the data folder.
+    /// </summary>
+    public static string TextPath
     {
+        get { return Path.Combine(Path.GetDirectoryName(Application.streamingAssetsPath), "text"); }
+    }
+
+    public void Load()
+    {
+        string folder = TextPath;
         languagePark.Clear();
         shieldWords.Clear();
         atlasConfigs.Clear();
