@@ -1,11 +1,7 @@
 using UnityEngine;
 using com.game.data;
-using com.game.module.player;
-using com.game.manager;
 using com.game;
 using com.game.data.bean;
-using com.game.module.effect;
-using Proto;
 
 /// <summary>
 /// Holds the template and server attribute objects for one character and pushes hp and shield

@@ -1,8 +1,6 @@
 using System;
-using XGame.UI.UIStateMachine;
 using UnityEngine;
 
-using XGame.UI.DataConverter;
 
 /// <summary>
 /// Serializable so one entry per skill can be set in the Inspector.

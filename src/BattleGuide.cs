@@ -2,18 +2,10 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using XLua;
-using XLuaTest;
 using com.game;
-using com.game.manager;
-using com.game.module.core;
-using Com.Game.Module.Jingji;
-using Com.Game.WorldObject;
 using Com.Message;
 using com.game.data;
 using com.game.data.bean;
-using com.game.vo;
-using Com.Game.Data;
-using Com.Game.Module.Task;
 
 /// <summary>
 /// Side panel for the three-stage battle event: stage name and rules, two countdowns, player count

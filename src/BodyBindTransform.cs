@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using Snapshot;
 using XLua;
 
 /// <summary>

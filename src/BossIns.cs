@@ -4,8 +4,6 @@ using UnityEngine;
 using XLua;
 using com.game.data;
 using com.game.data.bean;
-using com.game.module.map;
-using Module.Log;
 
 /// <summary>
 /// Boss icon showing either a name or level, or a per-second countdown that removes the icon at

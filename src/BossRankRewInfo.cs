@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using XLua;
-using com.game.module.map;
 
 public class BossRankRewInfo : MonoBehaviour {
 

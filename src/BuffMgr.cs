@@ -1,11 +1,7 @@
 using com.game.data;
 using com.game.data.bean;
-using com.game.manager;
-using Com.Game.Module.Effect;
-using Com.Game.Module.Skill;
 using com.ootii.Collections;
 using Com.Message;
-using Proto;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

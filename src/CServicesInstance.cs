@@ -1,12 +1,8 @@
 using System;
 
 using Google.Protobuf;
-using com.zenvalor.protogen;
 using Com.Message;
-using Welrovo.GameData;
 using com.game.data.bean;
-using Welrovo.Util;
-using Welrovo.Game;
 using UnityEngine;
 
 

@@ -1,7 +1,6 @@
 using Com.Message;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Networking;
 using NetworkManager = CNetManager;
 using PlayerManager = CPlayerDataManager;
 using SceneManager = CSceneManager;

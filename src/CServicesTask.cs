@@ -3,7 +3,6 @@ using Com.Message;
 
 
 using UnityEngine;
-using UnityEngine.Networking;
 
 using NetworkManager = CNetManager;
 using PlayerManager = CPlayerDataManager;

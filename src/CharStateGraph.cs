@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Mogo.FSM;
 using Mogo.Util;
 using UnityEngine;
 

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Logger;
-using Config;
-using Poker.protobuf;
 // 充值活动
 public class charge_first
 {

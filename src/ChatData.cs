@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using Msg.ClientMessage;
-using Protocol;
 using UnityEngine;
-using Logic_ChatMsg;
 
 /// <summary>
 /// 聊天数据

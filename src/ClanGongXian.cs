@@ -1,11 +1,5 @@
 using UnityEngine;
 using System.Linq.Expressions;
-using Com.Game.Module;
-using Com.Game.Manager;
-using Com.Game.Data;
-using Com.Game.Module.Clan;
-using Com.Game.Module.Test;
-using Com.Game.Protocol;
 using com.game.data.bean;
 
 /// <summary>

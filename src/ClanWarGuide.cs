@@ -2,32 +2,11 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using XLua;
-using Com.Game.WorldObject;
-using XLuaTest;
-using Com.Game.Utils;
-using Com.Game.Module.Temple;
-using Com.Game.Sounds;
-using Com.Game.Core;
-using Com.Game.Manager;
-using Com.Game.Module.HUD;
-using Com.Game.Module.Alert;
-using Com.Game.Module.TimeLimitTemple;
-using com.game.vo;
-using Com.Game.Events;
-using Com.Game.Module.Setting;
-using Proto;
 using Google.Protobuf;
 using com.game;
 using com.game.data;
 using com.game.data.bean;
-using com.game.manager;
-using com.game.module.core;
-using com.game.module.effect;
-using com.game.module.map;
-using com.game.startUp;
 using Com.Message;
-using Com.Game.Data;
-using Com.Game.Module.Task;
 
 /// <summary>
 /// Side panel for the four-stage guild battle: progress, current target with a walk-to link, total

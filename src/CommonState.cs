@@ -1,11 +1,7 @@
 using com.ootii.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Mogo.GameData;
 using System;
-using Skill;
-using Mogo.Effect;
-using Mogo.FSM;
 using Nordarix;
 using Mogo.Util;
 

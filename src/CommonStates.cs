@@ -1,5 +1,4 @@
 using UnityEngine;
-using Welrovo.Util;
 using System.Collections.Generic;
 
 /// <summary>

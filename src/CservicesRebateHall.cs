@@ -1,8 +1,5 @@
 using Google.Protobuf;
-using com.zenvalor.protogen;
 using Com.Message;
-using Welrovo.Util;
-using Welrovo.GameData;
 
 
 /// <summary>

@@ -1,11 +1,6 @@
 using Google.Protobuf;
-using com.zenvalor.protogen;
 using Com.Message;
-using Welrovo.GameData;
 using com.game.data.bean;
-using Welrovo.Util;
-using Welrovo.GameData;
-using Welrovo.Game;
 
 /// <summary>
 /// 与服务器交互  交易市场 模块

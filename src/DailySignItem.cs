@@ -1,10 +1,5 @@
 using UnityEngine;
-using com.net;
-using com.game.manager;
-using Com.Game.Data;
 using com.game.data.bean;
-using com.game.module.core;
-using Com.Game.Module.Main;
 
 /// <summary>
 /// One day slot on the daily sign-in board; Update keeps the lock mask and highlight in step with

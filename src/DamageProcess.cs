@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Com.Game.Module;
 using com.game.data.bean;
-using Com.Game.Data;
-using Com.Game.Protocol;
 
 public class DamageProcess
 {

@@ -1,20 +1,8 @@
 using UnityEngine;
-using com.game.Public.Message;
 using com.game.data;
-using com.game.utils;
 using System;
-using Mogui.Xml;
-using Module.Log;
 using com.game.data.bean;
-using com.game.module.Player;
-using Game.Utils;
-using com.talbera.mogui.bean;
-using com.game.module.effect.ext;
-using com.lantebex.mir2.proto;
-using com.game.module.Bag;
 using com.game;
-using game.main;
-using com.game.module.Androidcjh;
 
 /// <summary>
 /// Serializable so an array of these can be filled in the inspector, one entry for each awakening

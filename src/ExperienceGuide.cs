@@ -1,5 +1,4 @@
 using UnityEngine;
-using Com.Game.Module;
 public class ExperienceGuide : MonoBehaviour
 {
     /// <summary>

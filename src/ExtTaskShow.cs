@@ -1,6 +1,4 @@
 using com.game.data.bean;
-using Com.Game.Container;
-using Config;
 using XLua;
 
 /// <summary>

@@ -3,26 +3,16 @@ using UnityEngine;
 
 using System.Collections.Generic;
 
-using Com.Game.Module;
-
-using Com.Game;
-
-using com.game.vo;
-
-using Com.Game.Utils;
-
-using Com.Game.Manager;
-
-using Com.Game.Data;
-
-using Com.Game.Module.Effect;
-
-using Com.Game.Event;
 
 
-using Com.Game.Sound;
 
-using com.game.module.UI;
+
+
+
+
+
+
+
 
 using Com.Message;
 

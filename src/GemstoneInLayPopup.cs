@@ -1,24 +1,8 @@
 using System;
 using com.game.data;
-using com.game.Public.Confirm;
-using com.talbera.mogui.bean;
 using UnityEngine;
-using com.game.module;
 using com.game;
-using Mogui.Xml;
-using com.game.utils;
-using com.lantebex.mir2.proto;
-using com.net;
-using com.net.cmd;
-using com.u3d.bases.loader;
-using com.u3d.bases.debug;
-using Mogui.Cell;
 using com.game.data.bean;
-using Game.Utils;
-using com.game.module.StarEquip;
-using game.main;
-using Game;
-using com.u3d.bases.display.character;
 
 //宝石镶嵌数据
 [Serializable]

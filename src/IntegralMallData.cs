@@ -1,8 +1,6 @@
 using UnityEngine;
 using XLua;
 using System.Collections.Generic;
-using com.game.module.test;
-using com.game.manager;
 using Com.Message;
 
 [Hotfix]

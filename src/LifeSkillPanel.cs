@@ -1,12 +1,6 @@
 using com.game;
 using com.game.data;
 using com.game.data.bean;
-using com.game.manager;
-using com.game.sound;
-using com.u3d.bases.debug;
-using com.u3d.bases.display.character;
-using Com.Game.Manager;
-using Com.Game.Utils;
 using UnityEngine;
 using XLua;
 using Com.Message;

@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using table;
-using Prefabs.Setting;
-using foundation;
-using Newbie;
-using Logic;
-using Snapshot;
-using Newbie.Cartoon;
 using XLua;
 
 /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Com.Message;
 using SimpleJSON;
-using GuildBattleModel;
 
 //邮件数据管理类
 public class MailData

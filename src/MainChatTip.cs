@@ -1,11 +1,4 @@
-using Com.Game.Data;
-using Com.Game.Module;
-using Com.Game.module.UI;
 using UnityEngine;
-using Com.Game.Utils;
-using Com.Game.Module.Chat;
-using Com.Game.Manager;
-using Com.Game.Data.Bean;
 using Com.Message;
 public class MainChatTip
 {

@@ -1,13 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Com.Game.Module;
-using Com.Game.Manager;
 using com.game.data.bean;
 using Com.Message;
-using Com.Game.Comason;
-using Com.Game.Data;
-using Com.Game.Data.Configs;
-using Com.Game.Utils;
 using Mogo.Util;
 using UnityEngine;
 

@@ -3,12 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Welrovo.Util;
-using ACTSystem;
 using Object = UnityEngine.Object;
-using Welrovo.GameData;
-using com.game.module.map;
-using SimulateData;
 
 /// <summary>
 /// Monster对象类

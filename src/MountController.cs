@@ -1,4 +1,3 @@
-using ACTSystem;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,11 +1,6 @@
 using System;
-using Welrovo.Game;
 using UnityEngine;
-using Welrovo.Util;
-using ACTSystem;
 using Object = UnityEngine.Object;
-using com.game.module.map; 
-using SimulateData;
 
 public class MovCharacterController : BaseController
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using com.game.data.bean;
-using Com.Game.Define;
 using com.game;
 
 public class OperatePadCtr : MonoBehaviour

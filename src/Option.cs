@@ -3,19 +3,7 @@ using UnityEngine;
 using com.game;
 using com.game.data.bean;
 using com.game.data;
-using com.game.module.test;
-using Module.Log;
-using com.game.manager;
-using Kyrgyz.LayoutEngine;
-using com.game.module.effect;
-using proto = com.game.protocol;
-using bag = com.game.module.bag;
-using com.game.Public.Message;
-using Com.Game;
-using Com.Game.Data;
-using Module.Log;
 using UnityEngine;
-using Com.Game;
 
 public class Option : MonoBehaviour {
 	public GameObject HighLight;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Com.Game.Data;
 public class OtherWelFareItem : MonoBehaviour
 {
     public UISprite ICON;

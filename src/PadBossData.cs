@@ -1,5 +1,3 @@
-using Com.Game.Protocol;
-using Com.Game.Protol;
 using com.game.data.bean;
 using Com.Message;
 using System;

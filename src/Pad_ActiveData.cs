@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Common;
 using UnityEngine;
 using System.Linq;
 using XLua;

@@ -4,16 +4,7 @@ using System.Linq;
 using System.Collections;
 using UnityEngine;
 using com.game.data.bean;
-using com.game.utils;
-using Com.Game.Data;
-using com.game.Public.Message;
-using com.game.module.bag;
-using com.game.utility;
-using Com.Game.Module;
-using Com.Game.Manager;
 using Com.Message;
-using com.game.Public.Message.ssExtra;
-using com.game.Public.Confirm;
 
 public class Pad_BuildEquip : PadBase
 {

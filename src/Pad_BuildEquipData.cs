@@ -1,32 +1,11 @@
-using Com.Game.Module;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using com.game;
 using com.game.data.bean;
-using Com.Game;
-using Com.Game.Data;
-using Com.Game.Manager;
 using UnityEngine;
-using Com.Game.utils;
-using Com.Game.Utils;
-using Com.Game.Module.Backpack;
-using Com.Game.Module.Forge;
-using Com.Game.Module.Chat;
-using Com.Game.Module.Effect;
-using Com.Game.Module.Login;
 using Com.Message;
-using Com.Game.Module.UI;
-using Com.Game.Module.Scenario;
-using com.game.utils;
-using Com.Game.Module.SEffect;
-using Com.Game.Module.Test;
 using System.Xml.Serialization;
-using Com.Game.Data.Cache;
-using Com.Game.Module.MentorShip;
-using com.game.consts;
-using Com.Game.Module.Star;
-using Game.Module.ScenarioEncounter;
 
 public class Pad_BuildEquipData : PadData_base
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System;
-using Message;
 
 /// <summary>
 /// Board pad for the draw. A server die roll sets a target slot, and Update then walks the marker

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using com.game.data.bean;
-using Com.Game.Manager;
 using UnityEngine;
 using XLua;
 

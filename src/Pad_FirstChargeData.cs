@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Com.Game.Data;
 using com.game.data.bean;
-using Com.Game.Manager;
 using XLua;
 
 [Hotfix]

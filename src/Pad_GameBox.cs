@@ -1,6 +1,4 @@
 using System;
-using Com.Game;
-using Com.Game.Manager;
 using UnityEngine;
 using XLua;
 

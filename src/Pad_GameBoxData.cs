@@ -1,6 +1,4 @@
 using System.Text;
-using Com.Game;
-using Com.Game.Manager;
 using Com.Message;
 using UnityEngine;
 using XLua;

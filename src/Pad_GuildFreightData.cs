@@ -2,10 +2,6 @@ using System;
 using UnityEngine;
 using XLua;
 using System.Collections.Generic;
-using com.game.module.test;
-using Com.Game.Module;
-using com.game.Public.Message;
-using com.game.manager;
 using com.game.data.bean;
 using Com.Message;
 

@@ -1,4 +1,3 @@
-using Com.Game.Module;
 using Com.Message;
 using com.game.data.bean;
 using System.Collections.Generic;

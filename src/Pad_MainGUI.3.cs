@@ -2,13 +2,7 @@ using System;
 using System.Collections;
 using UnityEngine;
 using System.Collections.Generic;
-using GameMain.ClanBattle;
-using GameMain.GlobeData;
-using com.game.Public.Message;
-using Mogo.GameData;
 using Mogo.Util;
-using com.game.manager;
-using game;
 
 public partial class Pad_MainGUI : PadBase
 {

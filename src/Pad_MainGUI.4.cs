@@ -1,65 +1,15 @@
 using System;
 using System.Collections.Generic;
 using com.game;
-using Com.Game.Module;
 using UnityEngine;
 
-using com.u3d.bases.localimage;
-using com.u3d.bases.camerasystem;
-using com.game.cache;
 using com.game.data;
-using Com.Game.Module.NPC;
-using Com.Game.Module.Script;
-using Com.Game.TipGuider;
-using com.game.manager;
-using Com.Game.Data;
-using Com.Game.Utils;
-using Com.Game.Sound;
-using Lantatix.GermansMove;
-using Com.Game.Npc;
-using GameToolPush;
-using Com.Game.Module.Map;
-using Com.Game.Module.Role;
-using Com.Game.Module.Target;
-using Com.Game.Module.Mission;
-using Com.Game.SprotoType;
-using Com.Game.Manager;
-using Com.Game.Command;
-using com.game.module.Fuben;
-using Game.Role;
-using Com.Game.ConsultManager;
-using Com.Game.Protocal;
-using Com.Game.CommondData;
-using Phy;
-using com.game.module.ui;
-using Com.Game.Module.BossBang;
 
-using Download;
 
-using com.game.Public.Message;
 
-using Newbie;
-using Com.Game.Module.SystemMsg;
-using Com.Game.Chat;
-using game.main;
-using com.game.locgame;
-using com.game.module.TimeSkill;
-using com.game.module.TipsString;
 
-using com.game.utils;
-using com.game.module.core;
-using com.game.sound;
-using com.game.module.Skill;
-using com.game.module.RecvPvpDun;
 
-using Phantom;
 
-using PCustomDataType = Com.Game.Protocal.PCustomDataType;
-using PRoleType = Com.Game.Protocal.PRoleType;
-using HufflePuff;
-using com.game.module.FashionCloset;
-using Com.Game.Module.PaxCover;
-using Com.Game.Module.Task;
 
 
 public partial class Pad_MainGUI : PadBase

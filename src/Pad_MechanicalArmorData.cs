@@ -2,17 +2,9 @@ using UnityEngine;
 using System.Collections;
 using System;
 using System.Collections.Generic;
-using GameMessage;
-using com.game.data.container;
-using Com.Game.Module;
-using com.game.Public.Message;
 using Com.Message;
 using System.Linq;
-using com.game.Public.Confirm;
 using com.game.data.bean;
-using Com.Game.manager;
-using com.game.Public.BubbleTxt;
-using Com.Game.Data;
 
 /// <summary>
 /// Client-side state for mech suits (config entries with TYPE 5) and their refits. It decides when

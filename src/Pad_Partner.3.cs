@@ -1,4 +1,3 @@
-using Fenratro.Data;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

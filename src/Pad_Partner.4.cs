@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq; 
-using Client;
 
 public partial class Pad_Partner : PadBase 
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using Talritec.UI;
 /// <summary>
 /// Partner Panel Module Logic Step2
 /// </summary>

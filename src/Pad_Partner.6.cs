@@ -1,15 +1,8 @@
 using System;
 using UnityEngine;
-using com.game.Public.Message;
-using proto.common;
-using com.game.module.Core;
-using Module.Log;
-using Module.Pattern;
-using com.game.manager;
 using com.game.data.bean;
 using Google.Protobuf;
 using System.Linq;
-using com.game.module.Map;
 using Object = UnityEngine.Object;
 
 public partial class Pad_Partner : PadBase

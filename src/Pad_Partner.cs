@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using PetMessage;
 using System;
 
 #region 伙伴界面

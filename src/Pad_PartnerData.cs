@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using com.game.data.bean;
-using Module.Log;
 using XLua;
 
 /// <summary>

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using UnityEngine;
-using Com.Game.Module;
 
-using Com.Game.Protocol;
 using Com.Message;
 using com.game.data.bean;
 

@@ -3,10 +3,7 @@ using System;
 using UnityEngine;
 using com.game.data.bean;
 using Google.Protobuf.ProtocolBuffers;
-using com.game.message;
-using com.game.Public.Confirm;
 using com.game;
-using com.game.module.core;
 
 
 /// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using UnityEngine;
 using System.Collections.Generic;
-using Com.Game.Data;
-using Com.Game.Module;
-using com.game.manager;
 using Google.Protobuf.Collections;
 using com.game.data.bean;
 

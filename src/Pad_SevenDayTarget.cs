@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System;
 using com.game.data.bean;
-using Com.Game.Utils;
 using XLua;
 using Google.Protobuf.Collections;
 using Com.Message;

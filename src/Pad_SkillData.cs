@@ -1,14 +1,7 @@
-using Com.Game.Module;
-using Com.Game.Data;
-using Com.Game.Manager;
-using Com.Game.Utils;
-using Com.Game.Protocol;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Linq;
 using System;
-using Com.Game;
-using Com.Game.Events;
 
 /// <summary>
 /// 技能Packdata

@@ -1,8 +1,6 @@
-using com.game.protocol;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using com.game.module.exchangePackage.bean;
 using com.game.data.bean;
 
 public class Pad_SpecialPackageData : PadData_base

@@ -1,17 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using XLuaTest;
-using Com.Game.Module;
-using Com.Game.Data;
-using Com.Game.Utils;
-using Com.Game.Container;
-using Com.Game.Manager;
-using Com.Game;
-using com.game.vo;
 using System.Linq;
 using com.game.data.bean;
-using com.game.module.core;
 using Com.Message;
 
 public class Pad_StarEquipData : PadData_base

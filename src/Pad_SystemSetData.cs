@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using com.game.data.bean;
 using com.game;
-using TableConfig;
-using com.game.module.commonMenu;
 
 /// <summary>
 ///  系统设置数据

@@ -1,5 +1,4 @@
 using com.game.data.bean;
-using DataTable;
 using SimpleJSON;
 using System;
 using System.Collections;

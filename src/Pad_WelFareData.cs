@@ -1,15 +1,9 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Com.Game.Data;
 using com.game.data.bean;
-using Com.Game.Module;
 using System.Linq;
-using Com.Game.Manager;
 using Com.Message;
 
-using Com.Game;
-using Com.Game.Module.Vip;
-using Com.Game.Utils;
 public class Pad_WelFareData : PadData_base
 {
 

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Com.Game.ItemUI;
-using Com.Game.Module;
-using xys.battle.magic;
 using XLua;
 
 /// <summary>

@@ -1,19 +1,8 @@
 using UnityEngine;
 using XLua;
-using com.game.Public.Message;
 using com.game.data;
 using com.game.data.bean;
-using com.game.Item;
-using com.game.manager;
 using com.game;
-using com.game.scene.battleelement;
-using com.game.module.powerrank;
-using com.game.Battle.controller;
-using com.game.sound;
-using com.game.module.fight.vo;
-using com.game.module.core;
-using com.game.module.map;
-using com.game.module.battle;
 
 /// <summary>
 /// Quick-slot potion entry; status picks between equip-to-slot behaviour (Drug) and use-at-once

@@ -1,16 +1,8 @@
 using System;
 using Mogo.Util;
-using Common.Base;
 using UnityEngine;
-using Mogo.GameData;
-using Common.Events;
-using Common.Structs;
-using Common.Utils;
 using System.Collections.Generic;
 using com.game.data;
-using com.game.manager;
-using Common.ClientConfig;
-using Common.ServerConfig;
 
 
 /// <summary>

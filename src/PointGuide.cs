@@ -1,7 +1,5 @@
 using System;
-using Com.Game.Data;
 using Com.Message;
-using Com.Rpc;
 using UnityEngine;
 using XLua;
 

@@ -1,7 +1,5 @@
 using UnityEngine;
-using Com.Game.Data;
 using Com.Message;
-using Com.Rpc;
 using XLua;
 
 /// <summary>

@@ -1,8 +1,5 @@
 using System;
-using XGame.UI.UIStateMachine;
 using UnityEngine;
-using XGame.UI.UIStructs;
-using XGame.UI.DataConverter;
 
 /// <summary>
 /// Serializable so Unity shows this slot's fields in the Inspector and keeps them with the owning

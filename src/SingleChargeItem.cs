@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Com.Game.Data;
 using com.game.data.bean;
 
 public class SingleChargeItem : MonoBehaviour

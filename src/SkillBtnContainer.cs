@@ -1,7 +1,4 @@
 using UnityEngine;
-using pagkMsg;
-using common;
-using data;
 using System;
 
 /// <summary>

@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Common.Scene;
 using com.game.data.bean;
-using com.game.module.test;
 using UnityEngine;
 using XLua;
 [Hotfix]

@@ -1,30 +1,13 @@
-using Common.Base;
-using com.game.module.map;
-using com.game.module.matchStage;
-using com.game.Public.Message;
-using com.game.vo;
-using Common.Events;
 using com.game.data;
-using Common.ExtendComponent;
-using Game.UI.UIComponent;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Game.Asset;
 
-using Mogo.AI;
 using Mogo.Util;
-using Mogo.Game;
 using Mogo.Util;
-using Mogo.FSM;
-using Mogo.Skill;
-using GameMain.GlobalManager;
 
 using Object = UnityEngine.Object;
-using com.game.Public;
 using com.game;
-using com.game.module.effect;
-using com.game.module.test;
 
 
 public class SkillProcess 

@@ -1,10 +1,5 @@
 using System;
-using XGame.UI.UIStateMachine;
 using UnityEngine;
-using ZhuXian.Proto.Model;
-using XGame.UI.UIPrefabFields;
-using XGame.UI.UIStructs;
-using XGame.UI.DataConverter;
 
 /// <summary>
 /// Serializable holder for one row of the replacement list; Unity keeps its fields with the owning

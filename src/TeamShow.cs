@@ -1,7 +1,5 @@
 using System;
-using _HotfixScripts.Utils;
 using com.game.data.bean;
-using Config;
 using UnityEngine;
 using XLua;
 

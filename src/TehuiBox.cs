@@ -1,5 +1,4 @@
 using UnityEngine;
-using Com.Game.Data;
 using com.game.data.bean;
 
 public class TehuiBox : MonoBehaviour

@@ -6,12 +6,6 @@ using System.Diagnostics;
 using AssetBundles;
 using com.game.data.bean;
 using Mogo.Util;
-using com.game.manager;
-using Common.Data;
-using com.game.module;
-using Mogo.Game;
-using Mogo.FSM;
-using Mogo.GameData;
 
 /// <summary>
 /// 目前是一次加载整个地图资源

@@ -5,7 +5,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Mogo.Game;
 using UnityEngine;
 using Mogo.Util;
 using Object = UnityEngine.Object;

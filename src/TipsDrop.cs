@@ -1,5 +1,4 @@
 using Com.Message;
-using Com.Rpc;
 using UnityEngine;
 using XLua;
 

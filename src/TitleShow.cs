@@ -1,5 +1,4 @@
 using UnityEngine;
-using GetColorCode;
 using com.game.data.bean;
 
 public class TitleShow : MonoBehaviour

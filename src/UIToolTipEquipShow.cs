@@ -1,6 +1,5 @@
 using UnityEngine;
 using XLua;
-using xc;
 
 public class UIToolTipEquipShow : MonoBehaviour {
 	public GuiModelBag modelParent;

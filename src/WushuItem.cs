@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using com.game.data.bean;
-using Com.Game.Module;
 
 //籍之武书
 public class WushuItem : MonoBehaviour

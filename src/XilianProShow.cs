@@ -1,29 +1,8 @@
 using com.game;
 using com.game.data;
 using com.game.data.bean;
-using com.game.module.Bag;
-using com.game.Public.Confirm;
-using com.game.utils;
-using com.net;
-using com.net.cmd;
-using com.net.session;
 using UnityEngine;
-using com.game.module;
-using Mogui.Xml;
-using pelveto.protobuf;
-using com.lantebex.mir2.proto;
-using com.talbera.mogui.bean;
-using Game;
-using Module.Log;
 using com.game.data.bean;
-using moba.comBean;
-using com.game.module.StarEquip;
-using Game.Utils;
-using Mogui.Util;
-using com.game.Public.Message;
-using Module.Audio;
-using com.game.module.Notice;
-using game.main;
 
 
 /// <summary>

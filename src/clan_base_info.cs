@@ -1,4 +1,3 @@
-using Com.Game.Module;
 using System.Collections.Generic;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using Com.Game.Module;
 
     /// <summary>
     /// Plain join-request record with no defaults.

@@ -1,6 +1,4 @@
-using Msg.ClientMessage;
 using System.Collections.Generic;
-using Protocol;
 using UnityEngine;
 
 /// <summary>

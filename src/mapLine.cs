@@ -1,15 +1,5 @@
-using com.game.module.core;
-using Com.Game.module.UI;
 using UnityEngine;
-using msg_base;
-using Com.Game.Data;
-using Com.Game.Module;
 using com.game.data.bean;
-using Com.Game.Module.Map;
-using Com.Game.Manager;
-using Com.Game.Module.core;
-using Com.Game.Data.Bean;
-using Com.Game.Module.Battle;
 
 public class mapLine : MonoBehaviour
 {

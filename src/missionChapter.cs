@@ -1,5 +1,4 @@
 using com.game.data.bean;
-using Config;
 using UnityEngine;
 using XLua;
 

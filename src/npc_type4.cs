@@ -3,13 +3,8 @@ using UnityEngine;
 using System;
 using XLua;
 using com.game.data.bean;
-using com.game.module;
-using GameUtils;
-using Module.Log;
-using com.game.manager;
 using com.game;
 using System.Linq;
-using Module.Utils;
 
 /// <summary>
 /// Team dungeon-entry confirmation dialog: tracks which teammates have confirmed, shows the count

@@ -1,17 +1,9 @@
-using com.game.Public.Confirm;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using com.game.manager;
 using com.game.data.bean;
 using com.game;
-using com.game.module.core;
-using Com.Game.Module.Vip;
-using com.game.module.BangPai.Activities;
-using com.game.Public.Message;
-using com.game.utils;
-using com.game.Public;
 
 /**
  * 伙伴界面相关功能逻辑

@@ -1,13 +1,7 @@
 using UnityEngine;
-using Com.Game.Data;
 using com.game.data.bean;
 using com.game;
-using com.game.manager;
-using com.game.vo;
-using com.net.interfaces;
-using com.game.utils;
 using System;
-using com.u3d.bases.consts;
 
 /// <summary>
 /// One shop entry: fills a TempShop with price, currency and limits, and hands it to the shop panel

@@ -1,6 +1,4 @@
 using com.game.data.bean;
-using com.game.Public.Message;
-using Database;
 using UnityEngine;
 using XLua;
 

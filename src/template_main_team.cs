@@ -1,10 +1,4 @@
-using Com.Game.Module.Team;
 using UnityEngine;
-using Com.Game.Module;
-using Com.Game.Manager;
-using Com.Game.Module.Relation;
-using Com.Game.Data;
-using Com.Game.module.UI;
 
 public class template_main_team : MonoBehaviour
 {

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Logger;
-using Config;
-using Poker.protobuf;
 
 public class time_consume_cumulate
 {

@@ -6,7 +6,6 @@ using Audio;
 using UnityEngine;
 using com.game.data.bean;
 using Com.Message;
-using com.game.module.effect;
 using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace XLua

@@ -1,5 +1,3 @@
-using Com.Game.Data;
-using Com.Game.Module.TaskUI;
 using Google.Protobuf;
 
 namespace NetSocket.Handler

@@ -1,10 +1,4 @@
-using Com.Game.Data;
-using Com.Game.Module.Team;
-using Com.Game.Container;
 using com.game.data.bean;
-using Com.Game.Module.Instance;
-using Com.Game.Manager;
-using Com.Game.Module;
 using UnityEngine;
 using Google.Protobuf;
 

@@ -1,16 +1,4 @@
-using Com.Game.Data;
-using Com.Game.Module.Team;
-using Com.Game.Config;
-using Com.Game.Module.Instance;
-using Com.Game.Container;
-using Com.Game.Module.Map;
-using Com.Game.Utils.LanguageSvc;
-using Com.Game.Manager;
-using Com.Game.Module.Boss;
 using UnityEngine;
-using Com.Game.Module;
-using Com.Game.Protocol;
-using Config;
 using Google.Protobuf;
 
 namespace NetSocket.Handler

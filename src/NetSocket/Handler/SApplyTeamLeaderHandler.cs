@@ -1,6 +1,3 @@
-using Com.Game.Data;
-using Com.Game.Manager;
-using Com.Game.Module.Team;
 using Google.Protobuf;
 
 namespace NetSocket.Handler

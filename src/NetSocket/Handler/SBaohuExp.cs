@@ -1,9 +1,5 @@
-using NetSocket.Common;
-using NetSocket.Message;
-using com.game.module.core;
 using com.game.data.bean;
 using com.game.data;
-using Com.Game.Util;
 namespace NetSocket.Handler
 {
     /// <summary>

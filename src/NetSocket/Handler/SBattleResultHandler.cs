@@ -1,7 +1,4 @@
-using Com.Game.Module;
 using Mogo.Util;
-using NetSocket.Handler.Helper;
-using Net_Socket.Handler.Helper;
 using System;
 using com.game.data.bean;
 

@@ -1,5 +1,3 @@
-using NetSocket.Common;
-using NetSocket.Message;
 
 namespace NetSocket.Handler
 {

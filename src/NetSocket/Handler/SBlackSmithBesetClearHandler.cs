@@ -1,6 +1,3 @@
-using NetSocket.Common;
-using NetSocket.Message;
-using com.game.module.test;
 
 namespace NetSocket.Handler
 {

@@ -1,7 +1,3 @@
-using NetSocket.Common;
-using NetSocket.Message;
-using NetSocket.Response;
-using com.game.module.test;
 
 namespace NetSocket.Handler
 {

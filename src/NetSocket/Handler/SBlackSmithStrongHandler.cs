@@ -1,7 +1,3 @@
-using NetSocket.Common;
-using NetSocket.Message;
-using com.game.module.test;
-using com.game.module.fight;
 
 namespace NetSocket.Handler
 {

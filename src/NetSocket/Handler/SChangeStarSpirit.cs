@@ -1,8 +1,6 @@
 using System;
 using Google.Protobuf;
 using UnityEngine;
-using LP.ToolKits.WndManager;
-using Cross;
 using Com.Message;
 
 namespace NetSocket.Handler

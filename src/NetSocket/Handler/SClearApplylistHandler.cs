@@ -1,4 +1,3 @@
-using Com.Game.Module.Team;
 using Google.Protobuf;
 
 namespace NetSocket.Handler

@@ -1,6 +1,4 @@
 using System;
-using Com.Game.Data;
-using Com.Game.Module.Team;
 using Google.Protobuf;
 
 namespace NetSocket.Handler

@@ -1,7 +1,5 @@
 using Google.Protobuf;
 using System;
-using NetSocket.Protocol.Module1;
-using NetSocket.Protocol;
 using Com.Message;
 
 namespace NetSocket.Handler

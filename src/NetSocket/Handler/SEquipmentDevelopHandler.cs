@@ -1,9 +1,6 @@
 using Google.Protobuf;
 using System;
-using NetSocket.Protocol.Module1;
-using NetSocket.Protocol;
 using Com.Message;
-using NetSocket.Data;
 
 namespace NetSocket.Handler
 {

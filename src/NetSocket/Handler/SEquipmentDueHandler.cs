@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Google.Protobuf;
 using System;
-using NetSocket.Protocol.Module1;
 using Com.Message;
 
 namespace NetSocket.Handler

@@ -1,6 +1,5 @@
 using Google.Protobuf;
 using System;
-using NetSocket.Protocol.Module1;
 using Com.Message;
 
 namespace NetSocket.Handler

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Google.Protobuf;
 using System;
-using NetSocket.Protocol.Module1;
 using Com.Message;
-using NetSocket.Data;
 
 namespace NetSocket.Handler
 {

@@ -1,8 +1,6 @@
 using Google.Protobuf;
 using System;
-using NetSocket.Protocol.Module1;
 using Com.Message;
-using NetSocket.Net;
 
 namespace NetSocket.Handler
 {

@@ -1,9 +1,4 @@
-using Com.Game.Module;
-using Game.UI.UIComponent;
-using Mogo.GameData;
 using Mogo.Util;
-using NetSocket.Handler.Helper;
-using Net_Socket.Handler.Helper;
 
 namespace NetSocket.Handler
 {

@@ -1,6 +1,3 @@
-using Com.Game.Data;
-using Com.Game.Module.TaskUI;
-using Com.Game.Manager;
 using Google.Protobuf;
 
 namespace NetSocket.Handler

@@ -1,7 +1,3 @@
-using Com.Game.Module;
-using Game.UI.UIComponent;
-using NetSocket.Handler.Helper;
-using Net_Socket.Handler.Helper;
 
 namespace NetSocket.Handler
 {

@@ -1,6 +1,5 @@
 using Com.Message;
 using Google.Protobuf;
-using NetSocket.Protocol.Module1;
 using UnityEngine;
 
 namespace NetSocket.Handler

@@ -1,6 +1,3 @@
-using Com.Game.Module;
-using NetSocket.Handler.Helper;
-using Net_Socket.Handler.Helper;
 using System.Collections.Generic;
 
 namespace NetSocket.Handler

@@ -1,8 +1,4 @@
-using Com.Game.Module;
 using Mogo.Util;
-using NetSocket.Handler.Helper;
-using Net_Socket.Handler.Helper;
-using Game.UI.UIComponent;
 using UnityEngine;
 
 namespace NetSocket.Handler

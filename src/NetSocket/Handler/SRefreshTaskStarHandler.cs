@@ -1,8 +1,3 @@
-using com.game.Public.Message;
-using Com.Game.Module;
-using Com.Game.Utils;
-using Com.Game.Data;
-using Com.Game.Module.TaskUI;
 using Google.Protobuf;
 
 namespace NetSocket.Handler

@@ -1,6 +1,4 @@
-using com.game.module.fight;
 using com.game.data;
-using com.game.module.test;
 
 
 namespace NetSocket.Handler

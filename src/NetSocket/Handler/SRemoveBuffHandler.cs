@@ -1,7 +1,4 @@
-using NetSocket.Common;
-using NetSocket.Message;
 using com.game.data;
-using com.game.module.fight;
 using com.game.data.bean;
 
 namespace NetSocket.Handler

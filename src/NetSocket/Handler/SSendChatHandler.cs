@@ -1,7 +1,5 @@
 using Com.Message;
 using Google.Protobuf;
-using NetSocket.Manager;
-using NetSocket.Protocol.Module1;
 using System;
 using UnityEngine;
 

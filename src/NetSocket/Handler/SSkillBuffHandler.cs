@@ -1,10 +1,5 @@
-using NetSocket.Common;
-using NetSocket.Message;
-using com.game.module.fight;
 using com.game.data.bean;
 using com.game.data;
-using com.game.utils;
-using com.u3d.bases.controller_.impl;
 
 
 

@@ -1,11 +1,5 @@
-using NetSocket.Common;
-using NetSocket.Message;
 using com.game.data.bean;
 using com.game.data;
-using com.game.module.effect;
-using com.game.module.core;
-using com.game.module.fight;
-using com.game.utils;
 
 
 namespace NetSocket.Handler

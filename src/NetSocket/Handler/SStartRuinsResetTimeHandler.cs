@@ -1,7 +1,5 @@
 using Google.Protobuf;
 using UnityEngine;
-using LP.ToolKits.WndManager;
-using Cross;
 using Com.Message;
 
 namespace NetSocket.Handler

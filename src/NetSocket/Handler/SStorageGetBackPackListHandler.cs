@@ -1,6 +1,3 @@
-using Com.Game.Module;
-using NetSocket.Handler.Helper;
-using Net_Socket.Handler.Helper;
 
 namespace NetSocket.Handler
 {

@@ -1,9 +1,4 @@
-using Com.Game.Container;
-using Com.Game.Data;
 using com.game.data.bean;
-using Com.Game.Manager;
-using Com.Game.Module;
-using Com.Game.Module.TaskUI;
 using UnityEngine;
 using Google.Protobuf;
 

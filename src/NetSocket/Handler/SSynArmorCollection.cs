@@ -1,10 +1,6 @@
-using NetSocket.Common;
-using NetSocket.Message;
-using com.game.module.fight;
 using com.game.data;
 using com.game.data.bean;
 using Com.Message;
-using com.game.module.task;
 
 namespace NetSocket.Handler
 {

@@ -1,4 +1,3 @@
-using com.game.vo;
 using Com.Message;
 using Google.Protobuf;
 

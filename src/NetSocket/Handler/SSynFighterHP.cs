@@ -1,5 +1,3 @@
-using NetSocket.Common;
-using NetSocket.Message;
 using com.game.data;
 using com.game.data.bean;
 

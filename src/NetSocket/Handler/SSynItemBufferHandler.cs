@@ -1,6 +1,3 @@
-using NetSocket.Common;
-using NetSocket.Message;
-using com.game.module.fight;
 using com.game.data.bean;
 using com.game.data;
 

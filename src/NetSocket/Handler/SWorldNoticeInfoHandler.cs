@@ -1,21 +1,6 @@
 using System;
 using com.game.data.bean;
-using Com.Game.Module;
-using Com.Game.Utils;
-using Com.Game.Manager;
-using Com.Game.Data;
-using Com.Game.Module.TaskUI;
 using com.game.data;
-using Com.Game.Module.Item;
-using Com.Game;
-using Com.Game.GameInput;
-using Com.Game.Utils.LanguageSvc;
-using Com.Game.Container;
-using Com.Game.Module.Team;
-using Com.Game.Module.Run;
-using Com.Game.Protocol;
-using Config;
-using Com.Game.Protocol.Module;
 using Google.Protobuf;
 using UnityEngine;
 

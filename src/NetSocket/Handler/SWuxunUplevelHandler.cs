@@ -3,10 +3,7 @@
  *  generate C# message handler file
  */
 using Com.Message;
-using com.game.manager;
-using com.game.Public.Message;
 using com.game.data.bean;
-using Games;
 
 namespace NetSocket.Handler
 {

@@ -3,7 +3,6 @@
  *  generate C# message handler file
  */
 using Com.Message;
-using com.game.manager;
 
 namespace NetSocket.Handler
 {
