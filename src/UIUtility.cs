@@ -29,6 +29,42 @@ public static class UIUtility
     }
 
     /// <summary>
+    /// UI text of the language park (SystemManager.database) under section and key.
+    /// </summary>
+    public static string GetHtmlText(string section, string key)
+    {
+        return SystemManager.database.GetLanguagePark(section, key);
+    }
+
+    /// <summary>
+    /// A number in units of ten thousand from 10000 on, as the gold label shows it: 25999 gives "2万".
+    /// </summary>
+    public static string NumToTenThousand(int num)
+    {
+        if (num >= 10000)
+        {
+            return (num / 10000).ToString() + "万";
+        }
+        return num.ToString();
+    }
+
+    /// <summary>
+    /// Seconds as "hh:mm:ss", hours not capped at 24 (3725 gives "01:02:05").
+    /// </summary>
+    public static string FormatTotalSeconds(uint seconds)
+    {
+        return string.Format("{0:D2}:{1:D2}:{2:D2}", seconds / 3600, seconds % 3600 / 60, seconds % 60);
+    }
+
+    /// <summary>
+    /// A countdown's seconds as "hh:mm:ss".
+    /// </summary>
+    public static string get_time(uint seconds)
+    {
+        return FormatTotalSeconds(seconds);
+    }
+
+    /// <summary>
     /// A JSON object of the pairs, e.g. {"price":"6","buyNum":"1"}.
     /// </summary>
     public static string ConvertToJSON(Dictionary<string, string> dic)
