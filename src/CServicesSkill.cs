@@ -6,9 +6,6 @@ using DG.Tweening;
 using UnityEngine;
 using UnityEngine.Networking;
 
-using NetworkManager = CNetManager;
-using PlayerManager = CPlayerDataManager;
-using SceneManager = CSceneManager;
 
 using Google.Protobuf;
 using Google.Protobuf.Collections;

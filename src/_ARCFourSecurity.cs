@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Welrovo.Util;
 
 public class _ARCFourSecurity
 {

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Com.Message;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+using NetSocket;
+
+/// <summary>
+/// The client's link to the game server. Requests go out through ClientHandle.Send; frames read
+/// by the connection's background thread wait in _MsgVec until the main thread takes them.
+/// </summary>
+public class NetworkManager : Session
+{
+    public static NetworkManager ClientHandle = new NetworkManager();
+
+    /// <summary>
+    /// The wire id of each message class, by class name: the [OriginalName] of its
+    /// obretix_wwMessageEnum.Types.MessageID value.
+    /// </summary>
+    public static readonly Dictionary<string, int> MessageIds = BuildMessageIds();
+
+    /// <summary>
+    /// Seconds between two connection attempts while the link is down.
+    /// </summary>
+    private const double ReconnectDelay = 3;
+
+    /// <summary>
+    /// Set when the connection drops, cleared by the reconnection reply.
+    /// </summary>
+    public bool IsReConencting;
+
+    private DateTime _nextReconnect;
+
+    public NetworkManager()
+    {
+        _MsgVec = new List<MsgProcesser>();
+    }
+
+    private static Dictionary<string, int> BuildMessageIds()
+    {
+        Dictionary<string, int> ids = new Dictionary<string, int>();
+        foreach (FieldInfo field in typeof(obretix_wwMessageEnum.Types.MessageID).GetFields(BindingFlags.Public | BindingFlags.Static))
+        {
+            ids[field.GetCustomAttribute<OriginalNameAttribute>().Name] = (int)field.GetValue(null);
+        }
+        return ids;
+    }
+
+    /// <summary>
+    /// Connects to GameData.ServerIp:ServerPort, dropping any earlier connection. When they are
+    /// unset they come from the GAME_SERVER setting ("host:port"), by default the server
+    /// stand-in on 127.0.0.1:7010.
+    /// </summary>
+    public bool Connect()
+    {
+        if (string.IsNullOrEmpty(GameData.ServerIp))
+        {
+            string[] setting = (Environment.GetEnvironmentVariable("GAME_SERVER") ?? "127.0.0.1:7010").Split(':');
+            GameData.ServerIp = setting[0];
+            GameData.ServerPort = int.Parse(setting[1]);
+        }
+        if (_conn != null)
+        {
+            _conn.Close();
+        }
+        try
+        {
+            _conn = Connection.Connect(GameData.ServerIp, GameData.ServerPort, Received);
+        }
+        catch (Exception e)
+        {
+            LoggerHelper.Warning("connect to " + GameData.ServerIp + ":" + GameData.ServerPort + " failed: " + e.Message);
+            return false;
+        }
+        LoggerHelper.Info("connected to " + GameData.ServerIp + ":" + GameData.ServerPort);
+        return true;
+    }
+
+    private void Received(MsgProcesser msg)
+    {
+        lock (_MsgVec)
+        {
+            _MsgVec.Add(msg);
+        }
+    }
+
+    /// <summary>
+    /// Sends a request; its id comes from its class name. Without a connection it is dropped.
+    /// </summary>
+    public void Send(IMessage msg)
+    {
+        string name = msg.GetType().Name;
+        int id;
+        if (!MessageIds.TryGetValue(name, out id))
+        {
+            LoggerHelper.Warning(name + " has no message id");
+            return;
+        }
+        if (_conn == null || _conn.IsClosed)
+        {
+            LoggerHelper.Warning(name + " dropped: not connected");
+            return;
+        }
+        _conn.Send(id, msg.ToByteArray());
+    }
+
+    /// <summary>
+    /// Takes the oldest received frame off the queue, or null when none waits.
+    /// </summary>
+    public MsgProcesser NextMessage()
+    {
+        lock (_MsgVec)
+        {
+            if (_MsgVec.Count == 0)
+            {
+                return null;
+            }
+            MsgProcesser msg = _MsgVec[0];
+            _MsgVec.RemoveAt(0);
+            return msg;
+        }
+    }
+
+    /// <summary>
+    /// The main thread's per-frame step: when the connection has dropped, it marks the client as
+    /// reconnecting and tries again every few seconds.
+    /// </summary>
+    public void Update()
+    {
+        if (_conn == null || !_conn.IsClosed || DateTime.UtcNow < _nextReconnect)
+        {
+            return;
+        }
+        IsReConencting = true;
+        _nextReconnect = DateTime.UtcNow.AddSeconds(ReconnectDelay);
+        Connect();
+    }
+}
