@@ -77,7 +77,7 @@ public class NetworkManager : Session
         return true;
     }
 
-    private void Received(MsgProcesser msg)
+    private void Received(Connection conn, MsgProcesser msg)
     {
         lock (_MsgVec)
         {

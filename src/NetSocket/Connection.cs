@@ -13,7 +13,7 @@ namespace NetSocket
     /// protobuf body. On connecting, the server sends a frame with id 0 whose body is a fresh
     /// random key, in clear; both sides then key one _ARCFourSecurity per direction with it, and
     /// every later body travels encrypted. A background thread reads frames and hands each
-    /// decrypted one to the owner.
+    /// decrypted one, with the connection it came on, to the owner.
     /// </summary>
     public class Connection
     {
@@ -28,10 +28,10 @@ namespace NetSocket
         private readonly NetworkStream _stream;
         private readonly _ARCFourSecurity _sendCipher = new _ARCFourSecurity();
         private readonly _ARCFourSecurity _receiveCipher = new _ARCFourSecurity();
-        private readonly Action<MsgProcesser> _received;
+        private readonly Action<Connection, MsgProcesser> _received;
         private volatile bool _closed;
 
-        private Connection(Socket socket, byte[] key, Action<MsgProcesser> received)
+        private Connection(Socket socket, byte[] key, Action<Connection, MsgProcesser> received)
         {
             _socket = socket;
             _stream = new NetworkStream(socket);
@@ -54,7 +54,7 @@ namespace NetSocket
         /// <summary>
         /// Client side: connects and waits for the server's key frame.
         /// </summary>
-        public static Connection Connect(string ip, int port, Action<MsgProcesser> received)
+        public static Connection Connect(string ip, int port, Action<Connection, MsgProcesser> received)
         {
             Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             try
@@ -78,7 +78,7 @@ namespace NetSocket
         /// <summary>
         /// Server side: sends a fresh key on an accepted socket.
         /// </summary>
-        public static Connection Accept(Socket socket, Action<MsgProcesser> received)
+        public static Connection Accept(Socket socket, Action<Connection, MsgProcesser> received)
         {
             byte[] key = RandomNumberGenerator.GetBytes(KeyLength);
             WriteFrame(new NetworkStream(socket), 0, key);
@@ -125,7 +125,7 @@ namespace NetSocket
                     MsgProcesser msg = new MsgProcesser();
                     msg.id = id;
                     msg.data = body;
-                    _received(msg);
+                    _received(this, msg);
                 }
             }
             catch (Exception e)
