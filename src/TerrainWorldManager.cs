@@ -2,10 +2,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using System.Diagnostics;
 using AssetBundles;
-using GameData;
+using com.game.data.bean;
 using Mogo.Util;
 using com.game.manager;
 using Common.Data;
@@ -158,7 +157,7 @@ public class TerrainWorldManager : MonoBehaviour {
 
         LoggerHelper.Info("----------  begin LoadMap  ----------" + Time.realtimeSinceStartup);
 
-        T_base_map mapTemp = LoadConfigManager.MapContainer.dict[mapId];
+        LoadConfigManager.MapContainer.dict.TryGetValue(mapId, out T_base_map mapTemp);
         SystemManager.Loading.UpadteStep(8, 30, hide);
         if (mapTemp == null)
         {
@@ -269,6 +268,7 @@ public class TerrainWorldManager : MonoBehaviour {
     {
         LoggerHelper.Info("LoadScene start" + sceneName + Time.realtimeSinceStartup);
         m_isError = false;
+        fakestep = 0;
         if (string.IsNullOrEmpty(sceneName))
         {
             UnityEngine.Debug.Log(sceneName + " obj is empty");
