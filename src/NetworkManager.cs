@@ -26,11 +26,25 @@ public class NetworkManager : Session
     private const double ReconnectDelay = 3;
 
     /// <summary>
+    /// Seconds between two heartbeats while connected.
+    /// </summary>
+    private const double HeartbeatInterval = 5;
+
+    /// <summary>
     /// Set when the connection drops, cleared by the reconnection reply.
     /// </summary>
     public bool IsReConencting;
 
     private DateTime _nextReconnect;
+    private DateTime _nextHeartbeat;
+
+    /// <summary>
+    /// The account, site and player of the last login and player-data requests: a reconnection
+    /// names them again.
+    /// </summary>
+    private string _userName;
+    private string _site;
+    private int _playerId;
 
     public NetworkManager()
     {
@@ -102,6 +116,17 @@ public class NetworkManager : Session
             LoggerHelper.Warning(name + " dropped: not connected");
             return;
         }
+        obretix_wwC_USER_LOGIN_NEW login = msg as obretix_wwC_USER_LOGIN_NEW;
+        if (login != null)
+        {
+            _userName = login.UserName;
+            _site = login.Site;
+        }
+        obretix_wwC_USER_REQUEST_DATA_NEW request = msg as obretix_wwC_USER_REQUEST_DATA_NEW;
+        if (request != null)
+        {
+            _playerId = request.PlayerID;
+        }
         _conn.Send(id, msg.ToByteArray());
     }
 
@@ -123,17 +148,40 @@ public class NetworkManager : Session
     }
 
     /// <summary>
-    /// The main thread's per-frame step: when the connection has dropped, it marks the client as
-    /// reconnecting and tries again every few seconds.
+    /// The main thread's per-frame step. Connection.cur_server_tm follows the game clock. While
+    /// connected a heartbeat goes out every few seconds. When the connection has dropped, the
+    /// client is marked as reconnecting and tries again every few seconds; once back, a logged-in
+    /// client asks the server to re-bind its player.
     /// </summary>
     public void Update()
     {
-        if (_conn == null || !_conn.IsClosed || DateTime.UtcNow < _nextReconnect)
+        if (APP.Instance != null)
+        {
+            Connection.cur_server_tm = APP.Instance.timer.GetServerMilliseconds();
+        }
+        if (_conn == null)
         {
             return;
         }
-        IsReConencting = true;
-        _nextReconnect = DateTime.UtcNow.AddSeconds(ReconnectDelay);
-        Connect();
+        DateTime now = DateTime.UtcNow;
+        if (_conn.IsClosed)
+        {
+            if (now < _nextReconnect)
+            {
+                return;
+            }
+            IsReConencting = true;
+            _nextReconnect = now.AddSeconds(ReconnectDelay);
+            if (Connect() && _userName != null)
+            {
+                CServicesPlayer.SendReConnection(_userName, _playerId, _site);
+            }
+            return;
+        }
+        if (now >= _nextHeartbeat)
+        {
+            _nextHeartbeat = now.AddSeconds(HeartbeatInterval);
+            CServicesCommon.SendHeartbeat();
+        }
     }
 }
