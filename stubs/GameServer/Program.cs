@@ -7,11 +7,27 @@ namespace GameServer
     public static class Program
     {
         /// <summary>
-        /// Usage: GameServer [port] (default 7010). Runs until the process is stopped.
+        /// Usage: GameServer [port] [--kick reason]. The port is 7010 by default; --kick sends
+        /// S_USER_LOGOUT with that reason (1 elsewhere-login, 2 GM kick, 5 anti-addiction) to each
+        /// player entering the map. Runs until the process is stopped.
         /// </summary>
         public static int Main(string[] args)
         {
-            Server server = new Server(args.Length > 0 ? int.Parse(args[0]) : 7010);
+            int port = 7010;
+            int kick = 0;
+            for (int i = 0; i < args.Length; i++)
+            {
+                if (args[i] == "--kick")
+                {
+                    kick = int.Parse(args[++i]);
+                }
+                else
+                {
+                    port = int.Parse(args[i]);
+                }
+            }
+            Server server = new Server(port);
+            server.KickReason = kick;
             server.Start();
             Console.WriteLine("listening on 127.0.0.1:" + server.Port);
             Thread.Sleep(Timeout.Infinite);

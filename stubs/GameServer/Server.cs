@@ -1,15 +1,16 @@
-// Stand-in for the game's server: accepts the client on 127.0.0.1 and speaks its framing and RC4 (NetSocket.Connection).
+// Stand-in for the game's server: accepts the client on 127.0.0.1, speaks its framing and RC4 (NetSocket.Connection) and answers requests from in-memory state.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Google.Protobuf;
 using NetSocket;
 
 namespace GameServer
 {
-    public class Server
+    public partial class Server
     {
         /// <summary>
         /// Message names by wire id; ids that several enum values share list all their names.
@@ -18,25 +19,43 @@ namespace GameServer
             .GroupBy(p => p.Value)
             .ToDictionary(g => g.Key, g => string.Join("/", g.Select(p => p.Key)));
 
-        private readonly TcpListener _listener;
-        private readonly List<Connection> _clients = new List<Connection>();
+        /// <summary>
+        /// One connected client: the account and player it logged in with.
+        /// </summary>
+        private class Client
+        {
+            public Connection connection;
+            public string userName;
+            public Com.Message.obretix_wwRoleMsg role;
+        }
+
+        private TcpListener _listener;
+        private int _port;
+        private readonly Dictionary<Connection, Client> _clients = new Dictionary<Connection, Client>();
+        private readonly Dictionary<int, Action<Client, byte[]>> _requests = new Dictionary<int, Action<Client, byte[]>>();
 
         /// <summary>
-        /// Port 0 picks a free port; Port tells which.
+        /// Port 0 picks a free port at the first Start; Port tells which.
         /// </summary>
         public Server(int port)
         {
-            _listener = new TcpListener(IPAddress.Loopback, port);
+            _port = port;
+            AddLoginRequests();
         }
 
         public int Port
         {
-            get { return ((IPEndPoint)_listener.LocalEndpoint).Port; }
+            get { return _port; }
         }
 
+        /// <summary>
+        /// Listens on the port, again after a Stop; accounts and players stay as they were.
+        /// </summary>
         public void Start()
         {
+            _listener = new TcpListener(IPAddress.Loopback, _port);
             _listener.Start();
+            _port = ((IPEndPoint)_listener.LocalEndpoint).Port;
             Thread accept = new Thread(AcceptLoop);
             accept.IsBackground = true;
             accept.Start();
@@ -50,9 +69,9 @@ namespace GameServer
             _listener.Stop();
             lock (_clients)
             {
-                foreach (Connection client in _clients)
+                foreach (Connection connection in _clients.Keys)
                 {
-                    client.Close();
+                    connection.Close();
                 }
                 _clients.Clear();
             }
@@ -65,10 +84,13 @@ namespace GameServer
                 while (true)
                 {
                     Socket socket = _listener.AcceptSocket();
-                    Connection client = Connection.Accept(socket, Received);
+                    // The client is known before its first frame can arrive.
                     lock (_clients)
                     {
-                        _clients.Add(client);
+                        Connection connection = Connection.Accept(socket, Received);
+                        Client client = new Client();
+                        client.connection = connection;
+                        _clients[connection] = client;
                     }
                 }
             }
@@ -87,9 +109,33 @@ namespace GameServer
             return Names.TryGetValue(id, out name) ? name : "?";
         }
 
-        private void Received(Connection client, MsgProcesser msg)
+        /// <summary>
+        /// Runs on the connection's reader thread; one lock keeps the shared state consistent.
+        /// </summary>
+        private void Received(Connection connection, MsgProcesser msg)
         {
-            Console.WriteLine("in  " + msg.id + " " + Name(msg.id));
+            lock (_clients)
+            {
+                Client client;
+                if (!_clients.TryGetValue(connection, out client))
+                {
+                    return;
+                }
+                Action<Client, byte[]> request;
+                bool known = _requests.TryGetValue(msg.id, out request);
+                Console.WriteLine("in  " + msg.id + " " + Name(msg.id) + (known ? "" : " (no answer)"));
+                if (known)
+                {
+                    request(client, msg.data);
+                }
+            }
+        }
+
+        private static void Send(Client client, IMessage reply)
+        {
+            int id = NetworkManager.MessageIds[reply.GetType().Name];
+            Console.WriteLine("out " + id + " " + Name(id));
+            client.connection.Send(id, reply.ToByteArray());
         }
     }
 }

@@ -1,0 +1,208 @@
+// Stand-in for the game's server: accounts, characters, login, map entry, reconnection, heartbeat and the kick switch.
+using System;
+using System.Collections.Generic;
+using Com.Message;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// The S_EXCEPTION_MSG code for a request naming a player its account does not have.
+        /// </summary>
+        private const int NoSuchPlayer = 1;
+
+        /// <summary>
+        /// The characters of each account, by user name; an account is made at its first login.
+        /// </summary>
+        private readonly Dictionary<string, List<obretix_wwRoleMsg>> _accounts = new Dictionary<string, List<obretix_wwRoleMsg>>();
+        private readonly PlayerData _data = PlayerData.Load();
+        private int _nextPlayerId = 10001;
+
+        /// <summary>
+        /// When not 0, a player is sent S_USER_LOGOUT with this reason right after entering the map
+        /// (the --kick switch).
+        /// </summary>
+        public int KickReason;
+
+        private void AddLoginRequests()
+        {
+            _requests[1031] = (client, data) => Login(client, obretix_wwC_USER_LOGIN_NEW.Parser.ParseFrom(data));
+            _requests[1003] = (client, data) => CreatePlayer(client, obretix_wwC_SELECT_GENDER.Parser.ParseFrom(data));
+            _requests[1005] = (client, data) => SelectCareer(client, obretix_wwC_SELECT_CAREER.Parser.ParseFrom(data));
+            _requests[1007] = (client, data) => SelectCamp(client, obretix_wwC_SELECT_CAMP.Parser.ParseFrom(data));
+            _requests[1036] = (client, data) => DeletePlayer(client, obretix_wwC_USER_DELETE_PLAYER.Parser.ParseFrom(data));
+            _requests[1038] = (client, data) => RequestData(client, obretix_wwC_USER_REQUEST_DATA_NEW.Parser.ParseFrom(data));
+            _requests[2001] = (client, data) => EnterMap(client, obretix_wwC_ENTER_MAP.Parser.ParseFrom(data));
+            _requests[1033] = (client, data) => Reconnect(client, obretix_wwC_USER_RECONNECTION.Parser.ParseFrom(data));
+            _requests[4021] = (client, data) => Heartbeat(client);
+        }
+
+        private static long Now()
+        {
+            return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        }
+
+        private List<obretix_wwRoleMsg> Account(string userName)
+        {
+            List<obretix_wwRoleMsg> roles;
+            if (!_accounts.TryGetValue(userName, out roles))
+            {
+                roles = new List<obretix_wwRoleMsg>();
+                _accounts[userName] = roles;
+            }
+            return roles;
+        }
+
+        /// <summary>
+        /// Binds the client to the account's player with this id; without one the client gets
+        /// S_EXCEPTION_MSG.
+        /// </summary>
+        private bool SelectPlayer(Client client, int playerId)
+        {
+            client.role = client.userName == null ? null : Account(client.userName).Find(r => r.PlayerID == playerId);
+            if (client.role == null)
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoSuchPlayer });
+                return false;
+            }
+            return true;
+        }
+
+        private void Login(Client client, obretix_wwC_USER_LOGIN_NEW request)
+        {
+            client.userName = request.UserName;
+            Account(request.UserName);
+            Send(client, new obretix_wwS_USER_LOGIN_NEW());
+        }
+
+        private void CreatePlayer(Client client, obretix_wwC_SELECT_GENDER request)
+        {
+            if (client.userName == null)
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoSuchPlayer });
+                return;
+            }
+            obretix_wwRoleMsg role = new obretix_wwRoleMsg();
+            role.PlayerID = _nextPlayerId++;
+            role.Name = request.Name;
+            role.Gender = request.Gender;
+            role.Career = request.Career;
+            role.Level = _data.level;
+            role.CreateTime = (int)(Now() / 1000);
+            Account(client.userName).Add(role);
+            client.role = role;
+            Send(client, new obretix_wwS_SELECT_GENDER { Rlt = 0, obretix_wwRoleMsg = role });
+        }
+
+        private void SelectCareer(Client client, obretix_wwC_SELECT_CAREER request)
+        {
+            if (client.role != null)
+            {
+                client.role.Career = request.Career;
+                Send(client, new obretix_wwS_SELECT_CAREER { Career = request.Career });
+            }
+        }
+
+        /// <summary>
+        /// With randomCamp set the server picks one of the two camps.
+        /// </summary>
+        private void SelectCamp(Client client, obretix_wwC_SELECT_CAMP request)
+        {
+            if (client.role != null)
+            {
+                client.role.Camp = request.RandomCamp != 0 ? Random.Shared.Next(2) : request.Camp;
+                Send(client, new obretix_wwS_SELECT_CAMP { Camp = client.role.Camp });
+            }
+        }
+
+        private void DeletePlayer(Client client, obretix_wwC_USER_DELETE_PLAYER request)
+        {
+            if (SelectPlayer(client, request.PlayerID))
+            {
+                Account(client.userName).Remove(client.role);
+                client.role = null;
+                Send(client, new obretix_wwS_USER_DELETE_PLAYER { PlayerID = request.PlayerID });
+            }
+        }
+
+        /// <summary>
+        /// The chosen player's full data: its character from the account, the rest from player.json.
+        /// </summary>
+        private void RequestData(Client client, obretix_wwC_USER_REQUEST_DATA_NEW request)
+        {
+            if (!SelectPlayer(client, request.PlayerID))
+            {
+                return;
+            }
+            obretix_wwRoleMsg role = client.role;
+            obretix_wwLoginDataMsg login = new obretix_wwLoginDataMsg();
+            login.obretix_wwPlayerPropertyMsg = new obretix_wwPlayerPropertyMsg
+            {
+                PlayerID = role.PlayerID,
+                Name = role.Name,
+                Gender = role.Gender,
+                Career = role.Career,
+                Camp = role.Camp,
+                Level = role.Level,
+                FighterID = role.PlayerID.ToString(),
+                Exp = _data.exp,
+                Money = _data.money,
+                BindDiamond = _data.bindDiamond,
+                MapID = _data.mapId,
+            };
+            login.FighterProperty = new obretix_wwPlayerFighterPropertyMsg
+            {
+                Hp = _data.hp,
+                MaxHp = _data.hp,
+                Mp = _data.mp,
+                MaxMp = _data.mp,
+                Atk = _data.atk,
+                Def = _data.def,
+                MoveSpeed = _data.moveSpeed,
+            };
+            login.PlayerExt = new obretix_wwPlayerExtMsg { BackpackSize = _data.backpackSize, StorageSize = _data.storageSize };
+            login.obretix_wwVipMsg = new obretix_wwVipMsg { Diamond = _data.diamond };
+            login.obretix_wwOtherDataMsg = new obretix_wwOtherDataMsg
+            {
+                ServerTime = Now(),
+                OpenServerDate = Now() - _data.openServerDays * 86400000L,
+                WorldLevel = role.Level,
+                CreateTime = role.CreateTime,
+            };
+            login.DailyDataMsg = new obretix_wwPlayerDailyDataMsg();
+            login.obretix_wwPlayerWealthExtMsg = new obretix_wwPlayerWealthExtMsg();
+            Send(client, new obretix_wwS_USER_REQUEST_DATA_NEW { LoginData = login });
+        }
+
+        private void EnterMap(Client client, obretix_wwC_ENTER_MAP request)
+        {
+            if (client.role == null)
+            {
+                return;
+            }
+            Send(client, new obretix_wwS_ENTER_MAP { MapID = request.MapID, Line = _data.line, PosX = _data.posX, PosY = _data.posY });
+            if (KickReason != 0)
+            {
+                Send(client, new obretix_wwS_USER_LOGOUT { Rlt = KickReason });
+            }
+        }
+
+        /// <summary>
+        /// A new connection of a logged-in player takes up its account and player again.
+        /// </summary>
+        private void Reconnect(Client client, obretix_wwC_USER_RECONNECTION request)
+        {
+            client.userName = request.UserName;
+            if (SelectPlayer(client, request.PlayerID))
+            {
+                Send(client, new obretix_wwS_USER_RECONNECTION());
+            }
+        }
+
+        private void Heartbeat(Client client)
+        {
+            Send(client, new obretix_wwS_HEARTBEAT_CHECK { ServerTime = Now() });
+        }
+    }
+}

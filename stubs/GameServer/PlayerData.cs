@@ -1,0 +1,37 @@
+// Stand-in for the game's server: the new player it serves, read from player.json (map 1001 and its start cell as in resources/config/t_base_map.txt).
+using System;
+using System.IO;
+using System.Text.Json;
+
+namespace GameServer
+{
+    public class PlayerData
+    {
+        public int level;
+        public long exp;
+        public int money;
+        public int bindDiamond;
+        public int diamond;
+        public int hp;
+        public int mp;
+        public int atk;
+        public int def;
+        public int moveSpeed;
+        public int mapId;
+        public int line;
+        public int posX;
+        public int posY;
+        public int backpackSize;
+        public int storageSize;
+        /// <summary>
+        /// How many days ago the server opened.
+        /// </summary>
+        public int openServerDays;
+
+        public static PlayerData Load()
+        {
+            string text = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "player.json"));
+            return JsonSerializer.Deserialize<PlayerData>(text, new JsonSerializerOptions { IncludeFields = true });
+        }
+    }
+}
