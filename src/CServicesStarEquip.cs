@@ -1,7 +1,6 @@
 using Com.Message;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Networking;
 using System.Collections.Generic;
 using Google.Protobuf;
 using Google.Protobuf.Collections;
