@@ -1,0 +1,85 @@
+using Com.Message;
+
+/// <summary>
+/// The rankings as the server last sent them (GameDataManager.rankData): the page of each list
+/// that CServicesRank asked for last (null until one arrives), kept for the ranking panel.
+/// </summary>
+public class RankData
+{
+    public obretix_wwS_GET_BATTLE_VALUE_RANK battleRank;
+
+    public obretix_wwS_GET_PLAYER_LEVEL_RANK levelRank;
+
+    public obretix_wwS_GET_JCT_RANK nineRank;
+
+    public obretix_wwS_GET_REALM_RANK wuXunRank;
+
+    public obretix_wwS_GET_FASHION_RANK fashionRank;
+
+    public obretix_wwS_GET_MARRY_RANK marryRank;
+
+    public obretix_wwS_GET_EQUIP_RANK equipRank;
+
+    public obretix_wwS_GET_GUILDCOMBAT_RANK clanRank;
+
+    public obretix_wwS_GET_GUILDVITALITY_RANK guildActivityRank;
+
+    public obretix_wwS_GET_PARTNER_RANK huoBanRank;
+
+    public obretix_wwS_GET_JINJIE_RANK upgradeRank;
+
+    public void BattleRankResult(obretix_wwS_GET_BATTLE_VALUE_RANK msg)
+    {
+        battleRank = msg;
+    }
+
+    public void LevelRankResult(obretix_wwS_GET_PLAYER_LEVEL_RANK msg)
+    {
+        levelRank = msg;
+    }
+
+    public void NineRankResult(obretix_wwS_GET_JCT_RANK msg)
+    {
+        nineRank = msg;
+    }
+
+    public void WuXunRankResult(obretix_wwS_GET_REALM_RANK msg)
+    {
+        wuXunRank = msg;
+    }
+
+    public void FashionRankResult(obretix_wwS_GET_FASHION_RANK msg)
+    {
+        fashionRank = msg;
+    }
+
+    public void MarryRankResult(obretix_wwS_GET_MARRY_RANK msg)
+    {
+        marryRank = msg;
+    }
+
+    public void EquipRankResult(obretix_wwS_GET_EQUIP_RANK msg)
+    {
+        equipRank = msg;
+    }
+
+    public void ClanRankResult(obretix_wwS_GET_GUILDCOMBAT_RANK msg)
+    {
+        clanRank = msg;
+    }
+
+    public void GuildActivityRankResult(obretix_wwS_GET_GUILDVITALITY_RANK msg)
+    {
+        guildActivityRank = msg;
+    }
+
+    public void HuoBanRankResult(obretix_wwS_GET_PARTNER_RANK msg)
+    {
+        huoBanRank = msg;
+    }
+
+    public void UpgradeRankResult(obretix_wwS_GET_JINJIE_RANK msg)
+    {
+        upgradeRank = msg;
+    }
+}
