@@ -27,4 +27,12 @@ public enum AllianceType
     /// 无
     /// </summary>
     None = 11,
+
+    // The values below are the target sides of a skill's TARGETALLIANCE column, numbered as
+    // CanUseTargetTypeEnum numbers the same column.
+    All = 0,
+    Enemy = 1,
+    Self = 2,
+    SelfTeam = 3,
+    Friend = 4,
 }

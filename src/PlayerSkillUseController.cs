@@ -621,13 +621,13 @@ public class PlayerSkillUseController : MonoBehaviour {
             case 1://向左滑动
                 {
                     if (PlayController.Instance != null && PlayController.Instance.IsValid())
-                        PlayController.Instance.components.skillmgr.SwitchEnemy(Common.Utils.ObjectType.RemoteCharacter);
+                        PlayController.Instance.components.skillmgr.SwitchEnemy(ObjectType.RemoteCharacter);
                     break;
                 }
             case 2://向右滑动
                 {
                     if (PlayController.Instance != null && PlayController.Instance.IsValid())
-                        PlayController.Instance.components.skillmgr.SwitchEnemy(Common.Utils.ObjectType.Monster);
+                        PlayController.Instance.components.skillmgr.SwitchEnemy(ObjectType.Monster);
                     break;
                 }
             default:
@@ -648,7 +648,7 @@ public class PlayerSkillUseController : MonoBehaviour {
     public void OnClickSwitchEnemy()
     {
         if (PlayController.Instance != null && PlayController.Instance.IsValid())
-           PlayController.Instance.components.skillmgr.SwitchEnemy(Common.Utils.ObjectType.RemoteCharacter);
+           PlayController.Instance.components.skillmgr.SwitchEnemy(ObjectType.RemoteCharacter);
     }
 
 
@@ -1106,7 +1106,7 @@ public class PlayerSkillUseController : MonoBehaviour {
             // Skill use goes through the companion's own skill manager, and its follow AI is then
             // switched to fight.
             partner.components.skillmgr.FollowerUseSkill(skillbutton8.skillId, skillRelease, null, true,targetPoses[8]);
-            PlayController.Instance.components.partner.components.followAI.ChangeState(Common.States.eFollowState.FIGHT);
+            PlayController.Instance.components.partner.components.followAI.ChangeState(eFollowState.FIGHT);
         }
     }
     #endregion

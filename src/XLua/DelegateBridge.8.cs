@@ -226,7 +226,7 @@ namespace XLua
 #endif
         }
         
-        public CharBuild.CharBuildSceneBinds CharBuildSceneBinds(object self)
+        public CharBuildSceneBinds CharBuildSceneBinds(object self)
         {
 #if THREAD_SAFE || HOTFIX_ENABLE
             lock (luaEnv.luaEnvLock)
@@ -240,7 +240,7 @@ namespace XLua
                 int __gen_error = LuaAPI.lua_pcall(L, 1, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                CharBuild.CharBuildSceneBinds __gen_ret = (CharBuild.CharBuildSceneBinds)translator.GetObject(L, errFunc + 1 + 0, typeof(CharBuild.CharBuildSceneBinds));
+                CharBuildSceneBinds __gen_ret = (CharBuildSceneBinds)translator.GetObject(L, errFunc + 1 + 0, typeof(CharBuildSceneBinds));
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
 #if THREAD_SAFE || HOTFIX_ENABLE
