@@ -1,0 +1,37 @@
+using UnityEngine;
+using com.ootii.Collections;
+
+/// <summary>
+/// A knockback waiting for its attacker's hit: who hits (SrcFighterID), how (MoveType) and where
+/// the target ends up (targetPos, world x and z). Pooled: get one with Allocate and hand it back
+/// with Release.
+/// </summary>
+public class DelayHitMoveActionInfo
+{
+    public string SrcFighterID;
+    public int MoveType;
+    public Vector2 targetPos;
+
+    public static ObjectPool<DelayHitMoveActionInfo> pools = new ObjectPool<DelayHitMoveActionInfo>(20, 10);
+
+    public static DelayHitMoveActionInfo Allocate(string srcid, int movetype, Vector2 targetpos)
+    {
+        var rins = pools.Allocate();
+        if (rins == null)
+        {
+            rins = new DelayHitMoveActionInfo();
+        }
+        rins.SrcFighterID = srcid;
+        rins.MoveType = movetype;
+        rins.targetPos = targetpos;
+        return rins;
+    }
+
+    public static void Release(DelayHitMoveActionInfo rins)
+    {
+        rins.SrcFighterID = null;
+        rins.MoveType = 0;
+        rins.targetPos = Vector2.zero;
+        pools.Release(rins);
+    }
+}
