@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using com.game.data.bean;
 using UnityEngine;
 
@@ -54,6 +55,29 @@ public static class UtilityTools
             }
         }
         return score;
+    }
+
+    /// <summary>
+    /// Shows the items of a reward string ("id,num[,bind]" entries joined by ';') in grid, one
+    /// copy of template per item. Copies already in the grid are reused and the ones left over are
+    /// hidden, so the grid can be refilled; entries whose item is not in the item table are skipped.
+    /// </summary>
+    public static void AddRewardToGrid(GuiBagItem template, string reward, UIGrid grid)
+    {
+        List<ItemInfoData> items = LoadConfigManager.getFullItems(reward) ?? new List<ItemInfoData>();
+        Transform parent = grid.transform;
+        for (int i = 0; i < items.Count; i++)
+        {
+            GuiBagItem slot = i < parent.childCount ? parent.GetChild(i).GetComponent<GuiBagItem>() : UnityEngine.Object.Instantiate(template, parent);
+            slot.gameObject.SetActive(true);
+            slot.SetValue(items[i].Id);
+            slot.SetItemNum(items[i].Num);
+        }
+        for (int i = items.Count; i < parent.childCount; i++)
+        {
+            parent.GetChild(i).gameObject.SetActive(false);
+        }
+        grid.Reposition();
     }
 
     /// <summary>
