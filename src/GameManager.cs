@@ -26,15 +26,21 @@ public class GameManager : MonoBehaviour
         objectCacheMgr = gameObject.AddComponent<ObjectCacheManager>();
         audioManager = gameObject.AddComponent<AudioManager>();
         settingController = new SettingController();
+        gameObject.AddComponent<APP>();
+        gameObject.AddComponent<SystemManager>();
+        SystemManager.database.Load();
+        SystemManager.Loading = new GameObject("Loading").AddComponent<Loading>();
+        NetworkManager.ClientHandle.Connect();
     }
 
     /// <summary>
-    /// Runs the timers once a frame.
+    /// Runs the timers and the network once a frame.
     /// </summary>
     private void Update()
     {
         TimerHeap.Tick();
         FrameTimerHeap.Tick();
+        NetworkManager.ClientHandle.Update();
     }
 
     private void OnDestroy()
