@@ -5,8 +5,8 @@ using UnityEngine;
 /// <summary>
 /// The walk grid of the current map and paths over it. Positions come in world units; the server
 /// counts in world units times Scale. A cell is CellSize server units square, so with Scale 25 a
-/// cell is one world unit (AnimStateHelper tests position / 25 times Scale). Until a grid is
-/// loaded nothing is blocked.
+/// cell is one world unit (AnimStateHelper tests position / 25 times Scale) and the map's width
+/// and height in world units are its columns and rows. Until a grid is loaded nothing is blocked.
 /// </summary>
 public static class Astar
 {
@@ -25,13 +25,14 @@ public static class Astar
     private static bool[] blocked;
 
     /// <summary>
-    /// Reads the grid where the map file's width and height leave off: an int column count, an
-    /// int row count, then one byte per cell, row by row from y = 0, 0 for walkable.
+    /// Reads the cells where the map file's width and height leave off: one byte per cell, row by
+    /// row from y = 0, 0 for walkable, for the MapWidth x MapHeight cells SvrMapConfig has just
+    /// put in MapManager.
     /// </summary>
     public static void Init(ByteArray data)
     {
-        int c = data.ReadInt();
-        int r = data.ReadInt();
+        int c = MapManager.Instance.MapWidth;
+        int r = MapManager.Instance.MapHeight;
         byte[] cells = new byte[c * r];
         data.ReadBytes(cells, 0, cells.Length);
         bool[] b = new bool[cells.Length];
