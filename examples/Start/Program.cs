@@ -7,14 +7,27 @@ namespace Start
 {
     /// <summary>
     /// Does Unity's part: creates the GameManager object and runs frames until the game quits.
+    /// Arguments: [server-ip [port [account]]] fill GameData before the game starts.
     /// The person's actions come from standard input, one command a line:
-    ///   wait SECONDS   let the game run that long before the next command
-    ///   quit           end the program (so does the end of input)
+    ///   click PATH        click the UI object at that hierarchy path (e.g. UI Root/Camera/...)
+    ///   type PATH = TEXT  type TEXT into the input at PATH (a trailing \n submits)
+    ///   screen            print the visible UI (texts, sprites, buttons)
+    ///   wait SECONDS      let the game run that long before the next command
+    ///   quit              end the program (so does the end of input)
     /// </summary>
     public static class Program
     {
         public static int Main(string[] args)
         {
+            if (args.Length > 0)
+            {
+                GameData.ServerIp = args[0];
+                GameData.ServerPort = args.Length > 1 ? int.Parse(args[1]) : 7010;
+            }
+            if (args.Length > 2)
+            {
+                GameData.AccountName = args[2];
+            }
             var commands = new BlockingCollection<string>();
             var reader = new Thread(() =>
             {
@@ -60,6 +73,22 @@ namespace Start
                 }
                 switch (words[0])
                 {
+                    case "click":
+                        if (!NGUIHost.Click(words[1]))
+                        {
+                            Console.Out.WriteLine("nothing to click at " + words[1]);
+                        }
+                        break;
+                    case "type":
+                        string[] input = words[1].Split(" = ", 2);
+                        if (!NGUIHost.Type(input[0], input.Length > 1 ? input[1].Replace("\\n", "\n") : ""))
+                        {
+                            Console.Out.WriteLine("no input at " + input[0]);
+                        }
+                        break;
+                    case "screen":
+                        Console.Out.Write(NGUIHost.Screen());
+                        break;
                     case "wait":
                         resumeAt = Time.unscaledTime + float.Parse(words[1], System.Globalization.CultureInfo.InvariantCulture);
                         break;
