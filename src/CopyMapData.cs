@@ -175,7 +175,7 @@ using System.Collections.Generic;
             {
                 this._copyTimes.Clear();
             }
-            using (List<obretix_wwPlayerInstanceLogMsg>.Enumerator enumerator = msg_.InsLogMsg.GetEnumerator())
+            using (IEnumerator<obretix_wwPlayerInstanceLogMsg> enumerator = msg_.InsLogMsg.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {

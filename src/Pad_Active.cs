@@ -104,7 +104,7 @@ public class Pad_Active : PadBase
         base.CheckRedPoint(index);
         for (int i = 0; i < Toggles.Length; i++)
         {
-            if (PadDataManager._roleInfoData.RedList.ContainsKey(i))
+            if (PadDataManager._activeData.RedList.ContainsKey(i))
             {
                 Toggles[i].transform.Find("RedMask").gameObject.SetActive(
                     PadDataManager._activeData.RedList[i] == 1);
@@ -351,7 +351,7 @@ public class Pad_Active : PadBase
     protected 
     override void OnDisable()
     {
-        GUIManager.MainGUIPanel.CheckSocialRedPoint();
+        GUIManager.MainGUIPanel.CheckRedPoint(10);
         base.OnDisable();
         Destroy(gameObject);
     }
@@ -359,6 +359,6 @@ public class Pad_Active : PadBase
     override void OnDestroy()
     {
         base.OnDestroy();
-        GUIManager._Pad_SocialInfo = null;
+        GUIManager._Pad_Active = null;
     }
 }

@@ -900,7 +900,7 @@ public class Pad_ActiveNew : PadBase
 
         // A claim request is sent only when this value is 1. Otherwise the box's reward preview
         // opens instead.
-        if (PadDataManager._activeData.WeekActiveBox1 == 1)
+        if (PadDataManager._activeData.b500 == 1)
         {
             NowClickBox = PadDataManager._activeData.WeekActiveBox1;
             CServicesWelfareHall.SendActiveReceive(PadDataManager._activeData.WeekActiveBox1, 1);
@@ -914,7 +914,7 @@ public class Pad_ActiveNew : PadBase
     public void GetActiveBox1000()
     {
 
-        if (PadDataManager._activeData.WeekActiveBox2 == 1)
+        if (PadDataManager._activeData.b1000 == 1)
         {
             NowClickBox = PadDataManager._activeData.WeekActiveBox2;
             CServicesWelfareHall.SendActiveReceive(PadDataManager._activeData.WeekActiveBox2, 1);

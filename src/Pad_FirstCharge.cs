@@ -37,7 +37,7 @@ public class Pad_FirstCharge : PadBase
     {
         base.OnDisable();
         LuaHelper.UnloadObject("FirstChargeBg", false);
-        LuaHelper.UnloadObject("FirstChargeWomen", false);
+        LuaHelper.UnloadObject("FirstChargePic", false);
         // The panel is destroyed on every close, so each opening starts from a fresh instance and
         // reloads its textures.
         Destroy(gameObject);
@@ -124,9 +124,9 @@ public class Pad_FirstCharge : PadBase
                 for (int i = 1; i < itemreward.Length; i++)
                 {
                     string[] tempstrs = itemreward[i].Split(',');
-                    // Child i is used for entry i although the build loop starts at entry 1, so
-                    // this assumes the grid already has at least itemreward.Length children.
-                    var telet = AwardGrid.transform.GetChild(i).gameObject;
+                    // Child i - 1 holds entry i, as the build loop above made them, so this
+                    // assumes the grid already has itemreward.Length - 1 children.
+                    var telet = AwardGrid.transform.GetChild(i - 1).gameObject;
                     var temp = telet.GetComponent<GuiBagItem>();
                     temp.SetValue(ClanData.GetBagItem(tempstrs), false);
                 }

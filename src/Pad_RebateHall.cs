@@ -438,8 +438,8 @@ public class Pad_RebateHall : PadBase
     /// </summary>
     int OnCustomSort(Transform t1, Transform t2)
     {
-        string[] s1 = t1.name.split("+");
-        string[] s2 = t2.name.split("+");
+        string[] s1 = t1.name.split("\\+");
+        string[] s2 = t2.name.split("\\+");
         if (s1[0] != s2[0])
         {
             return string.Compare(s1[0], s2[0]);
