@@ -3,11 +3,7 @@ using Com.Message;
 
 
 using UnityEngine;
-using UnityEngine.Networking;
 
-using NetworkManager = CNetManager;
-using PlayerManager = CPlayerDataManager;
-using SceneManager = CSceneManager;
 
 using Google.Protobuf;
 using Google.Protobuf.Collections;
