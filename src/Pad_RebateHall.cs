@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 using UnityEngine;
 using com.game.data.bean;
-using Google.Protobuf.ProtocolBuffers;
 using com.game;
 
 

@@ -1,4 +1,4 @@
-using System; using Com.Rpc;
+using System;
 
 /// <summary>
 /// PvP panel: shows the match time left and a 3-2-1 start countdown after loading finishes.
