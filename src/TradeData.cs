@@ -1,0 +1,6 @@
+/// <summary>
+/// Holder of the trade data (GameDataManager.tradeData); nothing reads or fills it.
+/// </summary>
+public class TradeData
+{
+}
