@@ -340,7 +340,7 @@ public class Pad_Active : PadBase
     protected 
     override void OnDisable()
     {
-        GUIManager.MainGUIPanel.CheckRedPoint(10);
+        GUIManager.MainGUIPanel.CheckSocialRedPoint();
         base.OnDisable();
         Destroy(gameObject);
     }
