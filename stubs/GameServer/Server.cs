@@ -121,8 +121,8 @@ namespace GameServer
                 {
                     return;
                 }
-                Action<Client, byte[]> request;
-                bool known = _requests.TryGetValue(msg.id, out request);
+                Action<Client, byte[]> request = Route(msg.id);
+                bool known = request != null;
                 Console.WriteLine("in  " + msg.id + " " + Name(msg.id) + (known ? "" : " (no answer)"));
                 if (known)
                 {

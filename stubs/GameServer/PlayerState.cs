@@ -1,0 +1,128 @@
+// Stand-in for the game's server: what a player owns beyond its character (bag, mails from belongings.json; team) and the few requests that change it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+using Com.Message;
+using Google.Protobuf;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        private class PlayerState
+        {
+            public int playerId;
+            public int backpackSize;
+            public List<obretix_wwPlayerBackpackMsg> bag = new List<obretix_wwPlayerBackpackMsg>();
+            public List<obretix_wwMailInboxMsg> mails = new List<obretix_wwMailInboxMsg>();
+            /// <summary>
+            /// 0 without a team; a team the player creates takes the player's id and has it as leader.
+            /// </summary>
+            public int teamId;
+        }
+
+        /// <summary>
+        /// A mail's state: 0 unread; 1 is the client's "attachment taken", so reading sets 2.
+        /// </summary>
+        private const int MailRead = 2;
+
+        /// <summary>
+        /// belongings.json names fields as the .proto files do (itemID for ItemID).
+        /// </summary>
+        private static readonly JsonSerializerOptions Json = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
+
+        private readonly Dictionary<int, PlayerState> _states = new Dictionary<int, PlayerState>();
+
+        /// <summary>
+        /// What each request changes (request, reply or null), by request class: only the clearest
+        /// cases whose reply or effect a client handler reads.
+        /// </summary>
+        private static readonly Dictionary<Type, Action<PlayerState, IMessage, IMessage>> StateChanges = new Dictionary<Type, Action<PlayerState, IMessage, IMessage>>
+        {
+            [typeof(obretix_wwC_GET_BACKPACK_LIST)] = (state, request, reply) =>
+            {
+                obretix_wwS_GET_BACKPACK_LIST list = (obretix_wwS_GET_BACKPACK_LIST)reply;
+                foreach (obretix_wwPlayerBackpackMsg item in state.bag)
+                {
+                    list.BackPackList.Add(item);
+                }
+                list.BackpackSize = state.backpackSize;
+            },
+            [typeof(obretix_wwC_SELL_BACKPACK_ITEM)] = (state, request, reply) =>
+            {
+                ICollection<int> sold = ((obretix_wwC_SELL_BACKPACK_ITEM)request).PlayerBackpackID;
+                state.bag.RemoveAll(item => sold.Contains(item.PlayerBackpackID));
+            },
+            [typeof(obretix_wwC_CREATE_TEAM)] = (state, request, reply) =>
+            {
+                state.teamId = state.playerId;
+                ((obretix_wwS_CREATE_TEAM)reply).TeamID = state.teamId;
+            },
+            [typeof(obretix_wwC_REQ_TEAM_DATA)] = (state, request, reply) =>
+            {
+                if (state.teamId != 0)
+                {
+                    obretix_wwS_REQ_TEAM_DATA team = (obretix_wwS_REQ_TEAM_DATA)reply;
+                    team.FighterID = state.playerId.ToString();
+                    team.PlayerMsg.Add(new obretix_wwTeamPlayerMsg { TeamID = state.teamId, FighterID = state.playerId.ToString() });
+                }
+            },
+            [typeof(obretix_wwC_LEAVE_TEAM)] = (state, request, reply) => state.teamId = 0,
+            [typeof(obretix_wwC_DISBAND_TEAM)] = (state, request, reply) =>
+            {
+                ((obretix_wwS_DISBAND_TEAM)reply).Succ = state.teamId != 0 ? 1 : 0;
+                state.teamId = 0;
+            },
+            [typeof(obretix_wwC_GET_INBOX_PAGE_LIST)] = (state, request, reply) =>
+            {
+                obretix_wwS_GET_INBOX_PAGE_LIST page = (obretix_wwS_GET_INBOX_PAGE_LIST)reply;
+                page.InboxPageList.AddRange(state.mails);
+                page.InboxMailNum = state.mails.Count;
+            },
+            [typeof(obretix_wwC_READ_INBOX_MAIL)] = (state, request, reply) =>
+            {
+                int id = ((obretix_wwC_READ_INBOX_MAIL)request).MailInboxID;
+                obretix_wwMailInboxMsg mail = state.mails.Find(m => m.MailInboxID == id);
+                if (mail != null && mail.State == 0)
+                {
+                    mail.State = MailRead;
+                }
+            },
+            [typeof(obretix_wwC_DELETE_MAIL_BY_IDS)] = (state, request, reply) =>
+            {
+                ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
+                state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
+            },
+        };
+
+        /// <summary>
+        /// The player's state, made at its first request from belongings.json.
+        /// </summary>
+        private PlayerState State(int playerId)
+        {
+            PlayerState state;
+            if (!_states.TryGetValue(playerId, out state))
+            {
+                state = new PlayerState { playerId = playerId, backpackSize = _data.backpackSize };
+                using (JsonDocument file = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "belongings.json"))))
+                {
+                    foreach (JsonElement item in file.RootElement.GetProperty("bag").EnumerateArray())
+                    {
+                        obretix_wwPlayerBackpackMsg msg = item.Deserialize<obretix_wwPlayerBackpackMsg>(Json);
+                        msg.PlayerID = playerId;
+                        state.bag.Add(msg);
+                    }
+                    foreach (JsonElement mail in file.RootElement.GetProperty("mails").EnumerateArray())
+                    {
+                        obretix_wwMailInboxMsg msg = mail.Deserialize<obretix_wwMailInboxMsg>(Json);
+                        msg.ReceiverID = playerId;
+                        state.mails.Add(msg);
+                    }
+                }
+                _states[playerId] = state;
+            }
+            return state;
+        }
+    }
+}
