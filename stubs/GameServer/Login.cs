@@ -13,6 +13,17 @@ namespace GameServer
         private const int NoSuchPlayer = 1;
 
         /// <summary>
+        /// The S_EXCEPTION_MSG code for a login whose account name is empty or holds a character
+        /// other than a letter, a digit or '_'.
+        /// </summary>
+        private const int BadAccountName = 2;
+
+        /// <summary>
+        /// The S_EXCEPTION_MSG code for a new character with an empty name.
+        /// </summary>
+        private const int EmptyRoleName = 3;
+
+        /// <summary>
         /// The characters of each account, by user name; an account is made at its first login.
         /// </summary>
         private readonly Dictionary<string, List<obretix_wwRoleMsg>> _accounts = new Dictionary<string, List<obretix_wwRoleMsg>>();
@@ -69,11 +80,36 @@ namespace GameServer
             return true;
         }
 
+        private static bool IsAccountName(string userName)
+        {
+            if (userName.Length == 0)
+            {
+                return false;
+            }
+            foreach (char c in userName)
+            {
+                if (!char.IsLetterOrDigit(c) && c != '_')
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Answers the account's role list; a wrong account name gets S_EXCEPTION_MSG instead.
+        /// </summary>
         private void Login(Client client, obretix_wwC_USER_LOGIN_NEW request)
         {
+            if (!IsAccountName(request.UserName))
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = BadAccountName });
+                return;
+            }
             client.userName = request.UserName;
-            Account(request.UserName);
-            Send(client, new obretix_wwS_USER_LOGIN_NEW());
+            obretix_wwS_USER_LOGIN_NEW reply = new obretix_wwS_USER_LOGIN_NEW();
+            reply.RoleList.AddRange(Account(request.UserName));
+            Send(client, reply);
         }
 
         private void CreatePlayer(Client client, obretix_wwC_SELECT_GENDER request)
@@ -81,6 +117,11 @@ namespace GameServer
             if (client.userName == null)
             {
                 Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoSuchPlayer });
+                return;
+            }
+            if (request.Name.Length == 0)
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = EmptyRoleName });
                 return;
             }
             obretix_wwRoleMsg role = new obretix_wwRoleMsg();
