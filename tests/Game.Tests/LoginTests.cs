@@ -1,0 +1,103 @@
+using System;
+using System.Threading;
+using Com.Message;
+using NetSocket.Handler;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The login and role screens against the server stand-in: the person's input goes through
+    /// NGUIHost, and each reply is run through its handler as the dispatcher will run it.
+    /// </summary>
+    public class LoginTests : IDisposable
+    {
+        private readonly GameServer.Server server = new GameServer.Server(0);
+
+        public LoginTests()
+        {
+            server.Start();
+            GameData.ServerIp = "127.0.0.1";
+            GameData.ServerPort = server.Port;
+            new GameObject("GameManager").AddComponent<GameManager>();
+            UnityEngine.Object.Instantiate(Resources.Load<GameObject>("UIPrefabs/LoginPanel")).name = "LoginPanel";
+            PlayerLoop.RunFrames(1);
+        }
+
+        public void Dispose()
+        {
+            Application.Quit();
+            PlayerLoop.RunFrames(1);
+            server.Stop();
+        }
+
+        /// <summary>
+        /// Runs frames until a frame with this id is queued; other frames are passed.
+        /// </summary>
+        private static MsgProcesser WaitFor(int id)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(5);
+            while (DateTime.UtcNow < end)
+            {
+                PlayerLoop.RunFrames(1);
+                MsgProcesser msg = NetworkManager.ClientHandle.NextMessage();
+                if (msg != null && msg.id == id)
+                {
+                    return msg;
+                }
+                if (msg == null)
+                {
+                    Thread.Sleep(10);
+                }
+            }
+            throw new TimeoutException("no frame " + id);
+        }
+
+        private static void Handle(IMessageHandler handler, int id)
+        {
+            handler.buildMessage(WaitFor(id).data, id);
+            handler.action();
+            PlayerLoop.RunFrames(1);
+        }
+
+        [Fact]
+        public void NewAccountLogsInCreatesARoleAndEntersWithIt()
+        {
+            NGUIHost.Type("LoginPanel/Account", "tester");
+            NGUIHost.Click("LoginPanel/LoginBtn");
+            Handle(new SUserLoginNewHandler(), 1032);
+            Assert.Null(LoginPanel.Instance);
+            Assert.False(NGUIHost.Click("CharacterBuilder/Select/EnterBtn"));
+
+            NGUIHost.Click("CharacterBuilder/Create/Female");
+            NGUIHost.Click("CharacterBuilder/Create/Career2");
+            NGUIHost.Type("CharacterBuilder/Create/Name", "Hero");
+            NGUIHost.Click("CharacterBuilder/Create/CreateBtn");
+            Handle(new SSelectGenderHandler(), 1004);
+            Assert.Contains("CharacterBuilder/Select/Role0: toggle on\nCharacterBuilder/Select/Role0/Label: label \"Hero Lv.1\"\nCharacterBuilder/Select/EnterBtn", NGUIHost.Screen());
+
+            NGUIHost.Click("CharacterBuilder/Select/EnterBtn");
+            obretix_wwPlayerPropertyMsg player = obretix_wwS_USER_REQUEST_DATA_NEW.Parser.ParseFrom(WaitFor(1039).data).LoginData.obretix_wwPlayerPropertyMsg;
+            Assert.Equal(("Hero", 1, 2), (player.Name, player.Gender, player.Career));
+            Assert.Null(CharacterBuilder.instance);
+        }
+
+        [Fact]
+        public void AnAccountsRoleIsListedAndDeleted()
+        {
+            CServicesLogin.SendUserLoginNew("tester", 0, "", "");
+            CServicesLogin.SendSelectGender(0, "Old", 1);
+            WaitFor(1004);
+
+            NGUIHost.Type("LoginPanel/Account", "tester\n");
+            Handle(new SUserLoginNewHandler(), 1032);
+            Assert.Contains("CharacterBuilder/Select/Role0/Label: label \"Old Lv.1\"", NGUIHost.Screen());
+
+            NGUIHost.Click("CharacterBuilder/Select/DeleteBtn");
+            Handle(new SUserDeletePlayerHandler(), 1037);
+            Assert.DoesNotContain("Role0", NGUIHost.Screen());
+            Assert.Contains("CharacterBuilder/Create/CreateBtn: button", NGUIHost.Screen());
+        }
+    }
+}
