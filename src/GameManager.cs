@@ -31,6 +31,16 @@ public class GameManager : MonoBehaviour
         SystemManager.database.Load();
         SystemManager.Loading = new GameObject("Loading").AddComponent<Loading>();
         NetworkManager.ClientHandle.Connect();
+        // The UI root every panel opens under (LuaPanelManager looks up "UI Root/Camera"), then the
+        // first screen: login.
+        GameObject uiRoot = new GameObject("UI Root");
+        uiRoot.AddComponent<UIRoot>();
+        DontDestroyOnLoad(uiRoot);
+        GameObject uiCamera = new GameObject("Camera");
+        uiCamera.transform.SetParent(uiRoot.transform);
+        uiCamera.AddComponent<Camera>();
+        uiCamera.AddComponent<UICamera>();
+        Instantiate(Resources.Load<GameObject>("UIPrefabs/LoginPanel"), uiCamera.transform).name = "LoginPanel";
     }
 
     /// <summary>

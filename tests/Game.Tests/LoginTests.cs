@@ -21,7 +21,6 @@ namespace Game.Tests
             GameData.ServerIp = "127.0.0.1";
             GameData.ServerPort = server.Port;
             new GameObject("GameManager").AddComponent<GameManager>();
-            UnityEngine.Object.Instantiate(Resources.Load<GameObject>("UIPrefabs/LoginPanel")).name = "LoginPanel";
             PlayerLoop.RunFrames(1);
         }
 
@@ -64,20 +63,20 @@ namespace Game.Tests
         [Fact]
         public void NewAccountLogsInCreatesARoleAndEntersWithIt()
         {
-            NGUIHost.Type("LoginPanel/Account", "tester");
-            NGUIHost.Click("LoginPanel/LoginBtn");
+            NGUIHost.Type("UI Root/Camera/LoginPanel/Account", "tester");
+            NGUIHost.Click("UI Root/Camera/LoginPanel/LoginBtn");
             Handle(new SUserLoginNewHandler(), 1032);
             Assert.Null(LoginPanel.Instance);
-            Assert.False(NGUIHost.Click("CharacterBuilder/Select/EnterBtn"));
+            Assert.False(NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
 
-            NGUIHost.Click("CharacterBuilder/Create/Female");
-            NGUIHost.Click("CharacterBuilder/Create/Career2");
-            NGUIHost.Type("CharacterBuilder/Create/Name", "Hero");
-            NGUIHost.Click("CharacterBuilder/Create/CreateBtn");
+            NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Female");
+            NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career2");
+            NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Hero");
+            NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn");
             Handle(new SSelectGenderHandler(), 1004);
-            Assert.Contains("CharacterBuilder/Select/Role0: toggle on\nCharacterBuilder/Select/Role0/Label: label \"Hero Lv.1\"\nCharacterBuilder/Select/EnterBtn", NGUIHost.Screen());
+            Assert.Contains("UI Root/Camera/CharacterBuilder/Select/Role0: toggle on\nUI Root/Camera/CharacterBuilder/Select/Role0/Label: label \"Hero Lv.1\"\nUI Root/Camera/CharacterBuilder/Select/EnterBtn", NGUIHost.Screen());
 
-            NGUIHost.Click("CharacterBuilder/Select/EnterBtn");
+            NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn");
             obretix_wwPlayerPropertyMsg player = obretix_wwS_USER_REQUEST_DATA_NEW.Parser.ParseFrom(WaitFor(1039).data).LoginData.obretix_wwPlayerPropertyMsg;
             Assert.Equal(("Hero", 1, 2), (player.Name, player.Gender, player.Career));
             Assert.Null(CharacterBuilder.instance);
@@ -90,14 +89,14 @@ namespace Game.Tests
             CServicesLogin.SendSelectGender(0, "Old", 1);
             WaitFor(1004);
 
-            NGUIHost.Type("LoginPanel/Account", "tester\n");
+            NGUIHost.Type("UI Root/Camera/LoginPanel/Account", "tester\n");
             Handle(new SUserLoginNewHandler(), 1032);
-            Assert.Contains("CharacterBuilder/Select/Role0/Label: label \"Old Lv.1\"", NGUIHost.Screen());
+            Assert.Contains("UI Root/Camera/CharacterBuilder/Select/Role0/Label: label \"Old Lv.1\"", NGUIHost.Screen());
 
-            NGUIHost.Click("CharacterBuilder/Select/DeleteBtn");
+            NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/DeleteBtn");
             Handle(new SUserDeletePlayerHandler(), 1037);
             Assert.DoesNotContain("Role0", NGUIHost.Screen());
-            Assert.Contains("CharacterBuilder/Create/CreateBtn: button", NGUIHost.Screen());
+            Assert.Contains("UI Root/Camera/CharacterBuilder/Create/CreateBtn: button", NGUIHost.Screen());
         }
     }
 }

@@ -16,6 +16,7 @@ namespace Game.Tests
 
             Assert.NotNull(GameManager.Instance);
             Assert.Equal("map_1001", LoadConfigManager.MapContainer.dict[1001].MININAME);
+            Assert.Contains("UI Root/Camera/LoginPanel/LoginBtn: button", NGUIHost.Screen());
 
             Application.Quit();
             PlayerLoop.RunFrames(1);
