@@ -4,9 +4,6 @@ using Com.Message;
 
 using UnityEngine;
 
-using NetworkManager = CNetManager;
-using PlayerManager = CPlayerDataManager;
-using SceneManager = CSceneManager;
 
 using Google.Protobuf;
 using Google.Protobuf.Collections;
