@@ -14,6 +14,9 @@ namespace XLua
     public delegate APP __Gen_Hotfix_Delegate1();
 
     [HotfixDelegateAttribute()]
+    public delegate DebugTrace __Gen_Hotfix_Delegate2();
+
+    [HotfixDelegateAttribute()]
     public delegate System.Collections.Generic.IEnumerator<UnityEngine.WWW> __Gen_Hotfix_Delegate9(object p0, object p1, object p2, object p3, bool p4, bool p5, object p6);
 
     [HotfixDelegateAttribute()]
@@ -21,6 +24,9 @@ namespace XLua
 
     [HotfixDelegateAttribute()]
     public delegate bool __Gen_Hotfix_Delegate11(object p0, int p1);
+
+    [HotfixDelegateAttribute()]
+    public delegate skillsInfo __Gen_Hotfix_Delegate12(object p0, int p1);
 
     [HotfixDelegateAttribute()]
     public delegate int __Gen_Hotfix_Delegate13(object p0, int p1);
@@ -113,7 +119,13 @@ namespace XLua
     public delegate byte[] __Gen_Hotfix_Delegate140(object p0, object p1);
 
     [HotfixDelegateAttribute()]
+    public delegate ShakeParamConfig __Gen_Hotfix_Delegate143(object p0, int p1);
+
+    [HotfixDelegateAttribute()]
     public delegate AtlasCtrlConfig __Gen_Hotfix_Delegate146(object p0, object p1);
+
+    [HotfixDelegateAttribute()]
+    public delegate TimeScaleCurve __Gen_Hotfix_Delegate150(object p0, int p1);
 
     [HotfixDelegateAttribute()]
     public delegate SystemSettingConfig __Gen_Hotfix_Delegate153(object p0, int p1);
@@ -150,6 +162,9 @@ namespace XLua
 
     [HotfixDelegateAttribute()]
     public delegate void __Gen_Hotfix_Delegate168(object p0, bool p1, object p2, UnityEngine.Vector3 p3, object p4, object p5);
+
+    [HotfixDelegateAttribute()]
+    public delegate BagItem __Gen_Hotfix_Delegate169(object p0, int p1);
 
     [HotfixDelegateAttribute()]
     public delegate void __Gen_Hotfix_Delegate170(object p0, bool p1, object p2);
@@ -351,6 +366,9 @@ namespace XLua
 
     [HotfixDelegateAttribute()]
     public delegate void __Gen_Hotfix_Delegate244(object p0, float p1, object p2);
+
+    [HotfixDelegateAttribute()]
+    public delegate void __Gen_Hotfix_Delegate860(object p0, TipsIconType p1);
 
     [HotfixDelegateAttribute()]
     public delegate void __Gen_Hotfix_Delegate863(object p0, object p1, object p2, object p3, int p4, int p5, int p6, int p7);
