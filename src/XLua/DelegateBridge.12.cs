@@ -431,7 +431,7 @@ namespace XLua
 #endif
         }
         
-        public void SystemVoid(System.Object self, System.Object data, com.game.module.effect.BossType bt)
+        public void SystemVoid(System.Object self, System.Object data, BossType bt)
         {
             
 #if THREAD_SAFE || HOTFIX_ENABLE

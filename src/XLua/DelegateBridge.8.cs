@@ -32,7 +32,7 @@ namespace XLua
 #endif
         }
         
-        public Eric.GuiFrame.GuiBagItemTools GuiBagItemTools()
+        public GuiBagItemTools GuiBagItemTools()
         {
 #if THREAD_SAFE || HOTFIX_ENABLE
             lock (luaEnv.luaEnvLock)
@@ -45,7 +45,7 @@ namespace XLua
                 int __gen_error = LuaAPI.lua_pcall(L, 0, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                Eric.GuiFrame.GuiBagItemTools __gen_ret = (Eric.GuiFrame.GuiBagItemTools)translator.GetObject(L, errFunc + 1 + 0, typeof(Eric.GuiFrame.GuiBagItemTools));
+                GuiBagItemTools __gen_ret = (GuiBagItemTools)translator.GetObject(L, errFunc + 1 + 0, typeof(GuiBagItemTools));
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
 #if THREAD_SAFE || HOTFIX_ENABLE
@@ -53,7 +53,7 @@ namespace XLua
 #endif
         }
         
-        public Eric.GuiFrame.GuiBagItem GuiBagItem(object self, object tf)
+        public GuiBagItem GuiBagItem(object self, object tf)
         {
 #if THREAD_SAFE || HOTFIX_ENABLE
             lock (luaEnv.luaEnvLock)
@@ -68,7 +68,7 @@ namespace XLua
                 int __gen_error = LuaAPI.lua_pcall(L, 2, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                Eric.GuiFrame.GuiBagItem __gen_ret = (Eric.GuiFrame.GuiBagItem)translator.GetObject(L, errFunc + 1 + 0, typeof(Eric.GuiFrame.GuiBagItem));
+                GuiBagItem __gen_ret = (GuiBagItem)translator.GetObject(L, errFunc + 1 + 0, typeof(GuiBagItem));
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
 #if THREAD_SAFE || HOTFIX_ENABLE
@@ -76,7 +76,7 @@ namespace XLua
 #endif
         }
         
-        public Eric.GuiFrame.GuiBagItem[] GuiBagItem__(object self, object tf, int column, float width)
+        public GuiBagItem[] GuiBagItem__(object self, object tf, int column, float width)
         {
 #if THREAD_SAFE || HOTFIX_ENABLE
             lock (luaEnv.luaEnvLock)
@@ -93,7 +93,7 @@ namespace XLua
                 int __gen_error = LuaAPI.lua_pcall(L, 4, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                Eric.GuiFrame.GuiBagItem[] __gen_ret = (Eric.GuiFrame.GuiBagItem[])translator.GetObject(L, errFunc + 1 + 0, typeof(Eric.GuiFrame.GuiBagItem[]));
+                GuiBagItem[] __gen_ret = (GuiBagItem[])translator.GetObject(L, errFunc + 1 + 0, typeof(GuiBagItem[]));
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
 #if THREAD_SAFE || HOTFIX_ENABLE
@@ -101,7 +101,7 @@ namespace XLua
 #endif
         }
         
-        public Eric.GuiFrame.GuiBagItem[] GuiBagItem__(object self, object tf, int column, float width, Eric.GuiFrame.BagItemDiret direct, Eric.GuiFrame.BagItemStartingPoint pivot, UnityEngine.Vector3 vec3Offset)
+        public GuiBagItem[] GuiBagItem__(object self, object tf, int column, float width, BagItemDiret direct, BagItemStartingPoint pivot, UnityEngine.Vector3 vec3Offset)
         {
 #if THREAD_SAFE || HOTFIX_ENABLE
             lock (luaEnv.luaEnvLock)
@@ -121,7 +121,7 @@ namespace XLua
                 int __gen_error = LuaAPI.lua_pcall(L, 7, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                Eric.GuiFrame.GuiBagItem[] __gen_ret = (Eric.GuiFrame.GuiBagItem[])translator.GetObject(L, errFunc + 1 + 0, typeof(Eric.GuiFrame.GuiBagItem[]));
+                GuiBagItem[] __gen_ret = (GuiBagItem[])translator.GetObject(L, errFunc + 1 + 0, typeof(GuiBagItem[]));
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
 #if THREAD_SAFE || HOTFIX_ENABLE
@@ -129,7 +129,7 @@ namespace XLua
 #endif
         }
         
-        public Eric.GuiFrame.GuiBagItem[] GuiBagItem__(object self, object tf, int column, float width, Eric.GuiFrame.BagItemDiret direct, Eric.GuiFrame.BagItemStartingPoint pivot)
+        public GuiBagItem[] GuiBagItem__(object self, object tf, int column, float width, BagItemDiret direct, BagItemStartingPoint pivot)
         {
 #if THREAD_SAFE || HOTFIX_ENABLE
             lock (luaEnv.luaEnvLock)
@@ -148,7 +148,7 @@ namespace XLua
                 int __gen_error = LuaAPI.lua_pcall(L, 6, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                Eric.GuiFrame.GuiBagItem[] __gen_ret = (Eric.GuiFrame.GuiBagItem[])translator.GetObject(L, errFunc + 1 + 0, typeof(Eric.GuiFrame.GuiBagItem[]));
+                GuiBagItem[] __gen_ret = (GuiBagItem[])translator.GetObject(L, errFunc + 1 + 0, typeof(GuiBagItem[]));
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
 #if THREAD_SAFE || HOTFIX_ENABLE
@@ -156,7 +156,7 @@ namespace XLua
 #endif
         }
         
-        public Eric.GuiFrame.GuiBagItem[] GuiBagItem__(object self, object tf, int column, float width, int row, float height)
+        public GuiBagItem[] GuiBagItem__(object self, object tf, int column, float width, int row, float height)
         {
 #if THREAD_SAFE || HOTFIX_ENABLE
             lock (luaEnv.luaEnvLock)
@@ -175,7 +175,7 @@ namespace XLua
                 int __gen_error = LuaAPI.lua_pcall(L, 6, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                Eric.GuiFrame.GuiBagItem[] __gen_ret = (Eric.GuiFrame.GuiBagItem[])translator.GetObject(L, errFunc + 1 + 0, typeof(Eric.GuiFrame.GuiBagItem[]));
+                GuiBagItem[] __gen_ret = (GuiBagItem[])translator.GetObject(L, errFunc + 1 + 0, typeof(GuiBagItem[]));
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
 #if THREAD_SAFE || HOTFIX_ENABLE
@@ -183,7 +183,7 @@ namespace XLua
 #endif
         }
         
-        public CharBuild.CharacterBuilder CharacterBuilder()
+        public CharacterBuilder CharacterBuilder()
         {
 #if THREAD_SAFE || HOTFIX_ENABLE
             lock (luaEnv.luaEnvLock)
@@ -196,7 +196,7 @@ namespace XLua
                 int __gen_error = LuaAPI.lua_pcall(L, 0, 1, errFunc);
                 if (__gen_error != 0)
                     luaEnv.ThrowExceptionFromError(errFunc - 1);
-                CharBuild.CharacterBuilder __gen_ret = (CharBuild.CharacterBuilder)translator.GetObject(L, errFunc + 1 + 0, typeof(CharBuild.CharacterBuilder));
+                CharacterBuilder __gen_ret = (CharacterBuilder)translator.GetObject(L, errFunc + 1 + 0, typeof(CharacterBuilder));
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
 #if THREAD_SAFE || HOTFIX_ENABLE
