@@ -356,6 +356,9 @@ namespace XLua
     public delegate void __Gen_Hotfix_Delegate235(object p0, object p1, object p2, object p3, object p4, object p5, object p6);
 
     [HotfixDelegateAttribute()]
+    public delegate System.Collections.Generic.List<GameFileVersionConfig> __Gen_Hotfix_Delegate237(object p0);
+
+    [HotfixDelegateAttribute()]
     public delegate bool __Gen_Hotfix_Delegate238(object p0, object p1, object p2);
 
     [HotfixDelegateAttribute()]
@@ -366,6 +369,9 @@ namespace XLua
 
     [HotfixDelegateAttribute()]
     public delegate void __Gen_Hotfix_Delegate244(object p0, float p1, object p2);
+
+    [HotfixDelegateAttribute()]
+    public delegate GameFileVersionConfig[] __Gen_Hotfix_Delegate245(object p0, int p1);
 
     [HotfixDelegateAttribute()]
     public delegate void __Gen_Hotfix_Delegate860(object p0, TipsIconType p1);
