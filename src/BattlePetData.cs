@@ -1,0 +1,6 @@
+/// <summary>
+/// Template of a battle pet (精灵), kept by AttributeInfo.SetPetTemplate.
+/// </summary>
+public class BattlePetData
+{
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// One kind of resource that can be claimed back for time offline (OlAwardData.ResConfig, keyed
+/// by type); Pad_WelFare leaves out the types already claimed.
+/// </summary>
+public class OffLineResConfig
+{
+    public int type;
+}
