@@ -1,0 +1,6 @@
+/// <summary>
+/// Template of an elf (妖精), kept by AttributeInfo.SetElfTemplate.
+/// </summary>
+public class ElfConfigInfo
+{
+}

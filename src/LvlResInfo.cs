@@ -1,0 +1,6 @@
+/// <summary>
+/// Level resource information (hotfix delegate 702).
+/// </summary>
+public class LvlResInfo
+{
+}

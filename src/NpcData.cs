@@ -1,0 +1,6 @@
+/// <summary>
+/// Template of an NPC, kept by AttributeInfo.SetNpcTemplate.
+/// </summary>
+public class NpcData
+{
+}
