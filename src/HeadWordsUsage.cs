@@ -1,0 +1,6 @@
+/// <summary>
+/// Kind of head text (hotfix bridges of the head text display pass it). No value is named in the client code.
+/// </summary>
+public enum HeadWordsUsage
+{
+}
