@@ -47,8 +47,8 @@ public class LuaPanelManager : MonoBehaviour
 		public void SetCallFunctionAndParams(string fName, object[] pObjs)
 		{
 			// Only the first call fills the single slot, because later calls append to the lists.
-			// A null name is not treated as empty here, so it goes to the lists.
-			if (luaFunctionName == string.Empty)
+			// The slot starts null, so null counts as empty.
+			if (string.IsNullOrEmpty(luaFunctionName))
 			{
 				luaFunctionName = fName;
 				paramObjs = pObjs;
@@ -322,7 +322,7 @@ public class LuaPanelManager : MonoBehaviour
 							for (int j = 0; j < allFonts.Length; j++)
 							{
 								var uiFont = allFonts[j];
-								if (obj.name == uiFont.name)
+								if (obj != null && uiFont != null && obj.name == uiFont.name)
 								{
 									uiFont.replacement = obj;
 									SetCompleted(ref allCompleted);
@@ -921,7 +921,7 @@ public class LuaPanelManager : MonoBehaviour
 			// The dynamic-font name and the font's own name are both compared in lowercase against
 			// a name that must already be lowercase.
 			if (
-				(persistFont[i].dynamicFont != null && persistFont[i].dynamicFont.name.ToLower().Equals(name)) ||
+				(persistFont[i] != null && persistFont[i].dynamicFont != null && persistFont[i].dynamicFont.name.ToLower().Equals(name)) ||
 				(persistFont[i] != null && persistFont[i].name.ToLower().Equals(name))
 				)
 			{

@@ -94,6 +94,50 @@ public class PadBase : MonoBehaviour
         }
     }
 
+    /// <summary>
+    /// Called by LuaPanelManager once the pad is loaded and placed under the UI camera: the
+    /// atlases and fonts that came with the pad already loaded go into the manager's cache, so
+    /// other panels asking for them share them and closing the pad releases them. The cache does
+    /// not destroy them (they belong to the pad); atlases and fonts still missing are loaded when
+    /// the pad is shown.
+    /// </summary>
+    public virtual void InitialCacheLoadAtlasInfo()
+    {
+        for (int i = 0; i < allAtlas.Length; i++)
+        {
+            UIAtlas atlas = allAtlas[i];
+            if (atlas != null && atlas.spriteMaterial != null && atlas.spriteMaterial.mainTexture != null)
+            {
+                LuaPanelManager.Instance.SetLoadedAtlasAndFontToCache(atlas.name, atlas, true);
+            }
+        }
+        for (int i = 0; i < allFonts.Length; i++)
+        {
+            UIFont font = allFonts[i];
+            if (font == null)
+            {
+                continue;
+            }
+            bool loaded = font.isDynamic
+                ? font.dynamicFont != null
+                : font.bmFont != null && font.material != null && font.material.mainTexture != null;
+            if (loaded)
+            {
+                LuaPanelManager.Instance.SetLoadedAtlasAndFontToCache(font.name, font, true);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Called when LuaPanelManager drops the pad from its cache (UnloadResources, or the manager
+    /// going away): the pad goes too, so a later Open loads a fresh one instead of leaving this
+    /// one behind.
+    /// </summary>
+    public virtual void OnUnload()
+    {
+        Destroy(gameObject);
+    }
+
     public bool IsShow()
     {
         return gameObject.activeSelf;

@@ -121,8 +121,16 @@ public class UIPopupList : MonoBehaviour
     public bool isLocalized;
 
     [SerializeField] string mSelectedItem;
+    [SerializeField] Font mTrueTypeFont;
 
     GameObject mChild;
+
+    /// <summary>The TTF font the list draws its items with (loaded on demand by the panel).</summary>
+    public Font trueTypeFont
+    {
+        get { return mTrueTypeFont; }
+        set { mTrueTypeFont = value; }
+    }
 
     public string value
     {

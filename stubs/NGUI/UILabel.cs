@@ -22,12 +22,20 @@ public class UILabel : UIWidget
     [SerializeField] string mText = "";
     [SerializeField] int mFontSize = 16;
     [SerializeField] Overflow mOverflow = Overflow.ShrinkContent;
+    [SerializeField] UIFont mFont;
 
     public Effect effectStyle;
     public Color effectColor = Color.black;
     public bool applyGradient;
     public Color gradientTop = Color.white;
     public Color gradientBottom = new Color(0.7f, 0.7f, 0.7f);
+
+    /// <summary>The bitmap font the label draws with; null for a label with a TTF font.</summary>
+    public UIFont bitmapFont
+    {
+        get { return mFont; }
+        set { mFont = value; }
+    }
 
     /// <summary>The text as set, BBCode included ([ff0000]colour[-], [url=...]link[/url]).</summary>
     public string text

@@ -27,6 +27,15 @@ namespace UnityEngine
             return ((GameObject)asset).GetComponent(type);
         }
 
+        internal static void Unload(Object asset)
+        {
+            Object target = asset is Component c ? c.gameObject : asset;
+            foreach (var entry in new List<KeyValuePair<(string, Type), Object>>(loaded))
+            {
+                if (ReferenceEquals(entry.Value, target)) loaded.Remove(entry.Key);
+            }
+        }
+
         static Object ReadView(string path)
         {
             string file = path + ".prefab.json";

@@ -36,6 +36,19 @@ namespace UnityEngine
         public void SetTexture(string name, Texture value) { properties[name] = value; }
         public void SetTextureOffset(string name, Vector2 value) { properties[name + "_ST_offset"] = value; }
 
+        public Texture GetTexture(string name)
+        {
+            object value;
+            return properties.TryGetValue(name, out value) ? value as Texture : null;
+        }
+
+        // The texture property "_MainTex".
+        public Texture mainTexture
+        {
+            get { return GetTexture("_MainTex"); }
+            set { SetTexture("_MainTex", value); }
+        }
+
         internal override Object CopyAsset()
         {
             var copy = (Material)base.CopyAsset();

@@ -13,7 +13,8 @@ namespace UnityEngine
             return AssetLoader.Load(System.IO.Path.Combine(Application.ResourcesRoot, "Resources", path), type);
         }
 
-        // Loaded assets stay with their holders; nothing to free.
-        public static void UnloadAsset(Object assetToUnload) { }
+        // The asset (for a component, the prefab holding it) is forgotten: its holders keep what
+        // they have, and the next load reads it from its file again.
+        public static void UnloadAsset(Object assetToUnload) { AssetLoader.Unload(assetToUnload); }
     }
 }

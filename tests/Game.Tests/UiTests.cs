@@ -1,0 +1,80 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// Panels loaded through LuaPanelManager, on a data folder of the test's own: a panel view
+    /// "texture/testpanel" whose atlas and font are placeholders named after the art they wait
+    /// for, and that art as "texture/commonatlas" and "texture/commonfont".
+    /// </summary>
+    public class UiTests : IDisposable
+    {
+        public UiTests()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "uitests-" + Guid.NewGuid().ToString("N"));
+            string texture = Path.Combine(root, "Resources", "texture");
+            Directory.CreateDirectory(texture);
+            File.WriteAllText(Path.Combine(texture, "testpanel.prefab.json"),
+                "{ \"objects\": [ { \"path\": \"\", \"active\": false, \"components\": [ { \"type\": \"PadBase\", \"fields\": " +
+                "{ \"allAtlas\": [\"@commonatlas\"], \"allFonts\": [\"@commonfont\"] } } ] }," +
+                " { \"path\": \"commonatlas\", \"components\": [ { \"type\": \"UIAtlas\" } ] }," +
+                " { \"path\": \"commonfont\", \"components\": [ { \"type\": \"UIFont\" } ] } ] }");
+            File.WriteAllText(Path.Combine(texture, "commonatlas.prefab.json"),
+                "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIAtlas\" } ] } ] }");
+            File.WriteAllText(Path.Combine(texture, "commonfont.prefab.json"),
+                "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIFont\" } ] } ] }");
+            Application.ResourcesRoot = root;
+
+            new GameObject("GameManager").AddComponent<GameManager>();
+            new GameObject("UI Root").AddComponent<LuaPanelManager>();
+            new GameObject("Camera").transform.SetParent(GameObject.Find("UI Root").transform, false);
+            PlayerLoop.RunFrames(1);
+        }
+
+        public void Dispose()
+        {
+            Application.Quit();
+            PlayerLoop.RunFrames(1);
+            Directory.Delete(Application.ResourcesRoot, true);
+            Application.ResourcesRoot = null;
+        }
+
+        /// <summary>
+        /// Opening loads the panel under the UI camera and its art (one reference each); closing
+        /// gives the references back and frees the art; reopening loads it again.
+        /// </summary>
+        [Fact]
+        public void APanelOpensClosesAndReopensWithItsArtCounted()
+        {
+            LuaPanelManager.Open("testpanel");
+            PlayerLoop.RunFrames(8);
+            GameObject panel = GameObject.Find("UI Root/Camera/testpanel(Clone)");
+            PadBase pad = panel.GetComponent<PadBase>();
+            UIAtlas art = pad.allAtlas[0].replacement;
+            Assert.Equal("commonatlas", art.name);
+            Assert.Equal("commonfont", pad.allFonts[0].replacement.name);
+            Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
+            Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
+
+            LuaPanelManager.Close("testpanel");
+            PlayerLoop.RunFrames(1);
+            Assert.False(panel.activeSelf);
+            Assert.Null(pad.allAtlas[0].replacement);
+            Assert.Null(pad.allFonts[0].replacement);
+            Assert.True(art == null);
+            Assert.Equal(0, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
+            Assert.Equal(0, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
+
+            LuaPanelManager.Open("testpanel");
+            PlayerLoop.RunFrames(8);
+            Assert.True(panel.activeSelf);
+            Assert.True(pad.allAtlas[0].replacement != null);
+            Assert.True(pad.allFonts[0].replacement != null);
+            Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
+            Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
+        }
+    }
+}
