@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using Com.Message;
+using Google.Protobuf;
+using NetSocket.Handler;
 using UnityEngine;
 using Xunit;
 
@@ -8,7 +11,8 @@ namespace Game.Tests
     /// <summary>
     /// Panels loaded through LuaPanelManager, on a data folder of the test's own: a panel view
     /// "texture/testpanel" whose atlas and font are placeholders named after the art they wait
-    /// for, and that art as "texture/commonatlas" and "texture/commonfont".
+    /// for, and that art as "texture/commonatlas" and "texture/commonfont"; the tips layer
+    /// "ui/tooltips" with its floating message and system message box.
     /// </summary>
     public class UiTests : IDisposable
     {
@@ -26,11 +30,22 @@ namespace Game.Tests
                 "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIAtlas\" } ] } ] }");
             File.WriteAllText(Path.Combine(texture, "commonfont.prefab.json"),
                 "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIFont\" } ] } ] }");
+            Directory.CreateDirectory(Path.Combine(root, "Resources", "ui"));
+            File.WriteAllText(Path.Combine(root, "Resources", "ui", "tooltips.prefab.json"),
+                "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIToolTipManager\", \"fields\": " +
+                "{ \"ToolPopTip\": \"@PopTip\", \"ToolSystemTip\": \"@SystemTip\" } } ] }," +
+                " { \"path\": \"PopTip\", \"active\": false, \"components\": [ { \"type\": \"ToolPopTip\", \"fields\": { \"content\": \"@PopTip/Text\" } } ] }," +
+                " { \"path\": \"PopTip/Text\", \"components\": [ { \"type\": \"UILabel\" } ] }," +
+                " { \"path\": \"SystemTip\", \"active\": false, \"components\": [ { \"type\": \"ToolSystemTip\", \"fields\": " +
+                "{ \"content\": \"@SystemTip/Text\", \"okBtn\": \"@SystemTip/Ok\", \"cancelBtn\": \"@SystemTip/Cancel\" } } ] }," +
+                " { \"path\": \"SystemTip/Text\", \"components\": [ { \"type\": \"UILabel\" } ] }," +
+                " { \"path\": \"SystemTip/Ok\" }, { \"path\": \"SystemTip/Cancel\" } ] }");
             Application.ResourcesRoot = root;
 
             new GameObject("GameManager").AddComponent<GameManager>();
             new GameObject("UI Root").AddComponent<LuaPanelManager>();
             new GameObject("Camera").transform.SetParent(GameObject.Find("UI Root").transform, false);
+            UnityEngine.Object.Instantiate(Resources.Load<GameObject>("ui/tooltips")).name = "Tips";
             PlayerLoop.RunFrames(1);
         }
 
@@ -75,6 +90,36 @@ namespace Game.Tests
             Assert.True(pad.allFonts[0].replacement != null);
             Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
             Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
+        }
+
+        /// <summary>
+        /// A server prompt floats in the middle of the screen for two seconds.
+        /// </summary>
+        [Fact]
+        public void AServerPromptFloatsForTwoSeconds()
+        {
+            var handler = new SSystemPromptInfoHandler();
+            handler.buildMessage(new obretix_wwS_SYSTEM_PROMPT_INFO { PromptInfo = "背包已满" }.ToByteArray(), 0);
+            handler.action();
+            Assert.Contains("Tips/PopTip/Text: label \"背包已满\"", NGUIHost.Screen());
+
+            PlayerLoop.RunFrames(61);
+            Assert.DoesNotContain("背包已满", NGUIHost.Screen());
+        }
+
+        /// <summary>
+        /// After three hours of play the server's login error puts up the notice, and confirming
+        /// it quits the game.
+        /// </summary>
+        [Fact]
+        public void TheForcedLogoutNoticeQuitsOnConfirm()
+        {
+            new SUserLoginErrorHandler().action();
+            Assert.Contains("强制您下线", NGUIHost.Screen());
+
+            Assert.True(NGUIHost.Click("Tips/SystemTip/Ok"));
+            PlayerLoop.RunFrames(1);
+            Assert.Null(GameManager.Instance);
         }
     }
 }
