@@ -1,23 +1,25 @@
 using UnityEngine;
 
 /// <summary>
-/// One row of the camp war score ranking (FightGuide): rank, player name and points, with the mark of
-/// the player's camp (camp 0 the good side, camp 1 the bad side).
+/// One row of the camp war score ranking (FightGuide): rank, player name, points and the
+/// player's camp flag.
 /// </summary>
 public class template_score_rank : MonoBehaviour
 {
-    public UILabel rankLabel;
-    public UILabel nameLabel;
-    public UILabel pointLabel;
-    public GameObject goodSide;
-    public GameObject badSide;
+    public UILabel rankLab;
 
-    public void InitRank(string playerName, int rank, int point, int camp)
+    public UILabel nameLab;
+
+    public UILabel pointLab;
+
+    public UISprite camp;
+
+    public void InitRank(string playerName, int rank, int point, int playerCamp)
     {
-        rankLabel.text = rank.ToString();
-        nameLabel.text = playerName;
-        pointLabel.text = point.ToString();
-        goodSide.SetActive(camp == 0);
-        badSide.SetActive(camp == 1);
+        rankLab.text = rank.ToString();
+        nameLab.text = playerName;
+        pointLab.text = point.ToString();
+        // Same flags as the team list: camp 1 is the Hua alliance, the other the Xi alliance.
+        camp.spriteName = playerCamp == 1 ? "华盟 小" : "西盟 小";
     }
 }
