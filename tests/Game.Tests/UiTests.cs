@@ -21,6 +21,12 @@ namespace Game.Tests
             string root = Path.Combine(Path.GetTempPath(), "uitests-" + Guid.NewGuid().ToString("N"));
             string texture = Path.Combine(root, "Resources", "texture");
             Directory.CreateDirectory(texture);
+            // The game's own first screen, which GameManager opens.
+            Directory.CreateDirectory(Path.Combine(root, "Resources", "UIPrefabs"));
+            foreach (string view in Directory.GetFiles(Path.Combine(Application.ResourcesRoot, "Resources", "UIPrefabs")))
+            {
+                File.Copy(view, Path.Combine(root, "Resources", "UIPrefabs", Path.GetFileName(view)));
+            }
             File.WriteAllText(Path.Combine(texture, "testpanel.prefab.json"),
                 "{ \"objects\": [ { \"path\": \"\", \"active\": false, \"components\": [ { \"type\": \"PadBase\", \"fields\": " +
                 "{ \"allAtlas\": [\"@commonatlas\"], \"allFonts\": [\"@commonfont\"] } } ] }," +
@@ -43,8 +49,7 @@ namespace Game.Tests
             Application.ResourcesRoot = root;
 
             new GameObject("GameManager").AddComponent<GameManager>();
-            new GameObject("UI Root").AddComponent<LuaPanelManager>();
-            new GameObject("Camera").transform.SetParent(GameObject.Find("UI Root").transform, false);
+            GameObject.Find("UI Root").AddComponent<LuaPanelManager>();
             UnityEngine.Object.Instantiate(Resources.Load<GameObject>("ui/tooltips")).name = "Tips";
             PlayerLoop.RunFrames(1);
         }
