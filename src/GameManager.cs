@@ -35,11 +35,14 @@ public class GameManager : MonoBehaviour
         // first screen: login.
         GameObject uiRoot = new GameObject("UI Root");
         uiRoot.AddComponent<UIRoot>();
+        uiRoot.AddComponent<LuaPanelManager>();
         DontDestroyOnLoad(uiRoot);
         GameObject uiCamera = new GameObject("Camera");
         uiCamera.transform.SetParent(uiRoot.transform);
         uiCamera.AddComponent<Camera>();
         uiCamera.AddComponent<UICamera>();
+        Instantiate(Resources.Load<GameObject>("ui/tooltips"), uiCamera.transform).name = "Tips";
+        gameObject.AddComponent<HeadTextEffectManager>();
         Instantiate(Resources.Load<GameObject>("UIPrefabs/LoginPanel"), uiCamera.transform).name = "LoginPanel";
     }
 

@@ -22,10 +22,13 @@ namespace Game.Tests
             string texture = Path.Combine(root, "Resources", "texture");
             Directory.CreateDirectory(texture);
             // The game's own first screen, which GameManager opens.
-            Directory.CreateDirectory(Path.Combine(root, "Resources", "UIPrefabs"));
-            foreach (string view in Directory.GetFiles(Path.Combine(Application.ResourcesRoot, "Resources", "UIPrefabs")))
+            foreach (string folder in new[] { "UIPrefabs", "ui" })
             {
-                File.Copy(view, Path.Combine(root, "Resources", "UIPrefabs", Path.GetFileName(view)));
+                Directory.CreateDirectory(Path.Combine(root, "Resources", folder));
+                foreach (string view in Directory.GetFiles(Path.Combine(Application.ResourcesRoot, "Resources", folder)))
+                {
+                    File.Copy(view, Path.Combine(root, "Resources", folder, Path.GetFileName(view)));
+                }
             }
             File.WriteAllText(Path.Combine(texture, "testpanel.prefab.json"),
                 "{ \"objects\": [ { \"path\": \"\", \"active\": false, \"components\": [ { \"type\": \"PadBase\", \"fields\": " +
@@ -36,21 +39,9 @@ namespace Game.Tests
                 "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIAtlas\" } ] } ] }");
             File.WriteAllText(Path.Combine(texture, "commonfont.prefab.json"),
                 "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIFont\" } ] } ] }");
-            Directory.CreateDirectory(Path.Combine(root, "Resources", "ui"));
-            File.WriteAllText(Path.Combine(root, "Resources", "ui", "tooltips.prefab.json"),
-                "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIToolTipManager\", \"fields\": " +
-                "{ \"ToolPopTip\": \"@PopTip\", \"ToolSystemTip\": \"@SystemTip\" } } ] }," +
-                " { \"path\": \"PopTip\", \"active\": false, \"components\": [ { \"type\": \"ToolPopTip\", \"fields\": { \"content\": \"@PopTip/Text\" } } ] }," +
-                " { \"path\": \"PopTip/Text\", \"components\": [ { \"type\": \"UILabel\" } ] }," +
-                " { \"path\": \"SystemTip\", \"active\": false, \"components\": [ { \"type\": \"ToolSystemTip\", \"fields\": " +
-                "{ \"content\": \"@SystemTip/Text\", \"okBtn\": \"@SystemTip/Ok\", \"cancelBtn\": \"@SystemTip/Cancel\" } } ] }," +
-                " { \"path\": \"SystemTip/Text\", \"components\": [ { \"type\": \"UILabel\" } ] }," +
-                " { \"path\": \"SystemTip/Ok\" }, { \"path\": \"SystemTip/Cancel\" } ] }");
             Application.ResourcesRoot = root;
 
             new GameObject("GameManager").AddComponent<GameManager>();
-            GameObject.Find("UI Root").AddComponent<LuaPanelManager>();
-            UnityEngine.Object.Instantiate(Resources.Load<GameObject>("ui/tooltips")).name = "Tips";
             PlayerLoop.RunFrames(1);
         }
 
@@ -106,7 +97,7 @@ namespace Game.Tests
             var handler = new SSystemPromptInfoHandler();
             handler.buildMessage(new obretix_wwS_SYSTEM_PROMPT_INFO { PromptInfo = "背包已满" }.ToByteArray(), 0);
             handler.action();
-            Assert.Contains("Tips/PopTip/Text: label \"背包已满\"", NGUIHost.Screen());
+            Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"背包已满\"", NGUIHost.Screen());
 
             PlayerLoop.RunFrames(61);
             Assert.DoesNotContain("背包已满", NGUIHost.Screen());
@@ -122,7 +113,7 @@ namespace Game.Tests
             new SUserLoginErrorHandler().action();
             Assert.Contains("强制您下线", NGUIHost.Screen());
 
-            Assert.True(NGUIHost.Click("Tips/SystemTip/Ok"));
+            Assert.True(NGUIHost.Click("UI Root/Camera/Tips/SystemTip/Ok"));
             PlayerLoop.RunFrames(1);
             Assert.Null(GameManager.Instance);
         }
