@@ -93,7 +93,7 @@ public class Pad_Active : PadBase
         base.CheckRedPoint(index);
         for (int i = 0; i < Toggles.Length; i++)
         {
-            if (PadDataManager._roleInfoData.RedList.ContainsKey(i))
+            if (PadDataManager._activeData.RedList.ContainsKey(i))
             {
                 Toggles[i].transform.Find("RedMask").gameObject.SetActive(
                     PadDataManager._activeData.RedList[i] == 1);
@@ -348,6 +348,6 @@ public class Pad_Active : PadBase
     override void OnDestroy()
     {
         base.OnDestroy();
-        GUIManager._Pad_SocialInfo = null;
+        GUIManager._Pad_Active = null;
     }
 }

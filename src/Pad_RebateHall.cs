@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 using UnityEngine;
 using com.game.data.bean;
-using Google.Protobuf.ProtocolBuffers;
 using com.game;
 
 
@@ -435,8 +434,8 @@ public class Pad_RebateHall : PadBase
     /// </summary>
     int OnCustomSort(Transform t1, Transform t2)
     {
-        string[] s1 = t1.name.split("+");
-        string[] s2 = t2.name.split("+");
+        string[] s1 = t1.name.split("\\+");
+        string[] s2 = t2.name.split("\\+");
         if (s1[0] != s2[0])
         {
             return string.Compare(s1[0], s2[0]);
