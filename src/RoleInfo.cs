@@ -185,6 +185,11 @@ public class RoleInfo : BaseAttrInfo
     public int ExitBattleType;
 
     /// <summary>
+    /// Battle kind of the map entered last.
+    /// </summary>
+    public BattleType PlayerBattleType;
+
+    /// <summary>
     /// Player shop: 0 while not opened, and its name.
     /// </summary>
     public int OpenPlayerShopState;
