@@ -15,12 +15,14 @@ public class GameManager : MonoBehaviour
     public static NewAssetBundleManager assetBundleNew;
     public static ObjectCacheManager objectCacheMgr;
     public static SettingController settingController;
+    public static GameConst GameConst = new GameConst();
 
     private void Awake()
     {
         Instance = this;
         DontDestroyOnLoad(gameObject);
         LoadConfigManager.Load();
+        GameConst.InitialGeneralGameConst();
         // The loader and the cache come first: the audio manager plays through them.
         assetBundleNew = gameObject.AddComponent<NewAssetBundleManager>();
         objectCacheMgr = gameObject.AddComponent<ObjectCacheManager>();
