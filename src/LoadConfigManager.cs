@@ -92,6 +92,7 @@ public class LoadConfigManager
     public static T_base_strong_proContainer StrongProContainer { get; private set; }
     public static T_base_systemopenContainer systemOpenContainer { get; private set; }
     public static T_base_system_setContainer SystemSetContainer { get; private set; }
+    public static T_base_starrune_levelContainer StarSpiritUpLevelContainer { get; private set; }
     public static T_base_sz_skillContainer SzSkillContainer { get; private set; }
     public static T_base_team_srcContainer TeamSrcContainer { get; private set; }
     public static T_base_tehui_showContainer TehuiShowContainer { get; private set; }
@@ -103,6 +104,7 @@ public class LoadConfigManager
     public static T_base_world_bossContainer WorldBossContainer { get; private set; }
     public static T_base_xilian_additionContainer xilianAddContainer { get; private set; }
     public static T_base_xilian_costContainer XilianCostContainer { get; private set; }
+    public static T_base_xilian_show_lvlContainer XilianShowLevelContainer { get; private set; }
     public static T_base_xilian_show_proContainer XilianShowProContainer { get; private set; }
     public static T_base_yijiContainer xxyjContainer { get; private set; }
     public static T_base_zd_skillContainer ZdSkillContainer { get; private set; }
@@ -187,6 +189,7 @@ public class LoadConfigManager
         StrongProContainer = new T_base_strong_proContainer(Table("t_base_strong_pro"));
         systemOpenContainer = new T_base_systemopenContainer(Table("t_base_systemopen"));
         SystemSetContainer = new T_base_system_setContainer(Table("t_base_system_set"));
+        StarSpiritUpLevelContainer = new T_base_starrune_levelContainer(Table("t_base_starrune_level"));
         SzSkillContainer = new T_base_sz_skillContainer(Table("t_base_sz_skill"));
         TeamSrcContainer = new T_base_team_srcContainer(Table("t_base_team_src"));
         TehuiShowContainer = new T_base_tehui_showContainer(Table("t_base_tehui_show"));
@@ -198,6 +201,7 @@ public class LoadConfigManager
         WorldBossContainer = new T_base_world_bossContainer(Table("t_base_world_boss"));
         xilianAddContainer = new T_base_xilian_additionContainer(Table("t_base_xilian_addition"));
         XilianCostContainer = new T_base_xilian_costContainer(Table("t_base_xilian_cost"));
+        XilianShowLevelContainer = new T_base_xilian_show_lvlContainer(Table("t_base_xilian_show_lvl"));
         XilianShowProContainer = new T_base_xilian_show_proContainer(Table("t_base_xilian_show_pro"));
         xxyjContainer = new T_base_yijiContainer(Table("t_base_yiji"));
         ZdSkillContainer = new T_base_zd_skillContainer(Table("t_base_zd_skill"));
