@@ -1,6 +1,7 @@
 using Com.Message;
 using Google.Protobuf;
 using NetSocket.Handler;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -42,6 +43,26 @@ namespace Game.Tests
             BagItem item = PlayerManager.bagPacks.BagItemPackIndexs[9101];
             Assert.Equal(145010, item.ItemId);
             Assert.Equal(4, item.Num);
+        }
+    
+
+        [Fact]
+        public void ABuffRowShowsItsIconFromTheLoadedIconAtlas()
+        {
+            GameObject ui = new GameObject("UI Root");
+            ui.AddComponent<LuaPanelManager>();
+            ui.AddComponent<GUIManager>();
+            UIAtlas icons = new GameObject("AllIcon_Atlas").AddComponent<UIAtlas>();
+            LuaPanelManager.Instance.SetLoadedAtlasAndFontToCache("AllIcon_Atlas", icons);
+            template_main_buff row = new GameObject("buff").AddComponent<template_main_buff>();
+            row.bufficon = new GameObject("icon").AddComponent<UISprite>();
+
+            row.UpdateBuff(new BuffState { BuffIcon = "buff_3001", Desc = "+10%", EndTime = 5000 });
+            Assert.Same(icons, row.bufficon.atlas);
+            Assert.Equal("buff_3001", row.bufficon.spriteName);
+            Object.Destroy(row.gameObject);
+            Object.Destroy(icons.gameObject);
+            Object.Destroy(ui);
         }
     }
 }
