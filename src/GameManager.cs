@@ -45,6 +45,9 @@ public class GameManager : MonoBehaviour
         uiCamera.AddComponent<UICamera>();
         Instantiate(Resources.Load<GameObject>("ui/tooltips"), uiCamera.transform).name = "Tips";
         gameObject.AddComponent<HeadTextEffectManager>();
+        gameObject.AddComponent<PlayerManager>();
+        gameObject.AddComponent<GUIManager>();
+        GUIManager.headsDisplay = uiCamera.AddComponent<HeadsDisplay>();
         Instantiate(Resources.Load<GameObject>("UIPrefabs/LoginPanel"), uiCamera.transform).name = "LoginPanel";
     }
 
