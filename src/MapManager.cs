@@ -13,6 +13,11 @@ public class MapManager : MonoBehaviour
     public int MapWidth;
     public int MapHeight;
 
+    /// <summary>A safe area of a map; only the Lua hotfix bridge hands one on.</summary>
+    public class SafetyArea
+    {
+    }
+
     void Awake()
     {
         Instance = this;

@@ -7,10 +7,6 @@ using Mogo.Util;
 public partial class Pad_MainGUI : PadBase
 {
     #region 功能聚合红点
-    public UILabel CurrentVoice;
-    public GameObject ArrowUp;
-    public GameObject ArrowDown;
-    public GameObject TempVoice;
     #endregion
 
     #region 角色相关的函数
@@ -539,7 +535,6 @@ public partial class Pad_MainGUI : PadBase
     {
         isNeedCheck = false;
     }
-    bool isNeedCheck = false;
     public void CheckSelfRedPoint()
     {
         isNeedCheck = true;
