@@ -522,7 +522,7 @@ public partial class Pad_Partner : PadBase
     /// <summary>
     /// 法阵是第几个法阵，就是法阵也的下标   0 1 2 3
     /// </summary>
-    private int NowSelectMagicIndex = 0;
+    public int NowSelectMagicIndex = 0;
 
 
     /// <summary>

@@ -88,6 +88,9 @@ public class PartnerData
     //技能图鉴显示的技能 from T_base_partner_pro表
     public List<int> IlluShowSkill = new List<int>();
 
+    //图鉴显示的模型（伙伴的造型）
+    public int Model { get { return Style; } }
+
     private static XLua.__Gen_Hotfix_Delegate0 _c__Hitfix0_ctor;
     public PartnerData()
     {
