@@ -184,10 +184,9 @@ public partial class Pad_Partner : PadBase
             _item.transform.localPosition = Vector3.zero;
             _item.transform.localScale = Vector3.one;
 
-            // The name i restarts at 0 on each growth pass, so items added in a later pass get
-            // names that repeat earlier indexes. OnMosaicElementItemBtnClick uses this name as its
-            // list index.
-            _item.GetComponent<UIButton>().name = i.ToString();
+            // The name is the item's index in MosaicElementItemList, which
+            // OnMosaicElementItemBtnClick uses as its list index.
+            _item.GetComponent<UIButton>().name = MosaicElementItemList.Count.ToString();
 
             //组装镶嵌项的数据结构
             PossessedElementItem _element_item = new PossessedElementItem();

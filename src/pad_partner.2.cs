@@ -401,7 +401,7 @@ public partial class Pad_Partner : PadBase
                 // Sin feeds x and Cos feeds y, so item 0 sits Radius above the template's position
                 // and the rest follow clockwise. Inactive items keep the template position set
                 // above.
-                PartnerLearnedSkills[i].PartnerSkillItemBtn.transform.localPosition = new Vector3((float)(Radius * Math.Sin((anglePerItem * i) + (offsetangle)) + position.y), (float)(Radius * Math.Cos((anglePerItem * i) + (offsetangle)) + position.x), 0);
+                PartnerLearnedSkills[i].PartnerSkillItemBtn.transform.localPosition = new Vector3((float)(Radius * Math.Sin((anglePerItem * i) + (offsetangle)) + position.x), (float)(Radius * Math.Cos((anglePerItem * i) + (offsetangle)) + position.y), 0);
             }
         }
     }

@@ -57,4 +57,8 @@ public class skillsInfo
     /// Battle power it adds.
     /// </summary>
     public int Add_Battle;
+    /// <summary>
+    /// Icon sprite of the skill (the partner panel's recommended skills show it).
+    /// </summary>
+    public string ICON;
 }
