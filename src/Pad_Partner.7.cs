@@ -299,7 +299,8 @@ public partial class Pad_Partner : PadBase
         UIEventListener.Get(partnerIlluMianModel.gameObject).onDrag = OnDragObjectIlluMian;
         UIEventListener.Get(partnerIlluGrowthModel.gameObject).onDrag = OnDragObjectIlluGrowth;
 
-        // Holding a use button repeats the level-up with that slot (Update runs UpLevelAction).
+        // Pressing a use button levels up once with that slot; holding it repeats (Update runs
+        // UpLevelAction while UpLevelBtnPress is set); releasing it stops.
         for (int i = 0; i < PartnerLevelUpNeeds.Length; i++)
         {
             string index = i.ToString();
@@ -309,8 +310,12 @@ public partial class Pad_Partner : PadBase
                 {
                     NextPressTime = Time.time;
                     UpLevelAction = () => OnPartnerUpgradeBtnClick(index);
+                    OnPartnerUpgradeBtnClick(index);
                 }
-                OnPressUpLevel(isPress);
+                else
+                {
+                    OnPressUpLevel(false);
+                }
             };
         }
     }
