@@ -18,8 +18,8 @@ public partial class Pad_Partner : PadBase
     public UITexture Possessedbg;
 
     //页签：伙伴 附体 图鉴
-    public UIToggle[] toggles;
-    public GameObject[] Panels;
+    public UIToggle[] toggles = new UIToggle[0];
+    public GameObject[] Panels = new GameObject[0];
     public GameObject NonePartnerTips;
     public GameObject LoadObj;
     public GameObject SelectSprite;
@@ -77,12 +77,12 @@ public partial class Pad_Partner : PadBase
 
     //升级
     public GameObject PartnerLevelUpPanel;
-    public PartnerItem PartnerLevelUpItem;
+    public PartnerItem PartnerLevelUpItem = new PartnerItem();
     public UILabel PartnerLevelUpSliderShow;
     public UISlider PartnerLevelUpSlider;
     public UILabel PartnerLevelUpNowLevel;
     public UILabel PartnerLevelupTips;
-    public PartnerUpLevelNeeds[] PartnerLevelUpNeeds;
+    public PartnerUpLevelNeeds[] PartnerLevelUpNeeds = new PartnerUpLevelNeeds[0];
 
     //资质
     public GameObject PartnerUpQualificPanel;
@@ -100,7 +100,7 @@ public partial class Pad_Partner : PadBase
     //技能
     public GameObject PartnerSkillPanel;
     public Transform PartnerSkillsBg;
-    public PartnerSkillItem PartnerSkillsLearnedItem;
+    public PartnerSkillItem PartnerSkillsLearnedItem = new PartnerSkillItem();
     public GameObject PartnerRecommondSkillPanel;
     public UIGrid PartnerRecommondGrid;
     public GameObject SkillInfoShow;
@@ -112,7 +112,7 @@ public partial class Pad_Partner : PadBase
     public GameObject SkillLearnPanel;
     public GameObject PartnerSkill;
     public UIGrid SkillLearnGrid;
-    public PartnerSkillItem NowSelectLearnSkill;
+    public PartnerSkillItem NowSelectLearnSkill = new PartnerSkillItem();
     public UIButton LearnSkillBtn;
     public GuiBagItem SkillLearnNeedItem;
     public GameObject SkillTypeTips;
@@ -124,7 +124,7 @@ public partial class Pad_Partner : PadBase
 
     //技能升级
     public GameObject SkillUpgradePanel;
-    public PartnerSkillItem NowSelectUpgradeSkill;
+    public PartnerSkillItem NowSelectUpgradeSkill = new PartnerSkillItem();
     public UIButton UpgradeSkillBtn;
     public GuiBagItem SkillUpgradeNeedItem;
     public UILabel SkillUpgradeName;
@@ -134,7 +134,7 @@ public partial class Pad_Partner : PadBase
     //附体（法阵）
     public List<UIButton> MagicArrayBtn = new List<UIButton>();
     public GameObject SelectMagicArraySprite;
-    public PossessedElementItem NowPossessedPartner;
+    public PossessedElementItem NowPossessedPartner = new PossessedElementItem();
     public List<PossessedElementItem> PossessedElement = new List<PossessedElementItem>();
     public UILabel PossessedFightPoint;
     public UILabel PossessedMaxLife;
@@ -156,13 +156,13 @@ public partial class Pad_Partner : PadBase
     public UIButton PossessedBtn;
     public UILabel PossessedBtnLabel;
     public UILabel NowPossessedPartnerFightNum;
-    public PossessedElementAttribute ElementAttribute;
+    public PossessedElementAttribute ElementAttribute = new PossessedElementAttribute();
 
     //镶嵌
     public GameObject ElementMosaicPanel;
     public GameObject MosaicElementItem;
     public UIGrid ElementMosaicPanelGrid;
-    public PossessedElementItem NowSelectMosaicElement;
+    public PossessedElementItem NowSelectMosaicElement = new PossessedElementItem();
     public UISprite ShowSelectElement;
     public UILabel ElementName;
     public UILabel ElementDes;
@@ -170,7 +170,7 @@ public partial class Pad_Partner : PadBase
 
     //元素升级
     public GameObject ElementUpgradePanel;
-    public PossessedElementItem NowUpgradeElement;
+    public PossessedElementItem NowUpgradeElement = new PossessedElementItem();
     public UILabel ElementNowLevel;
     public UILabel ElementNextLevel;
     public UILabel ElementNowLevelValue;
@@ -207,7 +207,7 @@ public partial class Pad_Partner : PadBase
     /// <summary>
     /// 技能环的半径
     /// </summary>
-    public double Radius = 150;
+    public double Radius;
     #endregion
 
     #region 运行时生成的列表
