@@ -13,6 +13,114 @@ public class GUIManager : MonoBehaviour
     /// </summary>
     public static HeadsDisplay headsDisplay;
 
+    /// <summary>
+    /// The main HUD (menu icons, task list, skills); opened by OpenWindow once a map is entered.
+    /// </summary>
+    public static Pad_MainGUI MainGUIPanel;
+
+    public static TaskPanel TaskPanel;
+
+    public static Pad_Tutorial TutorialPad;
+
+    public static pad_npc NpcPanel;
+
+    public static Pad_ChoseCamp ChoseCampPanel;
+
+    public static UIExperienceTip ExperiencePanel;
+
+    public static CopyGuidePanel CopyGuidePanel;
+
+    public static CopyEndPanel CopyEndPanel;
+
+    public static Pad_CopyMap pad_CopyMap;
+
+    public static mapPanel MapPanel;
+
+    public static Pad_Transfer TranferPad;
+
+    public static Pad_cutscene CutscenePad;
+
+    public static ChatRoom chattingroomPanel;
+
+    public static TeamScript Teampanel;
+
+    public static ClanPanel ClanPanel;
+
+    public static pad_rank PadRank;
+
+    public static ActivityHall ActivityHallPanel;
+
+    public static EffectManager effectManager;
+
+    public static OnlineShop PadShop;
+
+    public static Pad_WelFare PadWelFare;
+
+    public static Pad_Ruins PadStarRuins;
+
+    public static Pad_StarTreasure PadStarTreasure;
+
+    public static Pad_IntegralMall PadIntegralMall;
+
+    public static Pad_Boss Pad_Boss;
+
+    public static Pad_FirstCharge Pad_FirstCharge;
+
+    public static Pad_GameBox Pad_GameBox;
+
+    public static Pad_RebateHall Pad_RebateHall;
+
+    public static Pad_SevenDayTarget Pad_SevenDayTarget;
+
+    public static Pad_SpecialPackage Pad_SpecialPackage;
+
+    public static Pad_XunBao Pad_XunBao;
+
+    public static Pad_Active _Pad_Active;
+
+    public static Pad_ActiveNew _Pad_ActiveNew;
+
+    public static Pad_Bag _Pad_Bag;
+
+    public static Pad_BuildEquip _Pad_BuildEquip;
+
+    public static Pad_Dragon _Pad_Dragon;
+
+    public static Pad_FashionShow _Pad_FashionShow;
+
+    public static Pad_GuildFreight _Pad_GuildFreight;
+
+    public static Pad_LookInfo _Pad_LookInfo;
+
+    public static Pad_MechanicalArmor _Pad_MechanicalArmor;
+
+    public static Pad_Partner _Pad_Partner;
+
+    public static Pad_PlayerShop _Pad_PlayerShop;
+
+    public static Pad_RoleInfo _Pad_RoleInfo;
+
+    public static Pad_Skill _Pad_Skill;
+
+    public static Pad_SocialInfo _Pad_SocialInfo;
+
+    public static Pad_SpliceArmor _Pad_SpliceArmor;
+
+    public static Pad_StarEquip _Pad_StarEquip;
+
+    public static Pad_Stronger _Pad_Stronger;
+
+    public static Pad_SystemSet _Pad_SystemSet;
+
+    public static Pad_Team _Pad_Team;
+
+    public static Pad_WingRaising _Pad_Wingraising;
+
+    /// <summary>
+    /// The title bar's sweep items (exp packs, boss sweeps), on the UI camera.
+    /// </summary>
+    public TitleShow titleShow;
+
     void Awake()
     {
         Instance = this;
@@ -34,5 +142,41 @@ public class GUIManager : MonoBehaviour
     {
         sprite.atlas = GetPreloadedAtlas("AllIcon_Atlas");
         sprite.spriteName = iconName;
+    }
+
+    /// <summary>
+    /// Opens a window: the main HUD is loaded once from UIPrefabs under the UI camera and shown.
+    /// </summary>
+    public static void OpenWindow(open_window_type type)
+    {
+        switch (type)
+        {
+            case open_window_type.MainGUIPanel:
+                if (MainGUIPanel == null)
+                {
+                    GameObject uiCamera = GameObject.Find("UI Root/Camera");
+                    GameObject prefab = Resources.Load<GameObject>("UIPrefabs/Pad_MainGUI");
+                    if (uiCamera == null || prefab == null)
+                    {
+                        Debug.LogError("GUIManager.OpenWindow: cannot load UIPrefabs/Pad_MainGUI under UI Root/Camera");
+                        return;
+                    }
+
+                    GameObject go = Instantiate(prefab, uiCamera.transform);
+                    go.name = "Pad_MainGUI";
+                    MainGUIPanel = go.GetComponent<Pad_MainGUI>();
+                    if (Instance != null)
+                    {
+                        // The title bar (money, sweep items) is part of the main HUD.
+                        Instance.titleShow = go.GetComponentInChildren<TitleShow>(true);
+                    }
+                }
+
+                if (MainGUIPanel != null)
+                {
+                    MainGUIPanel.ShowPad(true);
+                }
+                break;
+        }
     }
 }

@@ -1,0 +1,7 @@
+using System;
+using System.Collections.Generic;
+using Com.Message;
+
+public class Pad_StarTreasureData : PadData_base
+{
+}
