@@ -67,4 +67,65 @@ public class ObjectCacheManager : MonoBehaviour
         }
         idle.Add(source);
     }
+
+    /// <summary>
+    /// Objects still being loaded into the cache; map loading waits a frame while any are.
+    /// </summary>
+    public int cachingObjNum;
+
+    private Dictionary<string, List<GameObject>> idleObjects = new Dictionary<string, List<GameObject>>();
+    private Dictionary<GameObject, string> spawnedObjects = new Dictionary<GameObject, string>();
+
+    /// <summary>
+    /// Puts an object the cache handed out back into its pool, switched off under this object;
+    /// false (and nothing done) for an object the cache does not know, which the caller then
+    /// caches itself or destroys.
+    /// </summary>
+    public bool DeSpawnGameobject(CacheType type, GameObject go, bool worldPositionStays = false)
+    {
+        string key;
+        if (go == null || !spawnedObjects.TryGetValue(go, out key))
+        {
+            return false;
+        }
+        spawnedObjects.Remove(go);
+        AddToPool(key, go, worldPositionStays);
+        return true;
+    }
+
+    /// <summary>
+    /// Takes an object made outside the cache (a model or particle already in the scene) into pool
+    /// poolType under its id and name, switched off under this object (every such pool is filled at
+    /// run time, isDyCached or not).
+    /// </summary>
+    public void CacheExsistGOToCachePool(int poolType, int id, string name, GameObject go, bool worldPositionStays = false, bool isDyCached = false)
+    {
+        if (go == null)
+        {
+            return;
+        }
+        AddToPool(poolType + "_" + id + "_" + name, go, worldPositionStays);
+    }
+
+    private void AddToPool(string key, GameObject go, bool worldPositionStays)
+    {
+        go.SetActive(false);
+        go.transform.SetParent(transform, worldPositionStays);
+        List<GameObject> idle;
+        if (!idleObjects.TryGetValue(key, out idle))
+        {
+            idle = new List<GameObject>();
+            idleObjects.Add(key, idle);
+        }
+        idle.Add(go);
+    }
+}
+
+/// <summary>
+/// Kind of object the cache pools: a model (character, mount) or a particle effect.
+/// </summary>
+public enum CacheType
+{
+    ResName_Model,
+    ResName_Particle,
 }

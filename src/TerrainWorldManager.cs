@@ -194,7 +194,7 @@ public class TerrainWorldManager : MonoBehaviour {
 
         if (PlayerManager.characterInfo.level >= 9 && PlayerManager.characterInfo.level <= 45)
         {
-            MainGUIPanel.Instance.ShowArrow(true, false);
+            GUIManager.MainGUIPanel.ShowArrow(true, false);
         }
 
         isLoadingMap = false;

@@ -1,0 +1,34 @@
+using Com.Message;
+using Google.Protobuf;
+
+namespace NetSocket.Handler
+{
+    /// <summary>
+    /// The furnace reward was taken (6131): the crucible's new state to the bag holder.
+    /// </summary>
+    public class SForgeGetRewardHandler : IMessageHandler
+    {
+        private obretix_wwS_GET_FORGE_REWARD _msg;
+
+        public void buildMessage(byte[] data, int messageId)
+        {
+            CodedInputStream input = new CodedInputStream(data);
+            _msg = new obretix_wwS_GET_FORGE_REWARD();
+            _msg.MergeFrom(input);
+        }
+
+        public string getMessageString()
+        {
+            if (_msg == null)
+            {
+                return string.Empty;
+            }
+            return _msg.ToString();
+        }
+
+        public void action()
+        {
+            PadDataManager._bagData.Getjjdg_wwRewardMsgReturn(_msg.CrucibleState);
+        }
+    }
+}
