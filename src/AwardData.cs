@@ -1,9 +1,11 @@
 /// <summary>
 /// Holder of the daily sign-in of the welfare hall (GameDataManager.awardData): asks the server for
-/// the month's sign-in state and signs today in.
+/// the month's sign-in state and signs today in, and keeps the month's state the server sent.
 /// </summary>
 public class AwardData
 {
+    public Com.Message.obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO signInfo;
+
     /// <summary>
     /// Signs today in; the reply comes back as S_WELFARE_HALL_SIGN.
     /// </summary>
@@ -18,5 +20,29 @@ public class AwardData
     public void GetHallSignInfo()
     {
         CServicesWelfareHall.SendWelfareHallSignInfo();
+    }
+
+    public void HallSignInfoResult(Com.Message.obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO msg)
+    {
+        signInfo = msg;
+    }
+
+    /// <summary>
+    /// Signed in, a missed day made up or a day's reward taken: the month's state is asked for
+    /// again.
+    /// </summary>
+    public void SendRegistResult(Com.Message.obretix_wwS_WELFARE_HALL_SIGN msg)
+    {
+        GetHallSignInfo();
+    }
+
+    public void MendeRegistResult(Com.Message.obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH msg)
+    {
+        GetHallSignInfo();
+    }
+
+    public void GetRegistAwardResult(Com.Message.obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE msg)
+    {
+        GetHallSignInfo();
     }
 }

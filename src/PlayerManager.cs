@@ -91,4 +91,268 @@ public class PlayerManager : MonoBehaviour
         DicSkillRelease.TryGetValue(GetBaseskillidBySkid(skid), out sr);
         return sr;
     }
+
+    /// <summary>
+    /// Works out and shows what a hit does (damage words, delayed damage, knock-back).
+    /// </summary>
+    public static DamageProcess DamageProcess = new DamageProcess();
+
+    /// <summary>
+    /// Set once the player's skills are set up after a login (InitSkillBase); cleared by a new
+    /// login's data.
+    /// </summary>
+    public bool bInit;
+
+    /// <summary>
+    /// Titles the player wears, by title id.
+    /// </summary>
+    public List<int> wornTitles = new List<int>();
+
+    /// <summary>
+    /// Every title the player owns, as the server listed it.
+    /// </summary>
+    public List<Com.Message.obretix_wwPlayerTitleMsg> titles = new List<Com.Message.obretix_wwPlayerTitleMsg>();
+
+    private Dictionary<int, skillsInfo> zdSkillInfos = new Dictionary<int, skillsInfo>();
+    private Dictionary<int, skillsInfo> szSkillInfos = new Dictionary<int, skillsInfo>();
+    private GameObject selectRoot;
+
+    /// <summary>
+    /// The local player's controller.
+    /// </summary>
+    public PlayController PlayerController
+    {
+        get { return PlayController.Instance; }
+    }
+
+    /// <summary>
+    /// Drops the skill levels read so far, so the next reads come from the tables anew.
+    /// </summary>
+    public void ClearSkillDics()
+    {
+        zdSkillInfos.Clear();
+        szSkillInfos.Clear();
+    }
+
+    /// <summary>
+    /// Sets the skills up anew (after a login or a reconnect).
+    /// </summary>
+    public void InitSkillBase()
+    {
+        ClearSkillDics();
+        bInit = true;
+    }
+
+    /// <summary>
+    /// One skill level as the skill panels read it: a one-key (sz) skill when isSZ, else an active
+    /// (zd) one; null when the table has no such level.
+    /// </summary>
+    public skillsInfo GetSkillInfo(int skid, bool isSZ)
+    {
+        skillsInfo info;
+        if (isSZ)
+        {
+            if (!szSkillInfos.TryGetValue(skid, out info) && LoadConfigManager.SzSkillContainer.dict.ContainsKey(skid))
+            {
+                com.game.data.bean.T_base_sz_skill sz = LoadConfigManager.SzSkillContainer.dict[skid];
+                info = new skillsInfo();
+                info.skid = (uint)sz.SKILL_ID;
+                info.baseSkID = sz.BASE_SKILL_ID;
+                info.sklvl = (uint)sz.SKILL_LEVEL;
+                info.name = sz.NAME;
+                info.SkillType = Const.SkillType_SZSKILL;
+                info.Skill_CD = sz.SKILL_CD;
+                info.CasterTime = sz.CASTER_TIME;
+                info.CostNeili = sz.COST_NEILI;
+                info.Content = sz.CONTENT;
+                info.ContentParam = sz.CONTENT_PARAM;
+                info.SkillEffect = sz.SKILL_EFFECT;
+                info.Add_Battle = sz.ADD_BATTLE;
+                szSkillInfos[skid] = info;
+            }
+            return info;
+        }
+        if (!zdSkillInfos.TryGetValue(skid, out info) && LoadConfigManager.ZdSkillContainer.dict.ContainsKey(skid))
+        {
+            info = SetAttSkillInfo(LoadConfigManager.ZdSkillContainer.dict[skid], true);
+        }
+        return info;
+    }
+
+    /// <summary>
+    /// A skill level of the active (zd) table as the skill panels read it; kept for later reads
+    /// when keep is set.
+    /// </summary>
+    public skillsInfo SetAttSkillInfo(com.game.data.bean.T_base_zd_skill zd, bool keep)
+    {
+        if (zd == null)
+        {
+            return null;
+        }
+        skillsInfo info = new skillsInfo();
+        info.skid = (uint)zd.SKILL_ID;
+        info.baseSkID = zd.BASE_SKILL_ID;
+        info.sklvl = (uint)zd.SKILL_LEVEL;
+        info.name = zd.NAME;
+        info.SkillType = zd.SKILL_TYPE;
+        info.Career = zd.CAREER;
+        info.Skill_CD = zd.SKILL_CD;
+        info.CasterTime = zd.CASTER_TIME;
+        info.CostNeili = zd.COST_NEILI;
+        info.StudyLv = zd.STUDY_LEVEL;
+        info.CostMoney = zd.COST_MONEY;
+        info.CostLilian = zd.COST_LILIAN;
+        info.ItemID = zd.ITEM_ID;
+        info.ItemNum = zd.ITEM_NUM;
+        info.Content = zd.CONTENT;
+        info.ContentParam = zd.CONTENT_PARAM;
+        info.SkillEffect = zd.SKILL_EFFECT;
+        info.Add_Battle = zd.ADD_BATTLE;
+        if (keep)
+        {
+            zdSkillInfos[zd.SKILL_ID] = info;
+        }
+        return info;
+    }
+
+    /// <summary>
+    /// The normal attack of the player's career: its lowest level in the active table, or null.
+    /// </summary>
+    public skillsInfo GetNormalAttInfo()
+    {
+        com.game.data.bean.T_base_zd_skill att = null;
+        foreach (com.game.data.bean.T_base_zd_skill zd in LoadConfigManager.ZdSkillContainer.dict.Values)
+        {
+            if (zd.SKILL_TYPE == Const.SkillType_NormalSKILL && zd.CAREER == (int)characterInfo.carr && (att == null || zd.SKILL_LEVEL < att.SKILL_LEVEL))
+            {
+                att = zd;
+            }
+        }
+        return att == null ? null : GetSkillInfo(att.SKILL_ID, false);
+    }
+
+    /// <summary>
+    /// The titles the player owns (S_GET_TITLE_DATA); worn ones are those in state 1.
+    /// </summary>
+    public void InitAchives(Com.Message.obretix_wwS_GET_TITLE_DATA msg)
+    {
+        titles.Clear();
+        titles.AddRange(msg.TitleMsg);
+        wornTitles.Clear();
+        foreach (Com.Message.obretix_wwPlayerTitleMsg t in msg.TitleMsg)
+        {
+            if (t.State == 1)
+            {
+                wornTitles.Add(t.TitleID);
+            }
+        }
+    }
+
+    public void AddTitle(int titleId)
+    {
+        if (!wornTitles.Contains(titleId))
+        {
+            wornTitles.Add(titleId);
+        }
+        UpdateMyHead();
+    }
+
+    public void RemoveTitle(int titleId)
+    {
+        wornTitles.Remove(titleId);
+        UpdateMyHead();
+    }
+
+    /// <summary>
+    /// The VIP mark in the player's name tag changed (bought or expired).
+    /// </summary>
+    public void SetVipName(PlayController player, uint vipEndTime, bool isNotVip)
+    {
+        UpdateMyHead();
+    }
+
+    /// <summary>
+    /// The nobility rank in the player's name tag changed.
+    /// </summary>
+    public void SetnNobName(PlayController player, int noblv, int camp, bool show)
+    {
+        UpdateMyHead();
+    }
+
+    private void UpdateMyHead()
+    {
+        if (GUIManager.headsDisplay != null)
+        {
+            GUIManager.headsDisplay.UpdateHeadDisplayMine();
+        }
+    }
+
+    /// <summary>
+    /// A fighter came into view: its HP bar is made, hidden until a fight shows it.
+    /// </summary>
+    public void AddHeadHudText(string fighterId)
+    {
+        if (HeadTextEffectManager.Instance != null)
+        {
+            HeadTextEffectManager.Instance.SetHpShowState(fighterId, false);
+        }
+    }
+
+    /// <summary>
+    /// Fills a fighter's HP bar from its health.
+    /// </summary>
+    public void InitialHudtext(BaseController bc)
+    {
+        if (HeadTextEffectManager.Instance != null)
+        {
+            HeadTextEffectManager.Instance.UpdateHpShow(bc.FighterID, bc.components.health.currenthp, bc.components.health.maxHp);
+        }
+    }
+
+    /// <summary>
+    /// Marks the locked enemy with the selection ring (one at a time).
+    /// </summary>
+    public void AddSelectRoot(BaseController enemy)
+    {
+        RemoveSelectRoot();
+        if (enemy == null)
+        {
+            return;
+        }
+        selectRoot = new GameObject("SelectRoot");
+        selectRoot.transform.SetParent(enemy.transform, false);
+    }
+
+    public void RemoveSelectRoot()
+    {
+        if (selectRoot != null)
+        {
+            Destroy(selectRoot);
+            selectRoot = null;
+        }
+    }
+
+    /// <summary>
+    /// The view around the player was synced: an automatic action waiting for it goes on.
+    /// </summary>
+    public void WaitPlayAction()
+    {
+        if (PlayController.Instance != null && PlayController.Instance.components.aiMgr.running)
+        {
+            PlayController.Instance.components.aiMgr.doAct();
+        }
+    }
+
+    /// <summary>
+    /// A fighter died; for the local player the HP drops to 0 and its automatic actions stop.
+    /// </summary>
+    public void PlayerDie(Com.Message.obretix_wwS_PLAYER_DEAD msg)
+    {
+        if (PlayController.Instance == null || msg.FigherID != PlayController.Instance.FighterID)
+        {
+            return;
+        }
+        characterInfo.hp = 0;
+        PlayController.Instance.components.aiMgr.stop();
+    }
 }

@@ -267,4 +267,118 @@ public class RoleInfo : BaseAttrInfo
     {
         get { return GetValueByPosition(ExtFlag, 0) == 1; }
     }
+
+    /// <summary>
+    /// Experience in the current level.
+    /// </summary>
+    public long exp;
+
+    /// <summary>
+    /// Experience gained (a task reward, a kill): added, and the main screen shows it.
+    /// </summary>
+    public void OnExpChange(long value)
+    {
+        exp += value;
+        RefreshMainValues();
+    }
+
+    /// <summary>
+    /// Money gained or spent, by kind: 1 copper coins (gold), 2 diamonds (yb), 3 bound diamonds
+    /// (bndyb).
+    /// </summary>
+    public void OnMoneyChange(int kind, int value)
+    {
+        switch (kind)
+        {
+            case 1:
+                gold += value;
+                break;
+            case 2:
+                yb += value;
+                break;
+            case 3:
+                bndyb += value;
+                break;
+        }
+        RefreshMainValues();
+    }
+
+    /// <summary>
+    /// A new level: the menus it opens show, and the main screen's role info follows.
+    /// </summary>
+    public void SetPlayerLevel(int lv)
+    {
+        level = (uint)lv;
+        SetMenuAuthority();
+        if (GUIManager.MainGUIPanel != null)
+        {
+            GUIManager.MainGUIPanel.SetCharacterInfo();
+        }
+    }
+
+    /// <summary>
+    /// The main screen's menu icons follow the player's level and main task.
+    /// </summary>
+    public void SetMenuAuthority()
+    {
+        if (GUIManager.MainGUIPanel != null)
+        {
+            GUIManager.MainGUIPanel.CheckLevelOrMission();
+        }
+    }
+
+    /// <summary>
+    /// Storage size and the extension flags from the login data.
+    /// </summary>
+    public void SetStorageInfo(int storageSize, int flag)
+    {
+        StorageSize = storageSize;
+        ExtFlag = flag;
+    }
+
+    /// <summary>
+    /// Battle values the server changed, as key/value pairs (FighterPropertyKey).
+    /// </summary>
+    public void UpDataFighterProperty(Com.Message.obretix_wwS_SYN_FIGHTER_PROPERTY msg)
+    {
+        foreach (Com.Message.obretix_wwIntIntMapMsg pair in msg.MapMsg)
+        {
+            switch ((FighterPropertyKey)pair.Key)
+            {
+                case FighterPropertyKey.HP:
+                    hp = pair.Value;
+                    break;
+                case FighterPropertyKey.MAX_HP:
+                    max_hp = pair.Value;
+                    break;
+                case FighterPropertyKey.MP:
+                    mp = pair.Value;
+                    break;
+                case FighterPropertyKey.BATTLE_VALUE:
+                    combpt = pair.Value;
+                    break;
+            }
+        }
+        RefreshMainValues();
+    }
+
+    private void RefreshMainValues()
+    {
+        if (GUIManager.MainGUIPanel != null)
+        {
+            GUIManager.MainGUIPanel.UpdateRoleValue();
+        }
+    }
+}
+
+/// <summary>
+/// Keys of the fighter property sync (S_SYN_FIGHTER_PROPERTY). The numbers are this build's (the
+/// server stand-in uses the same).
+/// </summary>
+public enum FighterPropertyKey
+{
+    HP = 1,
+    MAX_HP = 2,
+    MP = 3,
+    BATTLE_VALUE = 4,
 }
