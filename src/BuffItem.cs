@@ -15,6 +15,15 @@ public class BuffState
     public string Desc;
     public string FighterId;
 
+    /// <summary>
+    /// The fixed rows of the HUD buff list, before the item and skill buffs.
+    /// </summary>
+    public enum TYPE
+    {
+        VIP = 0,
+        PASSIVITY_SKILL = 1,
+    }
+
     public BuffState()
     {
         BuffIcon = string.Empty;

@@ -93,9 +93,9 @@ public class BuffBase
         rinstance.StartTime = APP.Instance.timer.GetServerMilliseconds();
         // The controller stays null when the owner is not in Recipients; the equipment and makeup
         // branches in AddEffect and RemoveEffect then dereference it without a check.
-        if (!string.IsNullOrEmpty(_owner) && com.game.module.player.PlayerManager.Instance.Recipients.ContainsKey(_owner))
+        if (!string.IsNullOrEmpty(_owner) && PlayerManager.Instance.Recipients.ContainsKey(_owner))
         {
-            rinstance.ownerControler = com.game.module.player.PlayerManager.Instance.Recipients[_owner];
+            rinstance.ownerControler = PlayerManager.Instance.Recipients[_owner];
         }
         rinstance.buffShowData = LoadConfigManager.BuffShowContainer.GetBuffShow(rinstance.BuffId);
         if (rinstance.buffShowData != null)
@@ -297,7 +297,7 @@ public class BuffBase
     public void UpdateBuffEffect()
     {
         // Pulls a visible character toward the buff's position every frame while the buff lasts.
-        if (this.BuffId == Const.BuffId_AttachToCenter && this.BuffPosParam != Vector3.zero && ownerControler != null && ownerControler.ObType == ObjType.OTYPE_CHAR&& ownerControler.IsValidToSee())
+        if (this.BuffId == Const.BuffId_AttachToCenter && this.BuffPosParam != Vector3.zero && ownerControler != null && ownerControler.ObType == ObjectType.Character&& ownerControler.IsValidToSee())
         {
                 ownerControler.AnimState.AttachToPostionWithSpeed(this.BuffPosParam, 3);
         }
@@ -512,9 +512,8 @@ public class BuffMgr
         }
         else
         {
-            // Here EndTime is passed as the duration and the end time is 0, so UpdateOwnedBuffs
-            // removes the buff on its next tick.
-            BuffBase b = BuffBase.Allocat(msg_.BuffID, null, null, eBuffType.item, 0, msg_.EndTime, 0,0,0);
+            // The message's EndTime is the buff's end time (server ms), checked by UpdateOwnedBuffs.
+            BuffBase b = BuffBase.Allocat(msg_.BuffID, null, null, eBuffType.item, msg_.EndTime, 0, 0,0,0);
             this.buffs[b.BuffId] = b;
             this.buffTEffypes.Add(b.GetBuffEffectType());
             this.skillbuffffypes.Add(b.GetSkillBuffType());

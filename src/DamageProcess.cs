@@ -346,6 +346,7 @@ public class DamageProcess
 				case eDelayActionType.None:
 					break;
 				case eDelayActionType.SkillDamageActionInfo:
+					if (delayact.Data is DelayDamageInfo) { WhenAttChange((DelayDamageInfo)delayact.Data); DelayDamageInfo.Release((DelayDamageInfo)delayact.Data); break; }
 					TriggerDelayDmgInfos((DelayDamageInfos) (delayact.Data));
 					DelayDamageInfos.Release((DelayDamageInfos) (delayact.Data));
 					break;
@@ -644,6 +645,7 @@ public class DamageProcess
 				case eDelayActionType.None:
 					break;
 				case eDelayActionType.SkillDamageActionInfo:
+					if (delStr.Data is DelayDamageInfo) { DelayDamageInfo.Release((DelayDamageInfo)delStr.Data); break; }
 					foreach (DelayDamageInfo item in ((DelayDamageInfos) (delStr.Data)).delayDamageInfos)
 					{
 						DelayDamageInfo.Release(item);

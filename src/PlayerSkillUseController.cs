@@ -698,7 +698,7 @@ public class PlayerSkillUseController : MonoBehaviour {
     private void NormalAttack()
     {
         if (PlayController.Instance != null && PlayController.Instance.IsValid())
-            PlayController.Instance.components.skillmgr.UseSkill(skillbutton0.skillId);
+            PlayController.Instance.components.skillmgr.UseSkill(skillbutton0.skillId, PadDataManager._skillData.GetBaseSkillTypeBySkillId(skillbutton0.skillId), false, false, Vector2.zero);
     }
 
     #region 技能1按住时的动作

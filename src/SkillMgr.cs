@@ -437,7 +437,7 @@ public class SkillMgr
         List<string> targetIDs = new List<string>();
         if (sr.NODMGONUSE == 0)
         {
-            targetIDs = SkillProcess.GetDamagedSkillTargetIDs(sr, inst, inst.CacheTrans.position, null, Vector2.zero, target.FighterID);
+            targetIDs = SkillProcess.GetDamagedSkillTargetIDs(sr, inst, inst.CacheTrans.position, null, Vector2.zero, target == null ? string.Empty : target.FighterID);
         }
         effecttargetIDs = inst.components.skillmgr.SearchEffectTargets(sr);
         ActionSkill(target, wTargetPos, skillid, sr, effecttargetIDs, _skillcd, _castTime, false, Vector2.zero);
