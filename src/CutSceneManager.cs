@@ -41,7 +41,7 @@ public class CutSceneManager : MonoBehaviour
     public void LoadCutsceneByIndex(int index)
     {
         string csName = string.Format("cs{0:D3}", index);
-        GameObject prefab = AssetBundleManager.LoadAsset<GameObject>(NewAssetBundleManager.GetCutsceneAssetbundlePath(csName));
+        GameObject prefab = AssetBundleManager.LoadAsset<GameObject>(AssetbundlePath.GetCutsceneAssetbundlePath(csName));
         if (prefab == null)
         {
             Debug.LogError("Can not load cutscene " + csName);

@@ -33,7 +33,7 @@ public class ParticleManager : MonoBehaviour
     /// </summary>
     public GameObject PlayParticle(string particleName, uint srcGUID, Transform parent)
     {
-        GameObject prefab = AssetBundleManager.LoadAsset<GameObject>(NewAssetBundleManager.GetParticleAssetbundlePath(particleName));
+        GameObject prefab = AssetBundleManager.LoadAsset<GameObject>(AssetbundlePath.GetParticleAssetbundlePath(particleName));
         if (prefab == null)
         {
             return null;
