@@ -162,6 +162,11 @@ public static class SkillManager
             {
                 if (list[i].particle != null)
                 {
+                    EffectControl ec = list[i].particle.GetComponent<EffectControl>();
+                    if (ec != null && ec.SrcGUID != 0 && GameManager.particle != null)
+                    {
+                        GameManager.particle.DeleteParticleInDic(ec.SrcGUID, ec.ParticleId);
+                    }
                     Object.Destroy(list[i].particle);
                 }
                 list.RemoveAt(i);
