@@ -188,8 +188,7 @@ public class DamageProcess
 					return false;
 				}
 			// With a single target the DelayDamageInfo itself is the action payload, not a
-			// DelayDamageInfos, yet TriggerDelayAct and ClearAllDelayAction cast
-			// SkillDamageActionInfo data to DelayDamageInfos.
+			// DelayDamageInfos; TriggerDelayAct and ClearAllDelayAction take either.
 			case 1:
 				{
 					delayact = DelayActPerformInfo.Allocate(msg.TargetFighterID, Time.time + bs.DAMAGE1DELAY,
