@@ -188,8 +188,7 @@ public class DamageProcess
 					return false;
 				}
 			// With a single target the DelayDamageInfo itself is the action payload, not a
-			// DelayDamageInfos, yet TriggerDelayAct and ClearAllDelayAction cast
-			// SkillDamageActionInfo data to DelayDamageInfos.
+			// DelayDamageInfos; TriggerDelayAct and ClearAllDelayAction take either.
 			case 1:
 				{
 					delayact = DelayActPerformInfo.Allocate(msg.TargetFighterID, Time.time + bs.DAMAGE1DELAY,
@@ -346,6 +345,7 @@ public class DamageProcess
 				case eDelayActionType.None:
 					break;
 				case eDelayActionType.SkillDamageActionInfo:
+					if (delayact.Data is DelayDamageInfo) { WhenAttChange((DelayDamageInfo)delayact.Data); DelayDamageInfo.Release((DelayDamageInfo)delayact.Data); break; }
 					TriggerDelayDmgInfos((DelayDamageInfos) (delayact.Data));
 					DelayDamageInfos.Release((DelayDamageInfos) (delayact.Data));
 					break;
@@ -644,6 +644,7 @@ public class DamageProcess
 				case eDelayActionType.None:
 					break;
 				case eDelayActionType.SkillDamageActionInfo:
+					if (delStr.Data is DelayDamageInfo) { DelayDamageInfo.Release((DelayDamageInfo)delStr.Data); break; }
 					foreach (DelayDamageInfo item in ((DelayDamageInfos) (delStr.Data)).delayDamageInfos)
 					{
 						DelayDamageInfo.Release(item);
