@@ -52,6 +52,458 @@ public class ClanData
     private static readonly int[] BossRewardRanks = new int[] { 1, 3, 5, 10 };
 
     /// <summary>
+    /// The player's own place in the guild: position, contribution and today's donations.
+    /// </summary>
+    public SelfInfoInGuild selfInfo = new SelfInfoInGuild();
+
+    private self_clan_infoC selfClanInfo = new self_clan_infoC();
+
+    /// <summary>
+    /// The guilds of the guild list (join page).
+    /// </summary>
+    public List<obretix_wwGuildMsg> guildList = new List<obretix_wwGuildMsg>();
+
+    public List<obretix_wwGuildLogMsg> logList = new List<obretix_wwGuildLogMsg>();
+
+    /// <summary>
+    /// Guild skill type -> level.
+    /// </summary>
+    public List<obretix_wwIntIntMapMsg> skillInfo = new List<obretix_wwIntIntMapMsg>();
+
+    public List<obretix_wwGuildTaskMsg> taskList = new List<obretix_wwGuildTaskMsg>();
+
+    /// <summary>
+    /// When the guild tasks are next refreshed (server time).
+    /// </summary>
+    public long guildTaskRefreshTime;
+
+    /// <summary>
+    /// Guild shop: what was exchanged (shop id -> count) and the exchange log.
+    /// </summary>
+    public Dictionary<int, int> exchangeNum = new Dictionary<int, int>();
+    public List<obretix_wwIntIntMapMsg> exchangeLog = new List<obretix_wwIntIntMapMsg>();
+
+    /// <summary>
+    /// True once today's salary is taken.
+    /// </summary>
+    public bool salaryReceived;
+
+    public bool hasClan
+    {
+        get
+        {
+            return PlayerManager.characterInfo.clanid > 0;
+        }
+    }
+
+    public SelfInfoInGuild GetSelfInfoInGuild()
+    {
+        return selfInfo;
+    }
+
+    public self_clan_infoC GetSelfInfo()
+    {
+        return selfClanInfo;
+    }
+
+    /// <summary>
+    /// Members online now (an OnlineTime of 0: no last-online time).
+    /// </summary>
+    public int GetOnLineNum()
+    {
+        int num = 0;
+        for (int i = 0; i < myGuildPlayers.Count; i++)
+        {
+            if (myGuildPlayers[i].OnlineTime == 0)
+            {
+                num++;
+            }
+        }
+        return num;
+    }
+
+    /// <summary>
+    /// The guild icon's red dot: salary not yet taken, or applicants waiting for a leader.
+    /// </summary>
+    public bool CheckPadRed()
+    {
+        if (!hasClan)
+        {
+            return false;
+        }
+        return !salaryReceived || (selfInfo.position > 0 && selfInfo.position < (int)EM_ServicesGuildJob.SGR_guildMem && applyList.Count > 0);
+    }
+
+    public void WhenGetGuildInfo(obretix_wwS_GUILD_GET_INFO msg)
+    {
+        myGuild = msg.Guild;
+        myGuildPlayers = new List<obretix_wwGuildPlayerMsg>(msg.GuildPlayerList);
+        if (msg.Guild != null)
+        {
+            PlayerManager.characterInfo.clanid = msg.Guild.GuildID;
+            guildBaseDate.level = msg.Guild.Level;
+            guildBaseDate.wealth = msg.Guild.GuildWealth;
+            myGuildBaseInfo = new GuildInfo();
+            myGuildBaseInfo.notice = msg.Guild.GuildNotice;
+            myGuildBaseInfo.autoJoin = msg.Guild.AutoAgree;
+        }
+        guildBaseDate.costmoney = msg.CostMoney;
+        guildBaseDate.matchlevel = msg.MatchesLevel;
+        guildBaseDate.matchpoint = msg.MatchesPoint;
+        if (msg.PlayerMsg != null)
+        {
+            selfInfo.position = msg.PlayerMsg.Position;
+            selfInfo.currentContribution = msg.PlayerMsg.Contribution;
+            selfInfo.totalContribution = msg.PlayerMsg.TotalContribution;
+        }
+        RefreshPanel();
+    }
+
+    public void WhenGetGuildList(obretix_wwS_GUILD_GET_GUILD_LIST msg)
+    {
+        guildList = new List<obretix_wwGuildMsg>(msg.GuildList);
+    }
+
+    public void WhenGetGuildMember(obretix_wwS_GUILD_GET_MEMEBER_LIST msg)
+    {
+        myGuildPlayers = new List<obretix_wwGuildPlayerMsg>(msg.GuildPlayerList);
+        RefreshPanel();
+    }
+
+    public void GetGuildApllyResult(obretix_wwS_GUILD_GET_APP_LIST msg)
+    {
+        applyList = new List<obretix_wwGuildPlayerAppInvMsg>(msg.AppInvMsgList);
+        RefreshPanel();
+    }
+
+    public void UpdateInviteList(obretix_wwS_GET_INVITE_LIST msg)
+    {
+        guildInviteList = new List<obretix_wwPlayerRelationMsg>(msg.MsgList);
+        if (GUIManager.ClanPanel != null && GUIManager.ClanPanel.clanMember != null)
+        {
+            GUIManager.ClanPanel.clanMember.UpdateInviteList();
+        }
+    }
+
+    /// <summary>
+    /// The guild is made (a guild id comes back): its data is asked for.
+    /// </summary>
+    public void GuildCreatSuccess(obretix_wwS_GUILD_CREATE msg)
+    {
+        if (msg.GuildID > 0)
+        {
+            PlayerManager.characterInfo.clanid = msg.GuildID;
+            CServicesGuild.SendGuildGetInfo();
+        }
+    }
+
+    public void WhenJoinGuildFeedBack(obretix_wwS_GUILD_JOIN msg)
+    {
+        if (msg.GuildID > 0)
+        {
+            PlayerManager.characterInfo.clanid = msg.GuildID;
+            CServicesGuild.SendGuildGetInfo();
+        }
+    }
+
+    /// <summary>
+    /// An application was answered: it leaves the list, and the members are asked for again.
+    /// </summary>
+    public void HandleApplyResult(obretix_wwS_GUILD_DEAL_APP msg)
+    {
+        applyList.RemoveAll(a => a.PlayerID == msg.PlayerID);
+        CServicesGuild.SendGuildGetInfo();
+    }
+
+    public void ChangPositionResult(obretix_wwS_GUILD_CHANGE_POSITION msg)
+    {
+        obretix_wwGuildPlayerMsg member = GetMember(msg.PlayerID);
+        if (member != null)
+        {
+            member.Position = msg.Position;
+        }
+        if (msg.PlayerID == PlayerManager.characterInfo.playerid)
+        {
+            selfInfo.position = msg.Position;
+        }
+        RefreshPanel();
+    }
+
+    public void ChangeLeaderResult(obretix_wwS_GUILD_CHANGE_CHAIRMEN msg)
+    {
+        CServicesGuild.SendGuildGetInfo();
+    }
+
+    public void WhenFireLeaderSuccess(obretix_wwS_GUILD_IMPEACHMENT msg)
+    {
+        if (myGuild != null)
+        {
+            myGuild.ChairmanID = msg.NewChairmenID;
+            myGuild.ChairmanName = msg.NewChairmenName;
+        }
+        CServicesGuild.SendGuildGetInfo();
+    }
+
+    public void ChangeAutoJoinResult(obretix_wwS_GUILD_SET_AUTO_AGREE msg)
+    {
+        if (myGuild != null)
+        {
+            myGuild.AutoAgree = msg.Flag;
+        }
+        if (myGuildBaseInfo != null)
+        {
+            myGuildBaseInfo.autoJoin = msg.Flag;
+        }
+        if (GUIManager.ClanPanel != null && GUIManager.ClanPanel.clanMember != null)
+        {
+            GUIManager.ClanPanel.clanMember.UpdateAutoAgree();
+        }
+    }
+
+    public void DeleteResult(obretix_wwS_GUILD_DELETE_MEMBER msg)
+    {
+        RemoveMember(msg.PlayerID);
+    }
+
+    public void QuitSuccess(obretix_wwS_GUILD_QUIT msg)
+    {
+        RemoveMember(msg.PlayerID);
+    }
+
+    public void DeleteGuildSuccess(obretix_wwS_GUILD_DELETE_GUILD msg)
+    {
+        LeaveGuild();
+    }
+
+    public void UpdateNoticeSuccess(obretix_wwS_GUILD_UPDATE_NOTICE msg)
+    {
+        if (myGuild != null)
+        {
+            myGuild.GuildNotice = msg.Notice;
+        }
+        if (myGuildBaseInfo != null)
+        {
+            myGuildBaseInfo.notice = msg.Notice;
+        }
+    }
+
+    public void GuildDonateResult(obretix_wwS_GUILD_DONATE msg)
+    {
+        guildBaseDate.wealth = msg.GuildWealth;
+        if (myGuild != null)
+        {
+            myGuild.GuildWealth = msg.GuildWealth;
+        }
+        selfInfo.currentContribution = msg.Contribution;
+        selfInfo.totalContribution = msg.TotalContribution;
+        selfInfo.currentMoneyDonateTimes = msg.MoneyDonateTimes;
+        selfInfo.currentYbDonateTimes = msg.DiamondDonateTimes;
+        RefreshPanel();
+    }
+
+    public void UpgradeResult(obretix_wwS_GUILD_UPLEVEL msg)
+    {
+        guildBaseDate.level = msg.Level;
+        if (myGuild != null)
+        {
+            myGuild.Level = msg.Level;
+        }
+        RefreshPanel();
+    }
+
+    public void GetSalaryResult(obretix_wwS_GUILD_RECEIVE_SALARY msg)
+    {
+        salaryReceived = true;
+    }
+
+    public void WhenGetLog(obretix_wwS_GUILD_LOG msg)
+    {
+        logList = new List<obretix_wwGuildLogMsg>(msg.LogList);
+    }
+
+    public void GuildSkillResult(obretix_wwS_GUILD_SKILL msg)
+    {
+        skillInfo = new List<obretix_wwIntIntMapMsg>(msg.SkillMsg);
+    }
+
+    public void UpgradeSkillResult(obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL msg)
+    {
+        SetLevel(skillInfo, msg.Type, msg.Level);
+        selfInfo.currentContribution = msg.Contribution;
+    }
+
+    /// <summary>
+    /// The buildings' levels (building type -> level).
+    /// </summary>
+    public void UpdateData(List<obretix_wwIntIntMapMsg> builds)
+    {
+        buildInfo = builds;
+        if (GUIManager.ClanPanel != null && GUIManager.ClanPanel.clanCastle != null && GUIManager.ClanPanel.clanCastle.gameObject.activeInHierarchy)
+        {
+            GUIManager.ClanPanel.clanCastle.UpdateData();
+        }
+    }
+
+    public void HandleUplevelMsg(obretix_wwjjdg_wwS_GUILD_JIANZHU_UPLEVEL msg)
+    {
+        if (buildInfo == null)
+        {
+            buildInfo = new List<obretix_wwIntIntMapMsg>();
+        }
+        SetLevel(buildInfo, msg.Type, msg.Level);
+        selfInfo.currentContribution = msg.Contribution;
+        UpdateData(buildInfo);
+    }
+
+    public void GetTaskResult(obretix_wwS_GUILD_TASK_GET_LIST msg)
+    {
+        taskList = new List<obretix_wwGuildTaskMsg>(msg.TaskList);
+        guildTaskRefreshTime = msg.GuildTaskRefreshTime;
+    }
+
+    public void SetGuildTaskRefreshTime(long time)
+    {
+        guildTaskRefreshTime = time;
+    }
+
+    /// <summary>
+    /// Changed guild tasks replace the ones with the same player task id.
+    /// </summary>
+    public void GuilRefreshTime(obretix_wwS_SYN_GUILD_TASK msg)
+    {
+        for (int i = 0; i < msg.GuildTaskList.Count; i++)
+        {
+            obretix_wwGuildTaskMsg task = msg.GuildTaskList[i];
+            int index = taskList.FindIndex(t => t.PlayerTaskID == task.PlayerTaskID);
+            if (index >= 0)
+            {
+                taskList[index] = task;
+            }
+            else
+            {
+                taskList.Add(task);
+            }
+        }
+    }
+
+    public void GuildTaskState(obretix_wwjjdg_wwS_SYN_GUILD_TASK_STATE msg)
+    {
+        for (int i = 0; i < msg.TaskStateList.Count; i++)
+        {
+            obretix_wwGuildTaskStateMsg state = msg.TaskStateList[i];
+            obretix_wwGuildTaskMsg task = taskList.Find(t => t.PlayerTaskID == state.PlayerTaskID);
+            if (task != null)
+            {
+                task.State = state.State;
+                task.TrackInfo = state.TrackInfo;
+            }
+        }
+    }
+
+    public void RetureExchangeLog(obretix_wwS_SHOP_GET_EXCHANGE_LOG msg)
+    {
+        exchangeLog = new List<obretix_wwIntIntMapMsg>(msg.LogMsg);
+    }
+
+    public void ExChangeResult(obretix_wwS_SHOP_GUILD_EXCHANGE msg)
+    {
+        exchangeNum[msg.ShopID] = msg.NewNum;
+    }
+
+    /// <summary>
+    /// The daily reset: donations and the salary start again.
+    /// </summary>
+    public void RefreshInMorning()
+    {
+        selfInfo.currentMoneyDonateTimes = 0;
+        selfInfo.currentYbDonateTimes = 0;
+        salaryReceived = false;
+    }
+
+    public void InitGuildDailyData(obretix_wwPlayerDailyDataMsg msg)
+    {
+        selfInfo.currentMoneyDonateTimes = msg.MoneyDonateTimes;
+    }
+
+    /// <summary>
+    /// The guild invitation icon opens the guild pad.
+    /// </summary>
+    public void ShowInviteToGuidTip()
+    {
+        GUIManager.MainGUIPanel.ShowPad_Clan();
+    }
+
+    private obretix_wwGuildPlayerMsg GetMember(int playerId)
+    {
+        return myGuildPlayers.Find(m => m.PlayerID == playerId);
+    }
+
+    /// <summary>
+    /// A member left or was removed; when it is the player, the player has no guild any more.
+    /// </summary>
+    private void RemoveMember(int playerId)
+    {
+        if (playerId == PlayerManager.characterInfo.playerid)
+        {
+            LeaveGuild();
+            return;
+        }
+        myGuildPlayers.RemoveAll(m => m.PlayerID == playerId);
+        if (myGuild != null)
+        {
+            myGuild.PopulationNum = myGuildPlayers.Count;
+        }
+        RefreshPanel();
+    }
+
+    private void LeaveGuild()
+    {
+        PlayerManager.characterInfo.clanid = 0;
+        myGuild = null;
+        myGuildBaseInfo = null;
+        myGuildPlayers.Clear();
+        applyList.Clear();
+        selfInfo = new SelfInfoInGuild();
+        if (GUIManager.ClanPanel != null && GUIManager.ClanPanel.IsShow())
+        {
+            GUIManager.ClanPanel.ShowPad(false);
+        }
+    }
+
+    private static void SetLevel(List<obretix_wwIntIntMapMsg> list, int type, int level)
+    {
+        obretix_wwIntIntMapMsg entry = list.Find(e => e.Key == type);
+        if (entry == null)
+        {
+            entry = new obretix_wwIntIntMapMsg();
+            entry.Key = type;
+            list.Add(entry);
+        }
+        entry.Value = level;
+    }
+
+    /// <summary>
+    /// The open guild pad shows the new data: member lists and the donation page.
+    /// </summary>
+    private void RefreshPanel()
+    {
+        ClanPanel panel = GUIManager.ClanPanel;
+        if (panel == null || !panel.IsShow())
+        {
+            return;
+        }
+        if (panel.clanMember != null && panel.clanMember.gameObject.activeInHierarchy)
+        {
+            panel.clanMember.UpdateMemberList();
+        }
+        if (panel.clanGongXian != null && panel.clanGongXian.gameObject.activeInHierarchy)
+        {
+            panel.clanGongXian.UpdateAll();
+        }
+        panel.CheckRedPoint(3);
+    }
+
+    /// <summary>
     /// Null until the buildings are loaded.
     /// </summary>
     public List<obretix_wwIntIntMapMsg> getBuildInfo()

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Com.Message;
 
 /// <summary>
 /// The social pad's data (PadDataManager._socialData): the buddy lists by type (1 friends, 2 and
@@ -126,6 +127,298 @@ public class Pad_SocialData : PadData_base
     public void DeleteChatData(string key)
     {
         chatSaver.DeleteFile(key);
+    }
+
+    /// <summary>
+    /// The whole relation list: each player goes on the list of its type, and those marked as a
+    /// contact also on the recent chats.
+    /// </summary>
+    public void OnGetAllFriends(obretix_wwS_RELATION_GET_LIST msg)
+    {
+        buddyLists.Clear();
+        for (int i = 0; i < msg.MsgList.Count; i++)
+        {
+            obretix_wwPlayerRelationMsg relation = msg.MsgList[i];
+            msg_buddy buddy = ToBuddy(relation);
+            getBuddyList((uint)relation.Type).Add(buddy);
+            if (relation.Contact == 1)
+            {
+                getBuddyList(8).Add(ToBuddy(relation));
+            }
+        }
+        RefreshPad();
+    }
+
+    /// <summary>
+    /// Players put on a list (or moved to another): each leaves the lists of the friend page and
+    /// the applications, and goes on the list of its type.
+    /// </summary>
+    public void OnAddFriends(obretix_wwS_RELATION_SYN_ADD msg)
+    {
+        for (int i = 0; i < msg.PlayerRelationList.Count; i++)
+        {
+            obretix_wwPlayerRelationMsg relation = msg.PlayerRelationList[i];
+            msg_buddy buddy = ToBuddy(relation);
+            RemoveFrom(1, buddy.fcid);
+            RemoveFrom(2, buddy.fcid);
+            RemoveFrom(3, buddy.fcid);
+            RemoveFrom(5, buddy.fcid);
+            getBuddyList((uint)relation.Type).Add(buddy);
+        }
+        RefreshPad();
+    }
+
+    /// <summary>
+    /// Another player added this one as a friend: an unanswered application.
+    /// </summary>
+    public void OnOtherAddMe(obretix_wwS_RELATION_NOTICE_ADD msg)
+    {
+        msg_buddy buddy = ToBuddy(msg.PlayerMsg, 5, 1);
+        RemoveFrom(5, buddy.fcid);
+        buddy.red = true;
+        getBuddyList(5).Insert(0, buddy);
+        RefreshPad();
+    }
+
+    public void OnRelationDelete(obretix_wwS_RELATION_DELETE msg)
+    {
+        RemoveFrom((uint)msg.Type, (uint)msg.PlayerID);
+        RefreshPad();
+    }
+
+    public void DeleteContact(obretix_wwS_DELETE_CONTACT msg)
+    {
+        RemoveFrom(8, (uint)msg.PlayerID);
+        RefreshPad();
+    }
+
+    /// <summary>
+    /// Recommended players are shown as a search result, none of them a friend.
+    /// </summary>
+    public void OnGetRecommendFriend(obretix_wwS_RELATION_RECOMMEND_FRIEND msg)
+    {
+        SearchMsg = new List<msg_buddy>();
+        SearchMsgType = new List<int>();
+        for (int i = 0; i < msg.PlayerMsgList.Count; i++)
+        {
+            SearchMsg.Add(ToBuddy(msg.PlayerMsgList[i], 0, 1));
+            SearchMsgType.Add(0);
+        }
+        ShowSearch();
+    }
+
+    public void SearchFriendsList(obretix_wwS_RELATION_FRIEND_SEARCH msg)
+    {
+        SearchMsg = new List<msg_buddy>();
+        SearchMsgType = new List<int>();
+        for (int i = 0; i < msg.PlayerMsg.Count; i++)
+        {
+            int type = i < msg.Type.Count ? msg.Type[i] : 0;
+            SearchMsg.Add(ToBuddy(msg.PlayerMsg[i], (uint)type, 1));
+            SearchMsgType.Add(type);
+        }
+        ShowSearch();
+    }
+
+    /// <summary>
+    /// Accepts every application: the players are asked to be added at once and leave the list.
+    /// </summary>
+    public void AgreeAllAsk()
+    {
+        List<msg_buddy> list = getBuddyList(5);
+        if (list.Count == 0)
+        {
+            return;
+        }
+        List<int> ids = new List<int>();
+        for (int i = 0; i < list.Count; i++)
+        {
+            ids.Add((int)list[i].fcid);
+        }
+        CServicesRelation.SendRelationAddBatch(ids);
+        list.Clear();
+        RefreshPad();
+    }
+
+    public void RefuseAllAsk()
+    {
+        CServicesRelation.SendRelationRefuseBatch();
+        getBuddyList(5).Clear();
+        RefreshPad();
+    }
+
+    public void SendTalkMsg(string content, int playerId)
+    {
+        CServicesRelation.SendFriendChat(content, playerId);
+    }
+
+    /// <summary>
+    /// A private chat line, sent or received: saved to the history with the other player, who
+    /// goes first in the recent chats (unread unless the line is the player's own or that chat is
+    /// open), and shown at once when that chat is open.
+    /// </summary>
+    public void SaveChatData(obretix_wwS_RELATION_CHAT msg)
+    {
+        uint self = PlayerManager.characterInfo.cid;
+        bool mine = (uint)msg.SendPlayerID == self;
+        int other = mine ? msg.ReceivePlayerID : msg.SendPlayerID;
+        TalkData td = new TalkData();
+        td.isMyTalk = mine;
+        td.time = (int)(NetSocket.Connection.cur_server_tm / 1000);
+        td.content = msg.Content;
+        chatSaver.Save(self + "_" + other, td);
+
+        Pad_SocialInfo pad = GUIManager._Pad_SocialInfo;
+        bool open = pad != null && pad.IsShow() && pad.CurrentTalkCid == other;
+        msg_buddy buddy = msg.PlayerMsg != null && msg.PlayerMsg.PlayerID == other ? ToBuddy(msg.PlayerMsg, 0, (uint)msg.Online) : FindBuddy(getBuddyList(1), (uint)other);
+        if (buddy == null)
+        {
+            buddy = new msg_buddy();
+            buddy.fcid = (uint)other;
+        }
+        UpdateCurrentList((uint)other, !mine && !open, buddy);
+        if (open)
+        {
+            pad.AddChatPad(td);
+        }
+        RefreshPad();
+    }
+
+    /// <summary>
+    /// Opens the chat with a player who is not on any list (asked for with C_SELECT_BASE_PLAYER,
+    /// from 101).
+    /// </summary>
+    public void OpenStrangerChatByID(obretix_wwBasePlayerMsg player)
+    {
+        OpenChat(ToBuddy(player, 0, 1));
+    }
+
+    /// <summary>
+    /// The operate pad's buttons for a player: chat, look, invite to the team, and add or remove
+    /// as a friend.
+    /// </summary>
+    public List<OperateData> GetOperateData(msg_buddy buddy, bool isFriend)
+    {
+        List<OperateData> list = new List<OperateData>();
+        AddOperate(list, buddy, "发送消息", () => { OpenChat(buddy); });
+        AddOperate(list, buddy, "查看信息", () => { CServicesPlayer.SendShowPlayerInfo((int)buddy.fcid, 1, 1); });
+        AddOperate(list, buddy, "邀请组队", () => { CServicesTeam.SendInviteJoinTeam((int)buddy.fcid); });
+        if (isFriend)
+        {
+            AddOperate(list, buddy, "删除好友", () => { rmv_buddy(buddy.fcid, 1); });
+        }
+        else
+        {
+            AddOperate(list, buddy, "添加好友", () => { CServicesRelation.SendRelationAddFriend(buddy.name); });
+        }
+        return list;
+    }
+
+    /// <summary>
+    /// The second operate pad (recent chats and the second friend list): the same buttons less
+    /// the chat, which is open already.
+    /// </summary>
+    public List<OperateData> GetOperateData2(msg_buddy buddy, bool isFriend)
+    {
+        List<OperateData> list = GetOperateData(buddy, isFriend);
+        list.RemoveAt(0);
+        for (int i = 0; i < list.Count; i++)
+        {
+            list[i].typeIndex = (uint)i;
+        }
+        return list;
+    }
+
+    private void AddOperate(List<OperateData> list, msg_buddy buddy, string label, System.Action action)
+    {
+        OperateData data = new OperateData();
+        data.BtnLab = label;
+        data.DoAction = action;
+        data.Buddy = buddy;
+        data.typeIndex = (uint)list.Count;
+        list.Add(data);
+    }
+
+    /// <summary>
+    /// Opens the chat with a player, first in the recent chats; the social pad is loaded when it
+    /// is not yet.
+    /// </summary>
+    private void OpenChat(msg_buddy buddy)
+    {
+        if (GUIManager._Pad_SocialInfo == null)
+        {
+            GUIManager.MainGUIPanel.ShowPad_SocialInfo();
+            UpdateCurrentList(buddy.fcid, false, buddy);
+            GUIManager._Pad_SocialInfo.OnClickCurrentFirst();
+        }
+        else
+        {
+            UpdateCurrentList(buddy.fcid, false, buddy);
+            GUIManager._Pad_SocialInfo.SelectFriendAndChat(buddy.thisTrs, buddy);
+        }
+    }
+
+    /// <summary>
+    /// The open social pad shows its current page again, and the main screen its red dot.
+    /// </summary>
+    private void RefreshPad()
+    {
+        Pad_SocialInfo pad = GUIManager._Pad_SocialInfo;
+        if (pad != null && pad.IsShow())
+        {
+            pad.UpdateFriendData(pad.CurrentIndex);
+            pad.CurrentRed.SetActive(CheckCurrentList(-1));
+            pad.AddFriendRed.SetActive(CheckApplyList(-1));
+        }
+        if (GUIManager.MainGUIPanel != null)
+        {
+            GUIManager.MainGUIPanel.CheckSocialRedPoint();
+        }
+    }
+
+    private void ShowSearch()
+    {
+        if (GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow())
+        {
+            GUIManager._Pad_SocialInfo.ShowSearchList();
+        }
+    }
+
+    private void RemoveFrom(uint type, uint playerId)
+    {
+        List<msg_buddy> list = getBuddyList(type);
+        msg_buddy entry = FindBuddy(list, playerId);
+        if (entry != null)
+        {
+            list.Remove(entry);
+        }
+    }
+
+    private static msg_buddy ToBuddy(obretix_wwPlayerRelationMsg relation)
+    {
+        msg_buddy buddy = ToBuddy(relation.PlayerMsg, (uint)relation.Type, (uint)relation.Online);
+        buddy.sex = (uint)relation.Gender;
+        return buddy;
+    }
+
+    private static msg_buddy ToBuddy(obretix_wwBasePlayerMsg player, uint type, uint online)
+    {
+        msg_buddy buddy = new msg_buddy();
+        if (player != null)
+        {
+            buddy.fcid = (uint)player.PlayerID;
+            buddy.name = player.Name;
+            buddy.lvl = (uint)player.Level;
+            buddy.carr = (uint)player.Career;
+            buddy.sex = (uint)player.Gender;
+            buddy.camp = (uint)player.Camp;
+            buddy.TeamNum = player.TeamNum;
+            buddy.Power = player.Combat;
+        }
+        buddy.type = type;
+        buddy.online = online;
+        buddy.timeStamp = (int)(NetSocket.Connection.cur_server_tm / 1000);
+        return buddy;
     }
 
     private static msg_buddy FindBuddy(List<msg_buddy> list, uint playerId)

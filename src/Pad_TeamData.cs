@@ -57,7 +57,294 @@ public class Pad_TeamData : PadData_base
     /// </summary>
     public obretix_wwS_SOME_BODY_INVITE_JOIN ResInviteJoin;
 
+    /// <summary>
+    /// The team target (team_src SRC_ID) and its level range, as the server last set them.
+    /// </summary>
+    public int SrcId;
+    public int MinLevel;
+    public int MaxLevel;
+
+    public int AutoAgreeInvite;
+    public int AutoAgreeApply;
+
+    /// <summary>
+    /// For the leader: the players asking to join the team.
+    /// </summary>
+    public List<obretix_wwApplyjjdg_wwTeamPlayerMsg> ApplyList = new List<obretix_wwApplyjjdg_wwTeamPlayerMsg>();
+
+    /// <summary>
+    /// For the leader: the members asking to become leader.
+    /// </summary>
+    public List<int> ApplyTeamLaderIds = new List<int>();
+
+    /// <summary>
+    /// The team list of the team pad: all teams, or the teams near the player.
+    /// </summary>
+    public obretix_wwS_GET_ALL_TEAM AllTeam;
+    public S_GET_NEAR_TEAM NearTeam;
+
+    /// <summary>
+    /// The looks of the players asked for with C_SELECT_PLAYER_FACADE, by player id.
+    /// </summary>
+    public Dictionary<int, obretix_wwPlayerFacadeMsg> MateFacade = new Dictionary<int, obretix_wwPlayerFacadeMsg>();
+
     private Dictionary<int, List<Dictionary<int, T_base_team_src>>> _teamConfig;
+
+    /// <summary>
+    /// The player leads the team when the leader's fighter id is the player's own.
+    /// </summary>
+    public bool IsLeader
+    {
+        get
+        {
+            return SelfHasTeam && !string.IsNullOrEmpty(LeaderFighterId) && LeaderFighterId == PlayerManager.characterInfo.fighterId;
+        }
+    }
+
+    /// <summary>
+    /// The whole team as the server sends it: its members, leader, target and states.
+    /// </summary>
+    public void ResTeamData(obretix_wwS_REQ_TEAM_DATA msg)
+    {
+        ListTeamdata.Clear();
+        for (int i = 0; i < msg.PlayerMsg.Count; i++)
+        {
+            AddMate(msg.PlayerMsg[i]);
+        }
+        if (msg.PlayerMsg.Count > 0)
+        {
+            TeamId = msg.PlayerMsg[0].TeamID;
+        }
+        LeaderFighterId = msg.FighterID;
+        AutoAgreeInvite = msg.AutoAgreeInvite;
+        AutoAgreeApply = msg.AutoAgreeApply;
+        FollowTeamLeaderState = msg.FollowState;
+        FollowState = msg.PlayerFollowState;
+        MateState = msg.MateState;
+        ResMuBiao(msg.SrcID, msg.MinLevel, msg.MaxLevel);
+    }
+
+    /// <summary>
+    /// A player joined the player's team.
+    /// </summary>
+    public void ResSomeBodyJoinMyTeam(obretix_wwTeamPlayerMsg msg)
+    {
+        RemoveMate(msg.FighterID);
+        AddMate(msg);
+    }
+
+    /// <summary>
+    /// The player joined a team: its id and leader; the members come with the team data asked for.
+    /// </summary>
+    public void ResSomeBodyJoinTeam(obretix_wwS_SOME_BODY_JOIN_TEAM msg)
+    {
+        TeamId = msg.TeamID;
+        LeaderFighterId = msg.FighterID;
+        CServicesTeam.SendReqTeamData();
+    }
+
+    public void ResSomeBodyLeaveMyTeam(obretix_wwS_SOME_BODY_LEAVE_MY_TEAM msg)
+    {
+        RemoveMate(msg.FighterID);
+    }
+
+    /// <summary>
+    /// A member left the team; when it is the player, the player has no team any more.
+    /// </summary>
+    public void ResSomeBodyLeaveTeam(obretix_wwS_SOME_BODY_LEAVE_TEAM msg)
+    {
+        if (msg.FighterID == PlayerManager.characterInfo.fighterId)
+        {
+            LeaveTeam();
+            return;
+        }
+        RemoveMate(msg.FighterID);
+    }
+
+    public void ResTeamLeaderChange(obretix_wwS_TEAM_LEADER_CHANGE msg)
+    {
+        LeaderFighterId = msg.FighterID;
+        ApplyTeamLaderState = false;
+        ApplyTeamLaderIds.Clear();
+    }
+
+    /// <summary>
+    /// The player has no team: members, leader, applications and follow states are cleared.
+    /// </summary>
+    public void LeaveTeam()
+    {
+        TeamId = 0;
+        ListTeamdata.Clear();
+        LeaderFighterId = string.Empty;
+        ApplyList.Clear();
+        ApplyTeamLaderIds.Clear();
+        ApplyTeamLaderState = false;
+        FollowState = 0;
+        FollowTeamLeaderState = 0;
+        TeamMateState = 0;
+    }
+
+    public void ResApplyTeamData(obretix_wwS_GET_APPLY_LIST msg)
+    {
+        ApplyList = new List<obretix_wwApplyjjdg_wwTeamPlayerMsg>(msg.PlayerMsg);
+    }
+
+    public void ResApplyTeamLader(obretix_wwS_APPLY_TEAMLEADER msg)
+    {
+        ApplyTeamLaderIds = new List<int>(msg.PlayerID);
+    }
+
+    /// <summary>
+    /// The name of the member with that player id; empty when none is.
+    /// </summary>
+    public string GetApplyTeamLaderName(int playerId)
+    {
+        team_teammate mate = GetMate((uint)playerId);
+        return mate == null ? string.Empty : mate.name;
+    }
+
+    public void ResGetAllTeam(obretix_wwS_GET_ALL_TEAM msg)
+    {
+        AllTeam = msg;
+    }
+
+    public void ResGetNearTeam(S_GET_NEAR_TEAM msg)
+    {
+        NearTeam = msg;
+    }
+
+    public void ResMuBiao(int srcId, int minLevel, int maxLevel)
+    {
+        SrcId = srcId;
+        MinLevel = minLevel;
+        MaxLevel = maxLevel;
+    }
+
+    /// <summary>
+    /// A team made for a target takes the target's lowest level range from team_src LEVEL_AREA
+    /// ("lowest min,lowest max,highest min,highest max"), as the target list starts with.
+    /// </summary>
+    public void AtouSrcLeve(int srcId)
+    {
+        T_base_team_src src;
+        if (!LoadConfigManager.TeamSrcContainer.dict.TryGetValue(srcId, out src))
+        {
+            return;
+        }
+        string[] area = src.LEVEL_AREA.Split(',');
+        CServicesTeam.SendChangeTeamInfo(srcId, int.Parse(area[0]), int.Parse(area[1]));
+    }
+
+    /// <summary>
+    /// Entering an instance ends the matching for a team.
+    /// </summary>
+    public void OnEnterCopyMap(int instanceId)
+    {
+        MateState = 0;
+        TeamMateState = 0;
+    }
+
+    public void SetMateFacade(obretix_wwS_SELECT_PLAYER_FACADE msg)
+    {
+        for (int i = 0; i < msg.PlayerIDList.Count && i < msg.FacadeMsglist.Count; i++)
+        {
+            MateFacade[msg.PlayerIDList[i]] = msg.FacadeMsglist[i];
+        }
+    }
+
+    /// <summary>
+    /// Asks the player to answer the last invitation into a team.
+    /// </summary>
+    public void ShowInviteTip()
+    {
+        obretix_wwS_SOME_BODY_INVITE_JOIN invite = ResInviteJoin;
+        if (invite == null)
+        {
+            return;
+        }
+        ResInviteJoin = null;
+        UIToolTipManager.Instance.ShowDialogTip(invite.PlayerName + " 邀请你加入队伍",
+            () => { CServicesTeam.SendAgreeInviteTeam(invite.InvitePlayerID); },
+            () => { CServicesTeam.SendRefuseInviteTeam(invite.InvitePlayerID); });
+    }
+
+    /// <summary>
+    /// The leader can take the team into an instance only while every member is online.
+    /// </summary>
+    public bool isEnterMap()
+    {
+        for (int i = 0; i < ListTeamdata.Count; i++)
+        {
+            if (ListTeamdata[i].state != 1)
+            {
+                return false;
+            }
+        }
+        return true;
+    }
+
+    public bool CheckLeaderIsFriend()
+    {
+        team_teammate leader = GetLeader();
+        return leader != null && PadDataManager._socialData.CheckIsFriend(leader.cid);
+    }
+
+    public void AddLeaderFriend()
+    {
+        team_teammate leader = GetLeader();
+        if (leader != null)
+        {
+            CServicesRelation.SendRelationAddFriend(leader.name);
+        }
+    }
+
+    private team_teammate GetLeader()
+    {
+        for (int i = 0; i < ListTeamdata.Count; i++)
+        {
+            if (ListTeamdata[i].FighterId == LeaderFighterId)
+            {
+                return ListTeamdata[i];
+            }
+        }
+        return null;
+    }
+
+    private team_teammate GetMate(uint cid)
+    {
+        for (int i = 0; i < ListTeamdata.Count; i++)
+        {
+            if (ListTeamdata[i].cid == cid)
+            {
+                return ListTeamdata[i];
+            }
+        }
+        return null;
+    }
+
+    private void AddMate(obretix_wwTeamPlayerMsg msg)
+    {
+        team_teammate mate = new team_teammate();
+        mate.FighterId = msg.FighterID;
+        mate.carrlvl = (uint)msg.ZzLevel;
+        mate.state = msg.State;
+        obretix_wwBasePlayerMsg player = msg.obretix_wwBasePlayerMsg;
+        if (player != null)
+        {
+            mate.cid = (uint)player.PlayerID;
+            mate.name = player.Name;
+            mate.level = (uint)player.Level;
+            mate.carr = (uint)player.Career;
+            mate.sex = (uint)player.Gender;
+            mate.camp = (uint)player.Camp;
+        }
+        ListTeamdata.Add(mate);
+    }
+
+    private void RemoveMate(string fighterId)
+    {
+        ListTeamdata.RemoveAll(m => m.FighterId == fighterId);
+    }
 
     public bool SelfHasTeam
     {

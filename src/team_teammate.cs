@@ -19,4 +19,9 @@ public class team_teammate
     public uint sex;
 
     public uint camp;
+
+    /// <summary>
+    /// The member's state as the server sends it; 1 while online in the team.
+    /// </summary>
+    public int state;
 }

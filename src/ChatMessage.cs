@@ -1,0 +1,48 @@
+using Com.Message;
+
+/// <summary>
+/// One line of the chat room (GUIManager.chattingroomPanel): a player's line as the server sends
+/// it (S_SEND_CHAT), or a system notice (channel 0, no sender).
+/// </summary>
+public class ChatMessage
+{
+    public int ChatType;
+
+    public int SendPlayerId;
+
+    public string Name = string.Empty;
+
+    public bool IsVip;
+
+    public bool IsLink;
+
+    public string Content;
+
+    public int ReceivePlayerId;
+
+    public int Level;
+
+    public int Carr;
+
+    public int Sex;
+
+    public ChatMessage(obretix_wwS_SEND_CHAT msg)
+    {
+        ChatType = msg.ChatType;
+        SendPlayerId = msg.SendPlayerID;
+        Name = msg.PlayerName;
+        IsVip = msg.VipLevel > 0;
+        IsLink = msg.IsLink == 1;
+        Content = msg.Content;
+        ReceivePlayerId = msg.ReceivePlayerID;
+        Level = msg.PlayerLevel;
+        Carr = msg.Carr;
+        Sex = msg.Sex;
+    }
+
+    public ChatMessage(string notice)
+    {
+        ChatType = 0;
+        Content = notice;
+    }
+}
