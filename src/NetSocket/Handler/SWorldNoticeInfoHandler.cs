@@ -155,7 +155,8 @@ namespace NetSocket.Handler
                                             // inserted before it, so the label becomes the
                                             // clickable text.
                                             int linkGoto = part2.ToInt();
-                                            T_base_link linkCfg = LoadConfigManager.LinkContainer.Dic[linkGoto];
+                                            T_base_link linkCfg;
+                                            LoadConfigManager.LinkContainer.Dic.TryGetValue(linkGoto, out linkCfg);
                                             if (linkCfg == null)
                                             {
                                                 // Returning here drops the whole notice, not just
@@ -181,8 +182,7 @@ namespace NetSocket.Handler
                                         string[] reward = rewardTxt.Split(';');
                                         if (reward != null && reward.Length > 0)
                                         {
-                                            // Each pass overwrites txt, so only the last reward in
-                                            // the list ends up in the text.
+                                            // Each reward is appended, as the item links of type 2.
                                             foreach (string reWardTxt in reward)
                                             {
                                                 string[] item = reWardTxt.Split(',');
@@ -190,7 +190,7 @@ namespace NetSocket.Handler
                                                 int itemId = itemData.ItemId;
                                                 int num = itemData.Num;
                                                 string itemName = LoadConfigManager.ItemContainer.dict[(itemId).ToString()].NAME;
-                                                txt = string.Format("[url=openui_ShowPlayer_{0}]【{1}*{2}】[/url]", itemId, itemName, num);
+                                                txt += string.Format("[url=openui_ShowPlayer_{0}]【{1}*{2}】[/url]", itemId, itemName, num);
                                             }
                                         }
                                         break;
