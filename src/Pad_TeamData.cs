@@ -102,19 +102,22 @@ public class Pad_TeamData : PadData_base
     }
 
     /// <summary>
-    /// The whole team as the server sends it: its members, leader, target and states.
+    /// The whole team as the server sends it: its members, leader, target and states; no members
+    /// means no team.
     /// </summary>
     public void ResTeamData(obretix_wwS_REQ_TEAM_DATA msg)
     {
+        if (msg.PlayerMsg.Count == 0)
+        {
+            LeaveTeam();
+            return;
+        }
         ListTeamdata.Clear();
         for (int i = 0; i < msg.PlayerMsg.Count; i++)
         {
             AddMate(msg.PlayerMsg[i]);
         }
-        if (msg.PlayerMsg.Count > 0)
-        {
-            TeamId = msg.PlayerMsg[0].TeamID;
-        }
+        TeamId = msg.PlayerMsg[0].TeamID;
         LeaderFighterId = msg.FighterID;
         AutoAgreeInvite = msg.AutoAgreeInvite;
         AutoAgreeApply = msg.AutoAgreeApply;
@@ -122,6 +125,7 @@ public class Pad_TeamData : PadData_base
         FollowState = msg.PlayerFollowState;
         MateState = msg.MateState;
         ResMuBiao(msg.SrcID, msg.MinLevel, msg.MaxLevel);
+        RefreshTeamList();
     }
 
     /// <summary>
@@ -131,6 +135,7 @@ public class Pad_TeamData : PadData_base
     {
         RemoveMate(msg.FighterID);
         AddMate(msg);
+        RefreshTeamList();
     }
 
     /// <summary>
@@ -146,6 +151,7 @@ public class Pad_TeamData : PadData_base
     public void ResSomeBodyLeaveMyTeam(obretix_wwS_SOME_BODY_LEAVE_MY_TEAM msg)
     {
         RemoveMate(msg.FighterID);
+        RefreshTeamList();
     }
 
     /// <summary>
@@ -159,6 +165,7 @@ public class Pad_TeamData : PadData_base
             return;
         }
         RemoveMate(msg.FighterID);
+        RefreshTeamList();
     }
 
     public void ResTeamLeaderChange(obretix_wwS_TEAM_LEADER_CHANGE msg)
@@ -166,6 +173,7 @@ public class Pad_TeamData : PadData_base
         LeaderFighterId = msg.FighterID;
         ApplyTeamLaderState = false;
         ApplyTeamLaderIds.Clear();
+        RefreshTeamList();
     }
 
     /// <summary>
@@ -182,6 +190,7 @@ public class Pad_TeamData : PadData_base
         FollowState = 0;
         FollowTeamLeaderState = 0;
         TeamMateState = 0;
+        RefreshTeamList();
     }
 
     public void ResApplyTeamData(obretix_wwS_GET_APPLY_LIST msg)
@@ -339,6 +348,17 @@ public class Pad_TeamData : PadData_base
             mate.camp = (uint)player.Camp;
         }
         ListTeamdata.Add(mate);
+    }
+
+    /// <summary>
+    /// The main screen's team list shows the team again.
+    /// </summary>
+    private void RefreshTeamList()
+    {
+        if (GUIManager.MainGUIPanel != null)
+        {
+            GUIManager.MainGUIPanel.RefreshTeam();
+        }
     }
 
     private void RemoveMate(string fighterId)
