@@ -63,6 +63,11 @@ public class BagItem
     public List<IntintMapMsg> xilianProPreMsg = new List<IntintMapMsg>();
 
     public PositionType posType;
+    /// <summary>
+    /// Server id of the entry when the item is not a backpack entry (a star spirit's
+    /// playerStarSpiritID), for the tooltip's actions on it.
+    /// </summary>
+    public int SpecialUniqueKey;
 
     public static BagItem Create(BagItemType type)
     {

@@ -156,6 +156,68 @@ public class BagPacks
     }
 
     /// <summary>
+    /// Reply to the equipment list request: it carries nothing, since the worn list itself comes in
+    /// S_SYN_PLAYER_EQUIP (OnSynPlayerEquip); the handler then refreshes the main task.
+    /// </summary>
+    public void OnEquipmentGetList(obretix_wwS_EQUIPMENT_GET_LIST msg)
+    {
+    }
+
+    /// <summary>
+    /// A shop purchase went through: newNum of itemId were bought (the new entries come with the bag sync).
+    /// </summary>
+    public void OnShopBuyBackCall(int itemId, int newNum)
+    {
+        T_base_item config;
+        if (UIToolTipManager.Instance != null && LoadConfigManager.ItemContainer.dict.TryGetValue(itemId.ToString(), out config))
+        {
+            UIToolTipManager.Instance.ShowPopTipMessage("购买成功: " + config.NAME + " x" + newNum);
+        }
+    }
+
+    /// <summary>
+    /// Equipment in the bag that the player can wear (level and career) and that scores higher than what
+    /// its slot holds (or fills an empty slot), in bag order; run once the items are first loaded, each
+    /// one is told to the player.
+    /// </summary>
+    public List<BagItem> CheckHighQuialty()
+    {
+        List<BagItem> better = new List<BagItem>();
+        foreach (KeyValuePair<int, BagItem> pair in BagItemPackIndexs)
+        {
+            BagItem item = pair.Value;
+            if (item.ItemConfig == null || item.ItemConfig.TYPE != (int)ItemType.equip || item.ItemConfig.LEVEL > PlayerManager.characterInfo.level_
+                || (item.ItemConfig.CAREER != 0 && item.ItemConfig.CAREER != PlayerManager.characterInfo.carr))
+            {
+                continue;
+            }
+            int score = item.GetTotalEquipScore(0);
+            int pos = EquipConst.GetEquipPos(score, item.ItemConfig.SUB_TYPE);
+            if (pos <= 0)
+            {
+                continue;
+            }
+            EquipmentItem worn = null;
+            foreach (KeyValuePair<int, EquipmentItem> equip in EquipmentPackIndexs)
+            {
+                if (equip.Value.ItemIndex == pos)
+                {
+                    worn = equip.Value;
+                }
+            }
+            if (worn == null || worn.GetTotalEquipScore(0) < score)
+            {
+                better.Add(item);
+                if (UIToolTipManager.Instance != null)
+                {
+                    UIToolTipManager.Instance.ShowPopTipMessage("获得更好的装备: " + item.ItemConfig.NAME);
+                }
+            }
+        }
+        return better;
+    }
+
+    /// <summary>
     /// How many of an item the bag holds, all stacks together.
     /// </summary>
     public int GetItemNum(int itemId)

@@ -29,6 +29,19 @@ public class GuiBagItem : MonoBehaviour
     /// </summary>
     public string iconName;
     public string nameStr;
+    /// <summary>
+    /// The slot sits in a round frame (a gem hole): the panel draws the frame YuanroundName names and
+    /// clears the square quality frame.
+    /// </summary>
+    public bool isYuanIcon;
+
+    /// <summary>
+    /// Round frame sprite of the shown item's quality; "yuan_0" for an empty slot.
+    /// </summary>
+    public string YuanroundName
+    {
+        get { return "yuan_" + (bagItem == null || bagItem.ItemConfig == null ? 0 : bagItem.ItemConfig.QUALITY); }
+    }
 
     /// <summary>
     /// Shows an item, or an empty slot for null; with isShowNum its count is shown too.
@@ -103,6 +116,14 @@ public class GuiBagItem : MonoBehaviour
     {
         isLock = isLock_;
         SetLock();
+    }
+
+    /// <summary>
+    /// Shows the square quality frame of the shown item ("quality_" + QUALITY), none for an empty slot.
+    /// </summary>
+    public void ShowQual()
+    {
+        uiQual.spriteName = bagItem == null || bagItem.ItemConfig == null ? string.Empty : "quality_" + bagItem.ItemConfig.QUALITY;
     }
 
     public void SetActive(bool isActive)

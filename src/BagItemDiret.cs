@@ -1,0 +1,8 @@
+/// <summary>
+/// Direction in which a row of item slots is laid out (GuiBagItemTools).
+/// </summary>
+public enum BagItemDiret
+{
+    Horizontal,
+    Vertical,
+}

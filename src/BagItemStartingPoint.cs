@@ -1,0 +1,8 @@
+/// <summary>
+/// Where a row of item slots starts from its parent (GuiBagItemTools).
+/// </summary>
+public enum BagItemStartingPoint
+{
+    Left,
+    Center,
+}

@@ -1,0 +1,240 @@
+using System.Collections.Generic;
+using Com.Message;
+using UnityEngine;
+
+/// <summary>
+/// The bag panel (GUIManager._Pad_Bag): the worn equipment, the quick-drug slots and the blood pool,
+/// the storage, and the refining furnace with its lottery of rewards. PadDataManager._bagData keeps the
+/// state the server sends and pushes it here while the panel exists; the items themselves are in
+/// PlayerManager.bagPacks.
+/// </summary>
+public class Pad_Bag : PadBase
+{
+    /// <summary>
+    /// Worn equipment, one slot per equipment position (slot i shows position i + 1).
+    /// </summary>
+    public GuiBagItem[] EquipSlots = new GuiBagItem[0];
+
+    /// <summary>
+    /// Quick-drug slots: the icon shown and the drug item id of each slot (0 = empty). The whole
+    /// layout goes to the server with CServicesBackPack.SendPutDrug.
+    /// </summary>
+    public UISprite[] Slot = new UISprite[0];
+    public int[] SlotIndex = new int[0];
+    /// <summary>
+    /// The blood-pool entry last used (PharmacyItem), and the pool's amount.
+    /// </summary>
+    public PharmacyItem CurBloodItem;
+    public UILabel BloodPoolNum;
+
+    /// <summary>
+    /// The storage panel, opened by the storage reply; its cells are refreshed after a purchase.
+    /// </summary>
+    public GameObject WareHousePanel;
+    public UILabel WareHouseSize;
+
+    /// <summary>
+    /// Refining furnace: state (0 idle, 1 refining, 2 reward waiting), level, exp, refinings done
+    /// today and resets left, the cost list of a started refining and the lottery slots of its reward.
+    /// </summary>
+    public GameObject FurnacePanel;
+    public UILabel FurnaceLevelLabel;
+    public UILabel FurnaceExpLabel;
+    public UILabel FurnaceTimesLabel;
+    public UILabel ResetTimesLabel;
+    public GameObject FurnaceOpenBtn;
+    public GameObject FurnaceRewardBtn;
+    public GameObject ResetTipsPanel;
+    public List<GuiBagItem> CostItemList = new List<GuiBagItem>();
+    public List<GuiBagItem> LotteryItemList = new List<GuiBagItem>();
+    /// <summary>
+    /// Lottery slot of the reward the server chose, counted from 1 (0 = none chosen).
+    /// </summary>
+    public int SelectIndex;
+    public GameObject SelectSprite;
+
+    protected override void OnEnable()
+    {
+        PadDataManager._bagData.SetEquipments();
+        CServicesBackPack.SendShowDrugInfo();
+        CServicesBackPack.SendShowForgeInfo();
+    }
+
+    /// <summary>
+    /// How many of an item the bag holds.
+    /// </summary>
+    public int GetItemNum(int itemId)
+    {
+        return PlayerManager.bagPacks.GetItemNum(itemId);
+    }
+
+    /// <summary>
+    /// The first bag entry of an item, or null.
+    /// </summary>
+    public BagItem GetBackpackItem(int itemId)
+    {
+        return PlayerManager.bagPacks.GetBagItemByItemId(itemId);
+    }
+
+    /// <summary>
+    /// Shows a worn item in the slot of its equipment position.
+    /// </summary>
+    public void AddEquipments(BagItem equip, bool isShowNum)
+    {
+        int slot = equip.ItemIndex - 1;
+        if (slot >= 0 && slot < EquipSlots.Length && EquipSlots[slot] != null)
+        {
+            EquipSlots[slot].SetValue(equip, isShowNum);
+            EquipSlots[slot].posType = PositionType.Body;
+        }
+    }
+
+    /// <summary>
+    /// Empties quick-drug slot i.
+    /// </summary>
+    public void UnLoadSlot(int i)
+    {
+        if (i < 0 || i >= SlotIndex.Length)
+        {
+            return;
+        }
+        SlotIndex[i] = 0;
+        if (i < Slot.Length && Slot[i] != null)
+        {
+            Slot[i].spriteName = string.Empty;
+        }
+    }
+
+    /// <summary>
+    /// The server's quick-drug layout and blood pool.
+    /// </summary>
+    public void InitMedicine(obretix_wwS_SHOW_DRUG_INFO msg)
+    {
+        for (int i = 0; i < SlotIndex.Length; i++)
+        {
+            int id = i < msg.DrugID.Count ? msg.DrugID[i] : 0;
+            if (id == 0)
+            {
+                UnLoadSlot(i);
+                continue;
+            }
+            SlotIndex[i] = id;
+            com.game.data.bean.T_base_item config;
+            if (i < Slot.Length && Slot[i] != null && LoadConfigManager.ItemContainer.dict.TryGetValue(id.ToString(), out config))
+            {
+                Slot[i].atlas = GUIManager.Instance.GetPreloadedAtlas("AllIcon_Atlas");
+                Slot[i].spriteName = config.ICON;
+            }
+        }
+        SetBloodPool(msg.BloodPool);
+    }
+
+    public void SetBloodPool(int num)
+    {
+        if (BloodPoolNum != null)
+        {
+            BloodPoolNum.text = num.ToString();
+        }
+    }
+
+    /// <summary>
+    /// The storage reply: shows the storage panel and asks for its items.
+    /// </summary>
+    public void OnStorageOpen()
+    {
+        if (WareHousePanel != null)
+        {
+            WareHousePanel.SetActive(true);
+        }
+        CServicesBackPack.SendStorageGetBackPackList();
+    }
+
+    /// <summary>
+    /// Storage cells were bought: the storage is asked again.
+    /// </summary>
+    public void InitWareHouse()
+    {
+        CServicesBackPack.SendStorageGetBackPackList();
+    }
+
+    public void InitFurnaceInfoShow(int state, int level, int exp, int taskTimes, int resetTimes)
+    {
+        FurnaceLevelLabel.text = level.ToString();
+        FurnaceExpLabel.text = exp.ToString();
+        FurnaceTimesLabel.text = taskTimes.ToString();
+        ResetTimesLabel.text = resetTimes.ToString();
+        ShowFurnaceState(state);
+    }
+
+    /// <summary>
+    /// A refining started (or was reset, isStart still true): shows its cost items; false is the
+    /// diamond purchase reply, which only redraws the state.
+    /// </summary>
+    public void FurnaceOpenMsgReturn(bool isStart)
+    {
+        if (isStart)
+        {
+            List<FurnaceItem> cost = PadDataManager._bagData.CostItemList;
+            for (int i = 0; i < CostItemList.Count; i++)
+            {
+                CostItemList[i].SetActive(i < cost.Count);
+                if (i < cost.Count)
+                {
+                    CostItemList[i].SetValue(cost[i].ItemID);
+                    CostItemList[i].SetItemNum(GetItemNum(cost[i].ItemID), cost[i].Num);
+                }
+            }
+        }
+        ResetTimesLabel.text = PadDataManager._bagData.ResetFurnaceTimes.ToString();
+        ShowFurnaceState(PadDataManager._bagData.FurnaceState);
+    }
+
+    public void FurnaceUpLevelMsgReturn(int level, int exp)
+    {
+        FurnaceLevelLabel.text = level.ToString();
+        FurnaceExpLabel.text = exp.ToString();
+    }
+
+    /// <summary>
+    /// The reward was collected: the lottery mark goes and the furnace shows its new state.
+    /// </summary>
+    public void Getjjdg_wwRewardMsgReturn(int furnaceState)
+    {
+        SelectIndex = 0;
+        if (SelectSprite != null)
+        {
+            SelectSprite.SetActive(false);
+        }
+        ShowFurnaceState(furnaceState);
+    }
+
+    /// <summary>
+    /// Fills the lottery slots with the reward list and marks the slot SelectIndex (from 1) the server
+    /// chose; taskTimes is the new count of refinings done.
+    /// </summary>
+    public void ShowRewardItemList(int taskTimes)
+    {
+        List<FurnaceItem> rewards = PadDataManager._bagData.RewardItemList;
+        for (int i = 0; i < LotteryItemList.Count; i++)
+        {
+            LotteryItemList[i].SetActive(i < rewards.Count);
+            if (i < rewards.Count)
+            {
+                LotteryItemList[i].SetValue(rewards[i].ItemID);
+                LotteryItemList[i].SetItemNum(rewards[i].Num);
+            }
+        }
+        if (SelectSprite != null && SelectIndex > 0 && SelectIndex <= LotteryItemList.Count)
+        {
+            SelectSprite.transform.position = LotteryItemList[SelectIndex - 1].transform.position;
+            SelectSprite.SetActive(true);
+        }
+        FurnaceTimesLabel.text = taskTimes.ToString();
+    }
+
+    private void ShowFurnaceState(int state)
+    {
+        FurnaceOpenBtn.SetActive(state == 0);
+        FurnaceRewardBtn.SetActive(state == 2);
+    }
+}

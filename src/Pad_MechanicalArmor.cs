@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+/// <summary>
+/// The mech armour panel (GUIManager._Pad_MechanicalArmor): the armour suits and their steps, and the
+/// refit categories on the left with the selected one's level. PadDataManager._mechanicalArmorData keeps
+/// the suits and refits and calls back here after the fashion and refit replies.
+/// </summary>
+public class Pad_MechanicalArmor : PadBase
+{
+    /// <summary>
+    /// An armour with its equipment, as the model builders of the hotfix bridge take it.
+    /// </summary>
+    public struct StAmorAndEquipment
+    {
+    }
+
+    public UITexture TextureBG;
+
+    /// <summary>
+    /// Red dots of the two tabs: suits that can step up, refits that can level up.
+    /// </summary>
+    public GameObject ArmorTab;
+    public GameObject RefitTab;
+
+    /// <summary>
+    /// The worn armour's power and the attributes of the suits owned.
+    /// </summary>
+    public UILabel ArmorFightPoint;
+    public UILabel FashionAttributes;
+
+    /// <summary>
+    /// Set by a refit reply; the next category shown plays the level-up.
+    /// </summary>
+    public bool IsUplevel;
+    public int NowSelectRefitArmorIndex;
+    public List<RefitArmorIndex> RefitArmorLeftList = new List<RefitArmorIndex>();
+    public UILabel RefitLevel;
+    public UILabel RefitFightPoint;
+    public UILabel RefitResult;
+
+    public override void CheckRedPoint(int index = -1)
+    {
+        AddRedMask(ArmorTab.transform, PadDataManager._mechanicalArmorData.RedArmorList.Count > 0);
+        AddRedMask(RefitTab.transform, PadDataManager._mechanicalArmorData.RedList.Count > 0);
+    }
+
+    /// <summary>
+    /// A suit changed (activated, stepped up, put on): the power, attributes and red dots are redrawn.
+    /// </summary>
+    public void OnUpStepMsgReturn()
+    {
+        ArmorFightPoint.text = PadDataManager._mechanicalArmorData.GetFightArmor().ToString();
+        ShowFashionAttributesInfo();
+        CheckRedPoint(-1);
+    }
+
+    /// <summary>
+    /// Lists the owned suits' fashion ids with their levels.
+    /// </summary>
+    public void ShowFashionAttributesInfo()
+    {
+        System.Text.StringBuilder sb = new System.Text.StringBuilder();
+        allPlayerFashionData data = PadDataManager._mechanicalArmorData.Armordata;
+        if (data != null)
+        {
+            foreach (KeyValuePair<int, playerFashionMsg> pair in data.PFashionDic)
+            {
+                sb.Append(pair.Key).Append(' ').Append(pair.Value.Level).Append('\n');
+            }
+        }
+        FashionAttributes.text = sb.ToString();
+    }
+
+    /// <summary>
+    /// The refit result ("改装成功"/"改装失败").
+    /// </summary>
+    public void ShowRefitSuccessEffect(string text)
+    {
+        RefitResult.text = text;
+        RefitResult.gameObject.SetActive(true);
+    }
+
+    /// <summary>
+    /// Selects the refit category whose left button is go and shows its level and the refits' power.
+    /// </summary>
+    public void RefitOnClickCate(GameObject go)
+    {
+        for (int i = 0; i < RefitArmorLeftList.Count; i++)
+        {
+            if (RefitArmorLeftList[i].LeftStepBtn.gameObject == go)
+            {
+                NowSelectRefitArmorIndex = i;
+                break;
+            }
+        }
+        NowRefitData data;
+        PadDataManager._mechanicalArmorData.RefitDataDic.TryGetValue(NowSelectRefitArmorIndex, out data);
+        RefitLevel.text = (data == null ? 0 : data.level).ToString();
+        RefitFightPoint.text = PadDataManager._mechanicalArmorData.ComputeRefitFightPoint().ToString();
+        IsUplevel = false;
+    }
+}

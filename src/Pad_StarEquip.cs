@@ -1,0 +1,225 @@
+using System.Collections.Generic;
+using System.Linq;
+using Com.Message;
+using Google.Protobuf.Collections;
+using UnityEngine;
+
+/// <summary>
+/// The star equipment panel (GUIManager._Pad_StarEquip): the star treasures with their sockets and
+/// skills, and the star spirits inlaid in the selected spirit map. PadDataManager._starEquipData holds
+/// what the server sent and calls back here after each reply.
+/// </summary>
+public class Pad_StarEquip : PadBase
+{
+    public UITexture MainBg;
+
+    /// <summary>
+    /// Index of the selected treasure among the treasures in PlayerStarId order.
+    /// </summary>
+    public int nowSelectStarEquipIndex;
+    public UILabel StarName;
+    public UILabel StarLevel;
+    public UILabel StarFightPoint;
+    /// <summary>
+    /// Sockets of the selected treasure, by position (socket i is position i + 1).
+    /// </summary>
+    public List<StarAttachItem> StarAttachItemList = new List<StarAttachItem>();
+
+    /// <summary>
+    /// Skills of the selected treasure, and the one whose level-up view (fnUpLevelPanel) is open.
+    /// </summary>
+    public List<StarSkillItem> StarSkillList = new List<StarSkillItem>();
+    public int NowSelectSkillIndex;
+    public GameObject fnUpLevelPanel;
+    public UILabel UpLevelName;
+    public UILabel UpLevelValue;
+
+    public GameObject StarAttackItemComposePanel;
+
+    /// <summary>
+    /// Spirit sockets of the selected spirit map, by position (socket i is position i + 1), the spirit
+    /// bag, the selected spirit's level view and the slots that show a draw.
+    /// </summary>
+    public List<StarAttachItem> SpiritAttachItemList = new List<StarAttachItem>();
+    public StarSpiritBagController SpiritBag;
+    public UILabel SpiritLevel;
+    public UILabel SpiritExp;
+    public GameObject RewardPanel;
+    public List<GuiBagItem> RewardItemList = new List<GuiBagItem>();
+
+    private StarEquipData SelectedStarEquip()
+    {
+        List<int> ids = PadDataManager._starEquipData._dicAllStarEquipData.Keys.OrderBy(k => k).ToList();
+        if (nowSelectStarEquipIndex < 0 || nowSelectStarEquipIndex >= ids.Count)
+        {
+            return null;
+        }
+        return PadDataManager._starEquipData._dicAllStarEquipData[ids[nowSelectStarEquipIndex]];
+    }
+
+    /// <summary>
+    /// Selects treasure index and shows its name, level, power, sockets and skills.
+    /// </summary>
+    public void InitStarEquipPanel(int index)
+    {
+        nowSelectStarEquipIndex = index;
+        StarEquipData data = SelectedStarEquip();
+        if (data == null)
+        {
+            return;
+        }
+        PadDataManager._starEquipData.NowSelectStarEquipPlayerStarId = data.PlayerStarId;
+        StarName.text = data.StarName;
+        StarLevel.text = data.StarLevel.ToString();
+        StarFightPoint.text = data.StarFightPoint.ToString();
+        for (int i = 0; i < StarAttachItemList.Count; i++)
+        {
+            int itemId;
+            data.StarAttachItemDic.TryGetValue(i + 1, out itemId);
+            ShowAttach(StarAttachItemList[i], i + 1, itemId, 0);
+        }
+        InitAttachSkillPanel();
+    }
+
+    public void OnInlayStarEquipMsgReturn(int playerstarequipID, int spPos, int itemid)
+    {
+        if (playerstarequipID == PadDataManager._starEquipData.NowSelectStarEquipPlayerStarId && spPos >= 1 && spPos <= StarAttachItemList.Count)
+        {
+            ShowAttach(StarAttachItemList[spPos - 1], spPos, itemid, 0);
+        }
+        StarEquipData data = SelectedStarEquip();
+        if (data != null)
+        {
+            StarFightPoint.text = data.StarFightPoint.ToString();
+        }
+    }
+
+    public void OnInlayStarEquipClearMsgReturn(int playerstarequipID, int spPos, int itemid)
+    {
+        OnInlayStarEquipMsgReturn(playerstarequipID, spPos, itemid);
+    }
+
+    /// <summary>
+    /// Shows the selected treasure's current skills (base skill -> skill and level); slots past them
+    /// are locked.
+    /// </summary>
+    public void InitAttachSkillPanel()
+    {
+        StarEquipData data = SelectedStarEquip();
+        List<KeyValuePair<int, StarSkill>> skills = data == null ? new List<KeyValuePair<int, StarSkill>>() : data._dicNowStarSkillID.ToList();
+        for (int i = 0; i < StarSkillList.Count; i++)
+        {
+            StarSkillItem item = StarSkillList[i];
+            bool has = i < skills.Count;
+            item.Lock.SetActive(!has);
+            item.PlayerStarId = data == null ? 0 : data.PlayerStarId;
+            item.StarBaseSkillID = has ? skills[i].Key : 0;
+            item.StarSkillID = has ? skills[i].Value.ID : 0;
+            item.StarSkillLevel = has ? skills[i].Value.LV : 0;
+            item.SkillLevel.text = has ? item.StarSkillLevel.ToString() : string.Empty;
+            item.StarSkillItemBtn.gameObject.name = i.ToString();
+        }
+    }
+
+    /// <summary>
+    /// Opens the level-up view on the selected treasure: its level and exp toward the next level.
+    /// </summary>
+    public void OnUpLevelBtnClick()
+    {
+        StarEquipData data = SelectedStarEquip();
+        if (data == null)
+        {
+            return;
+        }
+        fnUpLevelPanel.SetActive(true);
+        UpLevelName.text = data.StarName;
+        UpLevelValue.text = data.StarLevel + " (" + data.StarExp + "/" + data.StarLevelUpNeedExp + ")";
+    }
+
+    /// <summary>
+    /// Opens the level-up view on the skill whose button is go (named after its index).
+    /// </summary>
+    public void OnClickUpLevelSkill(GameObject go)
+    {
+        NowSelectSkillIndex = go.name.ToInt();
+        if (NowSelectSkillIndex < 0 || NowSelectSkillIndex >= StarSkillList.Count)
+        {
+            return;
+        }
+        StarSkillItem item = StarSkillList[NowSelectSkillIndex];
+        fnUpLevelPanel.SetActive(true);
+        UpLevelName.text = item.StarSkillID.ToString();
+        UpLevelValue.text = item.StarSkillLevel.ToString();
+    }
+
+    public void OnInlayStarSpiritMsgReturn(int starSpiritId, int pos, int itemId)
+    {
+        if (pos >= 1 && pos <= SpiritAttachItemList.Count)
+        {
+            ShowAttach(SpiritAttachItemList[pos - 1], pos, itemId, itemId == 0 ? 0 : starSpiritId);
+        }
+        if (SpiritBag != null)
+        {
+            SpiritBag.InitBagItemList();
+        }
+    }
+
+    public void OnInlayStarSpiritClearMsgReturn(int starSpiritId, int pos, int itemId)
+    {
+        OnInlayStarSpiritMsgReturn(starSpiritId, pos, itemId);
+    }
+
+    /// <summary>
+    /// Shows a spirit's level and exp after it was fed.
+    /// </summary>
+    public void ShowSpiritCostlist(int starSpiritId)
+    {
+        StarSpiritData spirit;
+        if (!PadDataManager._starEquipData._dicAllStarSpiritData.TryGetValue(starSpiritId, out spirit))
+        {
+            return;
+        }
+        SpiritLevel.text = spirit.Level.ToString();
+        SpiritExp.text = spirit.MaxLevel ? spirit.Exp.ToString() : spirit.Exp + "/" + spirit.LevelUpNeedExp;
+        if (SpiritBag != null)
+        {
+            SpiritBag.InitBagItemList();
+        }
+    }
+
+    /// <summary>
+    /// Shows the spirits a draw gave.
+    /// </summary>
+    public void ShowRewardPanel(RepeatedField<obretix_wwXingLingItem> list)
+    {
+        RewardPanel.SetActive(true);
+        for (int i = 0; i < RewardItemList.Count; i++)
+        {
+            RewardItemList[i].SetActive(i < list.Count);
+            if (i < list.Count)
+            {
+                RewardItemList[i].SetValue(list[i].ItemID);
+            }
+        }
+        if (SpiritBag != null)
+        {
+            SpiritBag.InitBagItemList();
+        }
+    }
+
+    private void ShowAttach(StarAttachItem item, int pos, int itemId, int uniqueKey)
+    {
+        item.pos = pos;
+        item.value = itemId;
+        item.uniqueKey = uniqueKey;
+        com.game.data.bean.T_base_item config;
+        if (itemId != 0 && LoadConfigManager.ItemContainer.dict.TryGetValue(itemId.ToString(), out config))
+        {
+            GUIManager.Instance._LoadTexture(config.ICON, item.icon);
+        }
+        else
+        {
+            item.icon.spriteName = string.Empty;
+        }
+    }
+}
