@@ -60,6 +60,9 @@ namespace UnityEngine
 
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
 
+        // The old name of Destroy.
+        public static void DestroyObject(Object obj) { Destroy(obj, 0f); }
+
         public static void DestroyImmediate(Object obj)
         {
             if (IsNull(obj)) return;
