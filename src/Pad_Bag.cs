@@ -53,11 +53,18 @@ public class Pad_Bag : PadBase
     public int SelectIndex;
     public GameObject SelectSprite;
 
-    protected override void OnEnable()
+    /// <summary>
+    /// Opening the bag shows the worn equipment and asks for the drug slots and the furnace.
+    /// </summary>
+    public override void ShowPad(bool isShow)
     {
-        PadDataManager._bagData.SetEquipments();
-        CServicesBackPack.SendShowDrugInfo();
-        CServicesBackPack.SendShowForgeInfo();
+        base.ShowPad(isShow);
+        if (isShow)
+        {
+            PadDataManager._bagData.SetEquipments();
+            CServicesBackPack.SendShowDrugInfo();
+            CServicesBackPack.SendShowForgeInfo();
+        }
     }
 
     /// <summary>

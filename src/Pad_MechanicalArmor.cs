@@ -24,9 +24,9 @@ public class Pad_MechanicalArmor : PadBase
     public GameObject RefitTab;
 
     /// <summary>
-    /// The worn armour's power and the attributes of the suits owned.
+    /// The worn armour's name and the suits owned (fashion id and level).
     /// </summary>
-    public UILabel ArmorFightPoint;
+    public UILabel WearArmorName;
     public UILabel FashionAttributes;
 
     /// <summary>
@@ -46,11 +46,13 @@ public class Pad_MechanicalArmor : PadBase
     }
 
     /// <summary>
-    /// A suit changed (activated, stepped up, put on): the power, attributes and red dots are redrawn.
+    /// A suit changed (activated, stepped up, put on): the worn suit, the suits and red dots are redrawn.
     /// </summary>
     public void OnUpStepMsgReturn()
     {
-        ArmorFightPoint.text = PadDataManager._mechanicalArmorData.GetFightArmor().ToString();
+        com.game.data.bean.T_base_fashion armor;
+        LoadConfigManager.FashionContainer.dict.TryGetValue(PadDataManager._mechanicalArmorData.GetFightArmor(), out armor);
+        WearArmorName.text = armor == null ? string.Empty : armor.NAME;
         ShowFashionAttributesInfo();
         CheckRedPoint(-1);
     }

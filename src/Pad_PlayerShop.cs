@@ -63,6 +63,21 @@ public class Pad_PlayerShop : PadBase
     /// </summary>
     public GameObject LogTab;
 
+    /// <summary>
+    /// Opening builds the sellable list (which asks for the own listings), and asks for the income and
+    /// the sale log.
+    /// </summary>
+    public override void ShowPad(bool isShow)
+    {
+        base.ShowPad(isShow);
+        if (isShow)
+        {
+            PadDataManager._playerShopData.initShopItemData();
+            CservicesTradeMarket.SendSynTradeMarketDiamond();
+            CservicesTradeMarket.SendTradeMarketLog();
+        }
+    }
+
     public override void CheckRedPoint(int index = -1)
     {
         AddRedMask(LogTab.transform, PadDataManager._playerShopData.CheckPadRed() || PadDataManager._playerShopData.HasTimeOut);

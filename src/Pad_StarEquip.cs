@@ -47,6 +47,20 @@ public class Pad_StarEquip : PadBase
     public GameObject RewardPanel;
     public List<GuiBagItem> RewardItemList = new List<GuiBagItem>();
 
+    /// <summary>
+    /// Opening asks the server for the treasures (its reply selects the first); the ones held are shown
+    /// meanwhile.
+    /// </summary>
+    public override void ShowPad(bool isShow)
+    {
+        base.ShowPad(isShow);
+        if (isShow)
+        {
+            InitStarEquipPanel(nowSelectStarEquipIndex);
+            CServicesStarEquip.SendShowStarEquipInfo();
+        }
+    }
+
     private StarEquipData SelectedStarEquip()
     {
         List<int> ids = PadDataManager._starEquipData._dicAllStarEquipData.Keys.OrderBy(k => k).ToList();
