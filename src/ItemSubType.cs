@@ -1,27 +1,28 @@
 /// <summary>
-/// Item table SUB_TYPE codes (T_base_item.SUB_TYPE), numbered after their TYPE: equipment slots in
-/// hundreds (100 cloth, 200 weapon), potions 7000 + n (7002 blood pool, 7004 drug), materials 8000 + n.
+/// Item table SUB_TYPE codes (T_base_item.SUB_TYPE) the code tests by name. Sub-types are codes
+/// under their TYPE (ItemType), like EquipConst's equipment sub-types.
 /// </summary>
 public enum ItemSubType
 {
     /// <summary>
-    /// 斧: equipment whose EFFECT_VALUE adds skill levels.
+    /// 材料 under ItemType.materail
     /// </summary>
-    AXE = 1100,
+    materail = 4001,
     /// <summary>
-    /// 普通血瓶
+    /// 秘境材料 under ItemType.materail
     /// </summary>
-    drug_bloodRedemption = 7001,
+    material_mir = 4002,
     /// <summary>
-    /// 魔血瓶
+    /// 普通血瓶: the potions Pad_BagData lists as drugs (ItemType.drug, 7004)
     /// </summary>
-    drug_magicBloodRedemption = 7003,
+    drug_bloodRedemption = 7004,
     /// <summary>
-    /// 材料
+    /// 魔血瓶; a free code beside it
     /// </summary>
-    materail = 8001,
+    drug_magicBloodRedemption = 7005,
     /// <summary>
-    /// 秘境材料
+    /// 斧: equipment whose EFFECT_VALUE raises the skills' level (Pad_SkillData); a free
+    /// equipment sub-type code beside EquipConst's
     /// </summary>
-    material_mir = 8002,
+    AXE = 2600,
 }
