@@ -79,8 +79,8 @@ public class CharSateBase
     /// the arguments exactly (BaseController, CommonStatesParams for enter; BaseController for
     /// exit) or the call fails at run time.
     /// </summary>
-    public Delegate onenter;
-    public Delegate onexit;
+    public Action<BaseController, CommonStatesParams> onenter;
+    public Action<BaseController> onexit;
     public Action<BaseController, float> onupdate;
     public EventController events;
 

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using Mogo.Util;
 
 /// <summary>
 /// Holds the shared states that any character's state machine can register. Each state is one
@@ -340,7 +341,7 @@ public class CommonStates
 			}
         };
 
-        DeathState.onexit = bc => {
+        ReliveState.onexit = bc => {
             bc.ObState = ObjectState.Idel;
         };
     }
@@ -426,7 +427,7 @@ public class CommonStates
 			// The target is clamped to the last walkable point on the straight line from the
 			// current position, so the dash never ends inside an obstacle.
 			targetPos = Astar.GetLastWalkEndOnLine(new Vector2(bc.CacheTrans.position.x, bc.CacheTrans.position.z), targetPos);
-			bc.AnimState.ShitfToTargetPos(new Vector3(targetPos.x, 0, targetPos.y),0.1f);
+			bc.AnimState.ShitfToTargetPos(new Vector3(targetPos.x, 0, targetPos.y),0.1f, null, Vector3.zero);
 			bc.AnimState.SetAction(actionId);
 			AttackStateParam.Release(p);
 		};
@@ -595,7 +596,7 @@ public class CommonStates
 			}
 
 			bc.sg.sg.eventframtimers[0] = FrameTimerHeap.AddTimer((uint)p.IntParam1, 0, () => {
-				bc.AnimState.ShitfToTargetPos(new Vector3(targetPos.x, 0, targetPos.y), 0.1f);
+				bc.AnimState.ShitfToTargetPos(new Vector3(targetPos.x, 0, targetPos.y), 0.1f, null, Vector3.zero);
 			});
 			bc.sg.sg.eventframtimers[1] = FrameTimerHeap.AddTimer((uint)p.IntParam2, 0, () => {
 				bc.sg.RemoveTag("unbreak");

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using Mogo.Util;
 using Object = UnityEngine.Object;
 
 /// <summary>
@@ -257,7 +258,7 @@ public class MonsterController : BaseController
             //隐藏怪物时,如果boss血条上显示的是怪物,则隐藏其血条
             if (Nordarix.Health.CurrentBossBloodGuid == FighterID)
             {
-                Nordarix.Health.UpdateBossBlood(null, FighterID, true);
+                Nordarix.Health.UpdateBossBlood(null, FighterID, true, null, null, 0, 0, 0);
             }
         }
         if (ObType == ObjectType.Monster || ObType == ObjectType.Cream)

@@ -830,7 +830,7 @@ namespace Nordarix
 						ExitAnimatorState (eAnimatorState.Idle);
 					}
 				} else if (asi.fullPathHash == Const.NameHash_Idle1) {
-					if (asin.fullPathHash == Const.NameHash_Idle1
+					if (asin.fullPathHash != Const.NameHash_Idle1
 					    && InStateFlags [StateNameIndex.Idle1]) {
 						InStateFlags [StateNameIndex.Idle1] = false;
 						ExitAnimatorState (eAnimatorState.Idle1);

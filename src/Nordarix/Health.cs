@@ -127,7 +127,7 @@ namespace Nordarix
             {
                 if (GUIManager.MainGUIPanel != null)
                 {
-                    GUIManager.MainGUIPanel.SetBossHpData(bossFighterID_, null, null, 0, maxHp);
+                    GUIManager.MainGUIPanel.SetBossHpData(bossFighterID_, null, null, 0, maxHp, 0, 0);
                     GUIManager.MainGUIPanel.ShowBossHp(bossFighterID_, false,0,maxHp);
                 }
                 IsBossBloodShow = false;

@@ -1,0 +1,9 @@
+namespace Nordarix
+{
+    /// <summary>
+    /// A character's pets part.
+    /// </summary>
+    public class PetsManager
+    {
+    }
+}
