@@ -50,6 +50,19 @@ public class AImgr
     }
 
     /// <summary>
+    /// Starts the running act again from its beginning, e.g. once the view of a new map has
+    /// arrived.
+    /// </summary>
+    public void doAct()
+    {
+        if (curAct != null)
+        {
+            curAct.done = false;
+            curAct.Begin();
+        }
+    }
+
+    /// <summary>
     /// Stops the running act, the auto-game mode and the walk.
     /// </summary>
     public void stop()
@@ -222,6 +235,11 @@ public class AIActMoveTo : AIAct
         z = z_;
     }
 
+    public override void Begin()
+    {
+        _started = false;
+    }
+
     public override void Tick()
     {
         if (!_started)
@@ -263,6 +281,11 @@ public class AIActCrossMapMove : AIAct
         y = y_;
         param1 = param1_;
         param2 = param2_;
+    }
+
+    public override void Begin()
+    {
+        _move = null;
     }
 
     public override void Tick()
@@ -423,6 +446,11 @@ public class AIActGatherMoveTo : AIAct
         z = z_;
         itemId = itemId_;
         monId = monId_;
+    }
+
+    public override void Begin()
+    {
+        _started = false;
     }
 
     public override void Tick()
