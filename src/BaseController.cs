@@ -6,7 +6,7 @@ using UnityEngine;
 /// who it is (FighterID, ObType), what it does (ObState, readyState), its objects (MainObject
 /// carries the controller, CoreModel is the loaded model under it) and its state flags.
 /// </summary>
-public class BaseController : MonoBehaviour
+public partial class BaseController : MonoBehaviour
 {
     public string FighterID;
     public ObjectType ObType;
