@@ -762,8 +762,8 @@ public partial class Pad_MainGUI : PadBase
         }
 
         // This panel is shown from the texture-loaded callbacks, not directly in this method.
-        LuaHelper.LoadTexture("SevenDayBG", OnSevenDayBgLoaded);
-        LuaHelper.LoadTexture("SevenDayPic", OnSevenDayPicLoaded);
+        LuaHelper.LoadTexture("SevenDayBG", canReturnTexInvokeDo);
+        LuaHelper.LoadTexture("SevenDayPic", canReturnTextureDo);
     }
 
     //返利大厅界面
@@ -779,7 +779,7 @@ public partial class Pad_MainGUI : PadBase
                 return;
             }
         }
-        GUIManager.Pad_RebateHall.LoadAllTexture(OnRebateHallTexturesLoaded);
+        GUIManager.Pad_RebateHall.LoadAllTexture(doShowPadRebateHall);
 
     }
 
@@ -798,7 +798,7 @@ public partial class Pad_MainGUI : PadBase
             }
         }
 
-        GUIManager.Pad_SpecialPackage.LoadAllTexture(OnSpecialPackageTexturesLoaded);
+        GUIManager.Pad_SpecialPackage.LoadAllTexture(doShowPadSpecialPackage);
     }
     
     //第一充值界面
@@ -814,8 +814,8 @@ public partial class Pad_MainGUI : PadBase
                 return;
             }
         }
-        LuaHelper.LoadTexture("FirstChargeBg", OnFirstChargeBgLoaded);
-        LuaHelper.LoadTexture("FirstChargePic", OnFirstChargePicLoaded);
+        LuaHelper.LoadTexture("FirstChargeBg", resetTextBg);
+        LuaHelper.LoadTexture("FirstChargePic", resetTexPad);
     }
 
 
@@ -852,7 +852,7 @@ public partial class Pad_MainGUI : PadBase
 
         // LoadAppEffect stays active until the MainBg callback runs. If the prefab fails to load,
         // the method returns with the effect still on.
-        LuaHelper.LoadTexture("MainBg", OnBuildEquipBgLoaded);
+        LuaHelper.LoadTexture("MainBg", showBuildEquipPad);
     }
 
     public void ShowPad_Skill()
@@ -869,7 +869,7 @@ public partial class Pad_MainGUI : PadBase
             }
         }
 
-        LuaHelper.LoadTexture("MainBg", OnSkillBgLoaded);
+        LuaHelper.LoadTexture("MainBg", showSkillPad);
     }
 
     public void ShowPad_Stronger()

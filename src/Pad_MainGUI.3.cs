@@ -75,6 +75,7 @@ public partial class Pad_MainGUI : PadBase
         }
         LuaHelper.LoadTexture("MechanicalArmorBG", (texx) =>
             {
+                showMechanicalArmorPad(texx);
             });
     }
     public void ShowPad_SocialInfo()
@@ -93,6 +94,7 @@ public partial class Pad_MainGUI : PadBase
         }
         LuaHelper.LoadTexture("MainBg", (texx) =>
         {
+            showSocialInfoPad(texx);
         });   
     }
     public void ShowPad_Clan()
@@ -116,6 +118,7 @@ public partial class Pad_MainGUI : PadBase
         }
         LuaHelper.LoadTexture("MainBg", (texx) =>
         {
+            showSystemSetPad(texx);
         });   
     }
 
@@ -135,6 +138,7 @@ public partial class Pad_MainGUI : PadBase
         }
         LuaHelper.LoadTexture("MainBg", (texx) =>
         {
+            showPartnerPad(texx);
         });
     }
 
@@ -216,6 +220,7 @@ public partial class Pad_MainGUI : PadBase
         GUIManager.Pad_GameBox.LoadAllTexture(
             () =>
             {
+                showGameBoxPad();
             });
         
     }
@@ -239,6 +244,7 @@ public partial class Pad_MainGUI : PadBase
         GUIManager.Pad_XunBao.LoadAllTexture(
             () =>
             {
+                showXunBaoPad();
             });
        
     }
@@ -273,6 +279,7 @@ public partial class Pad_MainGUI : PadBase
         }
         LuaHelper.LoadTexture("MainBg", (texx) =>
         {
+            doSetMainBg5(texx);
         });
         
     }
@@ -295,6 +302,7 @@ public partial class Pad_MainGUI : PadBase
         }
         LuaHelper.LoadTexture("MainBg", (texx) =>
         {
+            showStarEquipPad(texx);
         });
 	}
     #endregion
@@ -319,6 +327,7 @@ public partial class Pad_MainGUI : PadBase
         }
         LuaHelper.LoadTexture("ArmorSpliceBG", (texx) =>
         {
+            showSpliceArmorPad(texx);
         });
     }
     #endregion
@@ -422,12 +431,13 @@ public partial class Pad_MainGUI : PadBase
         StartCoroutine("ShowLoadObj");
         GameManager.audioManager.PlayPersistSoundWithName("jindutiao", "jindutiao", false, false);
         // Starts the app effect after a 200 delay.
-        FrameTimerHeap.AddTimer(200, 0, StartAppEffect); 
+        FrameTimerHeap.AddTimer(200, 0, chuansong); 
     }
 
     public IEnumerator ShowLoadObj()
     {
         yield return new WaitForSeconds(0.2f);
+        yield return TransferLoad();
     }
 
     /// <summary>

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+/// <summary>
+/// The NPC dialog. It has one page per dialog type (Types, by index); Type3 is the dungeon list
+/// and Type4 the team's entry confirmation.
+/// </summary>
+public class pad_npc : PadBase
+{
+    public GameObject[] Types;
+    public npc_type3 Type3;
+    public npc_type4 Type4;
+
+    /// <summary>
+    /// Shows the dialog on the page of the given type, the other pages hidden.
+    /// </summary>
+    public void ShowPad(bool isShow, int type)
+    {
+        for (int i = 0; i < Types.Length; i++)
+        {
+            Types[i].SetActive(i == type);
+        }
+        ShowPad(isShow);
+    }
+}
