@@ -64,11 +64,11 @@ public partial class Pad_MainGUI : PadBase
 		Lable_FramLevel.text = info.level.ToString();
 		if (CampSpr != null)
 		{
-			CampSpr.spriteName = "camp" + info.camp;
+			CampSpr.spriteName = info.camp.GetCamp();
 		}
 		if (Sprite_HeadIcon != null)
 		{
-			Sprite_HeadIcon.spriteName = "head" + info.carr + "_" + info.sex;
+			Sprite_HeadIcon.spriteName = "head_" + info.carr + "_" + (info.sex + 1);
 			isSetHead = true;
 		}
 		UpdateRoleValue();
