@@ -4,7 +4,8 @@ using UnityEngine;
 /// <summary>
 /// Runs a link of the game's text ([url=link]...[/url] in labels, link table rows, tip icons):
 /// "openui_Name[_tab]" opens that panel from the HUD, "AutoMis_taskId" starts doing a daily
-/// task. The parts are separated by '_'; a tab part is left to the panel.
+/// task, a bare map id (the dungeon rows' links) transfers to that map. The parts are separated
+/// by '_'; a tab part is left to the panel.
 /// </summary>
 public static class UrlTrigger
 {
@@ -12,6 +13,16 @@ public static class UrlTrigger
     {
         if (string.IsNullOrEmpty(link))
         {
+            return;
+        }
+        int mapId;
+        T_base_map map;
+        if (int.TryParse(link, out mapId))
+        {
+            if (LoadConfigManager.MapContainer.dict.TryGetValue(mapId, out map))
+            {
+                CServicesMap.SendMapTransfer(map.MAP_ID, map.TYPE);
+            }
             return;
         }
         string[] parts = link.Split('_');
@@ -53,7 +64,7 @@ public static class UrlTrigger
             case "smithy":
             case "compose": main.ShowPad_BuildEquip(); break;
             case "RoleInfo": main.ShowPad_RoleInfo(); break;
-            case "charge": main.showPad_RebateHall(); break;
+            case "charge": main.showOnlineShop(); break;
             case "CopyMap": main.OnClickCopyMap(); break;
             case "skill": main.ShowPad_Skill(); break;
             case "clan": main.ShowPad_Clan(); break;
