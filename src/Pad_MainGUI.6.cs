@@ -444,14 +444,30 @@ public partial class Pad_MainGUI : PadBase
 
 	#region 组队
 	/// <summary>
-	/// The team list of the left panel from the team holder.
+	/// The team list of the left panel from the team holder: one row (template_main_team) per
+	/// member, spare rows hidden.
 	/// </summary>
 	public void RefreshTeam()
 	{
+		List<team_teammate> members = PadDataManager._teamData.ListTeamdata;
 		bool has = PadDataManager._teamData.SelfHasTeam;
 		noTeam.SetActive(!has);
 		hasTeam.SetActive(has);
-		teamPlayerNum.text = PadDataManager._teamData.ListTeamdata.Count.ToString();
+		teamPlayerNum.text = members.Count.ToString();
+		for (int i = 0; i < members.Count; i++)
+		{
+			if (i == hasTeamList.childCount)
+			{
+				Instantiate(template_main_team, hasTeamList);
+			}
+			GameObject row = hasTeamList.GetChild(i).gameObject;
+			row.SetActive(true);
+			row.GetComponent<template_main_team>().SetPlayerData(members[i]);
+		}
+		for (int i = members.Count; i < hasTeamList.childCount; i++)
+		{
+			hasTeamList.GetChild(i).gameObject.SetActive(false);
+		}
 	}
 
 	public void ApplyTeamRed(bool isShow)
@@ -491,9 +507,9 @@ public partial class Pad_MainGUI : PadBase
 	{
 		foreach (template_main_team row in hasTeamList.GetComponentsInChildren<template_main_team>(true))
 		{
-			if (row.name == followId.ToString())
+			if (row.data != null && row.data.cid == (uint)followId)
 			{
-				row.transform.Find("follow").gameObject.SetActive(state == 1);
+				row.SetFollowState(state == 1);
 			}
 		}
 	}
