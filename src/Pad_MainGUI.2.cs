@@ -41,7 +41,7 @@ public partial class Pad_MainGUI : PadBase
         }
     }
 
-    public void SetBossHpData(string guid, string name, string headName, int hp, int hpMax, int lvl = 0, int hpNumber = 1)
+    public void SetBossHpData(string guid, string name, string headName, int hp, int hpMax, int lvl, int hpNumber)
     {
         // The segment count is stored here and used as the divisor in hpLogic. It must be set
         // before any UpdateBossHp call.
