@@ -3,9 +3,9 @@ using UnityEngine;
 
 /// <summary>
 /// Runs a link of the game's text ([url=link]...[/url] in labels, link table rows, tip icons):
-/// "openui_Name[_tab]" opens that panel from the HUD, "AutoMis_taskId" starts doing a daily
-/// task, a bare map id (the dungeon rows' links) transfers to that map. The parts are separated
-/// by '_'; a tab part is left to the panel.
+/// "openui_Name[_tab]" opens that panel from the HUD, "AutoMis_taskId" tracks that task, a bare
+/// map id (the dungeon rows' links) transfers to that map. The parts are separated by '_'; a tab
+/// part is left to the panel.
 /// </summary>
 public static class UrlTrigger
 {
@@ -35,15 +35,34 @@ public static class UrlTrigger
                 }
                 break;
             case "AutoMis":
-                T_base_daily_task daily;
-                if (parts.Length > 1 && LoadConfigManager.DailyTaskContainer.dict.TryGetValue(parts[1].ToInt(), out daily))
+                if (parts.Length > 1)
                 {
-                    PlayController.Instance.components.aiMgr.doAct(new AIActDoMission(daily));
+                    DoMission(parts[1].ToInt());
                 }
                 break;
             default:
                 Debug.LogWarning("UrlTrigger: no action for link " + link);
                 break;
+        }
+    }
+
+    /// <summary>
+    /// Tracks a task: a daily task runs as the AI's mission act; a game task walks (across maps if
+    /// needed) to its target NPC.
+    /// </summary>
+    static void DoMission(int taskId)
+    {
+        T_base_daily_task daily;
+        T_base_game_task task;
+        T_base_npc npc;
+        if (LoadConfigManager.DailyTaskContainer.dict.TryGetValue(taskId, out daily))
+        {
+            PlayController.Instance.components.aiMgr.doAct(new AIActDoMission(daily));
+        }
+        else if (LoadConfigManager.GameTaskContainer.dict.TryGetValue(taskId, out task)
+            && LoadConfigManager.NpcContainer.dict.TryGetValue(task.TARGET_NPC_ID, out npc))
+        {
+            PlayController.Instance.components.aiMgr.doAct(new AIActCrossMapMove(0, npc.MAP_ID, npc.POS_X, npc.POS_Y, 0, 0));
         }
     }
 
