@@ -25,6 +25,7 @@ public class LoadConfigManager
     public static T_base_buff_showContainer BuffShowContainer { get; private set; }
     public static T_base_calendar_activityContainer CalendarActivityContainer { get; private set; }
     public static T_base_chapter_rewardContainer ChapterRewardContainer { get; private set; }
+    public static T_base_character_classContainer CharacterClassContainer { get; private set; }
     public static T_base_common_constantContainer CommonConstantContainer { get; private set; }
     public static T_base_common_num_priceContainer CommonNumPriceContainer { get; private set; }
     public static T_base_common_rewardContainer CommonRewardContainer { get; private set; }
@@ -122,6 +123,7 @@ public class LoadConfigManager
         BuffShowContainer = new T_base_buff_showContainer(Table("t_base_buff_show"));
         CalendarActivityContainer = new T_base_calendar_activityContainer(Table("t_base_calendar_activity"));
         ChapterRewardContainer = new T_base_chapter_rewardContainer(Table("t_base_chapter_reward"));
+        CharacterClassContainer = new T_base_character_classContainer(Table("t_base_character_class"));
         CommonConstantContainer = new T_base_common_constantContainer(Table("t_base_common_constant"));
         CommonNumPriceContainer = new T_base_common_num_priceContainer(Table("t_base_common_num_price"));
         CommonRewardContainer = new T_base_common_rewardContainer(Table("t_base_common_reward"));

@@ -65,10 +65,17 @@ public class PadDataManager
     public static Pad_NpcData _npcData = new Pad_NpcData();
 
     /// <summary>
-    /// Builds the holders' lists from the config tables; run once the tables are loaded, at login.
+    /// Builds the holders' lists from the config tables and what the login data set (server open
+    /// time, character id); run once after login (SystemManager.InitGameData).
     /// </summary>
     public static void InitData()
     {
         _firstchargeData.InitData();
+        _activeData.InitDungeonData();
+        _bossData.InitBossData();
+        _gameboxData.InitGameBoxData();
+        _rebatehallData.InitRebateHallData();
+        _starEquipData.InitData();
+        _roleInfoData.InitStepsData();
     }
 }
