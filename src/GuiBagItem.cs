@@ -21,6 +21,10 @@ public class GuiBagItem : MonoBehaviour
     public GameObject ItemLink;
 
     public BagItem bagItem;
+    /// <summary>
+    /// Id of the item shown, 0 for an empty slot.
+    /// </summary>
+    public int ItemId { get { return bagItem == null ? 0 : bagItem.ItemId; } }
     public PositionType posType;
     public Action<GuiBagItem> ActionOnClick;
     public bool isLock;
