@@ -570,7 +570,7 @@ public class Pad_ActiveNew : PadBase
         }
         activeItem.ShowEff(true);
         NowActiveItem = activeItem;
-        NowActiveData = activeItem._dailyActive;
+        NowActiveData = activeItem.baa;
 
 
         OthTiemLab.text = string.Format("{0}:{1}-{2}:{3}", NowActiveData.START_HOUR.ToString("d2"), NowActiveData.START_MIN.ToString("d2"), NowActiveData.END_HOUR.ToString("d2"), NowActiveData.END_MIN.ToString("d2"));
