@@ -233,7 +233,7 @@ public class Pad_SystemSetData : PadData_base
         {
             GameManager.settingController.OnMaxSettingShowChange(25);
             SetData("ShowPlayerNum", "25", null);
-            if (GUIManager.Instance != null)
+            if (GUIManager._Pad_SystemSet != null)
             {
                 // A slider value of 0.5 is shown alongside the label 25 for the default player
                 // count.
