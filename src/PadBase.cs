@@ -195,4 +195,36 @@ public class PadBase : MonoBehaviour
         Transform mask = target.Find("RedMask");
         return mask != null && mask.gameObject.activeSelf;
     }
+
+    /// <summary>
+    /// Shows only the open tabs of the panel (PadData_base.TabsOpen for the toggles' group); when
+    /// the selected tab is hidden the first shown one is selected instead.
+    /// </summary>
+    public void CheckToggleShow(UIToggle[] toggles)
+    {
+        if (toggles == null || toggles.Length == 0)
+        {
+            return;
+        }
+        bool[] open = PadData_base.TabsOpen(toggles[0].group);
+        UIToggle first = null;
+        bool selectedHidden = false;
+        for (int i = 0; i < toggles.Length; i++)
+        {
+            bool show = i >= open.Length || open[i];
+            toggles[i].gameObject.SetActive(show);
+            if (show && first == null)
+            {
+                first = toggles[i];
+            }
+            if (!show && toggles[i].value)
+            {
+                selectedHidden = true;
+            }
+        }
+        if (selectedHidden && first != null)
+        {
+            first.value = true;
+        }
+    }
 }
