@@ -56,6 +56,7 @@ public class Pad_GuildFreight : PadBase
             item.ItemID = item.Item.Count > 0 ? item.Item[0] : 0;
             item.ItemNum = item.Item.Count > 1 ? item.Item[1] : 1;
             item.HaveNum = PlayerManager.bagPacks.GetItemNum(item.ItemID);
+            item.PlayerBackpackID = PlayerManager.bagPacks.GetPlayerBackPackId(item.ItemID);
             item.State = msg.State;
             item.AwardID = msg.AwardID;
             item.index = msg.Idx;
