@@ -168,7 +168,8 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The chosen player's full data: its character from the account, the rest from player.json.
+        /// The chosen player's full data: its character from the account, the rest from player.json;
+        /// then what the client never requests at login: its bag, worn equipment and partners, and tasks.
         /// </summary>
         private void RequestData(Client client, obretix_wwC_USER_REQUEST_DATA_NEW request)
         {
@@ -201,6 +202,7 @@ namespace GameServer
                 Atk = _data.atk,
                 Def = _data.def,
                 MoveSpeed = _data.moveSpeed,
+                BattleValue = _data.battleValue,
             };
             login.PlayerExt = new obretix_wwPlayerExtMsg { BackpackSize = _data.backpackSize, StorageSize = _data.storageSize };
             login.obretix_wwVipMsg = new obretix_wwVipMsg { Diamond = _data.diamond };
@@ -213,7 +215,20 @@ namespace GameServer
             };
             login.DailyDataMsg = new obretix_wwPlayerDailyDataMsg();
             login.obretix_wwPlayerWealthExtMsg = new obretix_wwPlayerWealthExtMsg();
+            // 0: the player left no battle to be sent back into (SEnterMap.ExitBattleHandler).
+            login.ExitBattleMsg.Add(new obretix_wwStringIntMapMsg { Key = "exitBattleType", Value = 0 });
             Send(client, new obretix_wwS_USER_REQUEST_DATA_NEW { LoginData = login });
+
+            PlayerState state = State(role.PlayerID);
+            obretix_wwS_GET_BACKPACK_LIST bag = new obretix_wwS_GET_BACKPACK_LIST();
+            StateChanges[typeof(obretix_wwC_GET_BACKPACK_LIST)](state, null, bag);
+            Send(client, bag);
+            obretix_wwS_SYN_PLAYER_EQUIP equipment = new obretix_wwS_SYN_PLAYER_EQUIP();
+            equipment.BackPackList.AddRange(state.equipment);
+            Send(client, equipment);
+            obretix_wwS_GET_PLAYER_TASK_LIST tasks = new obretix_wwS_GET_PLAYER_TASK_LIST();
+            StateChanges[typeof(obretix_wwC_GET_PLAYER_TASK_LIST)](state, null, tasks);
+            Send(client, tasks);
         }
 
         private void EnterMap(Client client, obretix_wwC_ENTER_MAP request)
@@ -222,7 +237,7 @@ namespace GameServer
             {
                 return;
             }
-            Send(client, new obretix_wwS_ENTER_MAP { MapID = request.MapID, Line = _data.line, PosX = _data.posX, PosY = _data.posY });
+            Send(client, new obretix_wwS_ENTER_MAP { MapID = request.MapID, Line = _data.line, PosX = _data.posX, PosY = _data.posY, BattleType = _data.battleType });
             if (KickReason != 0)
             {
                 Send(client, new obretix_wwS_USER_LOGOUT { Rlt = KickReason });

@@ -17,10 +17,15 @@ namespace GameServer
         public int atk;
         public int def;
         public int moveSpeed;
+        public int battleValue;
         public int mapId;
         public int line;
         public int posX;
         public int posY;
+        /// <summary>
+        /// The map's battle type (S_ENTER_MAP.battleType): 1 is the open world.
+        /// </summary>
+        public int battleType;
         public int backpackSize;
         public int storageSize;
         /// <summary>

@@ -1,7 +1,8 @@
-// Stand-in for the game's server: what a player owns beyond its character (bag, mails from belongings.json; team) and the few requests that change it.
+// Stand-in for the game's server: what a player owns beyond its character (bag, worn equipment and partners, skills, tasks, mails from belongings.json; team) and the few requests that change it.
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.Json;
 using Com.Message;
 using Google.Protobuf;
@@ -14,8 +15,18 @@ namespace GameServer
         {
             public int playerId;
             public int backpackSize;
-            public List<obretix_wwPlayerBackpackMsg> bag = new List<obretix_wwPlayerBackpackMsg>();
-            public List<obretix_wwMailInboxMsg> mails = new List<obretix_wwMailInboxMsg>();
+            public List<obretix_wwPlayerBackpackMsg> bag;
+            /// <summary>
+            /// Worn equipment and partners; ItemIndex is the equipment position (EquipConst).
+            /// </summary>
+            public List<obretix_wwPlayerBackpackMsg> equipment;
+            /// <summary>
+            /// Learned active skills and the skill bar (pos, Const.SkillType_ type, skill id).
+            /// </summary>
+            public List<PlayerZdSkillMsg> skills;
+            public List<obretix_wwSkillPosMsg> skillPos;
+            public List<obretix_wwPlayerTaskMsg> tasks;
+            public List<obretix_wwMailInboxMsg> mails;
             /// <summary>
             /// 0 without a team; a team the player creates takes the player's id and has it as leader.
             /// </summary>
@@ -49,6 +60,9 @@ namespace GameServer
                 }
                 list.BackpackSize = state.backpackSize;
             },
+            [typeof(obretix_wwC_GET_SKILL_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SKILL_DATA)reply).ZdSkillMsg.AddRange(state.skills),
+            [typeof(obretix_wwC_GET_SKILL_POS_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SKILL_POS_DATA)reply).PosMsg.AddRange(state.skillPos),
+            [typeof(obretix_wwC_GET_PLAYER_TASK_LIST)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_TASK_LIST)reply).PlayerTaskList.AddRange(state.tasks),
             [typeof(obretix_wwC_SELL_BACKPACK_ITEM)] = (state, request, reply) =>
             {
                 ICollection<int> sold = ((obretix_wwC_SELL_BACKPACK_ITEM)request).PlayerBackpackID;
@@ -107,22 +121,27 @@ namespace GameServer
                 state = new PlayerState { playerId = playerId, backpackSize = _data.backpackSize };
                 using (JsonDocument file = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "belongings.json"))))
                 {
-                    foreach (JsonElement item in file.RootElement.GetProperty("bag").EnumerateArray())
+                    JsonElement root = file.RootElement;
+                    state.bag = Entries<obretix_wwPlayerBackpackMsg>(root, "bag");
+                    state.equipment = Entries<obretix_wwPlayerBackpackMsg>(root, "equipment");
+                    foreach (obretix_wwPlayerBackpackMsg item in state.bag.Concat(state.equipment))
                     {
-                        obretix_wwPlayerBackpackMsg msg = item.Deserialize<obretix_wwPlayerBackpackMsg>(Json);
-                        msg.PlayerID = playerId;
-                        state.bag.Add(msg);
+                        item.PlayerID = playerId;
                     }
-                    foreach (JsonElement mail in file.RootElement.GetProperty("mails").EnumerateArray())
-                    {
-                        obretix_wwMailInboxMsg msg = mail.Deserialize<obretix_wwMailInboxMsg>(Json);
-                        msg.ReceiverID = playerId;
-                        state.mails.Add(msg);
-                    }
+                    state.skills = Entries<PlayerZdSkillMsg>(root, "skills");
+                    state.skillPos = Entries<obretix_wwSkillPosMsg>(root, "skillPos");
+                    state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
+                    state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
+                    state.mails.ForEach(mail => mail.ReceiverID = playerId);
                 }
                 _states[playerId] = state;
             }
             return state;
+        }
+
+        private static List<T> Entries<T>(JsonElement root, string name)
+        {
+            return root.GetProperty(name).EnumerateArray().Select(entry => entry.Deserialize<T>(Json)).ToList();
         }
     }
 }

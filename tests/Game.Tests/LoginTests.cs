@@ -77,9 +77,18 @@ namespace Game.Tests
             Assert.Contains("UI Root/Camera/CharacterBuilder/Select/Role0: toggle on\nUI Root/Camera/CharacterBuilder/Select/Role0/Label: label \"Hero Lv.1\"\nUI Root/Camera/CharacterBuilder/Select/EnterBtn", NGUIHost.Screen());
 
             NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn");
-            obretix_wwPlayerPropertyMsg player = obretix_wwS_USER_REQUEST_DATA_NEW.Parser.ParseFrom(WaitFor(1039).data).LoginData.obretix_wwPlayerPropertyMsg;
-            Assert.Equal(("Hero", 1, 2), (player.Name, player.Gender, player.Career));
+            obretix_wwLoginDataMsg login = obretix_wwS_USER_REQUEST_DATA_NEW.Parser.ParseFrom(WaitFor(1039).data).LoginData;
+            obretix_wwPlayerPropertyMsg player = login.obretix_wwPlayerPropertyMsg;
+            Assert.Equal(("Hero", 1, 2, 1001), (player.Name, player.Gender, player.Career, player.MapID));
+            Assert.Equal((500, 50, "exitBattleType"), (login.FighterProperty.MaxHp, login.PlayerExt.BackpackSize, login.ExitBattleMsg[0].Key));
             Assert.Null(CharacterBuilder.instance);
+
+            // What the client never asks for at login follows 1039: bag, worn equipment, tasks.
+            Assert.Equal(200101, obretix_wwS_GET_BACKPACK_LIST.Parser.ParseFrom(WaitFor(6002).data).BackPackList[1].ItemID);
+            Assert.Equal(2, obretix_wwS_SYN_PLAYER_EQUIP.Parser.ParseFrom(WaitFor(6205).data).BackPackList[0].ItemIndex);
+            Assert.Equal(100001, obretix_wwS_GET_PLAYER_TASK_LIST.Parser.ParseFrom(WaitFor(5009).data).PlayerTaskList[0].TaskID);
+            CServicesSkill.SendGetSkillData();
+            Assert.Equal(100201, obretix_wwS_GET_SKILL_DATA.Parser.ParseFrom(WaitFor(6302).data).ZdSkillMsg[1].SkillID);
         }
 
         [Fact]
