@@ -10,6 +10,9 @@ using UnityEngine;
 /// language.txt    "[section]" lines, then "key=value" lines; "\n" in a value is a line break.
 /// shieldword.txt  one word per line.
 /// atlasconfig.txt "atlasname,unload" lines; unload 0 keeps the atlas once loaded.
+/// shakeparam.txt  camera shakes, "level,num,amountX,amountY,amountZ,rotationX,rotationY,rotationZ,
+///                 distance,speed,decay,delayMs" lines.
+/// recharge.txt    top-up products, "id,gid,price,diamonds,chargeType" lines.
 /// A missing file leaves its part empty.
 /// </summary>
 public class DataBase
@@ -17,6 +20,12 @@ public class DataBase
     private readonly Dictionary<string, Dictionary<string, string>> languagePark = new Dictionary<string, Dictionary<string, string>>();
     private readonly List<string> shieldWords = new List<string>();
     private readonly Dictionary<string, AtlasCtrlConfig> atlasConfigs = new Dictionary<string, AtlasCtrlConfig>();
+    private readonly Dictionary<int, ShakeParamConfig> shakeParams = new Dictionary<int, ShakeParamConfig>();
+
+    /// <summary>
+    /// The top-up products by id.
+    /// </summary>
+    public readonly Dictionary<int, Rechargeinfo> Recharges = new Dictionary<int, Rechargeinfo>();
 
     /// <summary>
     /// Folder of the text files: text/ beside StreamingAssets in the data folder.
@@ -32,6 +41,8 @@ public class DataBase
         languagePark.Clear();
         shieldWords.Clear();
         atlasConfigs.Clear();
+        shakeParams.Clear();
+        Recharges.Clear();
 
         Dictionary<string, string> section = null;
         foreach (string raw in ReadLines(Path.Combine(folder, "language.txt")))
@@ -75,6 +86,43 @@ public class DataBase
                 atlasConfigs[parts[0].Trim().ToLower()] = config;
             }
         }
+
+        foreach (string raw in ReadLines(Path.Combine(folder, "shakeparam.txt")))
+        {
+            string[] p = raw.Trim().Split(',');
+            if (p.Length == 12)
+            {
+                ShakeParamConfig shake = new ShakeParamConfig();
+                shake.ShakeLevel = int.Parse(p[0]);
+                shake._shakeNum = int.Parse(p[1]);
+                shake.ShakeAmountX = float.Parse(p[2]);
+                shake.ShakeAmountY = float.Parse(p[3]);
+                shake.ShakeAmountZ = float.Parse(p[4]);
+                shake.RotationAmountX = float.Parse(p[5]);
+                shake.RotationAmountY = float.Parse(p[6]);
+                shake.RotationAmountZ = float.Parse(p[7]);
+                shake.Distance = float.Parse(p[8]);
+                shake.Speed = float.Parse(p[9]);
+                shake.Decay = float.Parse(p[10]);
+                shake.ShakeDelay = int.Parse(p[11]);
+                shakeParams[shake.ShakeLevel] = shake;
+            }
+        }
+
+        foreach (string raw in ReadLines(Path.Combine(folder, "recharge.txt")))
+        {
+            string[] p = raw.Trim().Split(',');
+            if (p.Length == 5)
+            {
+                Rechargeinfo info = new Rechargeinfo();
+                info.id = int.Parse(p[0]);
+                info.gid = p[1];
+                info.Price = float.Parse(p[2]);
+                info.ReturnYB = int.Parse(p[3]);
+                info.chargeType = p[4];
+                Recharges[info.id] = info;
+            }
+        }
     }
 
     private static string[] ReadLines(string file)
@@ -115,6 +163,16 @@ public class DataBase
             }
         }
         return text;
+    }
+
+    /// <summary>
+    /// The camera shake with this id, or null when there is none.
+    /// </summary>
+    public ShakeParamConfig GetShakeParam(int shakeId)
+    {
+        ShakeParamConfig shake;
+        shakeParams.TryGetValue(shakeId, out shake);
+        return shake;
     }
 
     /// <summary>

@@ -15,6 +15,9 @@ public class GameManager : MonoBehaviour
     public static NewAssetBundleManager assetBundleNew;
     public static ObjectCacheManager objectCacheMgr;
     public static SettingController settingController;
+    public static CutSceneManager Cutscenemgr;
+    public static ParticleManager particle;
+    public static TimeScaleController timeScaleController;
     public static GameConst GameConst = new GameConst();
 
     private void Awake()
@@ -28,6 +31,10 @@ public class GameManager : MonoBehaviour
         objectCacheMgr = gameObject.AddComponent<ObjectCacheManager>();
         audioManager = gameObject.AddComponent<AudioManager>();
         settingController = new SettingController();
+        Cutscenemgr = gameObject.AddComponent<CutSceneManager>();
+        particle = gameObject.AddComponent<ParticleManager>();
+        timeScaleController = new TimeScaleController();
+        gameObject.AddComponent<MapManager>();
         gameObject.AddComponent<APP>();
         gameObject.AddComponent<SystemManager>();
         SystemManager.database.Load();
@@ -52,12 +59,13 @@ public class GameManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Runs the timers and the network once a frame.
+    /// Runs the timers, the time-scale curve and the network once a frame.
     /// </summary>
     private void Update()
     {
         TimerHeap.Tick();
         FrameTimerHeap.Tick();
+        timeScaleController.Update();
         NetworkManager.ClientHandle.Update();
     }
 

@@ -6,7 +6,7 @@ using UnityEngine;
 /// "hd/maxHd" while that is shown), hidden until a fight shows it, and the damage numbers of a
 /// hit, each gone after damageTextSeconds.
 /// </summary>
-public class HeadTextEffectManager : MonoBehaviour
+public partial class HeadTextEffectManager : MonoBehaviour
 {
     public static HeadTextEffectManager Instance { get; private set; }
 

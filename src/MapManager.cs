@@ -5,7 +5,7 @@ using UnityEngine;
 /// are the size of the map's walk grid, in world units, read from the map's grid file
 /// (SvrMapConfig). One instance lives for the whole game; Instance is null until it wakes.
 /// </summary>
-public class MapManager : MonoBehaviour
+public partial class MapManager : MonoBehaviour
 {
     public static MapManager Instance { get; private set; }
 
@@ -13,9 +13,22 @@ public class MapManager : MonoBehaviour
     public int MapWidth;
     public int MapHeight;
 
-    /// <summary>A safe area of a map; only the Lua hotfix bridge hands one on.</summary>
+    /// <summary>
+    /// A safe area of a map: a circle on the ground, centre x/y and radius in world units, as the
+    /// map table's PK_AREA lists them ("x,y,radius" entries separated by ';').
+    /// </summary>
     public class SafetyArea
     {
+        public float x;
+        public float y;
+        public float radius;
+
+        public bool Contains(Vector3 pos)
+        {
+            float dx = pos.x - x;
+            float dz = pos.z - y;
+            return dx * dx + dz * dz <= radius * radius;
+        }
     }
 
     void Awake()

@@ -10,7 +10,7 @@ using NetSocket;
 /// The client's link to the game server. Requests go out through ClientHandle.Send; frames read
 /// by the connection's background thread wait in _MsgVec until the main thread takes them.
 /// </summary>
-public class NetworkManager : Session
+public partial class NetworkManager : Session
 {
     public static NetworkManager ClientHandle = new NetworkManager();
 
@@ -131,6 +131,12 @@ public class NetworkManager : Session
     }
 
     /// <summary>
+    /// Runs the handler of each queued frame, in arrival order (NetworkManager.Dispatch.cs, which
+    /// enters the build with NetSocket.MessageHandler; until then the frames stay queued).
+    /// </summary>
+    partial void DispatchMessages();
+
+    /// <summary>
     /// Takes the oldest received frame off the queue, or null when none waits.
     /// </summary>
     public MsgProcesser NextMessage()
@@ -151,7 +157,8 @@ public class NetworkManager : Session
     /// The main thread's per-frame step. Connection.cur_server_tm follows the game clock. While
     /// connected a heartbeat goes out every few seconds. When the connection has dropped, the
     /// client is marked as reconnecting and tries again every few seconds; once back, a logged-in
-    /// client asks the server to re-bind its player.
+    /// client asks the server to re-bind its player. The frames received so far are handed to
+    /// their handlers first.
     /// </summary>
     public void Update()
     {
@@ -159,6 +166,7 @@ public class NetworkManager : Session
         {
             Connection.cur_server_tm = APP.Instance.timer.GetServerMilliseconds();
         }
+        DispatchMessages();
         if (_conn == null)
         {
             return;

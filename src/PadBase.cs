@@ -33,6 +33,13 @@ public class PadBase : MonoBehaviour
     public UIFont[] allFonts = new UIFont[0];
     public PopListFont[] allPopFont = new PopListFont[0];
 
+    /// <summary>
+    /// The partner pad's skill learning view: whether it lists the auto skills rather than the
+    /// manual ones, and whether only skills with a skill book in the bag are listed.
+    /// </summary>
+    public bool IsAutoSkill;
+    public bool IsHasSkillBook;
+
     private PadBase backPad;
     private Action backCallback;
 

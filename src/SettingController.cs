@@ -6,7 +6,7 @@ using UnityEngine;
 /// AudioManager reads at start ("musicMuteInt"/"soundMuteInt" 1 for on, "musicVolume",
 /// "soundVolume").
 /// </summary>
-public class SettingController
+public partial class SettingController
 {
     /// <summary>
     /// The level a first run starts at (Pad_SystemSetData.ShowSetting stores it as "ShowLevel").
@@ -14,6 +14,17 @@ public class SettingController
     private const int DefaultSettingLevel = 2;
 
     private SystemSettingConfig settingConfig;
+
+    /// <summary>
+    /// Whether the NPCs' models are hidden (the settings panel's "hideNPC").
+    /// </summary>
+    public bool IsHideNpc;
+
+    /// <summary>
+    /// How many other players are shown at most, the nearest ones (the settings panel's
+    /// "ShowPlayerNum").
+    /// </summary>
+    public int MaxShowPlayerNum = 25;
 
     public SettingController()
     {

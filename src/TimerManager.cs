@@ -9,7 +9,7 @@ using UnityEngine;
 /// own conversions do (Pad_WelFare.InitSignData, Pad_SevenDayTarget.SetTimeData). Until the first
 /// sync the server clock follows the local one. It also schedules delayed and repeated calls.
 /// </summary>
-public class TimerManager
+public partial class TimerManager
 {
     private static readonly DateTime startTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
 
@@ -48,6 +48,19 @@ public class TimerManager
     public int GetServerSeconds()
     {
         return (int)(GetServerMilliseconds() / 1000);
+    }
+
+    /// <summary>
+    /// Seconds the game has run today (since start, or since midnight on the server clock when
+    /// it ran over it); the login's daily online time plus this is today's online time.
+    /// </summary>
+    public int DailyGameRunTime
+    {
+        get
+        {
+            int sinceMidnight = (int)GetServerTime().TimeOfDay.TotalSeconds;
+            return Math.Min(getTimer() / 1000, sinceMidnight);
+        }
     }
 
     public DateTime GetServerTime()

@@ -4,7 +4,8 @@ using UnityEngine;
 /// <summary>
 /// The confirm dialog of UIToolTipManager: a message with a confirm and a cancel button, and a
 /// toggle ("don't ask again") shown only when the caller listens to it. Either button hides the
-/// dialog and then runs its callback, so a callback may open the next dialog.
+/// dialog and then runs its callback, so a callback may open the next dialog. A button may wait a
+/// few seconds before it takes clicks, counting them down on its text.
 /// </summary>
 public class ToolDialogTip : MonoBehaviour
 {
@@ -14,6 +15,7 @@ public class ToolDialogTip : MonoBehaviour
     public GameObject cancelBtn;
     public UILabel cancelLabel;
     public UIToggle toggle;
+    public UILabel toggleLabel;
 
     private bool wired;
     private string defaultOkText;
@@ -21,6 +23,11 @@ public class ToolDialogTip : MonoBehaviour
     private Action onOk;
     private Action onCancel;
     private Action<bool> onToggle;
+    private string defaultToggleText;
+    private string okText;
+    private string cancelText;
+    private float okReadyAt;
+    private float cancelReadyAt;
 
     // The buttons are wired on the first Show: the dialog may be shown before it was ever active.
     private void Wire()
@@ -28,8 +35,21 @@ public class ToolDialogTip : MonoBehaviour
         wired = true;
         defaultOkText = okLabel != null ? okLabel.text : string.Empty;
         defaultCancelText = cancelLabel != null ? cancelLabel.text : string.Empty;
-        UIEventListener.Get(okBtn).onClick = go => Close(onOk);
-        UIEventListener.Get(cancelBtn).onClick = go => Close(onCancel);
+        defaultToggleText = toggleLabel != null ? toggleLabel.text : string.Empty;
+        UIEventListener.Get(okBtn).onClick = go =>
+        {
+            if (Time.realtimeSinceStartup >= okReadyAt)
+            {
+                Close(onOk);
+            }
+        };
+        UIEventListener.Get(cancelBtn).onClick = go =>
+        {
+            if (Time.realtimeSinceStartup >= cancelReadyAt)
+            {
+                Close(onCancel);
+            }
+        };
         if (toggle != null)
         {
             toggle.onChange.Add(new EventDelegate(() =>
@@ -58,13 +78,21 @@ public class ToolDialogTip : MonoBehaviour
             Wire();
         }
         content.text = msg;
+        this.okText = string.IsNullOrEmpty(okText) ? defaultOkText : okText;
+        this.cancelText = string.IsNullOrEmpty(cancelText) ? defaultCancelText : cancelText;
+        okReadyAt = 0;
+        cancelReadyAt = 0;
         if (okLabel != null)
         {
-            okLabel.text = string.IsNullOrEmpty(okText) ? defaultOkText : okText;
+            okLabel.text = this.okText;
         }
         if (cancelLabel != null)
         {
-            cancelLabel.text = string.IsNullOrEmpty(cancelText) ? defaultCancelText : cancelText;
+            cancelLabel.text = this.cancelText;
+        }
+        if (toggleLabel != null)
+        {
+            toggleLabel.text = defaultToggleText;
         }
         onOk = ok;
         onCancel = cancel;
@@ -77,6 +105,54 @@ public class ToolDialogTip : MonoBehaviour
         }
         onToggle = toggleChanged;
         gameObject.SetActive(true);
+    }
+
+    /// <summary>
+    /// The dialog with the toggle's own text (empty: the usual one).
+    /// </summary>
+    public void Show(string msg, Action ok, Action cancel, Action<bool> toggleChanged, string toggleText)
+    {
+        Show(msg, string.Empty, string.Empty, ok, cancel, toggleChanged);
+        if (toggleLabel != null)
+        {
+            toggleLabel.text = string.IsNullOrEmpty(toggleText) ? defaultToggleText : toggleText;
+        }
+    }
+
+    /// <summary>
+    /// The dialog whose confirm and cancel buttons take clicks only okWait and cancelWait seconds
+    /// after it shows, their texts counting the seconds down meanwhile.
+    /// </summary>
+    public void Show(string msg, string okText, string cancelText, Action ok, Action cancel, int okWait, int cancelWait)
+    {
+        Show(msg, okText, cancelText, ok, cancel, null);
+        okReadyAt = Time.realtimeSinceStartup + okWait;
+        cancelReadyAt = Time.realtimeSinceStartup + cancelWait;
+        UpdateWaits();
+    }
+
+    private void Update()
+    {
+        if (wired)
+        {
+            UpdateWaits();
+        }
+    }
+
+    private void UpdateWaits()
+    {
+        UpdateWait(okLabel, okText, okReadyAt);
+        UpdateWait(cancelLabel, cancelText, cancelReadyAt);
+    }
+
+    private static void UpdateWait(UILabel label, string text, float readyAt)
+    {
+        if (label == null)
+        {
+            return;
+        }
+        int left = Mathf.CeilToInt(readyAt - Time.realtimeSinceStartup);
+        label.text = left > 0 ? text + "(" + left + ")" : text;
     }
 
     public void Show(bool isShow)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using com.game.data.bean;
 using UnityEngine;
 
@@ -8,7 +9,7 @@ using UnityEngine;
 /// window of its own that the calls fill and show. Instance is the one in the scene (null before
 /// it is loaded).
 /// </summary>
-public class UIToolTipManager : MonoBehaviour
+public partial class UIToolTipManager : MonoBehaviour
 {
     public static UIToolTipManager Instance { get; private set; }
 
@@ -46,6 +47,19 @@ public class UIToolTipManager : MonoBehaviour
     public UILabel ChapterContent;
 
     /// <summary>
+    /// Where an item comes from, next to the button that asked.
+    /// </summary>
+    public GameObject LinkTip;
+    public UILabel LinkTipContent;
+
+    /// <summary>
+    /// The scrolling banner of server notices: each message stays RollSeconds per showing.
+    /// </summary>
+    public GameObject RollTip;
+    public UILabel RollTipLabel;
+    public float RollSeconds = 8f;
+
+    /// <summary>
     /// Set by the activity pad while it is enabled.
     /// </summary>
     public bool isOpenActivePad;
@@ -54,6 +68,8 @@ public class UIToolTipManager : MonoBehaviour
     private bool inputWired;
     private Action<string> inputCallback;
     private int inputMax;
+    private readonly Queue<KeyValuePair<string, int>> rollQueue = new Queue<KeyValuePair<string, int>>();
+    private float rollEndTime;
 
     private void Awake()
     {
@@ -88,6 +104,24 @@ public class UIToolTipManager : MonoBehaviour
     public void ShowDialogTip(string msg, Action ok, Action cancel = null)
     {
         ToolDialogTip.Show(msg, ok, cancel);
+    }
+
+    /// <summary>
+    /// The confirm dialog with the "don't ask again" toggle, whose value goes to toggleChanged,
+    /// and the toggle's own text (empty: the usual one).
+    /// </summary>
+    public void ShowDialogTip(string msg, Action ok, Action cancel, Action<bool> toggleChanged, string toggleText)
+    {
+        ToolDialogTip.Show(msg, ok, cancel, toggleChanged, toggleText);
+    }
+
+    /// <summary>
+    /// The confirm dialog with its own button texts, whose confirm and cancel buttons take clicks
+    /// only okWait and cancelWait seconds after it shows (e.g. 3, 0 before leaving a guild).
+    /// </summary>
+    public void ShowDialogTip(string msg, string okText, string cancelText, Action ok, Action cancel, int okWait, int cancelWait)
+    {
+        ToolDialogTip.Show(msg, okText, cancelText, ok, cancel, okWait, cancelWait);
     }
 
     /// <summary>
@@ -138,6 +172,10 @@ public class UIToolTipManager : MonoBehaviour
         if (BuffPad != null && BuffPad.activeSelf)
         {
             UpdateBuffTime();
+        }
+        if (RollTip != null && RollTip.activeSelf && Time.time >= rollEndTime)
+        {
+            NextRollTip();
         }
     }
 
@@ -200,5 +238,45 @@ public class UIToolTipManager : MonoBehaviour
             ChapterContent.text = chapter.CHAPTER_CONTENT;
         }
         ChapterPad.SetActive(isShow);
+    }
+
+    /// <summary>
+    /// Where an item (by id) comes from, at pos (local to this layer).
+    /// </summary>
+    public void ShowLinkFuncTips(bool isShow, int itemId, Vector3 pos)
+    {
+        if (isShow)
+        {
+            T_base_item cfg = LoadConfigManager.ItemContainer.dict[itemId.ToString()];
+            LinkTipContent.text = UIUtility.GetItemColorbyQual(cfg.QUALITY) + cfg.NAME + "[-]\n" + cfg.DESC1;
+            LinkTip.transform.localPosition = pos;
+        }
+        LinkTip.SetActive(isShow);
+    }
+
+    /// <summary>
+    /// A server notice on the scrolling banner, shown times times; messages wait their turn.
+    /// sender names who sent it, shown before the text when given.
+    /// </summary>
+    public void ShowRollTipMessage(string msg, int times, string sender)
+    {
+        rollQueue.Enqueue(new KeyValuePair<string, int>(string.IsNullOrEmpty(sender) ? msg : sender + ": " + msg, Math.Max(1, times)));
+        if (!RollTip.activeSelf)
+        {
+            NextRollTip();
+        }
+    }
+
+    private void NextRollTip()
+    {
+        if (rollQueue.Count == 0)
+        {
+            RollTip.SetActive(false);
+            return;
+        }
+        KeyValuePair<string, int> next = rollQueue.Dequeue();
+        RollTipLabel.text = next.Key;
+        rollEndTime = Time.time + RollSeconds * next.Value;
+        RollTip.SetActive(true);
     }
 }

@@ -71,4 +71,31 @@ public static class UIUtility
     {
         return System.Text.Json.JsonSerializer.Serialize(dic);
     }
+    /// <summary>
+    /// The NGUI colour prefix of an item quality (1 white, 2 green, 3 blue, 4 purple, 5 orange,
+    /// 6 red; others white), to be closed with "[-]". Chat and notice lines (inChat) take the same
+    /// colours.
+    /// </summary>
+    public static string GetItemColorbyQual(int quality, bool inChat = false)
+    {
+        switch (quality)
+        {
+            case 2: return "[53ff6b]";
+            case 3: return "[3fa9ff]";
+            case 4: return "[d25eff]";
+            case 5: return "[ff9b2b]";
+            case 6: return "[ff4040]";
+            default: return "[ffffff]";
+        }
+    }
+
+    /// <summary>
+    /// An item as a chat link, "【name】" in its quality colour, which opens the item's tip
+    /// (openui_ShowItem_id, as the world notices write it). owner and channel go with the line the
+    /// link is put in and do not change the link.
+    /// </summary>
+    public static string Show_item(BagItem item, string owner, int channel)
+    {
+        return string.Format("[url=openui_ShowItem_{0}]{2}【{1}】[-][/url]", item.ItemId, item.ItemConfig.NAME, GetItemColorbyQual(item.ItemConfig.QUALITY, true));
+    }
 }

@@ -68,4 +68,53 @@ public class Util
     {
         return GetTransSurroundPosByRadius(t, Random.Range(0f, radius), Random.Range(0f, 360f));
     }
+    /// <summary>
+    /// The layer of each kind of object's model (the local player, other players, monsters,
+    /// NPCs and the rest); their effects, tagged as model effects, go on a layer of their own.
+    /// </summary>
+    public static int GetObjectLayer(ObjectType type)
+    {
+        switch (type)
+        {
+            case ObjectType.MajorCharacter: return 8;
+            case ObjectType.RemoteCharacter: return 9;
+            case ObjectType.Monster:
+            case ObjectType.Boss: return 10;
+            case ObjectType.Npc: return 12;
+            default: return 13;
+        }
+    }
+
+    /// <summary>
+    /// Puts go and everything under it on layer, except the objects tagged filterTag (with
+    /// what is under them), which keep theirs.
+    /// </summary>
+    public static void SetLayerWithTagFilter(GameObject go, int layer, string filterTag = null)
+    {
+        if (filterTag != null && go.CompareTag(filterTag))
+        {
+            return;
+        }
+        go.layer = layer;
+        foreach (Transform child in go.transform)
+        {
+            SetLayerWithTagFilter(child.gameObject, layer, filterTag);
+        }
+    }
+
+    /// <summary>
+    /// Puts an object's model on the layer of its kind, and the parts tagged filterTag on
+    /// filterLayer.
+    /// </summary>
+    public static void SetObjectLayerWithTagFilter(ObjectType type, GameObject go, string filterTag, int filterLayer)
+    {
+        SetLayerWithTagFilter(go, GetObjectLayer(type), filterTag);
+        foreach (Transform t in go.GetComponentsInChildren<Transform>(true))
+        {
+            if (t.gameObject.CompareTag(filterTag))
+            {
+                SetLayerWithTagFilter(t.gameObject, filterLayer);
+            }
+        }
+    }
 }

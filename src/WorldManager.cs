@@ -11,11 +11,24 @@ public class WorldManager : MonoBehaviour
     public static WorldManager Instance { get; private set; }
 
     public Camera MainCamera;
+
+    /// <summary>
+    /// The on-screen joystick that moves the player; hidden while a jump carries the player.
+    /// </summary>
+    public GameObject JoyStick;
     public bool canTouch = true;
     public bool _isShowWindows;
 
     void Awake()
     {
         Instance = this;
+    }
+
+    public void ShowJoyStick(bool isShow)
+    {
+        if (JoyStick != null)
+        {
+            JoyStick.SetActive(isShow);
+        }
     }
 }

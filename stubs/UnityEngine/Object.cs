@@ -93,6 +93,21 @@ namespace UnityEngine
             return null;
         }
 
+        public static T[] FindObjectsOfType<T>() where T : Object
+        {
+            List<T> found = new List<T>();
+            foreach (GameObject go in GameObject.SceneObjects())
+            {
+                if (!go.activeInHierarchy) continue;
+                if (go is T t) found.Add(t);
+                foreach (Component c in go.components)
+                {
+                    if (c is T tc && !(c is Behaviour b && !b.enabled)) found.Add(tc);
+                }
+            }
+            return found.ToArray();
+        }
+
         public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
         public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)Instantiate((Object)original, parent); }
         public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object { return (T)Instantiate((Object)original, parent, worldPositionStays); }

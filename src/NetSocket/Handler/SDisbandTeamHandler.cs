@@ -37,14 +37,13 @@ namespace NetSocket.Handler
             if (_msg.Succ==1)
             {
                 
-                PadDataManager._teamData.LeaveTeam();
-                
-                // IsLeader is read after LeaveTeam, so this branch depends on whether LeaveTeam
-                // clears leadership.
+                // IsLeader is read before LeaveTeam, which clears the leadership: a disbanding
+                // leader's application red dot goes out.
                 if (PadDataManager._teamData.IsLeader)
                 {
                     GUIManager.MainGUIPanel.ApplyTeamRed(false);
                 }
+                PadDataManager._teamData.LeaveTeam();
             }
 
 

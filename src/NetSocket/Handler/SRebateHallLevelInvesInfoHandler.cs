@@ -32,7 +32,7 @@ namespace NetSocket.Handler
 		public void action()
 		{
 			PadDataManager._rebatehallData.InitUpgradeInvestData(this._msg.ReceivedReward);
-			PadDataManager._rebatehallData.CurInvest = (long)this._msg.InvestDiamond;
+			PadDataManager._rebatehallData.CurInvest = (int)this._msg.InvestDiamond;
 		}
 	}
 }

@@ -32,7 +32,7 @@ namespace NetSocket.Handler
 		/// </summary>
 		public void action()
 		{
-			PadDataManager._rebatehallData.CurInvest = (long)this._msg.Diamond;
+			PadDataManager._rebatehallData.CurInvest = (int)this._msg.Diamond;
 			PadDataManager._rebatehallData.CheckUpgradeInvestRed();
 			if (GUIManager.Pad_RebateHall != null)
 			{

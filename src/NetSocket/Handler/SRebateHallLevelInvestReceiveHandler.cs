@@ -36,7 +36,7 @@ namespace NetSocket.Handler
 			// the table's key and value types.
 			if (PadDataManager._rebatehallData.UpgradeInvestData.ContainsKey((int)this._msg.Level))
 			{
-				PadDataManager._rebatehallData.UpgradeInvestData[(int)this._msg.Level] = (long)this._msg.BindDiamond;
+				PadDataManager._rebatehallData.UpgradeInvestData[(int)this._msg.Level] = (int)this._msg.BindDiamond;
 			}
 			PadDataManager._rebatehallData.CheckUpgradeInvestRed();
 			if (GUIManager.Pad_RebateHall != null)
