@@ -1,5 +1,6 @@
 // Stand-in for xLua's runtime (XLua.LuaDLL.Lua): the Lua C API calls the generated bridges make, handed to KeraLua (Lua 5.4).
 using System;
+using System.Runtime.CompilerServices;
 
 namespace XLua.LuaDLL
 {
@@ -107,6 +108,37 @@ namespace XLua.LuaDLL
         public static byte[] lua_tobytes(IntPtr L, int index)
         {
             return State(L).ToBuffer(index, false);
+        }
+
+        // KeraLua's wrappers of the C functions pushed, alive as long as the caller keeps its delegate
+        // (Lua only holds a native pointer to the wrapper).
+        static readonly ConditionalWeakTable<lua_CSFunction, KeraLua.LuaFunction> pushed = new ConditionalWeakTable<lua_CSFunction, KeraLua.LuaFunction>();
+
+        public static void lua_pushstdcallcfunction(IntPtr L, lua_CSFunction function)
+        {
+            State(L).PushCFunction(pushed.GetValue(function, f => new KeraLua.LuaFunction(f)));
+        }
+
+        // Pops the value on top into the global of that name.
+        public static void xlua_setglobal(IntPtr L, string name)
+        {
+            State(L).SetGlobal(name);
+        }
+
+        public static void lua_pushvalue(IntPtr L, int index)
+        {
+            State(L).PushCopy(index);
+        }
+
+        // Pops the value on top into the registry and returns its reference (lua_getref pushes it again).
+        public static int luaL_ref(IntPtr L)
+        {
+            return State(L).Ref(KeraLua.LuaRegistry.Index);
+        }
+
+        public static bool lua_isnil(IntPtr L, int index)
+        {
+            return State(L).IsNil(index);
         }
     }
 }
