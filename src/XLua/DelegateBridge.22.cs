@@ -1638,7 +1638,7 @@ namespace XLua
             }
         }
         
-        // __Gen_Hotfix_Delegate831, 858
+        // __Gen_Hotfix_Delegate831
         public void SystemVoid(object p0, float p1, object p2, object p3)
         {
             lock (luaEnv.luaEnvLock)
@@ -1863,6 +1863,28 @@ namespace XLua
                 UIAtlas __gen_ret = (UIAtlas)translator.GetObject(L, errFunc + 1, typeof(UIAtlas));
                 LuaAPI.lua_settop(L, errFunc - 1);
                 return __gen_ret;
+            }
+        }
+        
+        // __Gen_Hotfix_Delegate858
+        public void SystemVoid(object p0, float p1, object p2, object p3, object p4)
+        {
+            lock (luaEnv.luaEnvLock)
+            {
+                System.IntPtr L = luaEnv.L;
+                int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
+                ObjectTranslator translator = luaEnv.translator;
+                LuaAPI.lua_getref(L, luaReference);
+                translator.PushAny(L, p0);
+                LuaAPI.lua_pushnumber(L, p1);
+                translator.PushAny(L, p2);
+                translator.PushAny(L, p3);
+                translator.PushAny(L, p4);
+                
+                int __gen_error = LuaAPI.lua_pcall(L, 5, 0, errFunc);
+                if (__gen_error != 0)
+                    luaEnv.ThrowExceptionFromError(errFunc - 1);
+                LuaAPI.lua_settop(L, errFunc - 1);
             }
         }
         

@@ -232,7 +232,7 @@ namespace XLua
     public delegate float[] __Gen_Hotfix_Delegate857(object p0);
 
     [HotfixDelegateAttribute()]
-    public delegate void __Gen_Hotfix_Delegate858(object p0, float p1, object p2, object p3);
+    public delegate void __Gen_Hotfix_Delegate858(object p0, float p1, object p2, object p3, object p4);
 
     [HotfixDelegateAttribute()]
     public delegate void __Gen_Hotfix_Delegate859(object p0);
