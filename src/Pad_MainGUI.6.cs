@@ -156,6 +156,15 @@ public partial class Pad_MainGUI : PadBase
 		}
 	}
 
+	/// <summary>
+	/// The camp chosen: the effect flies from the camp panel to the character head.
+	/// </summary>
+	public void StartChoseCampEffect()
+	{
+		ChoseCampEffect.SetActive(true);
+		StartCoroutine(ChoseCampEffectPlay());
+	}
+
 	public void ShowArrow(bool isShow, bool isMission)
 	{
 		MainArrow.SetActive(isShow);
