@@ -160,6 +160,8 @@ public class CharacterBuilder : MonoBehaviour
         obretix_wwRoleMsg role = SelectedRole();
         if (role != null)
         {
+            // The main HUD is loaded hidden first: the login data fills it before the map shows it.
+            GUIManager.LoadMainGUI();
             CServicesLogin.SendUserRequestDataNew(role.PlayerID);
             Destroy(gameObject);
         }

@@ -145,36 +145,53 @@ public class GUIManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Opens a window: the main HUD is loaded once from UIPrefabs under the UI camera and shown.
+    /// Loads the main HUD once under the UI camera: entering with a role loads it, so the login
+    /// data (1039) and the task list fill it while the map loads.
+    /// </summary>
+    public static void LoadMainGUI()
+    {
+        if (MainGUIPanel != null)
+        {
+            return;
+        }
+        GameObject uiCamera = GameObject.Find("UI Root/Camera");
+        GameObject prefab = Resources.Load<GameObject>("UIPrefabs/Pad_MainGUI");
+        if (uiCamera == null || prefab == null)
+        {
+            Debug.LogError("GUIManager.LoadMainGUI: cannot load UIPrefabs/Pad_MainGUI under UI Root/Camera");
+            return;
+        }
+
+        GameObject go = Instantiate(prefab, uiCamera.transform);
+        go.name = "Pad_MainGUI";
+        MainGUIPanel = go.GetComponent<Pad_MainGUI>();
+        // The beginner guide is part of the main HUD.
+        TutorialPad = go.GetComponentInChildren<Pad_Tutorial>(true);
+        if (Instance != null)
+        {
+            // The title bar (money, sweep items) is part of the main HUD.
+            Instance.titleShow = go.GetComponentInChildren<TitleShow>(true);
+        }
+    }
+
+    /// <summary>
+    /// Opens a window: the main HUD (loaded if it is not yet) is shown once the map is in, with the
+    /// character and money as the login data left them.
     /// </summary>
     public static void OpenWindow(open_window_type type)
     {
         switch (type)
         {
             case open_window_type.MainGUIPanel:
-                if (MainGUIPanel == null)
-                {
-                    GameObject uiCamera = GameObject.Find("UI Root/Camera");
-                    GameObject prefab = Resources.Load<GameObject>("UIPrefabs/Pad_MainGUI");
-                    if (uiCamera == null || prefab == null)
-                    {
-                        Debug.LogError("GUIManager.OpenWindow: cannot load UIPrefabs/Pad_MainGUI under UI Root/Camera");
-                        return;
-                    }
-
-                    GameObject go = Instantiate(prefab, uiCamera.transform);
-                    go.name = "Pad_MainGUI";
-                    MainGUIPanel = go.GetComponent<Pad_MainGUI>();
-                    if (Instance != null)
-                    {
-                        // The title bar (money, sweep items) is part of the main HUD.
-                        Instance.titleShow = go.GetComponentInChildren<TitleShow>(true);
-                    }
-                }
-
+                LoadMainGUI();
                 if (MainGUIPanel != null)
                 {
                     MainGUIPanel.ShowPad(true);
+                    MainGUIPanel.SetCharacterInfo();
+                    if (Instance != null && Instance.titleShow != null)
+                    {
+                        Instance.titleShow.UpdateMoney();
+                    }
                 }
                 break;
         }

@@ -69,6 +69,12 @@ public partial class MapManager
         {
             terrain = gameObject.AddComponent<TerrainWorldManager>();
         }
+        if (PlayController.Instance == null)
+        {
+            // The player's character enters with the first map; it takes its place from
+            // characterInfo once it starts.
+            new GameObject("MainPlayer").AddComponent<PlayController>();
+        }
         StartCoroutine(ChangeMap(mapId));
     }
 
@@ -80,6 +86,12 @@ public partial class MapManager
         yield return StartCoroutine(terrain.LoadMap(mapId));
         StartCoroutine(terrain.AddSceneDynamicPaticle(mapId));
         terrain.MapChangeInitPanel();
+        // The first map after a login: the holders build their lists from the login data.
+        if (!SystemManager.instance.IsGameDataInit)
+        {
+            SystemManager.instance.IsGameDataInit = true;
+            SystemManager.instance.InitGameData();
+        }
     }
 
     private static Vector3 PlayerPos()

@@ -16,6 +16,8 @@ public partial class Pad_MainGUI : PadBase
 	protected override void Awake()
 	{
 		base.Awake();
+		// Set before OnEnable, which fills the task list through GUIManager.MainGUIPanel.
+		GUIManager.MainGUIPanel = this;
 		if (Sprite_Exp != null)
 		{
 			maxExpWidth = Sprite_Exp.width;

@@ -126,12 +126,14 @@ public class PlayerManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Drops the skill levels read so far, so the next reads come from the tables anew.
+    /// Drops the skill levels read so far, so the next reads come from the tables anew; the
+    /// auto-skill choice is stored per character, so its key follows the character now in.
     /// </summary>
     public void ClearSkillDics()
     {
         zdSkillInfos.Clear();
         szSkillInfos.Clear();
+        GameManager.GameConst.SetPlayerInfoRefersConst();
     }
 
     /// <summary>

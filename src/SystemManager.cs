@@ -66,6 +66,12 @@ public class SystemManager : MonoBehaviour
     public bool IsStart_Two = true;
 
     /// <summary>
+    /// Set once the holders have built their lists after this login (InitGameData at the first
+    /// map); cleared by each return to login.
+    /// </summary>
+    public bool IsGameDataInit;
+
+    /// <summary>
     /// Set while the player is in the guild map, which a reconnect does not enter again.
     /// </summary>
     public bool IsEnterGuildMap;
@@ -131,6 +137,7 @@ public class SystemManager : MonoBehaviour
         isLogin = false;
         IsStartOne = true;
         IsStart_Two = true;
+        IsGameDataInit = false;
         IsEnterGuildMap = false;
         if (Loading != null)
         {

@@ -205,6 +205,7 @@ namespace GameServer
                 BattleValue = _data.battleValue,
             };
             login.PlayerExt = new obretix_wwPlayerExtMsg { BackpackSize = _data.backpackSize, StorageSize = _data.storageSize };
+            login.PlayerExt.JijiaCollection.AddRange(_data.armorStates);
             login.obretix_wwVipMsg = new obretix_wwVipMsg { Diamond = _data.diamond };
             login.obretix_wwOtherDataMsg = new obretix_wwOtherDataMsg
             {

@@ -32,6 +32,10 @@ namespace GameServer
         /// How many days ago the server opened.
         /// </summary>
         public int openServerDays;
+        /// <summary>
+        /// The six armour-splicing tasks' states (PlayerExt.JijiaCollection): 0 not done.
+        /// </summary>
+        public int[] armorStates;
 
         public static PlayerData Load()
         {

@@ -26,7 +26,7 @@ namespace Game.Tests
             NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Hero");
             NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn");
             RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
-            RunUntil(() => GUIManager.MainGUIPanel != null && GUIManager.MainGUIPanel.gameObject.activeInHierarchy);
+            RunUntil(() => SystemManager.instance.IsGameDataInit && GUIManager.MainGUIPanel.gameObject.activeInHierarchy);
         }
 
         /// <summary>
