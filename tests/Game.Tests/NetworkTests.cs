@@ -1,72 +1,59 @@
 using System;
-using System.Threading;
 using Com.Message;
+using NetSocket;
 using Xunit;
 
 namespace Game.Tests
 {
-    public class NetworkTests : IDisposable
+    /// <summary>
+    /// The network layer (#8) under the logged-in game: requests go out through
+    /// NetworkManager.ClientHandle, replies come back through its per-frame dispatch.
+    /// </summary>
+    public class NetworkTests
     {
-        private readonly GameServer.Server server = new GameServer.Server(0);
-
-        public NetworkTests()
+        private static bool ServerTimeIsNow()
         {
-            server.Start();
-            GameData.ServerIp = "127.0.0.1";
-            GameData.ServerPort = server.Port;
-            Assert.True(NetworkManager.ClientHandle.Connect());
+            return Math.Abs(Connection.cur_server_tm - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()) < 5000;
         }
 
-        public void Dispose()
+        [Fact]
+        public void TheHeartbeatReplySetsTheServerTime()
         {
-            server.Stop();
-        }
-
-        /// <summary>
-        /// Runs the client's frames until a frame with this id is queued; other frames are passed.
-        /// </summary>
-        private static MsgProcesser WaitFor(int id)
-        {
-            DateTime end = DateTime.UtcNow.AddSeconds(5);
-            while (DateTime.UtcNow < end)
+            using (GameSession s = new GameSession())
             {
-                NetworkManager.ClientHandle.Update();
-                MsgProcesser msg = NetworkManager.ClientHandle.NextMessage();
-                if (msg != null && msg.id == id)
-                {
-                    return msg;
-                }
-                if (msg == null)
-                {
-                    Thread.Sleep(10);
-                }
+                APP.Instance.timer.SetServerTime(0);
+                s.Frames(1);
+                Assert.False(ServerTimeIsNow());
+
+                CServicesCommon.SendHeartbeat();
+                s.RunUntil(ServerTimeIsNow);
             }
-            throw new TimeoutException("no frame " + id);
         }
 
         [Fact]
-        public void HeartbeatGoesOutFramedAndEncryptedAndItsReplyIsQueued()
+        public void AReplyWithNoHandlerIsSkippedAndTheNextFrameIsStillDispatched()
         {
-            CServicesCommon.SendHeartbeat();
-
-            obretix_wwS_HEARTBEAT_CHECK reply = obretix_wwS_HEARTBEAT_CHECK.Parser.ParseFrom(WaitFor(4022).data);
-            Assert.InRange(reply.ServerTime, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() - 5000, DateTimeOffset.UtcNow.ToUnixTimeMilliseconds());
+            using (GameSession s = new GameSession())
+            {
+                APP.Instance.timer.SetServerTime(0);
+                // 4202 (S_BATTLE_ANALYSIS) has no handler registered in MessageHandler.
+                NetworkManager.ClientHandle.Send(new obretix_wwC_BATTLE_ANALYSIS());
+                CServicesCommon.SendHeartbeat();
+                s.RunUntil(ServerTimeIsNow);
+            }
         }
 
         [Fact]
-        public void DroppedConnectionReconnectsAndSendsTheReconnectionRequest()
+        public void ADroppedConnectionReconnectsAndSendsTheReconnectionRequest()
         {
-            CServicesLogin.SendUserLoginNew("tester", 0, "", "local");
-            CServicesLogin.SendSelectGender(1, "Hero", 1);
-            int playerId = obretix_wwS_SELECT_GENDER.Parser.ParseFrom(WaitFor(1004).data).obretix_wwRoleMsg.PlayerID;
-            CServicesLogin.SendUserRequestDataNew(playerId);
-            WaitFor(1039);
-
-            server.Stop();
-            server.Start();
-
-            WaitFor(1034);
-            Assert.True(NetworkManager.ClientHandle.IsReConencting);
+            using (GameSession s = new GameSession())
+            {
+                s.Server.Stop();
+                s.Server.Start();
+                s.RunUntil(() => NetworkManager.ClientHandle.IsReConencting);
+                // The reconnection reply (SReConnectionHandler) clears the flag.
+                s.RunUntil(() => !NetworkManager.ClientHandle.IsReConencting, 10);
+            }
         }
     }
 }

@@ -1,0 +1,56 @@
+using Com.Message;
+using Google.Protobuf;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The main HUD (#11) after the login path: what it shows, an icon gated by level, and an entry
+    /// opening its panel.
+    /// </summary>
+    public class HudJobTests
+    {
+        private const string Hud = "UI Root/Camera/Pad_MainGUI/";
+
+        [Fact]
+        public void AfterLoginTheHudShowsHpMoneyTheTaskAndTheIconsTheLevelAllows()
+        {
+            using (GameSession s = new GameSession())
+            {
+                string screen = NGUIHost.Screen();
+                Assert.Contains(Hud + "Head/HpLabel: label \"500/500\"", screen);
+                Assert.Contains(Hud + "Title/Gold: label \"1000\"", screen);
+                Assert.Contains(Hud + "Title/Yb: label \"100\"", screen);
+                Assert.Contains(Hud + "Task/Table/Template(Clone)/Desc: label", screen);
+                Assert.Contains(Hud + "Menu/Line1/App0: button", screen);
+                Assert.Contains(Hud + "SpliceArmor/Label: label \"进度 0/6\"", screen);
+            }
+        }
+
+        [Fact]
+        public void AnIconGatedByLevelShowsOnceTheLevelReachesIt()
+        {
+            using (GameSession s = new GameSession())
+            {
+                Assert.DoesNotContain(Hud + "Menu/Line1/App4:", NGUIHost.Screen());
+
+                obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+                sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LEVEL, IntValue = 10 });
+                NetSocket.MessageHandler.Handler(sync.ToByteArray(), 4002).action();
+
+                Assert.Contains(Hud + "Head/Level: label \"10\"", NGUIHost.Screen());
+                Assert.Contains(Hud + "Menu/Line1/App4: button", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
+        public void TheArmourEntryOpensItsPanelOnceItsBackgroundIsLoaded()
+        {
+            using (GameSession s = new GameSession())
+            {
+                Assert.True(NGUIHost.Click(Hud + "SpliceArmor"));
+                s.RunUntil(() => GUIManager._Pad_SpliceArmor != null && GUIManager._Pad_SpliceArmor.gameObject.activeInHierarchy);
+            }
+        }
+    }
+}
