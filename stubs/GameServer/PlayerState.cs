@@ -108,6 +108,8 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
+            // combat
+            [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
         };
 
         /// <summary>

@@ -1,0 +1,109 @@
+using Com.Message;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// Combat as a person plays it: monsters the server puts in view, the skill buttons of the main
+    /// HUD, and the server's damage, death, leave and buff messages through the game's dispatch.
+    /// </summary>
+    public class CombatJobTests
+    {
+        private const string NormalAttack = "UI Root/Camera/Pad_MainGUI/Skills/Btn0";
+
+        private static PlayController Player(GameSession s)
+        {
+            s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid());
+            return PlayController.Instance;
+        }
+
+        /// <summary>
+        /// A monster (300 hp) the server puts 50 server units (2 world units) east of the player.
+        /// </summary>
+        private static MonsterController Monster(GameSession s, string id)
+        {
+            Vector3 me = APP.GetRealGamePos(Player(s).CacheTrans.position);
+            s.Server.SpawnMonster(id, 2001, (int)me.x + 50, (int)me.z, 300);
+            MonsterController mc = null;
+            s.RunUntil(() => MonsterManager.Instance.MonsterControllers.TryGetValue(id, out mc) && mc != null && mc.IsValid());
+            return mc;
+        }
+
+        private static void Tap(string path)
+        {
+            NGUIHost.Press(path, true);
+            NGUIHost.Press(path, false);
+        }
+
+        [Fact]
+        public void NormalAttackAtAMonsterInRangeLowersItsHp()
+        {
+            using (var s = new GameSession("fighter"))
+            {
+                MonsterController mc = Monster(s, "m1");
+
+                Tap(NormalAttack);
+
+                // The server lowers only the hp of the targets the request names.
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m1"].hp == 200);
+                Assert.Equal(200, mc.components.health.currenthp);
+            }
+        }
+
+        [Fact]
+        public void ASkillOnCooldownIsRefusedUntilTheCooldownEnds()
+        {
+            using (var s = new GameSession("cooler"))
+            {
+                Monster(s, "m1");
+                Tap(NormalAttack);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m1"].hp == 200);
+
+                Tap(NormalAttack);
+                s.Frames(10);
+                Assert.Equal(200, MonsterManager.Instance.MonsterInfos["m1"].hp);
+
+                // Skill cooldown 0.8 s (SKILL_CD), action cooldown 0.5 s.
+                s.Frames(30);
+                Tap(NormalAttack);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m1"].hp == 100);
+            }
+        }
+
+        [Fact]
+        public void AMonsterDiesAndLeavesTheView()
+        {
+            using (var s = new GameSession("slayer"))
+            {
+                MonsterController mc = Monster(s, "m1");
+
+                s.Server.SendToView(new obretix_wwS_MONSTER_DEAD { FigherID = "m1", KillerID = Player(s).FighterID });
+                s.RunUntil(() => mc.IsDead);
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "m1" });
+
+                s.RunUntil(() => !MonsterManager.Instance.MonsterControllers.ContainsKey("m1"));
+                Assert.False(PlayerManager.Instance.Recipients.ContainsKey("m1"));
+            }
+        }
+
+        [Fact]
+        public void ABuffOnThePlayerShowsUntilTheServerRemovesIt()
+        {
+            using (var s = new GameSession("buffed"))
+            {
+                string me = Player(s).FighterID;
+                obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
+                buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me, FighterID = me, BuffID = 5001, Times = 1, Duration = 3000 });
+
+                s.Server.SendToView(buff);
+                s.RunUntil(() => GUIManager.MainGUIPanel.BuffSkillList.Exists(b => b.BuffId == 5001));
+
+                obretix_wwS_REMOVE_BUFF remove = new obretix_wwS_REMOVE_BUFF { TargetID = me };
+                remove.BuffID.Add(5001);
+                s.Server.SendToView(remove);
+                s.RunUntil(() => !GUIManager.MainGUIPanel.BuffSkillList.Exists(b => b.BuffId == 5001));
+            }
+        }
+    }
+}
