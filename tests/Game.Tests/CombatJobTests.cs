@@ -56,18 +56,18 @@ namespace Game.Tests
         {
             using (var s = new GameSession("cooler"))
             {
-                Monster(s, "m1");
+                Monster(s, "m2");
                 Tap(NormalAttack);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m1"].hp == 200);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m2"].hp == 200);
 
                 Tap(NormalAttack);
                 s.Frames(10);
-                Assert.Equal(200, MonsterManager.Instance.MonsterInfos["m1"].hp);
+                Assert.Equal(200, MonsterManager.Instance.MonsterInfos["m2"].hp);
 
                 // Skill cooldown 0.8 s (SKILL_CD), action cooldown 0.5 s.
                 s.Frames(30);
                 Tap(NormalAttack);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m1"].hp == 100);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m2"].hp == 100);
             }
         }
 
@@ -76,14 +76,14 @@ namespace Game.Tests
         {
             using (var s = new GameSession("slayer"))
             {
-                MonsterController mc = Monster(s, "m1");
+                MonsterController mc = Monster(s, "m3");
 
-                s.Server.SendToView(new obretix_wwS_MONSTER_DEAD { FigherID = "m1", KillerID = Player(s).FighterID });
+                s.Server.SendToView(new obretix_wwS_MONSTER_DEAD { FigherID = "m3", KillerID = Player(s).FighterID });
                 s.RunUntil(() => mc.IsDead);
-                s.Server.SendToView(new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "m1" });
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "m3" });
 
-                s.RunUntil(() => !MonsterManager.Instance.MonsterControllers.ContainsKey("m1"));
-                Assert.False(PlayerManager.Instance.Recipients.ContainsKey("m1"));
+                s.RunUntil(() => !MonsterManager.Instance.MonsterControllers.ContainsKey("m3"));
+                Assert.False(PlayerManager.Instance.Recipients.ContainsKey("m3"));
             }
         }
 

@@ -50,7 +50,7 @@ namespace NetSocket.Handler
 					{
 						if (GUIManager.MainGUIPanel.BuffSkillList[n].BuffId == buffId)
 						{
-							GUIManager.MainGUIPanel.BuffSkillList.RemoveAt(n);
+							GUIManager.MainGUIPanel.BuffSkillList.RemoveAt(n--);
 						}
 					}
 					GUIManager.MainGUIPanel.UpdateBuffCount();
