@@ -11,6 +11,24 @@ using UnityEngine;
 public class Pad_Bag : PadBase
 {
     /// <summary>
+    /// The bag's cells: cell i shows the item in bag slot i (BagItem.ItemIndex); the open size shows
+    /// in BagSize.
+    /// </summary>
+    public GuiBagItem[] BagCells = new GuiBagItem[0];
+    public UILabel BagSize;
+    /// <summary>
+    /// Kinds of equipment the sell button sells (Pad_BagData.OnSellRecoveryBagPackItem: quality 1-2,
+    /// 3, 4).
+    /// </summary>
+    public UIToggle[] SellToggles = new UIToggle[0];
+    /// <summary>
+    /// The drug list: quick-slot drugs (Pad_BagData.GetDrug) and blood-pool drugs (GetBlood), one
+    /// entry each in table order.
+    /// </summary>
+    public PharmacyItem[] DrugItems = new PharmacyItem[0];
+    public PharmacyItem[] BloodItems = new PharmacyItem[0];
+
+    /// <summary>
     /// Worn equipment, one slot per equipment position (slot i shows position i + 1).
     /// </summary>
     public GuiBagItem[] EquipSlots = new GuiBagItem[0];
@@ -32,6 +50,7 @@ public class Pad_Bag : PadBase
     /// </summary>
     public GameObject WareHousePanel;
     public UILabel WareHouseSize;
+    public GuiBagItem[] WareHouseCells = new GuiBagItem[0];
 
     /// <summary>
     /// Refining furnace: state (0 idle, 1 refining, 2 reward waiting), level, exp, refinings done
@@ -54,7 +73,18 @@ public class Pad_Bag : PadBase
     public GameObject SelectSprite;
 
     /// <summary>
-    /// Opening the bag shows the worn equipment and asks for the drug slots and the furnace.
+    /// The bag is part of the main screen's view: it registers itself when the screen is made and
+    /// stays hidden until opened (Pad_MainGUI.ShowPad_Bad).
+    /// </summary>
+    protected override void Awake()
+    {
+        GUIManager._Pad_Bag = this;
+        gameObject.SetActive(false);
+    }
+
+    /// <summary>
+    /// Opening the bag shows the worn equipment and the drug list and asks for the drug slots and
+    /// the furnace.
     /// </summary>
     public override void ShowPad(bool isShow)
     {
@@ -62,9 +92,106 @@ public class Pad_Bag : PadBase
         if (isShow)
         {
             PadDataManager._bagData.SetEquipments();
+            SetPharmacy(DrugItems, PadDataManager._bagData.GetDrug());
+            SetPharmacy(BloodItems, PadDataManager._bagData.GetBlood());
             CServicesBackPack.SendShowDrugInfo();
             CServicesBackPack.SendShowForgeInfo();
         }
+    }
+
+    /// <summary>
+    /// The cells follow the bag as the server's syncs change it.
+    /// </summary>
+    void Update()
+    {
+        ShowBagItems();
+    }
+
+    public void ShowBagItems()
+    {
+        for (int i = 0; i < BagCells.Length; i++)
+        {
+            BagCells[i].SetValue(null);
+        }
+        foreach (KeyValuePair<int, BagItem> pair in PlayerManager.bagPacks.BagItemPackIndexs)
+        {
+            if (pair.Value.ItemIndex >= 0 && pair.Value.ItemIndex < BagCells.Length)
+            {
+                BagCells[pair.Value.ItemIndex].SetValue(pair.Value);
+            }
+        }
+        if (BagSize != null)
+        {
+            BagSize.text = PlayerManager.bagPacks.BagItemPackIndexs.Count + "/" + PlayerManager.bagPacks.BackpackSize;
+        }
+    }
+
+    private static void SetPharmacy(PharmacyItem[] entries, List<com.game.data.bean.T_base_item> items)
+    {
+        for (int i = 0; i < entries.Length; i++)
+        {
+            entries[i].gameObject.SetActive(i < items.Count);
+            if (i < items.Count)
+            {
+                entries[i].SetInfo(items[i]);
+            }
+        }
+    }
+
+    public void OnClickClose()
+    {
+        ShowPad(false);
+    }
+
+    /// <summary>
+    /// Sells the bag's equipment of the ticked kinds; with none ticked nothing is sold.
+    /// </summary>
+    public void OnClickSell()
+    {
+        bool[] types = new bool[SellToggles.Length];
+        for (int i = 0; i < types.Length; i++)
+        {
+            types[i] = SellToggles[i].value;
+        }
+        PadDataManager._bagData.OnSellRecoveryBagPackItem(false, types);
+    }
+
+    public void OnClickTidy()
+    {
+        CServicesBackPack.SendTidyBackPack();
+    }
+
+    /// <summary>
+    /// Opens one more bag cell.
+    /// </summary>
+    public void OnClickOpenGrid()
+    {
+        CServicesBackPack.SendOpenBackPack(1);
+    }
+
+    public void OnClickWareHouse()
+    {
+        CServicesBackPack.SendStorageOpen();
+    }
+
+    public void OnClickFurnaceOpen()
+    {
+        CServicesBackPack.SendForgeStart();
+    }
+
+    public void OnClickFurnaceUpLevel()
+    {
+        CServicesBackPack.SendForgeUpLevel();
+    }
+
+    public void OnClickFurnaceFusion()
+    {
+        CServicesBackPack.SendForgeFusion();
+    }
+
+    public void OnClickFurnaceReward()
+    {
+        CServicesBackPack.SendForgeGetReward(PadDataManager._bagData.RewardID, PadDataManager._bagData.RewardNum);
     }
 
     /// <summary>
@@ -157,11 +284,32 @@ public class Pad_Bag : PadBase
     }
 
     /// <summary>
-    /// Storage cells were bought: the storage is asked again.
+    /// Shows the storage as the server listed it (GameDataManager.itemData) and its size.
     /// </summary>
     public void InitWareHouse()
     {
-        CServicesBackPack.SendStorageGetBackPackList();
+        List<obretix_wwPlayerBackpackMsg> items = GameDataManager.itemData.storageItems;
+        for (int i = 0; i < WareHouseCells.Length; i++)
+        {
+            com.game.data.bean.T_base_item config;
+            if (i < items.Count && LoadConfigManager.ItemContainer.dict.TryGetValue(items[i].ItemID.ToString(), out config))
+            {
+                BagItem item = BagItem.Create(BagItemType.Generic);
+                item.ItemConfig = config;
+                item.ItemId = items[i].ItemID;
+                item.PlayerBackpackID = items[i].PlayerBackpackID;
+                item.Num = items[i].Num;
+                WareHouseCells[i].SetValue(item);
+            }
+            else
+            {
+                WareHouseCells[i].SetValue(null);
+            }
+        }
+        if (WareHouseSize != null)
+        {
+            WareHouseSize.text = items.Count + "/" + PlayerManager.characterInfo.StorageSize;
+        }
     }
 
     public void InitFurnaceInfoShow(int state, int level, int exp, int taskTimes, int resetTimes)

@@ -108,6 +108,21 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
+            // bag: tidying puts the items in item-id order in slots 0, 1, 2...; opening cells widens the bag.
+            [typeof(obretix_wwC_TIDY_BACKPACK)] = (state, request, reply) =>
+            {
+                state.bag = state.bag.OrderBy(item => item.ItemID).ToList();
+                for (int i = 0; i < state.bag.Count; i++)
+                {
+                    state.bag[i].ItemIndex = i;
+                }
+                state.bag.ForEach(((obretix_wwS_TIDY_BACKPACK)reply).BackPackList.Add);
+            },
+            [typeof(obretix_wwC_OPEN_BACKPACK_GRID)] = (state, request, reply) =>
+            {
+                state.backpackSize += Math.Max(((obretix_wwC_OPEN_BACKPACK_GRID)request).OpenNum, 1);
+                ((obretix_wwS_OPEN_BACKPACK_GRID)reply).BackpackSize = state.backpackSize;
+            },
         };
 
         /// <summary>

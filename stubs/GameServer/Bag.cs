@@ -1,0 +1,347 @@
+// Stand-in for the game's server: the bag's requests whose effects come as pushed syncs (selling, using, the storage, wearing equipment) and the smithy's changes to one item.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Com.Message;
+using Google.Protobuf;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// What a player keeps beside the bag: the storage, the quick-drug slots and the blood pool.
+        /// </summary>
+        private class BagState
+        {
+            public List<obretix_wwPlayerBackpackMsg> storage = new List<obretix_wwPlayerBackpackMsg>();
+            public List<int> drugs = new List<int>();
+            public int bloodPool;
+            /// <summary>
+            /// The refining furnace: level, exp, state (0 idle, 1 refining, 2 reward waiting) and
+            /// refinings done.
+            /// </summary>
+            public int forgeLevel = 1;
+            public int forgeExp;
+            public int forgeState;
+            public int forgeDone;
+        }
+
+        /// <summary>
+        /// What a refining costs and gives.
+        /// </summary>
+        private const int ForgeItem = 10705;
+
+        /// <summary>
+        /// A blood-pool drug used adds this much to the pool per item.
+        /// </summary>
+        private const int BloodPerDrug = 100;
+
+        /// <summary>
+        /// The blood-pool drugs (item table SUB_TYPE 7002).
+        /// </summary>
+        private static readonly int[] BloodDrugs = { 110101 };
+
+        private readonly Dictionary<int, BagState> _bagStates = new Dictionary<int, BagState>();
+
+        private void AddBagRequests()
+        {
+            AddForgeRequests();
+            On<obretix_wwC_SELL_BACKPACK_ITEM>((client, state, request) =>
+            {
+                StateChanges[typeof(obretix_wwC_SELL_BACKPACK_ITEM)](state, request, null);
+                Deleted(client, request.PlayerBackpackID);
+            });
+            On<obretix_wwC_USE_BACKPACK_ITEM>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == request.PlayerBackpackID);
+                int num = Math.Max(request.Num, 1);
+                if (item == null || item.Num < num)
+                {
+                    return;
+                }
+                item.Num -= num;
+                if (item.Num == 0)
+                {
+                    state.bag.Remove(item);
+                }
+                obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART();
+                part.PbList.Add(new PlayerBackpackPartMsg { PlayerBackpackID = item.PlayerBackpackID, ItemIndex = item.ItemIndex, Num = item.Num });
+                Send(client, part);
+                if (BloodDrugs.Contains(item.ItemID))
+                {
+                    BagState bag = Bag(state);
+                    bag.bloodPool += BloodPerDrug * num;
+                    Send(client, new obretix_wwS_GET_BLOODPOOL_NUM { BloodNum = bag.bloodPool });
+                }
+            });
+            On<obretix_wwC_MOVE_ITEM_BAG_TO_STORAGE>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == request.PlayerBackpackID);
+                if (item == null)
+                {
+                    return;
+                }
+                state.bag.Remove(item);
+                Bag(state).storage.Add(item);
+                Deleted(client, new[] { item.PlayerBackpackID });
+                SendStorage(client, state);
+            });
+            On<obretix_wwC_MOVE_ITEM_STORAGE_TO_BAG>((client, state, request) =>
+            {
+                BagState bag = Bag(state);
+                obretix_wwPlayerBackpackMsg item = bag.storage.Find(i => i.PlayerBackpackID == request.PlayerBackpackID);
+                if (item == null)
+                {
+                    return;
+                }
+                bag.storage.Remove(item);
+                state.bag.Add(item);
+                obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
+                sync.BackPackList.Add(item);
+                Send(client, sync);
+                SendStorage(client, state);
+            });
+            On<obretix_wwC_STORAGE_GET_BACKPACK_LIST>((client, state, request) => SendStorage(client, state));
+            On<obretix_wwC_SHOW_DRUG_INFO>((client, state, request) =>
+            {
+                BagState bag = Bag(state);
+                obretix_wwS_SHOW_DRUG_INFO reply = new obretix_wwS_SHOW_DRUG_INFO { BloodPool = bag.bloodPool };
+                reply.DrugID.AddRange(bag.drugs);
+                Send(client, reply);
+            });
+            On<obretix_wwC_PUT_DRUG>((client, state, request) =>
+            {
+                BagState bag = Bag(state);
+                bag.drugs = request.DrugID.ToList();
+                obretix_wwS_PUT_DRUG reply = new obretix_wwS_PUT_DRUG();
+                reply.DrugID.AddRange(bag.drugs);
+                Send(client, reply);
+            });
+            // The worn item at that position goes back to the bag in the freed slot.
+            On<obretix_wwC_EQUIPMENT_PUT_ON>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == request.PlayerBackpackID);
+                if (item == null)
+                {
+                    return;
+                }
+                obretix_wwPlayerBackpackMsg old = state.equipment.Find(i => i.ItemIndex == request.Pos);
+                state.bag.Remove(item);
+                if (old != null)
+                {
+                    state.equipment.Remove(old);
+                    old.ItemIndex = item.ItemIndex;
+                    state.bag.Add(old);
+                }
+                item.ItemIndex = request.Pos;
+                state.equipment.Add(item);
+                Send(client, new obretix_wwS_EQUIPMENT_PUT_ON { PlayerBackpackID = item.PlayerBackpackID, EquipmentID = old == null ? 0 : old.PlayerBackpackID, Pos = request.Pos });
+            });
+            // A taken-off item goes to the first free bag slot.
+            On<obretix_wwC_EQUIPMENT_PUT_DOWN>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = state.equipment.Find(i => i.PlayerBackpackID == request.PlayerBackpackID);
+                if (item == null)
+                {
+                    return;
+                }
+                state.equipment.Remove(item);
+                int slot = 0;
+                while (state.bag.Any(i => i.ItemIndex == slot))
+                {
+                    slot++;
+                }
+                item.ItemIndex = slot;
+                state.bag.Add(item);
+                obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
+                sync.BackPackList.Add(item);
+                Send(client, sync);
+            });
+            On<obretix_wwC_BLACKSMITH_STRONG>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBakcpackID);
+                if (item != null)
+                {
+                    item.StrongLevel++;
+                    Send(client, new obretix_wwS_BLACKSMITH_STRONG { PlayerBakcpackID = item.PlayerBackpackID, Location = request.Location, StrongLevel = item.StrongLevel });
+                }
+            });
+            On<obretix_wwC_BLACKSMITH_OPEN_HOLE>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
+                if (item != null && !item.BesetMsg.Any(h => h.Key == request.Pos))
+                {
+                    item.BesetMsg.Add(new obretix_wwIntIntMapMsg { Key = request.Pos });
+                    obretix_wwS_BLACKSMITH_OPEN_HOLE reply = new obretix_wwS_BLACKSMITH_OPEN_HOLE { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location };
+                    reply.BesetMsg.AddRange(item.BesetMsg);
+                    Send(client, reply);
+                }
+            });
+            On<obretix_wwC_BLACKSMITH_BESET>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
+                obretix_wwIntIntMapMsg hole = item == null ? null : item.BesetMsg.FirstOrDefault(h => h.Key == request.Pos);
+                if (hole != null && hole.Value == 0)
+                {
+                    hole.Value = request.GemID;
+                    obretix_wwS_BLACKSMITH_BESET reply = new obretix_wwS_BLACKSMITH_BESET { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location };
+                    reply.BesetMsg.AddRange(item.BesetMsg);
+                    Send(client, reply);
+                }
+            });
+            On<obretix_wwC_BLACK_SMITH_BESET_CLEAR>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
+                obretix_wwIntIntMapMsg hole = item == null ? null : item.BesetMsg.FirstOrDefault(h => h.Key == request.Pos);
+                if (hole != null)
+                {
+                    hole.Value = 0;
+                    obretix_wwS_BLACK_SMITH_BESET_CLEAR reply = new obretix_wwS_BLACK_SMITH_BESET_CLEAR { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location };
+                    reply.BesetMsg.AddRange(item.BesetMsg);
+                    Send(client, reply);
+                }
+            });
+            On<obretix_wwC_BLACK_SMITH_ENCHANT>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
+                if (item != null)
+                {
+                    item.EnchantLevel++;
+                    Send(client, new obretix_wwS_BLACK_SMITH_ENCHANT { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location, EnchantLevel = item.EnchantLevel });
+                }
+            });
+            // A wash draws new values for the item's washed properties (property 1 when it has none);
+            // the confirmation makes them the item's.
+            On<obretix_wwC_BLACK_SMITH_XILIAN>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
+                if (item == null)
+                {
+                    return;
+                }
+                IEnumerable<int> keys = item.XilianProMsg.Count == 0 ? new[] { 1 } : item.XilianProMsg.Select(p => p.Key);
+                item.XilianProPreMsg.Clear();
+                item.XilianProPreMsg.AddRange(keys.Select(k => new obretix_wwIntIntMapMsg { Key = k, Value = _random.Next(1, 100) }));
+                obretix_wwS_BLACK_SMITH_XILIAN reply = new obretix_wwS_BLACK_SMITH_XILIAN { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location };
+                reply.XilianProPreMsg.AddRange(item.XilianProPreMsg.Select(p => new obretix_wwIntObjMapMsg { Key = p.Key, IntValue = p.Value }));
+                Send(client, reply);
+            });
+            On<obretix_wwC_BLACK_SMITH_CONFIRMXILIAN>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
+                if (item == null || item.XilianProPreMsg.Count == 0)
+                {
+                    return;
+                }
+                item.XilianProMsg.Clear();
+                item.XilianProMsg.AddRange(item.XilianProPreMsg);
+                item.XilianProPreMsg.Clear();
+                obretix_wwS_BLACK_SMITH_CONFIRMXILIAN reply = new obretix_wwS_BLACK_SMITH_CONFIRMXILIAN { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location };
+                reply.XilianProMsg.AddRange(item.XilianProMsg.Select(p => new obretix_wwIntObjMapMsg { Key = p.Key, IntValue = p.Value }));
+                Send(client, reply);
+            });
+        }
+
+        private void AddForgeRequests()
+        {
+            On<obretix_wwC_SHOW_FORGE_INFO>((client, state, request) =>
+            {
+                BagState bag = Bag(state);
+                Send(client, new obretix_wwS_SHOW_FORGE_INFO { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp, State = bag.forgeState, FinishNum = bag.forgeDone });
+            });
+            On<obretix_wwC_FORGE_START>((client, state, request) =>
+            {
+                BagState bag = Bag(state);
+                if (bag.forgeState == 0)
+                {
+                    bag.forgeState = 1;
+                    obretix_wwS_FORGE_START reply = new obretix_wwS_FORGE_START { State = bag.forgeState };
+                    reply.MsgList.Add(new obretix_wwIntIntMapMsg { Key = ForgeItem, Value = 1 });
+                    Send(client, reply);
+                }
+            });
+            On<obretix_wwC_FORGE_UPLEVEL>((client, state, request) =>
+            {
+                BagState bag = Bag(state);
+                bag.forgeLevel++;
+                bag.forgeExp = 0;
+                Send(client, new obretix_wwS_FORGE_UPLEVEL { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp });
+            });
+            On<obretix_wwC_FORGE_FUSION>((client, state, request) =>
+            {
+                BagState bag = Bag(state);
+                if (bag.forgeState == 1)
+                {
+                    bag.forgeState = 2;
+                    bag.forgeDone++;
+                    Send(client, new obretix_wwS_FORGE_FUSION { RewardID = ForgeItem, RewardNum = 1, ForgeNum = bag.forgeDone });
+                }
+            });
+            On<obretix_wwC_GET_FORGE_REWARD>((client, state, request) =>
+            {
+                BagState bag = Bag(state);
+                if (bag.forgeState == 2)
+                {
+                    bag.forgeState = 0;
+                    Send(client, new obretix_wwS_GET_FORGE_REWARD { CrucibleState = bag.forgeState });
+                }
+            });
+        }
+
+        private readonly Random _random = new Random();
+
+        /// <summary>
+        /// Answers request T (by its wire id) with handle, for a player who has entered the game.
+        /// </summary>
+        private void On<T>(Action<Client, PlayerState, T> handle) where T : IMessage, new()
+        {
+            _requests[NetworkManager.MessageIds[typeof(T).Name]] = (client, data) =>
+            {
+                if (client.role == null)
+                {
+                    return;
+                }
+                T request = new T();
+                request.MergeFrom(data);
+                handle(client, State(client.role.PlayerID), request);
+            };
+        }
+
+        private BagState Bag(PlayerState state)
+        {
+            BagState bag;
+            if (!_bagStates.TryGetValue(state.playerId, out bag))
+            {
+                bag = new BagState();
+                _bagStates[state.playerId] = bag;
+            }
+            return bag;
+        }
+
+        /// <summary>
+        /// A bag or worn entry by its PlayerBackpackID, or null.
+        /// </summary>
+        private static obretix_wwPlayerBackpackMsg Item(PlayerState state, int playerBackpackId)
+        {
+            return state.bag.Concat(state.equipment).FirstOrDefault(i => i.PlayerBackpackID == playerBackpackId);
+        }
+
+        private static void Deleted(Client client, IEnumerable<int> ids)
+        {
+            obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE delete = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE();
+            foreach (int id in ids)
+            {
+                delete.IdList.Add(id);
+            }
+            Send(client, delete);
+        }
+
+        private void SendStorage(Client client, PlayerState state)
+        {
+            obretix_wwS_STORAGE_GET_BACKPACK_LIST list = new obretix_wwS_STORAGE_GET_BACKPACK_LIST();
+            Bag(state).storage.ForEach(list.BackPackList.Add);
+            Send(client, list);
+        }
+    }
+}
