@@ -8,6 +8,14 @@ public class EffectManager : MonoBehaviour
 {
     public float showSeconds = 2f;
 
+    /// <summary>
+    /// The main screen's view carries it; it is GUIManager.effectManager from then on.
+    /// </summary>
+    void Awake()
+    {
+        GUIManager.effectManager = this;
+    }
+
     public void ShowEffect(string effectName, bool onTop, bool autoHide = true)
     {
         GameObject prefab = Resources.Load<GameObject>("UIEffect/" + effectName);

@@ -385,6 +385,8 @@ public class Pad_Bag : PadBase
             SelectSprite.SetActive(true);
         }
         FurnaceTimesLabel.text = taskTimes.ToString();
+        // The chosen reward waits to be collected.
+        ShowFurnaceState(2);
     }
 
     private void ShowFurnaceState(int state)

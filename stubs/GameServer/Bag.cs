@@ -178,13 +178,18 @@ namespace GameServer
                     Send(client, reply);
                 }
             });
+            // The gem is named by its bag entry (Pad_BuildEquip sends the gem's PlayerBackpackID); it
+            // leaves the bag and the hole holds its item id.
             On<obretix_wwC_BLACKSMITH_BESET>((client, state, request) =>
             {
                 obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
                 obretix_wwIntIntMapMsg hole = item == null ? null : item.BesetMsg.FirstOrDefault(h => h.Key == request.Pos);
-                if (hole != null && hole.Value == 0)
+                obretix_wwPlayerBackpackMsg gem = state.bag.Find(i => i.PlayerBackpackID == request.GemID);
+                if (hole != null && hole.Value == 0 && gem != null)
                 {
-                    hole.Value = request.GemID;
+                    state.bag.Remove(gem);
+                    Deleted(client, new[] { gem.PlayerBackpackID });
+                    hole.Value = gem.ItemID;
                     obretix_wwS_BLACKSMITH_BESET reply = new obretix_wwS_BLACKSMITH_BESET { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location };
                     reply.BesetMsg.AddRange(item.BesetMsg);
                     Send(client, reply);

@@ -1,9 +1,13 @@
+using System.Linq;
+using Com.Message;
 using Xunit;
 
 namespace Game.Tests
 {
     /// <summary>
-    /// The bag, storage, furnace, drugs, equipment and smithy jobs, from the main screen on.
+    /// The bag, storage, furnace, drugs, equipment and smithy jobs, from the main screen on. A new
+    /// player's bag (belongings.json): 1 = 10705 x5 in slot 0, 2 = the starter sword 200101 in slot 1,
+    /// 4 = drug 110001 x3, 5 = blood drug 110101 x2, 6 = gem 300101; worn: 3 = the armour 200201.
     /// </summary>
     public class BagJobTests
     {
@@ -13,8 +17,22 @@ namespace Game.Tests
         {
             GameSession s = new GameSession(account);
             Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn"));
-            s.Frames(2);
+            s.Frames(1);
             return s;
+        }
+
+        /// <summary>
+        /// Calls a request sender (the CServices classes are internal to the game).
+        /// </summary>
+        private static void Send(string services, string sender, params object[] args)
+        {
+            System.Type type = typeof(GameManager).Assembly.GetType(services);
+            type.GetMethod(sender).Invoke(null, args);
+        }
+
+        private static BagPacks Items
+        {
+            get { return PlayerManager.bagPacks; }
         }
 
         [Fact]
@@ -22,12 +40,192 @@ namespace Game.Tests
         {
             using (GameSession s = OpenBag("bag_open"))
             {
-                System.Console.WriteLine(NGUIHost.Screen());
                 Assert.True(GUIManager._Pad_Bag.gameObject.activeInHierarchy);
                 Assert.Equal("10705", GUIManager._Pad_Bag.BagCells[0].uiIcon.spriteName);
                 Assert.Equal("5", GUIManager._Pad_Bag.BagCells[0].uiNum.text);
                 Assert.Equal("200101", GUIManager._Pad_Bag.BagCells[1].uiIcon.spriteName);
+                Assert.Equal("5/50", GUIManager._Pad_Bag.BagSize.text);
+                // Worn: the armour in the clothes slot (position 2).
                 Assert.Equal("200201", GUIManager._Pad_Bag.EquipSlots[1].uiIcon.spriteName);
+            }
+        }
+
+        [Fact]
+        public void SellingTheTickedKindRemovesItsEquipment()
+        {
+            using (GameSession s = OpenBag("bag_sell"))
+            {
+                NGUIHost.Click(Bag + "SellType0");
+                NGUIHost.Click(Bag + "Sell");
+                s.RunUntil(() => !Items.BagItemPackIndexs.ContainsKey(2));
+                Assert.Equal("", GUIManager._Pad_Bag.BagCells[1].uiIcon.spriteName);
+                Assert.True(Items.BagItemPackIndexs.ContainsKey(1));
+                // The success message shows once the server confirmed.
+                Assert.True(UIToolTipManager.Instance.ToolDialogTip.gameObject.activeSelf);
+                Assert.Null(PadDataManager._bagData.OnSellAction);
+            }
+        }
+
+        [Fact]
+        public void SellingWithNothingTickedSellsNothing()
+        {
+            using (GameSession s = OpenBag("bag_nosell"))
+            {
+                NGUIHost.Click(Bag + "Sell");
+                // The tidy reply comes after any sell reply would have.
+                NGUIHost.Click(Bag + "Tidy");
+                s.RunUntil(() => Items.BagItemPackIndexs[2].ItemIndex == 3);
+                Assert.Null(PadDataManager._bagData.OnSellAction);
+                Assert.Equal(5, Items.BagItemPackIndexs.Count);
+            }
+        }
+
+        [Fact]
+        public void TidyingPutsTheItemsInOrder()
+        {
+            using (GameSession s = OpenBag("bag_tidy"))
+            {
+                NGUIHost.Click(Bag + "Tidy");
+                s.RunUntil(() => GUIManager._Pad_Bag.BagCells[3].uiIcon.spriteName == "200101");
+                Assert.Equal("110001", GUIManager._Pad_Bag.BagCells[1].uiIcon.spriteName);
+            }
+        }
+
+        [Fact]
+        public void OpeningAGridWidensTheBag()
+        {
+            using (GameSession s = OpenBag("bag_grid"))
+            {
+                NGUIHost.Click(Bag + "OpenGrid");
+                s.RunUntil(() => GUIManager._Pad_Bag.BagSize.text == "5/51");
+            }
+        }
+
+        [Fact]
+        public void UsingAnItemLowersItsCount()
+        {
+            using (GameSession s = OpenBag("bag_use"))
+            {
+                Send("CServicesBackPack", "SendUseBackPackItem", 1, 1, 0, 1);
+                s.RunUntil(() => GUIManager._Pad_Bag.BagCells[0].uiNum.text == "4");
+            }
+        }
+
+        [Fact]
+        public void ItemsMoveToTheStorageAndBack()
+        {
+            using (GameSession s = OpenBag("bag_storage"))
+            {
+                NGUIHost.Click(Bag + "WareHouseBtn");
+                s.RunUntil(() => GUIManager._Pad_Bag.WareHousePanel.activeSelf);
+                Send("CServicesBackPack", "SendMoveItemBagToStorage", 1);
+                s.RunUntil(() => GUIManager._Pad_Bag.WareHouseCells[0].uiIcon.spriteName == "10705");
+                Assert.False(Items.BagItemPackIndexs.ContainsKey(1));
+                PadDataManager._bagData.AddToBagPad(1);
+                s.RunUntil(() => Items.BagItemPackIndexs.ContainsKey(1));
+                s.RunUntil(() => GUIManager._Pad_Bag.WareHouseCells[0].uiIcon.spriteName == "");
+            }
+        }
+
+        [Fact]
+        public void TheFurnaceOpensLevelsUpRefinesAndGivesItsReward()
+        {
+            using (GameSession s = OpenBag("bag_furnace"))
+            {
+                Pad_Bag bag = GUIManager._Pad_Bag;
+                s.RunUntil(() => bag.FurnaceLevelLabel.text == "1");
+                NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
+                s.RunUntil(() => bag.FurnaceLevelLabel.text == "2");
+                NGUIHost.Click(Bag + "Furnace/OpenBtn");
+                s.RunUntil(() => bag.CostItemList[0].uiIcon.spriteName == "10705");
+                Assert.False(bag.FurnaceOpenBtn.activeSelf);
+                // Refining is open from level 55.
+                PlayerManager.characterInfo.level = 55;
+                NGUIHost.Click(Bag + "Furnace/FusionBtn");
+                s.RunUntil(() => bag.SelectSprite.activeSelf);
+                Assert.Equal("10705", bag.LotteryItemList[bag.SelectIndex - 1].uiIcon.spriteName);
+                Assert.Equal("1", bag.FurnaceTimesLabel.text);
+                NGUIHost.Click(Bag + "Furnace/RewardBtn");
+                s.RunUntil(() => bag.FurnaceOpenBtn.activeSelf);
+                Assert.False(bag.SelectSprite.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void RefiningIsRefusedBelowLevel55()
+        {
+            using (GameSession s = OpenBag("bag_fusion_low"))
+            {
+                NGUIHost.Click(Bag + "Furnace/OpenBtn");
+                s.RunUntil(() => !GUIManager._Pad_Bag.FurnaceOpenBtn.activeSelf);
+                NGUIHost.Click(Bag + "Furnace/FusionBtn");
+                s.RunUntil(() => PadDataManager._bagData.FurnaceTaskTimes == 1);
+                Assert.Empty(PadDataManager._bagData.RewardItemList);
+                Assert.False(GUIManager._Pad_Bag.SelectSprite.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void DrugsGoToTheQuickSlotsAndBloodDrugsFillThePool()
+        {
+            using (GameSession s = OpenBag("bag_drugs"))
+            {
+                Pad_Bag bag = GUIManager._Pad_Bag;
+                Assert.True(NGUIHost.Click(Bag + "Drugs/a/UseBtn"));
+                Assert.Equal(110001, bag.SlotIndex[0]);
+                Assert.Equal("110001", bag.Slot[0].spriteName);
+                Assert.True(NGUIHost.Click(Bag + "Drugs/a#1/UseBtn"));
+                s.RunUntil(() => bag.BloodPoolNum.text == "100");
+                Assert.Equal(1, Items.BagItemPackIndexs[5].Num);
+                // Opened again, the bag shows the slots as the server kept them.
+                NGUIHost.Click(Bag + "Close");
+                bag.SlotIndex[0] = 0;
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn");
+                s.RunUntil(() => bag.SlotIndex[0] == 110001);
+            }
+        }
+
+        [Fact]
+        public void PuttingOnAndTakingOffEquipmentMovesItBetweenBagAndBody()
+        {
+            using (GameSession s = OpenBag("bag_equip"))
+            {
+                CServicesEquipment.SendEquipmentPutOn(2, 1);
+                s.RunUntil(() => Items.EquipmentPackIndexs.ContainsKey(2));
+                Assert.Equal(1, Items.EquipmentPackIndexs[2].ItemIndex);
+                Assert.False(Items.BagItemPackIndexs.ContainsKey(2));
+                CServicesEquipment.SendEquipmentPutDown(3);
+                s.RunUntil(() => Items.BagItemPackIndexs.ContainsKey(3));
+                Assert.False(Items.EquipmentPackIndexs.ContainsKey(3));
+                NGUIHost.Click(Bag + "Close");
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn");
+                Assert.Equal("200101", GUIManager._Pad_Bag.EquipSlots[0].uiIcon.spriteName);
+            }
+        }
+
+        [Fact]
+        public void TheSmithyStrengthensInlaysAndWashesWornEquipment()
+        {
+            using (GameSession s = new GameSession("bag_smithy"))
+            {
+                s.RunUntil(() => Items.EquipmentPackIndexs.ContainsKey(3));
+                EquipmentItem armour = Items.EquipmentPackIndexs[3];
+                Send("CServicesBlackSmith", "SendBlacksmithStrong", 3, 2);
+                s.RunUntil(() => armour.StrongLevel == 1);
+                Send("CServicesBlackSmith", "SendBlackSmithOpenHole", 3, 2, 1);
+                s.RunUntil(() => armour.BesetMsg.Count == 1);
+                Send("CServicesBlackSmith", "SendBlackSmithbeset", 3, 2, 1, 6);
+                s.RunUntil(() => armour.BesetMsg[0].Value == 300101);
+                Assert.False(Items.BagItemPackIndexs.ContainsKey(6));
+                Send("CServicesBlackSmith", "SendBlackSmithBesetClear", 3, 2, 1);
+                s.RunUntil(() => armour.BesetMsg[0].Value == 0);
+                Send("CServicesBlackSmith", "SendWashEquipMsg", 3, 2, 0);
+                s.RunUntil(() => armour.xilianProPreMsg.Count == 1);
+                int washed = armour.xilianProPreMsg[0].Value;
+                Send("CServicesBlackSmith", "SendWashEquipConfirmMsg", 3, 2);
+                s.RunUntil(() => armour.xilianProMsg.Count == 1);
+                Assert.Equal(washed, armour.xilianProMsg[0].Value);
+                Assert.Empty(armour.xilianProPreMsg);
             }
         }
     }
