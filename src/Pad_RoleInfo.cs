@@ -23,6 +23,27 @@ public class Pad_RoleInfo : PadBase
     /// </summary>
     public GameObject EquipTab;
 
+    /// <summary>
+    /// The worn equipment, one slot per equipment position (slot i shows position i + 1).
+    /// </summary>
+    public GuiBagItem[] EquipSlots = new GuiBagItem[0];
+
+    /// <summary>
+    /// The slots follow the worn equipment as the server's replies change it.
+    /// </summary>
+    void Update()
+    {
+        for (int i = 0; i < EquipSlots.Length; i++)
+        {
+            EquipSlots[i].SetValue(PadDataManager._roleInfoData.GetEquipByPos(i + 1), false);
+        }
+    }
+
+    public void OnClickClose()
+    {
+        ShowPad(false);
+    }
+
     public override void CheckRedPoint(int index = -1)
     {
         AddRedMask(EquipTab.transform, PadDataManager._roleInfoData.CheckPadRed());

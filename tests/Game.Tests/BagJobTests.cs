@@ -186,20 +186,22 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void PuttingOnAndTakingOffEquipmentMovesItBetweenBagAndBody()
+        public void PuttingOnAndTakingOffEquipmentChangesTheRolePanel()
         {
-            using (GameSession s = OpenBag("bag_equip"))
+            using (GameSession s = new GameSession("bag_equip"))
             {
+                // The role panel (App16) shows the armour worn at position 2.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App16"));
+                s.Frames(1);
+                Pad_RoleInfo role = GUIManager._Pad_RoleInfo;
+                Assert.Equal("200201", role.EquipSlots[1].uiIcon.spriteName);
+                Assert.Equal("", role.EquipSlots[0].uiIcon.spriteName);
                 CServicesEquipment.SendEquipmentPutOn(2, 1);
-                s.RunUntil(() => Items.EquipmentPackIndexs.ContainsKey(2));
-                Assert.Equal(1, Items.EquipmentPackIndexs[2].ItemIndex);
+                s.RunUntil(() => role.EquipSlots[0].uiIcon.spriteName == "200101");
                 Assert.False(Items.BagItemPackIndexs.ContainsKey(2));
                 CServicesEquipment.SendEquipmentPutDown(3);
-                s.RunUntil(() => Items.BagItemPackIndexs.ContainsKey(3));
-                Assert.False(Items.EquipmentPackIndexs.ContainsKey(3));
-                NGUIHost.Click(Bag + "Close");
-                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn");
-                Assert.Equal("200101", GUIManager._Pad_Bag.EquipSlots[0].uiIcon.spriteName);
+                s.RunUntil(() => role.EquipSlots[1].uiIcon.spriteName == "");
+                Assert.True(Items.BagItemPackIndexs.ContainsKey(3));
             }
         }
 
