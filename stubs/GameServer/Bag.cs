@@ -216,6 +216,11 @@ namespace GameServer
                     Send(client, new obretix_wwS_BLACK_SMITH_ENCHANT { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location, EnchantLevel = item.EnchantLevel });
                 }
             });
+            // Composing always succeeds, every one of the asked number.
+            On<obretix_wwC_BLACKSMITH_COMPOSE>((client, state, request) =>
+            {
+                Send(client, new obretix_wwS_BLACKSMITH_COMPOSE { ComposeID = request.ComposeID, SuccessNum = Math.Max(request.Num, 1) });
+            });
             // A wash draws new values for the item's washed properties (property 1 when it has none);
             // the confirmation makes them the item's.
             On<obretix_wwC_BLACK_SMITH_XILIAN>((client, state, request) =>

@@ -1,5 +1,6 @@
 using System.Linq;
 using Com.Message;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -228,6 +229,19 @@ namespace Game.Tests
                 s.RunUntil(() => armour.xilianProMsg.Count == 1);
                 Assert.Equal(washed, armour.xilianProMsg[0].Value);
                 Assert.Empty(armour.xilianProPreMsg);
+            }
+        }
+
+        [Fact]
+        public void ComposingInTheSmithyTellsTheResult()
+        {
+            using (GameSession s = new GameSession("bag_compose"))
+            {
+                GameObject tip = UIToolTipManager.Instance.ToolPopTip.gameObject;
+                s.RunUntil(() => !tip.activeSelf);
+                System.Collections.Generic.List<obretix_wwIntIntMapMsg> materials = new System.Collections.Generic.List<obretix_wwIntIntMapMsg> { new obretix_wwIntIntMapMsg { Key = 300101, Value = 1 } };
+                Send("CServicesBlackSmith", "SendBlacksmithCompose", 1, 0, materials, 1, 0);
+                s.RunUntil(() => tip.activeSelf);
             }
         }
     }
