@@ -207,6 +207,18 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void WearingAtAnOccupiedPositionSendsTheOldItemToTheFreedCell()
+        {
+            using (GameSession s = OpenBag("bag_swap"))
+            {
+                CServicesEquipment.SendEquipmentPutOn(2, 2);
+                s.RunUntil(() => GUIManager._Pad_Bag.BagCells[1].uiIcon.spriteName == "200201");
+                Assert.Equal(2, Items.EquipmentPackIndexs[2].ItemIndex);
+                Assert.False(Items.EquipmentPackIndexs.ContainsKey(3));
+            }
+        }
+
+        [Fact]
         public void TheSmithyStrengthensInlaysAndWashesWornEquipment()
         {
             using (GameSession s = new GameSession("bag_smithy"))
