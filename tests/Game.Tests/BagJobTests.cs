@@ -218,6 +218,50 @@ namespace Game.Tests
             }
         }
 
+        private const string Smithy = "UI Root/Camera/Pad_BuildEquip/";
+
+        /// <summary>
+        /// Opens the smithy from the main screen's icon (App1); it starts on the strengthen tab with
+        /// the worn armour (entry 3) chosen.
+        /// </summary>
+        private static GameSession OpenSmithy(string account)
+        {
+            GameSession s = new GameSession(account);
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App1"));
+            s.RunUntil(() => GUIManager._Pad_BuildEquip != null && GUIManager._Pad_BuildEquip.gameObject.activeInHierarchy);
+            return s;
+        }
+
+        [Fact]
+        public void StrengtheningInTheSmithyRaisesTheWornArmour()
+        {
+            using (GameSession s = OpenSmithy("smithy_strong"))
+            {
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
+                Assert.Equal("200201", smithy.EquipForStrengthen.uiIcon.spriteName);
+                Assert.Equal("0", smithy.EquipLevelNow.text);
+                Assert.Equal("[00ff00]5[-]/1", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
+                NGUIHost.Click(Smithy + "Strengthen/Content/StrengthenBtn");
+                s.RunUntil(() => Items.EquipmentPackIndexs[3].StrongLevel == 1);
+                Assert.Equal("1", smithy.EquipLevelNow.text);
+                Assert.Equal("+10%", smithy.AllAttributesNow.text);
+                Assert.Equal("[00ff00]5[-]/2", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
+            }
+        }
+
+        /// <summary>
+        /// No panel sends the enchant request; its reply sets the worn item's enchant level.
+        /// </summary>
+        [Fact]
+        public void EnchantingSetsTheItemsEnchantLevel()
+        {
+            using (GameSession s = new GameSession("smithy_enchant"))
+            {
+                Send("CServicesBlackSmith", "SendBlackSmithEnchant", 3, 2);
+                s.RunUntil(() => Items.EquipmentPackIndexs[3].enchantLevel == 1);
+            }
+        }
+
         [Fact]
         public void TheSmithyStrengthensInlaysAndWashesWornEquipment()
         {
@@ -225,8 +269,6 @@ namespace Game.Tests
             {
                 s.RunUntil(() => Items.EquipmentPackIndexs.ContainsKey(3));
                 EquipmentItem armour = Items.EquipmentPackIndexs[3];
-                Send("CServicesBlackSmith", "SendBlacksmithStrong", 3, 2);
-                s.RunUntil(() => armour.StrongLevel == 1);
                 Send("CServicesBlackSmith", "SendBlackSmithOpenHole", 3, 2, 1);
                 s.RunUntil(() => armour.BesetMsg.Count == 1);
                 Send("CServicesBlackSmith", "SendBlackSmithbeset", 3, 2, 1, 6);

@@ -2,7 +2,7 @@
 namespace NetSocket.Handler
 {
 	/// <summary>
-	/// Decodes the message only; action leaves state untouched.
+	/// The enchant result: the item's new enchant level.
 	/// </summary>
 	public class SBlackSmithEnchantHandler : IMessageHandler
 	{
@@ -34,11 +34,24 @@ namespace NetSocket.Handler
 		}
 
 		/// <summary>
-		/// The message is ignored after decoding.
+		/// The item's new enchant level, where the reply's Location says it is (1 bag, 2 worn), as
+		/// the other blacksmith replies keep theirs.
 		/// </summary>
 		public void action()
 		{
-			
+			BagItem item = null;
+			if (_msg.Location == 1 && PlayerManager.bagPacks.BagItemPackIndexs.ContainsKey(_msg.PlayerBackpackID))
+			{
+				item = PlayerManager.bagPacks.BagItemPackIndexs[_msg.PlayerBackpackID];
+			}
+			else if (_msg.Location == 2 && PlayerManager.bagPacks.EquipmentPackIndexs.ContainsKey(_msg.PlayerBackpackID))
+			{
+				item = PlayerManager.bagPacks.EquipmentPackIndexs[_msg.PlayerBackpackID];
+			}
+			if (item != null)
+			{
+				item.enchantLevel = _msg.EnchantLevel;
+			}
 		}
 	}
 
