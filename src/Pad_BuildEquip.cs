@@ -3132,11 +3132,11 @@ public class Pad_BuildEquip : PadBase
                     InlayHoleList[i].NotOpen.SetActive(false);
                     if (Const.NotOpenHoleList.Contains(BaoshiEuqipShowObj.bagItem.ItemConfig.SUB_TYPE))
                     {
-                        InlayHoleList[i].NotOpen.GetComponentInChildren<UILabel>().text = SystemManager.database.GetLanguagePark("buildequip", "nothole");     //腰带与头盔需要点击开孔
+                        InlayHoleList[i].NotOpen.GetComponentInChildren<UILabel>(true).text = SystemManager.database.GetLanguagePark("buildequip", "nothole");     //腰带与头盔需要点击开孔
                     }
                     else
                     {
-                        InlayHoleList[i].NotOpen.GetComponentInChildren<UILabel>().text = SystemManager.database.GetLanguagePark("buildequip", "nothole2");
+                        InlayHoleList[i].NotOpen.GetComponentInChildren<UILabel>(true).text = SystemManager.database.GetLanguagePark("buildequip", "nothole2");
                     }
                 }
                 else
@@ -3145,11 +3145,11 @@ public class Pad_BuildEquip : PadBase
                     InlayHoleList[i].NotOpen.SetActive(false);
                     if (Const.NotOpenHoleList.Contains(BaoshiEuqipShowObj.bagItem.ItemConfig.SUB_TYPE))
                     {
-                        InlayHoleList[i].NotOpen.GetComponentInChildren<UILabel>().text = SystemManager.database.GetLanguagePark("buildequip", "nothole");
+                        InlayHoleList[i].NotOpen.GetComponentInChildren<UILabel>(true).text = SystemManager.database.GetLanguagePark("buildequip", "nothole");
                     }
                     else
                     {
-                        InlayHoleList[i].NotOpen.GetComponentInChildren<UILabel>().text = SystemManager.database.GetLanguagePark("buildequip", "nothole2");
+                        InlayHoleList[i].NotOpen.GetComponentInChildren<UILabel>(true).text = SystemManager.database.GetLanguagePark("buildequip", "nothole2");
                     }
                 }
             }

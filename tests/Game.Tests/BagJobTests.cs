@@ -229,6 +229,7 @@ namespace Game.Tests
             GameSession s = new GameSession(account);
             Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App1"));
             s.RunUntil(() => GUIManager._Pad_BuildEquip != null && GUIManager._Pad_BuildEquip.gameObject.activeInHierarchy);
+            s.Frames(1);
             return s;
         }
 
@@ -250,6 +251,53 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// On the gem tab, clicks the armour's first hole (closed) and confirms the opening, which
+        /// costs 200 diamonds.
+        /// </summary>
+        private static void OpenFirstHole(GameSession s)
+        {
+            NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
+            PlayerManager.characterInfo.yb = 200;
+            NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+            NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok");
+            s.RunUntil(() => GUIManager._Pad_BuildEquip.InlayHoleList[0].InlayHole.activeSelf);
+        }
+
+        [Fact]
+        public void OpeningAHoleInTheSmithyReadiesItForAGem()
+        {
+            using (GameSession s = OpenSmithy("smithy_hole"))
+            {
+                NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
+                GemStoneInLay hole = GUIManager._Pad_BuildEquip.InlayHoleList[0];
+                Assert.True(hole.NotOpen.activeSelf);
+                OpenFirstHole(s);
+                Assert.False(hole.NotOpen.activeSelf);
+                Assert.Equal(1, Items.EquipmentPackIndexs[3].BesetMsg[0].Key);
+            }
+        }
+
+        [Fact]
+        public void AGemIsInlaidInAnOpenHoleAndCleared()
+        {
+            using (GameSession s = OpenSmithy("smithy_gem"))
+            {
+                OpenFirstHole(s);
+                GemStoneInLay hole = GUIManager._Pad_BuildEquip.InlayHoleList[0];
+                NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+                Assert.Equal("300101", GUIManager._Pad_BuildEquip.GemStoneShowList[0].item.uiIcon.spriteName);
+                NGUIHost.Click(Smithy + "GemShow/Scroll/Grid/0");
+                s.RunUntil(() => hole.item.uiIcon.spriteName == "300101");
+                Assert.False(Items.BagItemPackIndexs.ContainsKey(6));
+                Assert.False(GUIManager._Pad_BuildEquip.GemShowPanel.activeSelf);
+                NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+                NGUIHost.Click(Smithy + "Baoshi/ClearBtn");
+                s.RunUntil(() => hole.InlayHole.activeSelf);
+                Assert.Equal("", hole.item.uiIcon.spriteName);
+            }
+        }
+
+        /// <summary>
         /// No panel sends the enchant request; its reply sets the worn item's enchant level.
         /// </summary>
         [Fact]
@@ -263,19 +311,12 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheSmithyStrengthensInlaysAndWashesWornEquipment()
+        public void WashingAndConfirmingGivesTheItemItsNewValues()
         {
             using (GameSession s = new GameSession("bag_smithy"))
             {
                 s.RunUntil(() => Items.EquipmentPackIndexs.ContainsKey(3));
                 EquipmentItem armour = Items.EquipmentPackIndexs[3];
-                Send("CServicesBlackSmith", "SendBlackSmithOpenHole", 3, 2, 1);
-                s.RunUntil(() => armour.BesetMsg.Count == 1);
-                Send("CServicesBlackSmith", "SendBlackSmithbeset", 3, 2, 1, 6);
-                s.RunUntil(() => armour.BesetMsg[0].Value == 300101);
-                Assert.False(Items.BagItemPackIndexs.ContainsKey(6));
-                Send("CServicesBlackSmith", "SendBlackSmithBesetClear", 3, 2, 1);
-                s.RunUntil(() => armour.BesetMsg[0].Value == 0);
                 Send("CServicesBlackSmith", "SendWashEquipMsg", 3, 2, 0);
                 s.RunUntil(() => armour.xilianProPreMsg.Count == 1);
                 int washed = armour.xilianProPreMsg[0].Value;
