@@ -310,20 +310,30 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// The armour (quality 4) is washed on the wash tab: the new values show beside the old ones
+        /// until they are confirmed.
+        /// </summary>
         [Fact]
         public void WashingAndConfirmingGivesTheItemItsNewValues()
         {
-            using (GameSession s = new GameSession("bag_smithy"))
+            using (GameSession s = OpenSmithy("smithy_wash"))
             {
-                s.RunUntil(() => Items.EquipmentPackIndexs.ContainsKey(3));
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
                 EquipmentItem armour = Items.EquipmentPackIndexs[3];
-                Send("CServicesBlackSmith", "SendWashEquipMsg", 3, 2, 0);
+                NGUIHost.Click(Smithy + "Toggles/WashEquBtn");
+                NGUIHost.Click(Smithy + "Wash/OpenBtn");
+                Assert.False(smithy.WashRepalceBtn.isEnabled);
+                NGUIHost.Click(Smithy + "WashSecond/WashBtn");
                 s.RunUntil(() => armour.xilianProPreMsg.Count == 1);
-                int washed = armour.xilianProPreMsg[0].Value;
-                Send("CServicesBlackSmith", "SendWashEquipConfirmMsg", 3, 2);
+                string washed = "攻击+" + armour.xilianProPreMsg[0].Value;
+                Assert.Equal(washed, smithy.WashItemDetailList2[0].Label.text);
+                Assert.True(smithy.WashRepalceBtn.isEnabled);
+                NGUIHost.Click(Smithy + "WashSecond/ReplaceBtn");
                 s.RunUntil(() => armour.xilianProMsg.Count == 1);
-                Assert.Equal(washed, armour.xilianProMsg[0].Value);
+                Assert.Equal(washed, smithy.WashItemDetailList1[0].Label.text);
                 Assert.Empty(armour.xilianProPreMsg);
+                Assert.False(smithy.WashRepalceBtn.isEnabled);
             }
         }
 
