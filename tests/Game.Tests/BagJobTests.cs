@@ -278,6 +278,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void OpeningAHoleIsRefusedBelow200Diamonds()
+        {
+            using (GameSession s = OpenSmithy("smithy_hole_poor"))
+            {
+                Assert.Equal(100, (int)PlayerManager.characterInfo.yb);
+                NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
+                NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+                NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok");
+                // The strengthen reply comes after any hole reply would have.
+                Send("CServicesBlackSmith", "SendBlacksmithStrong", 3, 2);
+                s.RunUntil(() => Items.EquipmentPackIndexs[3].StrongLevel == 1);
+                Assert.Empty(Items.EquipmentPackIndexs[3].BesetMsg);
+                Assert.True(GUIManager._Pad_BuildEquip.InlayHoleList[0].NotOpen.activeSelf);
+            }
+        }
+
+        [Fact]
         public void AGemIsInlaidInAnOpenHoleAndCleared()
         {
             using (GameSession s = OpenSmithy("smithy_gem"))
@@ -337,15 +354,24 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// On the compose tab, choosing the gem page lists its recipe (the bag's 300101 makes a
+        /// 300102) and selects it; composing tells the result.
+        /// </summary>
         [Fact]
         public void ComposingInTheSmithyTellsTheResult()
         {
-            using (GameSession s = new GameSession("bag_compose"))
+            using (GameSession s = OpenSmithy("smithy_compose"))
             {
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
                 GameObject tip = UIToolTipManager.Instance.ToolPopTip.gameObject;
+                NGUIHost.Click(Smithy + "Toggles/ComposeBtn");
+                NGUIHost.Click(Smithy + "Compose/Page");
+                NGUIHost.Click(Smithy + "Compose/Page/Drop-down List/Item 0");
+                Assert.Equal("300102", smithy.TargetItem.uiIcon.spriteName);
+                Assert.Equal("[00ff00]1[-]/1", smithy.ComposeNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
                 s.RunUntil(() => !tip.activeSelf);
-                System.Collections.Generic.List<obretix_wwIntIntMapMsg> materials = new System.Collections.Generic.List<obretix_wwIntIntMapMsg> { new obretix_wwIntIntMapMsg { Key = 300101, Value = 1 } };
-                Send("CServicesBlackSmith", "SendBlacksmithCompose", 1, 0, materials, 1, 0);
+                NGUIHost.Click(Smithy + "Compose/ComposeBtn");
                 s.RunUntil(() => tip.activeSelf);
             }
         }
