@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the bag's requests whose effects come as pushed syncs (selling, using, the storage, wearing equipment) and the smithy's changes to one item.
+// Stand-in for the game's server: the bag's requests whose effects come as pushed syncs (selling, using, the storage, wearing equipment, a cleared gem) and the smithy's changes to one item.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +25,11 @@ namespace GameServer
             public int forgeExp;
             public int forgeState;
             public int forgeDone;
+            /// <summary>
+            /// The inlaid gems' bag entries, by the item's PlayerBackpackID and hole, kept for
+            /// their return to the bag when cleared.
+            /// </summary>
+            public Dictionary<(int, int), obretix_wwPlayerBackpackMsg> inlaid = new Dictionary<(int, int), obretix_wwPlayerBackpackMsg>();
         }
 
         /// <summary>
@@ -188,6 +193,7 @@ namespace GameServer
                 if (hole != null && hole.Value == 0 && gem != null)
                 {
                     state.bag.Remove(gem);
+                    Bag(state).inlaid[(item.PlayerBackpackID, request.Pos)] = gem;
                     Deleted(client, new[] { gem.PlayerBackpackID });
                     hole.Value = gem.ItemID;
                     obretix_wwS_BLACKSMITH_BESET reply = new obretix_wwS_BLACKSMITH_BESET { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location };
@@ -195,10 +201,24 @@ namespace GameServer
                     Send(client, reply);
                 }
             });
+            // A cleared gem goes back to the first free bag slot.
             On<obretix_wwC_BLACK_SMITH_BESET_CLEAR>((client, state, request) =>
             {
                 obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
                 obretix_wwIntIntMapMsg hole = item == null ? null : item.BesetMsg.FirstOrDefault(h => h.Key == request.Pos);
+                obretix_wwPlayerBackpackMsg gem;
+                if (hole != null && Bag(state).inlaid.Remove((item.PlayerBackpackID, request.Pos), out gem))
+                {
+                    gem.ItemIndex = 0;
+                    while (state.bag.Any(i => i.ItemIndex == gem.ItemIndex))
+                    {
+                        gem.ItemIndex++;
+                    }
+                    state.bag.Add(gem);
+                    obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
+                    sync.BackPackList.Add(gem);
+                    Send(client, sync);
+                }
                 if (hole != null)
                 {
                     hole.Value = 0;

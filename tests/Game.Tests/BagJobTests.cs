@@ -311,6 +311,7 @@ namespace Game.Tests
                 NGUIHost.Click(Smithy + "Baoshi/ClearBtn");
                 s.RunUntil(() => hole.InlayHole.activeSelf);
                 Assert.Equal("", hole.item.uiIcon.spriteName);
+                Assert.Equal(1, Items.GetItemNum(300101));
             }
         }
 
