@@ -20,6 +20,8 @@ public partial class Pad_MainGUI : PadBase
 		{
 			maxExpWidth = Sprite_Exp.width;
 		}
+		// The NPC dialog comes with the HUD, hidden: the task replies close it unchecked.
+		GUIManager.NpcPanel = LoadPrefeb<pad_npc>("pad_npc");
 	}
 
 	/// <summary>

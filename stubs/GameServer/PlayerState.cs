@@ -11,7 +11,7 @@ namespace GameServer
 {
     public partial class Server
     {
-        private class PlayerState
+        private partial class PlayerState
         {
             public int playerId;
             public int backpackSize;
@@ -62,7 +62,7 @@ namespace GameServer
             },
             [typeof(obretix_wwC_GET_SKILL_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SKILL_DATA)reply).ZdSkillMsg.AddRange(state.skills),
             [typeof(obretix_wwC_GET_SKILL_POS_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SKILL_POS_DATA)reply).PosMsg.AddRange(state.skillPos),
-            [typeof(obretix_wwC_GET_PLAYER_TASK_LIST)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_TASK_LIST)reply).PlayerTaskList.AddRange(state.tasks),
+            [typeof(obretix_wwC_GET_PLAYER_TASK_LIST)] = (state, request, reply) => TaskList(state, (obretix_wwS_GET_PLAYER_TASK_LIST)reply),
             [typeof(obretix_wwC_SELL_BACKPACK_ITEM)] = (state, request, reply) =>
             {
                 ICollection<int> sold = ((obretix_wwC_SELL_BACKPACK_ITEM)request).PlayerBackpackID;
@@ -108,6 +108,10 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
+            // tasks (Tasks.cs): the task chain and the daily chain
+            [typeof(obretix_wwC_SUBMIT_TASK)] = (state, request, reply) => SubmitTask(state, ((obretix_wwC_SUBMIT_TASK)request).TaskID, (obretix_wwS_SUBMIT_TASK)reply),
+            [typeof(obretix_wwC_ACCEPT_DAILY_TASK)] = (state, request, reply) => AcceptDaily(state, ((obretix_wwC_ACCEPT_DAILY_TASK)request).TaskID, (obretix_wwS_ACCEPT_DAILY_TASK)reply),
+            [typeof(obretix_wwC_SUBMIT_DAILY_TASK)] = (state, request, reply) => SubmitDaily(state, ((obretix_wwC_SUBMIT_DAILY_TASK)request).TaskID, (obretix_wwS_SUBMIT_DAILY_TASK)reply),
         };
 
         /// <summary>

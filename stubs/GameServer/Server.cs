@@ -41,6 +41,7 @@ namespace GameServer
         {
             _port = port;
             AddLoginRequests();
+            AddTaskRequests();
         }
 
         public int Port

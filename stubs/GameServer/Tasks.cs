@@ -1,0 +1,128 @@
+// Stand-in for the game's server: the player's tasks (the task chain and the daily chain of belongings.json) and the transfer to another map.
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+using Com.Message;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        private partial class PlayerState
+        {
+            /// <summary>
+            /// The daily tasks held, and the daily tasks offered (null until first asked: then the
+            /// first of the daily chain).
+            /// </summary>
+            public List<obretix_wwPlayerTaskMsg> daily = new List<obretix_wwPlayerTaskMsg>();
+            public List<obretix_wwPlayerAcceptTaskMsg> offered;
+            public int lastTaskId = 100;
+        }
+
+        private void AddTaskRequests()
+        {
+            _requests[NetworkManager.MessageIds["obretix_wwC_MAP_TRANSFER"]] = (client, data) => MapTransfer(client, obretix_wwC_MAP_TRANSFER.Parser.ParseFrom(data));
+        }
+
+        /// <summary>
+        /// A transfer to a map (type 1) enters that map at the start cell, whatever its id; other
+        /// transfers (to an NPC, a point, a monster) are only acknowledged.
+        /// </summary>
+        private void MapTransfer(Client client, obretix_wwC_MAP_TRANSFER request)
+        {
+            if (client.role == null)
+            {
+                return;
+            }
+            if (request.Type == 1)
+            {
+                Send(client, new obretix_wwS_ENTER_MAP { MapID = request.ObjID, Line = _data.line, PosX = _data.posX, PosY = _data.posY, BattleType = _data.battleType });
+            }
+            else
+            {
+                Send(client, new obretix_wwS_MAP_TRANSFER { ObjID = request.ObjID, Type = request.Type });
+            }
+        }
+
+        private static List<T> Belongings<T>(string name)
+        {
+            using (JsonDocument file = JsonDocument.Parse(File.ReadAllText(Path.Combine(System.AppContext.BaseDirectory, "belongings.json"))))
+            {
+                return Entries<T>(file.RootElement, name);
+            }
+        }
+
+        private static List<obretix_wwPlayerAcceptTaskMsg> Offered(PlayerState state)
+        {
+            if (state.offered == null)
+            {
+                state.offered = Belongings<obretix_wwPlayerAcceptTaskMsg>("dailyChain").GetRange(0, 1);
+            }
+            return state.offered;
+        }
+
+        private static void TaskList(PlayerState state, obretix_wwS_GET_PLAYER_TASK_LIST reply)
+        {
+            reply.PlayerTaskList.AddRange(state.tasks);
+            reply.DailyTaskList.AddRange(state.daily);
+            reply.TaskMsg.AddRange(Offered(state));
+        }
+
+        /// <summary>
+        /// Handing in a task held: it goes, and the next of the task chain is given. A task not
+        /// held changes nothing (SubmitTaskID stays 0).
+        /// </summary>
+        private static void SubmitTask(PlayerState state, int taskId, obretix_wwS_SUBMIT_TASK reply)
+        {
+            if (state.tasks.RemoveAll(t => t.TaskID == taskId) == 0)
+            {
+                return;
+            }
+            reply.SubmitTaskID = taskId;
+            List<obretix_wwPlayerTaskMsg> chain = Belongings<obretix_wwPlayerTaskMsg>("taskChain");
+            int i = chain.FindIndex(t => t.TaskID == taskId);
+            if (i >= 0 && i + 1 < chain.Count)
+            {
+                obretix_wwPlayerTaskMsg next = chain[i + 1];
+                next.PlayerTaskID = ++state.lastTaskId;
+                state.tasks.Add(next);
+                reply.PlayerTask = next;
+            }
+        }
+
+        /// <summary>
+        /// Taking an offered daily task: it is held from now on.
+        /// </summary>
+        private static void AcceptDaily(PlayerState state, int taskId, obretix_wwS_ACCEPT_DAILY_TASK reply)
+        {
+            obretix_wwPlayerAcceptTaskMsg offer = Offered(state).Find(t => t.TaskID == taskId);
+            if (offer == null)
+            {
+                return;
+            }
+            state.offered.Remove(offer);
+            obretix_wwPlayerTaskMsg task = new obretix_wwPlayerTaskMsg { PlayerTaskID = ++state.lastTaskId, TaskID = taskId, Type = offer.Type, Star = offer.Star, CurrentTrack = string.Empty };
+            state.daily.Add(task);
+            reply.PlayerTask = task;
+        }
+
+        /// <summary>
+        /// Handing in a daily task held: it goes, and the next of the daily chain is offered.
+        /// </summary>
+        private static void SubmitDaily(PlayerState state, int taskId, obretix_wwS_SUBMIT_DAILY_TASK reply)
+        {
+            if (state.daily.RemoveAll(t => t.TaskID == taskId) == 0)
+            {
+                return;
+            }
+            reply.SubmitState = 1;
+            List<obretix_wwPlayerAcceptTaskMsg> chain = Belongings<obretix_wwPlayerAcceptTaskMsg>("dailyChain");
+            int i = chain.FindIndex(t => t.TaskID == taskId);
+            if (i >= 0 && i + 1 < chain.Count)
+            {
+                Offered(state).Add(chain[i + 1]);
+                reply.TaskMsg = chain[i + 1];
+            }
+        }
+    }
+}
