@@ -1,0 +1,119 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// Tasks, NPCs and maps (issue #13), each job from the program's start through GameSession.
+    /// </summary>
+    public class TaskJobTests
+    {
+        /// <summary>
+        /// The task tracker's lines on the HUD, with their links.
+        /// </summary>
+        static string Tracker()
+        {
+            return string.Join("\n", GUIManager.MainGUIPanel._taskTable.GetComponentsInChildren<missionTemplate>().Select(line => line.desc.text));
+        }
+
+        static bool HoldsDaily(int taskId)
+        {
+            return PadDataManager._missionData.mDailyTask.Any(t => t.TaskID == taskId);
+        }
+
+        [Fact]
+        public void TrackerListsTheServersTasks()
+        {
+            using (var s = new GameSession("tracker"))
+            {
+                s.RunUntil(() => Tracker().Contains("初入江湖"));
+                Assert.Contains("对话:[url=AutoMis_100001]铁匠[/url]", Tracker());
+            }
+        }
+
+        [Fact]
+        public void SubmittingATaskGivesTheNext()
+        {
+            using (var s = new GameSession("submit"))
+            {
+                CServicesTask.SendSubmitTask(100001);
+                s.RunUntil(() => Tracker().Contains("铁匠的委托"));
+                Assert.DoesNotContain("初入江湖", Tracker());
+                Assert.Equal(new[] { 100002 }, PadDataManager._missionData.mPlayerTask.Select(t => t.TaskID));
+            }
+        }
+
+        [Fact]
+        public void AcceptingADailyTaskTracksIt()
+        {
+            using (var s = new GameSession("daily"))
+            {
+                s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
+                CServicesTask.SendAcceptDailyTask(500001);
+                s.RunUntil(() => HoldsDaily(500001));
+                Assert.Contains("对话:[url=AutoMis_500001_1]铁匠[/url]", Tracker());
+                Assert.DoesNotContain(PadDataManager._missionData.mAcceptTask, t => t.TaskID == 500001);
+            }
+        }
+
+        [Fact]
+        public void SubmittingADailyTaskTakesTheNextOfTheChain()
+        {
+            using (var s = new GameSession("daily2"))
+            {
+                s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
+                CServicesTask.SendAcceptDailyTask(500001);
+                s.RunUntil(() => HoldsDaily(500001));
+                CServicesTask.SendSubmitDailyTask(500001);
+                s.RunUntil(() => HoldsDaily(500002));
+                Assert.False(HoldsDaily(500001));
+                Assert.Contains("对话:[url=AutoMis_500002_1]村长[/url]", Tracker());
+            }
+        }
+
+        [Fact]
+        public void TheTenthDailyOfTheDayLeavesTheNextUntaken()
+        {
+            using (var s = new GameSession("daily3"))
+            {
+                s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
+                CServicesTask.SendAcceptDailyTask(500001);
+                s.RunUntil(() => HoldsDaily(500001));
+                PlayerManager.characterInfo.dailyExpTask = 10;
+                CServicesTask.SendSubmitDailyTask(500001);
+                s.RunUntil(() => !HoldsDaily(500001));
+                s.Frames(10);
+                Assert.False(HoldsDaily(500002));
+            }
+        }
+
+        [Fact]
+        public void MovingToAnotherMapShowsTheBarThenLoadsIt()
+        {
+            using (var s = new GameSession("travel"))
+            {
+                CServicesMap.SendMapTransfer(1002, 1);
+                Pad_MainGUI hud = GUIManager.MainGUIPanel;
+                s.RunUntil(() => hud.LoadObj.activeSelf && hud.LoadSprite.fillAmount > 0.5f);
+                s.RunUntil(() => GameObject.Find("map_1002") != null);
+                Assert.Null(GameObject.Find("map_1001"));
+                Assert.Equal(1002, MapManager.Instance.currentId);
+                Assert.False(hud.LoadObj.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void AnUnknownMapIdDoesNotBlockTheNextLoad()
+        {
+            using (var s = new GameSession("nowhere"))
+            {
+                CServicesMap.Transfer(9999, 1);
+                s.RunUntil(() => MapManager.Instance.currentId == 9999);
+                s.Frames(10);
+                CServicesMap.Transfer(1002, 1);
+                s.RunUntil(() => GameObject.Find("map_1002") != null);
+            }
+        }
+    }
+}
