@@ -33,6 +33,18 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void PressingATrackerLineWalksToTheTasksNpc()
+        {
+            using (var s = new GameSession("track"))
+            {
+                s.RunUntil(() => Tracker().Contains("AutoMis_100001"));
+                GUIManager.MainGUIPanel._taskTable.GetComponentsInChildren<missionTemplate>().First(line => line.desc.text.Contains("AutoMis_100001")).OnPress();
+                AIActCrossMapMove walk = Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
+                Assert.Equal(new[] { 1001, 130, 90 }, new[] { walk.mapId, walk.x, walk.y });
+            }
+        }
+
+        [Fact]
         public void SubmittingATaskGivesTheNext()
         {
             using (var s = new GameSession("submit"))
