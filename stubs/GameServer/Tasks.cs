@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the player's tasks (the task chain and the daily chain of belongings.json) and the transfer to another map.
+// Stand-in for the game's server: the player's tasks (the task chain and the daily chain of belongings.json), the transfer to another map and who is in view.
 using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
@@ -22,6 +22,7 @@ namespace GameServer
         private void AddTaskRequests()
         {
             _requests[NetworkManager.MessageIds["obretix_wwC_MAP_TRANSFER"]] = (client, data) => MapTransfer(client, obretix_wwC_MAP_TRANSFER.Parser.ParseFrom(data));
+            _requests[NetworkManager.MessageIds["obretix_wwC_REQ_AROUND_DATA"]] = (client, data) => Around(client);
         }
 
         /// <summary>
@@ -41,6 +42,38 @@ namespace GameServer
             else
             {
                 Send(client, new obretix_wwS_MAP_TRANSFER { ObjID = request.ObjID, Type = request.Type });
+            }
+        }
+
+        /// <summary>
+        /// Who is around the player on any map: the other players and monsters of belongings.json.
+        /// </summary>
+        private void Around(Client client)
+        {
+            if (client.role == null)
+            {
+                return;
+            }
+            obretix_wwS_SYN_AROUND_DATA reply = new obretix_wwS_SYN_AROUND_DATA();
+            reply.PlayerList.AddRange(Belongings<obretix_wwPlayerDataMsg>("aroundPlayers"));
+            reply.MonsterList.AddRange(Belongings<obretix_wwMonsterDataMsg>("aroundMonsters"));
+            Send(client, reply);
+        }
+
+        /// <summary>
+        /// Another player or a monster goes out of every player's view (walked away, logged out).
+        /// </summary>
+        public void LeaveView(string fighterId)
+        {
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values)
+                {
+                    if (client.role != null)
+                    {
+                        Send(client, new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = fighterId });
+                    }
+                }
             }
         }
 

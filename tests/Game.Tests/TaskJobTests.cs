@@ -127,5 +127,20 @@ namespace Game.Tests
                 s.RunUntil(() => GameObject.Find("map_1002") != null);
             }
         }
+
+        [Fact]
+        public void OthersEnterAndLeaveTheView()
+        {
+            using (var s = new GameSession("view"))
+            {
+                CServicesMap.SendReqAroundData();
+                s.RunUntil(() => RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
+                Assert.True(MonsterManager.Instance.MonsterControllers.ContainsKey("m30001"));
+                Assert.NotNull(GameObject.Find("player_p20001"));
+                s.Server.LeaveView("p20001");
+                s.RunUntil(() => !RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
+                Assert.False(RemotePlayerManager.Instance.PlayerMsgs.ContainsKey("p20001"));
+            }
+        }
     }
 }
