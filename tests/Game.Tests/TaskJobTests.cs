@@ -101,6 +101,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ActivityPointsReachTheActivityHolder()
+        {
+            using (var s = new GameSession("active"))
+            {
+                CServicesWelfareHall.SendActiveInfo();
+                s.RunUntil(() => PadDataManager._activeData.ActiveValue == 40);
+                Assert.Equal(120, PadDataManager._activeData.WeekActive);
+            }
+        }
+
+        [Fact]
         public void MovingToAnotherMapShowsTheBarThenLoadsIt()
         {
             using (var s = new GameSession("travel"))
