@@ -108,7 +108,9 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
-            // tasks (Tasks.cs): the task chain and the daily chain
+            // combat
+            [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
+            // tasks (Tasks.cs): the task chain, the daily chain, the activity points
             [typeof(obretix_wwC_SUBMIT_TASK)] = (state, request, reply) => SubmitTask(state, ((obretix_wwC_SUBMIT_TASK)request).TaskID, (obretix_wwS_SUBMIT_TASK)reply),
             [typeof(obretix_wwC_ACCEPT_DAILY_TASK)] = (state, request, reply) => AcceptDaily(state, ((obretix_wwC_ACCEPT_DAILY_TASK)request).TaskID, (obretix_wwS_ACCEPT_DAILY_TASK)reply),
             [typeof(obretix_wwC_SUBMIT_DAILY_TASK)] = (state, request, reply) => SubmitDaily(state, ((obretix_wwC_SUBMIT_DAILY_TASK)request).TaskID, (obretix_wwS_SUBMIT_DAILY_TASK)reply),
