@@ -60,23 +60,6 @@ namespace GameServer
             Send(client, reply);
         }
 
-        /// <summary>
-        /// Another player or a monster goes out of every player's view (walked away, logged out).
-        /// </summary>
-        public void LeaveView(string fighterId)
-        {
-            lock (_clients)
-            {
-                foreach (Client client in _clients.Values)
-                {
-                    if (client.role != null)
-                    {
-                        Send(client, new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = fighterId });
-                    }
-                }
-            }
-        }
-
         private static List<T> Belongings<T>(string name)
         {
             using (JsonDocument file = JsonDocument.Parse(File.ReadAllText(Path.Combine(System.AppContext.BaseDirectory, "belongings.json"))))

@@ -148,7 +148,7 @@ namespace Game.Tests
                 s.RunUntil(() => RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
                 Assert.True(MonsterManager.Instance.MonsterControllers.ContainsKey("m30001"));
                 Assert.NotNull(GameObject.Find("player_p20001"));
-                s.Server.LeaveView("p20001");
+                s.Server.SendToView(new Com.Message.obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "p20001" });
                 s.RunUntil(() => !RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
                 Assert.False(RemotePlayerManager.Instance.PlayerMsgs.ContainsKey("p20001"));
             }
