@@ -22,8 +22,10 @@ public partial class Pad_MainGUI : PadBase
 		{
 			maxExpWidth = Sprite_Exp.width;
 		}
-		// The NPC dialog comes with the HUD, hidden: the task replies close it unchecked.
+		// The NPC dialog and the task panel come with the HUD, hidden: the task replies close
+		// the one and a star refresh opens the other unchecked.
 		GUIManager.NpcPanel = LoadPrefeb<pad_npc>("pad_npc");
+		GUIManager.TaskPanel = LoadPrefeb<TaskPanel>("TaskPanel");
 	}
 
 	/// <summary>

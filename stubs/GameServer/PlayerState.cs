@@ -114,6 +114,7 @@ namespace GameServer
             [typeof(obretix_wwC_SUBMIT_TASK)] = (state, request, reply) => SubmitTask(state, ((obretix_wwC_SUBMIT_TASK)request).TaskID, (obretix_wwS_SUBMIT_TASK)reply),
             [typeof(obretix_wwC_ACCEPT_DAILY_TASK)] = (state, request, reply) => AcceptDaily(state, ((obretix_wwC_ACCEPT_DAILY_TASK)request).TaskID, (obretix_wwS_ACCEPT_DAILY_TASK)reply),
             [typeof(obretix_wwC_SUBMIT_DAILY_TASK)] = (state, request, reply) => SubmitDaily(state, ((obretix_wwC_SUBMIT_DAILY_TASK)request).TaskID, (obretix_wwS_SUBMIT_DAILY_TASK)reply),
+            [typeof(obretix_wwC_REFRESH_TASK_STAR)] = (state, request, reply) => RefreshStar(state, ((obretix_wwC_REFRESH_TASK_STAR)request).TaskID, (obretix_wwS_REFRESH_TASK_STAR)reply),
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) => ((obretix_wwS_ACTIVE_INFO)reply).MergeFrom(Belongings<obretix_wwS_ACTIVE_INFO>("activeInfo")[0]),
         };
 

@@ -123,6 +123,21 @@ namespace GameServer
         }
 
         /// <summary>
+        /// A new draw of an offered daily task's star (one more, up to MaxStar).
+        /// </summary>
+        private static void RefreshStar(PlayerState state, int taskId, obretix_wwS_REFRESH_TASK_STAR reply)
+        {
+            obretix_wwPlayerAcceptTaskMsg offer = Offered(state).Find(t => t.TaskID == taskId);
+            if (offer != null)
+            {
+                offer.Star = System.Math.Min(offer.Star + 1, MaxStar);
+                reply.TaskMsg = offer;
+            }
+        }
+
+        private const int MaxStar = 5;
+
+        /// <summary>
         /// Handing in a daily task held: it goes, and the next of the daily chain is offered.
         /// </summary>
         private static void SubmitDaily(PlayerState state, int taskId, obretix_wwS_SUBMIT_DAILY_TASK reply)

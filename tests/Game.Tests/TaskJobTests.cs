@@ -85,6 +85,18 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void RefreshingADailyStarShowsTheOfferInTheTaskPanel()
+        {
+            using (var s = new GameSession("star"))
+            {
+                s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
+                CServicesTask.SendRefreshTaskStar(500001);
+                s.RunUntil(() => GUIManager.TaskPanel.gameObject.activeSelf);
+                Assert.Contains("UI Root/Camera/TaskPanel/Table/Template(Clone): label \"[日常] 2★\"", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void TheTenthDailyOfTheDayLeavesTheNextUntaken()
         {
             using (var s = new GameSession("daily3"))
