@@ -45,6 +45,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ProgressFromTheServerMarksTheMainTaskReady()
+        {
+            using (var s = new GameSession("progress"))
+            {
+                s.Server.SendToView(new Com.Message.obretix_wwS_SYN_PLAYER_TASK_TRACK { Type = MissionData.MAIN_TASK, PlayerTaskID = 1, SubmitState = 1, CurrentTrack = "" });
+                s.RunUntil(() => PadDataManager._missionData.mPlayerTask[0].SubmitState == 1);
+                Assert.True(GUIManager.MainGUIPanel.mainLine.activeSelf);
+            }
+        }
+
+        [Fact]
         public void SubmittingATaskGivesTheNext()
         {
             using (var s = new GameSession("submit"))
