@@ -17,6 +17,12 @@ namespace Game.Tests
             return string.Join("\n", GUIManager.MainGUIPanel._taskTable.GetComponentsInChildren<missionTemplate>().Select(line => line.desc.text));
         }
 
+        static bool InView<T>(System.Collections.Generic.Dictionary<string, T> controllers, string fighterId) where T : Object
+        {
+            T controller;
+            return controllers.TryGetValue(fighterId, out controller) && controller != null;
+        }
+
         static bool HoldsDaily(int taskId)
         {
             return PadDataManager._missionData.mDailyTask.Any(t => t.TaskID == taskId);
@@ -143,6 +149,8 @@ namespace Game.Tests
                 Pad_MainGUI hud = GUIManager.MainGUIPanel;
                 s.RunUntil(() => hud.LoadObj.activeSelf && hud.LoadSprite.fillAmount > 0.5f);
                 s.RunUntil(() => GameObject.Find("map_1002") != null);
+                // The load's last step (its progress timer goes) runs the frames after the scene is in.
+                s.Frames(3);
                 Assert.Null(GameObject.Find("map_1001"));
                 Assert.Equal(1002, MapManager.Instance.currentId);
                 Assert.False(hud.LoadObj.activeSelf);
@@ -159,6 +167,7 @@ namespace Game.Tests
                 s.Frames(10);
                 CServicesMap.Transfer(1002, 1);
                 s.RunUntil(() => GameObject.Find("map_1002") != null);
+                s.Frames(3);
             }
         }
 
@@ -168,9 +177,8 @@ namespace Game.Tests
             using (var s = new GameSession("view"))
             {
                 CServicesMap.SendReqAroundData();
-                s.RunUntil(() => RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
-                Assert.True(MonsterManager.Instance.MonsterControllers.ContainsKey("m30001"));
-                Assert.NotNull(GameObject.Find("player_p20001"));
+                // The managers outlive a game (plain singletons): only a controller alive in this one counts.
+                s.RunUntil(() => InView(RemotePlayerManager.Instance.RemotePlayerControllers, "p20001") && InView(MonsterManager.Instance.MonsterControllers, "m30001"));
                 s.Server.SendToView(new Com.Message.obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "p20001" });
                 s.RunUntil(() => !RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
                 Assert.False(RemotePlayerManager.Instance.PlayerMsgs.ContainsKey("p20001"));
