@@ -110,6 +110,21 @@ namespace GameServer
             },
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
+            // bag: tidying puts the items in item-id order in slots 0, 1, 2...; opening cells widens the bag.
+            [typeof(obretix_wwC_TIDY_BACKPACK)] = (state, request, reply) =>
+            {
+                state.bag = state.bag.OrderBy(item => item.ItemID).ToList();
+                for (int i = 0; i < state.bag.Count; i++)
+                {
+                    state.bag[i].ItemIndex = i;
+                }
+                state.bag.ForEach(((obretix_wwS_TIDY_BACKPACK)reply).BackPackList.Add);
+            },
+            [typeof(obretix_wwC_OPEN_BACKPACK_GRID)] = (state, request, reply) =>
+            {
+                state.backpackSize += Math.Max(((obretix_wwC_OPEN_BACKPACK_GRID)request).OpenNum, 1);
+                ((obretix_wwS_OPEN_BACKPACK_GRID)reply).BackpackSize = state.backpackSize;
+            },
             // tasks (Tasks.cs): the task chain, the daily chain, the activity points
             [typeof(obretix_wwC_SUBMIT_TASK)] = (state, request, reply) => SubmitTask(state, ((obretix_wwC_SUBMIT_TASK)request).TaskID, (obretix_wwS_SUBMIT_TASK)reply),
             [typeof(obretix_wwC_ACCEPT_DAILY_TASK)] = (state, request, reply) => AcceptDaily(state, ((obretix_wwC_ACCEPT_DAILY_TASK)request).TaskID, (obretix_wwS_ACCEPT_DAILY_TASK)reply),
