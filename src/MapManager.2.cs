@@ -86,6 +86,10 @@ public partial class MapManager
         yield return StartCoroutine(terrain.LoadMap(mapId));
         StartCoroutine(terrain.AddSceneDynamicPaticle(mapId));
         terrain.MapChangeInitPanel();
+        // The map is in: the loading screen reaches its last step and goes (sounds play again),
+        // and what is in view may arrive.
+        SystemManager.IsChangingMap = false;
+        SystemManager.Loading.UpadteStep(30, 30, false);
         // The first map after a login: the holders build their lists from the login data.
         if (!SystemManager.instance.IsGameDataInit)
         {

@@ -153,6 +153,7 @@ namespace Game.Tests
                 s.Frames(3);
                 Assert.Null(GameObject.Find("map_1001"));
                 Assert.Equal(1002, MapManager.Instance.currentId);
+                Assert.False(SystemManager.Loading.IsLoading);
                 Assert.False(hud.LoadObj.activeSelf);
             }
         }
