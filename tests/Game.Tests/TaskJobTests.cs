@@ -173,6 +173,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnInstanceNpcsStateFromTheServerIsKept()
+        {
+            using (var s = new GameSession("npc"))
+            {
+                Com.Message.obretix_wwS_INSTANCE_NPC_STATE msg = new Com.Message.obretix_wwS_INSTANCE_NPC_STATE();
+                msg.NpcStateList.Add(new Com.Message.NPCState { NpcID = 10001, State = 2 });
+                s.Server.SendToView(msg);
+                s.RunUntil(() => NpcManager.Instance.NpcStates.ContainsKey(10001));
+                Assert.Equal(2, NpcManager.Instance.NpcStates[10001]);
+            }
+        }
+
+        [Fact]
         public void OthersEnterAndLeaveTheView()
         {
             using (var s = new GameSession("view"))
