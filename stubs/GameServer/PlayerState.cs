@@ -31,6 +31,10 @@ namespace GameServer
             /// 0 without a team; a team the player creates takes the player's id and has it as leader.
             /// </summary>
             public int teamId;
+            /// <summary>
+            /// The team's other members.
+            /// </summary>
+            public List<obretix_wwBasePlayerMsg> mates = new List<obretix_wwBasePlayerMsg>();
         }
 
         /// <summary>
@@ -80,13 +84,19 @@ namespace GameServer
                     obretix_wwS_REQ_TEAM_DATA team = (obretix_wwS_REQ_TEAM_DATA)reply;
                     team.FighterID = state.playerId.ToString();
                     team.PlayerMsg.Add(new obretix_wwTeamPlayerMsg { TeamID = state.teamId, FighterID = state.playerId.ToString() });
+                    state.mates.ForEach(mate => team.PlayerMsg.Add(TeamPlayer(state.teamId, mate)));
                 }
             },
-            [typeof(obretix_wwC_LEAVE_TEAM)] = (state, request, reply) => state.teamId = 0,
+            [typeof(obretix_wwC_LEAVE_TEAM)] = (state, request, reply) =>
+            {
+                state.teamId = 0;
+                state.mates.Clear();
+            },
             [typeof(obretix_wwC_DISBAND_TEAM)] = (state, request, reply) =>
             {
                 ((obretix_wwS_DISBAND_TEAM)reply).Succ = state.teamId != 0 ? 1 : 0;
                 state.teamId = 0;
+                state.mates.Clear();
             },
             [typeof(obretix_wwC_GET_INBOX_PAGE_LIST)] = (state, request, reply) =>
             {
@@ -94,19 +104,18 @@ namespace GameServer
                 page.InboxPageList.AddRange(state.mails);
                 page.InboxMailNum = state.mails.Count;
             },
-            [typeof(obretix_wwC_READ_INBOX_MAIL)] = (state, request, reply) =>
-            {
-                int id = ((obretix_wwC_READ_INBOX_MAIL)request).MailInboxID;
-                obretix_wwMailInboxMsg mail = state.mails.Find(m => m.MailInboxID == id);
-                if (mail != null && mail.State == 0)
-                {
-                    mail.State = MailRead;
-                }
-            },
             [typeof(obretix_wwC_DELETE_MAIL_BY_IDS)] = (state, request, reply) =>
             {
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
+            },
+            // social: the leader accepts the other player's application (Social.cs).
+            [typeof(obretix_wwC_AGREE_APPLY_TEAM)] = (state, request, reply) =>
+            {
+                if (state.teamId != 0 && ((obretix_wwC_AGREE_APPLY_TEAM)request).ApplyPlayerID == Other.PlayerID && !state.mates.Contains(Other))
+                {
+                    state.mates.Add(Other);
+                }
             },
         };
 

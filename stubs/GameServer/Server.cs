@@ -41,6 +41,7 @@ namespace GameServer
         {
             _port = port;
             AddLoginRequests();
+            AddSocialRequests();
         }
 
         public int Port

@@ -1,0 +1,130 @@
+// Stand-in for the game's server: social requests whose answer is more than the generic reply (team mates, mail reading and attachments, friends and private chat, ranking rows).
+using System;
+using System.Collections;
+using System.Reflection;
+using Com.Message;
+using Google.Protobuf;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// The one other player the stand-in knows: the player can invite, befriend, find and talk to it.
+        /// </summary>
+        private static readonly obretix_wwBasePlayerMsg Other = new obretix_wwBasePlayerMsg { PlayerID = 90001, Name = "Mate", Level = 10, Career = 2, Gender = 1, Camp = 1 };
+
+        private void AddSocialRequests()
+        {
+            // An invited player accepts at once and joins the player's team.
+            _requests[5213] = (client, data) =>
+            {
+                PlayerState state = State(client.role.PlayerID);
+                if (state.teamId != 0 && obretix_wwC_INVITE_JOIN_TEAM.Parser.ParseFrom(data).InviteePlayerID == Other.PlayerID && !state.mates.Contains(Other))
+                {
+                    state.mates.Add(Other);
+                    Send(client, new obretix_wwS_SOME_BODY_JOIN_MY_TEAM { PlayerMsg = TeamPlayer(state.teamId, Other) });
+                }
+            };
+            _requests[8301] = (client, data) => UpdateMail(client, obretix_wwC_READ_INBOX_MAIL.Parser.ParseFrom(data).MailInboxID, false);
+            _requests[8304] = (client, data) =>
+            {
+                foreach (int id in obretix_wwC_RECEIVE_ATTACHMENT_BY_IDS.Parser.ParseFrom(data).MailInboxIDs)
+                {
+                    UpdateMail(client, id, true);
+                }
+            };
+            // Adding by name and searching find the other player by its exact name.
+            _requests[8704] = (client, data) =>
+            {
+                if (obretix_wwjjdg_wwC_RELATION_ADD_FRIEND.Parser.ParseFrom(data).Name == Other.Name)
+                {
+                    obretix_wwS_RELATION_SYN_ADD add = new obretix_wwS_RELATION_SYN_ADD();
+                    add.PlayerRelationList.Add(new obretix_wwPlayerRelationMsg { PlayerMsg = Other, Type = 1, Online = 1, Gender = Other.Gender });
+                    Send(client, add);
+                }
+            };
+            _requests[8714] = (client, data) =>
+            {
+                obretix_wwS_RELATION_FRIEND_SEARCH found = new obretix_wwS_RELATION_FRIEND_SEARCH();
+                if (obretix_wwC_RELATION_FRIEND_SEARCH.Parser.ParseFrom(data).PlayerName == Other.Name)
+                {
+                    found.PlayerMsg.Add(Other);
+                    found.Type.Add(0);
+                }
+                Send(client, found);
+            };
+            // A private line comes back to its sender as delivered.
+            _requests[8712] = (client, data) =>
+            {
+                obretix_wwC_RELATION_CHAT chat = obretix_wwC_RELATION_CHAT.Parser.ParseFrom(data);
+                Send(client, new obretix_wwS_RELATION_CHAT { Content = chat.Content, SendPlayerID = client.role.PlayerID, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, PlayerMsg = Other, Online = 1 });
+            };
+            // Each ranking lists the player alone, first.
+            for (int id = 4301; id <= 4321; id += 2)
+            {
+                Type[] pair = _pairs[id];
+                _requests[id] = (client, data) => Rank(client, pair[0], pair[1], data);
+            }
+        }
+
+        private static obretix_wwTeamPlayerMsg TeamPlayer(int teamId, obretix_wwBasePlayerMsg player)
+        {
+            return new obretix_wwTeamPlayerMsg { TeamID = teamId, FighterID = player.PlayerID.ToString(), obretix_wwBasePlayerMsg = player };
+        }
+
+        /// <summary>
+        /// Reading marks an unread mail read; claiming empties its attachment and marks it 1.
+        /// </summary>
+        private void UpdateMail(Client client, int id, bool claim)
+        {
+            obretix_wwMailInboxMsg mail = State(client.role.PlayerID).mails.Find(m => m.MailInboxID == id);
+            if (mail == null)
+            {
+                return;
+            }
+            if (claim)
+            {
+                mail.Attachment = string.Empty;
+                mail.State = 1;
+            }
+            else if (mail.State == 0)
+            {
+                mail.State = MailRead;
+            }
+            obretix_wwS_SYN_INBOX_UPDATE update = new obretix_wwS_SYN_INBOX_UPDATE();
+            update.UpdaeMsgList.Add(new obretix_wwMailInboxUpdateMsg { MailInboxID = id, State = mail.State, RemainDay = mail.RemainDay, Attachment = mail.Attachment });
+            Send(client, update);
+        }
+
+        private void Rank(Client client, Type requestType, Type replyType, byte[] data)
+        {
+            IMessage request = (IMessage)Activator.CreateInstance(requestType);
+            request.MergeFrom(data);
+            IMessage reply = (IMessage)Activator.CreateInstance(replyType);
+            Copy(request, reply);
+            IList rows = (IList)replyType.GetProperty("RankList").GetValue(reply);
+            IMessage row = (IMessage)Activator.CreateInstance(ItemType(rows));
+            Copy(client.role, row);
+            foreach (PropertyInfo part in row.GetType().GetProperties())
+            {
+                if (typeof(IMessage).IsAssignableFrom(part.PropertyType) && part.CanWrite)
+                {
+                    IMessage value = (IMessage)Activator.CreateInstance(part.PropertyType);
+                    Copy(client.role, value);
+                    // A rank row's base names the player PlayerName.
+                    PropertyInfo name = part.PropertyType.GetProperty("PlayerName");
+                    if (name != null)
+                    {
+                        name.SetValue(value, client.role.Name);
+                    }
+                    part.SetValue(row, value);
+                }
+            }
+            rows.Add(row);
+            PropertyInfo num = replyType.GetProperty("RankNum");
+            num.SetValue(reply, 1);
+            Send(client, reply);
+        }
+    }
+}

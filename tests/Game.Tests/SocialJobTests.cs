@@ -1,0 +1,155 @@
+using System.Linq;
+using Com.Message;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// Team, friends, chat, mail, guild and rankings, each job through the game's own senders,
+    /// handlers and holders against the server stand-in, from a player on the main HUD.
+    /// </summary>
+    public class SocialJobTests
+    {
+        /// <summary>
+        /// The server stand-in's other player.
+        /// </summary>
+        private const int Mate = 90001;
+
+        /// <summary>
+        /// The friend senders' class is internal to the game: its buttons' calls, by name.
+        /// </summary>
+        private static void Relation(string sender, params object[] args)
+        {
+            typeof(Pad_SocialData).Assembly.GetType("CServicesRelation").GetMethod(sender).Invoke(null, args);
+        }
+
+        private static int ShownRows(Transform list)
+        {
+            return Enumerable.Range(0, list.childCount).Count(i => list.GetChild(i).gameObject.activeSelf);
+        }
+
+        [Fact]
+        public void ATeamIsCreatedJoinedAndLeftWithTheHudListFollowing()
+        {
+            using (var s = new GameSession("team1"))
+            {
+                Pad_TeamData team = PadDataManager._teamData;
+                Pad_MainGUI hud = GUIManager.MainGUIPanel;
+                CServicesTeam.SendCreateTeam();
+                s.RunUntil(() => team.ListTeamdata.Count == 1);
+                Assert.True(team.IsLeader);
+                Assert.True(hud.hasTeam.activeSelf);
+                Assert.Equal(1, ShownRows(hud.hasTeamList));
+
+                CServicesTeam.SendInviteJoinTeam(Mate);
+                s.RunUntil(() => team.ListTeamdata.Count == 2);
+                Assert.Equal("Mate", team.ListTeamdata[1].name);
+                Assert.Equal(2, ShownRows(hud.hasTeamList));
+
+                CServicesTeam.SendLeaveTeam();
+                s.RunUntil(() => !team.SelfHasTeam);
+                Assert.Empty(team.ListTeamdata);
+                Assert.True(hud.noTeam.activeSelf);
+                Assert.Equal(0, ShownRows(hud.hasTeamList));
+            }
+        }
+
+        [Fact]
+        public void ALeaderAcceptsAnApplicantAndDisbandsTheTeam()
+        {
+            using (var s = new GameSession("team2"))
+            {
+                Pad_TeamData team = PadDataManager._teamData;
+                CServicesTeam.SendCreateTeam();
+                s.RunUntil(() => team.IsLeader);
+                CServicesTeam.SendAgreeApplyTeam(Mate);
+                s.RunUntil(() => team.ListTeamdata.Count == 2);
+
+                CServicesTeam.SendDisbandTeam(team.TeamId);
+                s.RunUntil(() => !team.SelfHasTeam);
+                Assert.Equal(0, ShownRows(GUIManager.MainGUIPanel.hasTeamList));
+            }
+        }
+
+        [Fact]
+        public void MailsPageInAreReadClaimedAndDeleted()
+        {
+            using (var s = new GameSession("mail1"))
+            {
+                MailData mail = GameDataManager.mailData;
+                mail.setCurInboxPage(1);
+                CServicesMail.SendGetInboxPageList(1);
+                s.RunUntil(() => mail.mailInbox_List.Count == 2);
+                Assert.True(mail.HaveUnreceive());
+                Assert.False(mail.CheckAllMailIsRed());
+
+                CServicesMail.SendReadInboxMail(1);
+                s.RunUntil(() => mail.mailState[1] != 0);
+                mail.GetMailAttachment(2);
+                s.RunUntil(() => !mail.HaveUnreceive());
+                Assert.Equal(1, mail.GetMailById(2).State);
+                Assert.True(mail.CheckAllMailIsRed());
+
+                CServicesMail.SendDeleteMailByIds(1);
+                s.RunUntil(() => mail.mailInbox_List.Count == 1);
+                Assert.Null(mail.GetMailById(1));
+            }
+        }
+
+        [Fact]
+        public void EachRankingListLoadsItsRows()
+        {
+            using (var s = new GameSession("rank1"))
+            {
+                RankData rank = GameDataManager.rankData;
+                CServicesRank.SendGetBattleValueRank(0, 1);
+                CServicesRank.SendGetPlayerLevelRank(0, 1);
+                CServicesRank.SendGetJctRank(0, 1);
+                CServicesRank.SendGetRealmRank(0, 1);
+                CServicesRank.SendGetFashionRank(0, 1);
+                CServicesRank.SendGetMarryRank(0, 1);
+                CServicesRank.SendGetEquipRank(0, 1);
+                CServicesRank.SendGetClanRank(1);
+                CServicesRank.SendGetHuoBanRank(1);
+                CServicesRank.SendGetUpgradeRank(1);
+                s.RunUntil(() => rank.upgradeRank != null);
+                Assert.Equal("Hero", rank.battleRank.RankList.Single().BaseMsg.PlayerName);
+                Assert.Single(rank.levelRank.RankList);
+                Assert.Single(rank.nineRank.RankList);
+                Assert.Single(rank.wuXunRank.RankList);
+                Assert.Single(rank.fashionRank.RankList);
+                Assert.Single(rank.marryRank.RankList);
+                Assert.Single(rank.equipRank.RankList);
+                Assert.Single(rank.clanRank.RankList);
+                Assert.Single(rank.huoBanRank.RankList);
+                Assert.Single(rank.upgradeRank.RankList);
+            }
+        }
+
+        [Fact]
+        public void AFriendIsFoundAddedTalkedToAndDeleted()
+        {
+            using (var s = new GameSession("friend1"))
+            {
+                Pad_SocialData social = PadDataManager._socialData;
+                Relation("SendRelationSearchFriend", "Mate");
+                s.RunUntil(() => social.SearchMsg.Count == 1);
+                Assert.Equal((uint)Mate, social.SearchMsg[0].fcid);
+
+                Relation("SendRelationAddFriend", "Mate");
+                s.RunUntil(() => social.CheckIsFriend(Mate));
+
+                social.SendTalkMsg("hello", Mate);
+                string key = PlayerManager.characterInfo.cid + "_" + Mate;
+                s.RunUntil(() => social.GetChatData(key).talkList.Count == 1);
+                Assert.Equal("hello", social.GetChatData(key).talkList[0].content);
+                Assert.True(social.GetChatData(key).talkList[0].isMyTalk);
+                social.DeleteChatData(key);
+
+                social.rmv_buddy(Mate, 1);
+                s.RunUntil(() => !social.CheckIsFriend(Mate));
+            }
+        }
+    }
+}
