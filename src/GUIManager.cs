@@ -170,6 +170,10 @@ public class GUIManager : MonoBehaviour
                         // The title bar (money, sweep items) is part of the main HUD.
                         Instance.titleShow = go.GetComponentInChildren<TitleShow>(true);
                     }
+                    // The guild pad and the chat room stay loaded (hidden) with the HUD: ShowPad_Clan,
+                    // the guild handlers and the chat senders use them without loading them.
+                    ClanPanel = uiCamera.transform.LoadPrefeb<ClanPanel>("ClanPanel");
+                    chattingroomPanel = uiCamera.transform.LoadPrefeb<ChatRoom>("ChatRoom");
                 }
 
                 if (MainGUIPanel != null)

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: social requests whose answer is more than the generic reply (team mates, mail reading and attachments, friends and private chat, ranking rows).
+// Stand-in for the game's server: social requests whose answer is more than the generic reply (team mates, mail reading and attachments, friends and private chat, chat lines, ranking rows; guilds in Guild.cs).
 using System;
 using System.Collections;
 using System.Reflection;
@@ -16,6 +16,7 @@ namespace GameServer
 
         private void AddSocialRequests()
         {
+            AddGuildRequests();
             // An invited player accepts at once and joins the player's team.
             _requests[5213] = (client, data) =>
             {
@@ -59,6 +60,12 @@ namespace GameServer
             {
                 obretix_wwC_RELATION_CHAT chat = obretix_wwC_RELATION_CHAT.Parser.ParseFrom(data);
                 Send(client, new obretix_wwS_RELATION_CHAT { Content = chat.Content, SendPlayerID = client.role.PlayerID, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, PlayerMsg = Other, Online = 1 });
+            };
+            // A chat line goes out with its sender's id and name.
+            _requests[7001] = (client, data) =>
+            {
+                obretix_wwC_SEND_CHAT chat = obretix_wwC_SEND_CHAT.Parser.ParseFrom(data);
+                Send(client, new obretix_wwS_SEND_CHAT { ChatType = chat.ChatType, Content = chat.Content, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, SendPlayerID = client.role.PlayerID, PlayerName = client.role.Name, PlayerLevel = client.role.Level });
             };
             // Each ranking lists the player alone, first.
             for (int id = 4301; id <= 4321; id += 2)

@@ -151,5 +151,127 @@ namespace Game.Tests
                 s.RunUntil(() => !social.CheckIsFriend(Mate));
             }
         }
+
+        [Fact]
+        public void AWorldChatLineShowsFilteredInTheChatRoomAndOnTheHud()
+        {
+            using (var s = new GameSession("chat1"))
+            {
+                ChatRoom room = GUIManager.chattingroomPanel;
+                room.SendChatMessage(1, "hello shit");
+                s.RunUntil(() => room.Messages.Count == 1);
+                Assert.Equal("hello ****", room.Messages[0].Content);
+                Assert.Equal("Hero", room.Messages[0].Name);
+                Assert.True(GUIManager.MainGUIPanel.talkList.activeSelf);
+                Assert.Contains("hello ****", GUIManager.MainGUIPanel._talkTable.GetComponentsInChildren<RichText>().Single().text);
+            }
+        }
+
+        [Fact]
+        public void AnEmptyChatLineIsNotSent()
+        {
+            using (var s = new GameSession("chat2"))
+            {
+                ChatRoom room = GUIManager.chattingroomPanel;
+                room.SendChatMessage(1, "  ");
+                room.SendChatMessage(1, "next");
+                s.RunUntil(() => room.Messages.Count > 0);
+                Assert.Equal("next", room.Messages.Single().Content);
+            }
+        }
+
+        [Fact]
+        public void AGuildIsCreatedWithItsInfoAndMembers()
+        {
+            using (var s = new GameSession("guild1"))
+            {
+                ClanData clan = GameDataManager.clanData;
+                CServicesGuild.SendGuildCreate("Knights", "Welcome");
+                s.RunUntil(() => clan.myGuild != null && clan.myGuild.GuildName == "Knights");
+                Assert.True(clan.hasClan);
+                Assert.Equal("Welcome", clan.myGuildBaseInfo.notice);
+                Assert.Equal("Hero", clan.myGuildPlayers.Single().PlayerName);
+                Assert.Equal((int)EM_ServicesGuildJob.SGR_greatPresident, clan.selfInfo.position);
+            }
+        }
+
+        [Fact]
+        public void AGuildIsJoinedFromTheGuildList()
+        {
+            using (var s = new GameSession("guild2"))
+            {
+                ClanData clan = GameDataManager.clanData;
+                var before = clan.guildList;
+                CServicesGuild.SendGuildGetGuildList(1, 0);
+                s.RunUntil(() => clan.guildList != before);
+                CServicesGuild.SendGuildJoin(clan.guildList[0].GuildID);
+                s.RunUntil(() => clan.myGuild != null && clan.myGuild.GuildName == clan.guildList[0].GuildName);
+                Assert.Equal(2, clan.myGuildPlayers.Count);
+                Assert.Equal((int)EM_ServicesGuildJob.SGR_guildMem, clan.selfInfo.position);
+            }
+        }
+
+        [Fact]
+        public void AGuildLeaderDonatesSetsTheNoticeAcceptsAnApplicantAndPromotesIt()
+        {
+            using (var s = new GameSession("guild3"))
+            {
+                ClanData clan = GameDataManager.clanData;
+                CServicesGuild.SendGuildCreate("Keepers", "");
+                s.RunUntil(() => clan.myGuild != null && clan.myGuild.GuildName == "Keepers");
+
+                CServicesGuild.SendGuildDonate(1, 10);
+                s.RunUntil(() => clan.selfInfo.currentContribution == 10);
+                Assert.Equal(10, clan.guildBaseDate.wealth);
+
+                CServicesGuild.SendGuildUpdateNotice("Meet at dusk");
+                s.RunUntil(() => clan.myGuildBaseInfo.notice == "Meet at dusk");
+
+                CServicesGuild.SendGuildGetAppList(1);
+                s.RunUntil(() => clan.applyList.Count == 1);
+                CServicesGuild.SendGuildGetAppList(Mate, 1);
+                s.RunUntil(() => clan.myGuildPlayers.Count == 2);
+                Assert.Empty(clan.applyList);
+
+                CServicesGuild.SendGuildChangePosition(Mate, (int)EM_ServicesGuildJob.SGR_viceChairman);
+                s.RunUntil(() => clan.myGuildPlayers.Find(m => m.PlayerID == Mate).Position == (int)EM_ServicesGuildJob.SGR_viceChairman);
+            }
+        }
+
+        [Fact]
+        public void GuildTasksAreListedAndAcceptedAndAGuildSkillIsRaised()
+        {
+            using (var s = new GameSession("guild4"))
+            {
+                ClanData clan = GameDataManager.clanData;
+                CServicesGuild.SendGuildCreate("Seekers", "");
+                s.RunUntil(() => clan.myGuild != null && clan.myGuild.GuildName == "Seekers");
+
+                CServicesGuild.SendGuildTaskGetList();
+                s.RunUntil(() => clan.taskList.Count == 1);
+                CServicesGuild.SendGuildTaskAccept(clan.taskList[0].PlayerTaskID);
+                s.RunUntil(() => clan.taskList[0].State == 1);
+
+                CServicesGuild.SendGuildSkill();
+                s.RunUntil(() => clan.skillInfo.Count == 1);
+                CServicesGuild.SendGuildSkillUplevel(clan.skillInfo[0].Key);
+                s.RunUntil(() => clan.skillInfo[0].Value == 1);
+            }
+        }
+
+        [Fact]
+        public void AGuildWithAnEmptyNameIsNotMade()
+        {
+            using (var s = new GameSession("guild5"))
+            {
+                ClanData clan = GameDataManager.clanData;
+                var before = clan.guildList;
+                CServicesGuild.SendGuildCreate("", "");
+                CServicesGuild.SendGuildGetGuildList(1, 0);
+                s.RunUntil(() => clan.guildList != before);
+                Assert.False(clan.hasClan);
+                Assert.DoesNotContain(clan.guildList, g => g.GuildName == "");
+            }
+        }
     }
 }

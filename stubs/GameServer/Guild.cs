@@ -1,0 +1,242 @@
+// Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, notice, donations, skills, guild tasks).
+using System.Collections.Generic;
+using Com.Message;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        private class GuildState
+        {
+            public obretix_wwGuildMsg guild;
+            public List<obretix_wwGuildPlayerMsg> members = new List<obretix_wwGuildPlayerMsg>();
+            public List<obretix_wwGuildPlayerAppInvMsg> applicants = new List<obretix_wwGuildPlayerAppInvMsg>();
+            /// <summary>
+            /// Guild skill type -> level.
+            /// </summary>
+            public List<obretix_wwIntIntMapMsg> skills = new List<obretix_wwIntIntMapMsg> { new obretix_wwIntIntMapMsg { Key = 1, Value = 0 } };
+        }
+
+        /// <summary>
+        /// Positions as EM_ServicesGuildJob numbers them: 1 the chairman, 5 a plain member.
+        /// </summary>
+        private const int Chairman = 1;
+        private const int GuildMember = 5;
+
+        /// <summary>
+        /// A DEAL_APP flag of 1 takes the applicant in; others (2: clear) turn it away.
+        /// </summary>
+        private const int AcceptApplicant = 1;
+
+        /// <summary>
+        /// The guild the other player leads, which anyone may join; guilds players create follow.
+        /// </summary>
+        private readonly List<GuildState> _guilds = new List<GuildState>
+        {
+            new GuildState
+            {
+                guild = new obretix_wwGuildMsg { GuildID = 1, GuildName = "Elders", Level = 1, PopulationMax = 50, AutoAgree = 1, ChairmanID = Other.PlayerID, ChairmanName = Other.Name, Camp = Other.Camp },
+                members = { new obretix_wwGuildPlayerMsg { GuildID = 1, PlayerID = Other.PlayerID, PlayerName = Other.Name, PlayerLevel = Other.Level, Career = Other.Career, Position = Chairman } },
+            },
+        };
+
+        /// <summary>
+        /// Each player's guild tasks, given at the first list request.
+        /// </summary>
+        private readonly Dictionary<int, List<obretix_wwGuildTaskMsg>> _guildTasks = new Dictionary<int, List<obretix_wwGuildTaskMsg>>();
+
+        private void AddGuildRequests()
+        {
+            _requests[8101] = (client, data) =>
+            {
+                obretix_wwS_GUILD_GET_INFO info = new obretix_wwS_GUILD_GET_INFO();
+                GuildState g = GuildOf(client);
+                if (g != null)
+                {
+                    info.Guild = g.guild;
+                    info.GuildPlayerList.AddRange(g.members);
+                    info.PlayerMsg = g.members.Find(m => m.PlayerID == client.role.PlayerID);
+                    info.Size = g.members.Count;
+                }
+                Send(client, info);
+            };
+            _requests[8103] = (client, data) =>
+            {
+                obretix_wwS_GUILD_GET_GUILD_LIST list = new obretix_wwS_GUILD_GET_GUILD_LIST();
+                _guilds.ForEach(g => list.GuildList.Add(g.guild));
+                list.Size = _guilds.Count;
+                Send(client, list);
+            };
+            // A name that is empty, blank or taken makes no guild (guild id 0).
+            _requests[8105] = (client, data) =>
+            {
+                obretix_wwC_GUILD_CREATE create = obretix_wwC_GUILD_CREATE.Parser.ParseFrom(data);
+                obretix_wwS_GUILD_CREATE made = new obretix_wwS_GUILD_CREATE { GuildNotice = create.GuildNotice };
+                string name = create.GuildName.Trim();
+                if (name.Length > 0 && GuildOf(client) == null && !_guilds.Exists(g => g.guild.GuildName == name))
+                {
+                    GuildState g = new GuildState();
+                    g.guild = new obretix_wwGuildMsg { GuildID = _guilds.Count + 1, GuildName = name, GuildNotice = create.GuildNotice, Level = 1, PopulationMax = 50, ChairmanID = client.role.PlayerID, ChairmanName = client.role.Name };
+                    // The other player asks to join every new guild.
+                    g.applicants.Add(new obretix_wwGuildPlayerAppInvMsg { PlayerID = Other.PlayerID, PlayerName = Other.Name, PlayerLevel = Other.Level, Career = Other.Career });
+                    _guilds.Add(g);
+                    AddMember(g, client.role.PlayerID, client.role.Name, Chairman);
+                    made.GuildID = g.guild.GuildID;
+                    made.Flag = 1;
+                }
+                Send(client, made);
+            };
+            _requests[8107] = (client, data) =>
+            {
+                int id = obretix_wwC_GUILD_JOIN.Parser.ParseFrom(data).GuildID;
+                GuildState g = _guilds.Find(x => x.guild.GuildID == id);
+                obretix_wwS_GUILD_JOIN joined = new obretix_wwS_GUILD_JOIN();
+                if (g != null && GuildOf(client) == null)
+                {
+                    AddMember(g, client.role.PlayerID, client.role.Name, GuildMember);
+                    joined.GuildID = id;
+                    joined.Flag = 1;
+                }
+                Send(client, joined);
+            };
+            _requests[8109] = (client, data) =>
+            {
+                obretix_wwS_GUILD_GET_MEMEBER_LIST list = new obretix_wwS_GUILD_GET_MEMEBER_LIST();
+                GuildState g = GuildOf(client);
+                if (g != null)
+                {
+                    list.GuildPlayerList.AddRange(g.members);
+                    list.Size = g.members.Count;
+                }
+                Send(client, list);
+            };
+            _requests[8113] = (client, data) =>
+            {
+                obretix_wwS_GUILD_GET_APP_LIST list = new obretix_wwS_GUILD_GET_APP_LIST();
+                GuildState g = GuildOf(client);
+                if (g != null)
+                {
+                    list.AppInvMsgList.AddRange(g.applicants);
+                    list.Size = g.applicants.Count;
+                }
+                Send(client, list);
+            };
+            _requests[8111] = (client, data) =>
+            {
+                obretix_wwC_GUILD_DEAL_APP deal = obretix_wwC_GUILD_DEAL_APP.Parser.ParseFrom(data);
+                GuildState g = GuildOf(client);
+                obretix_wwGuildPlayerAppInvMsg applicant = g == null ? null : g.applicants.Find(a => a.PlayerID == deal.PlayerID);
+                if (applicant != null)
+                {
+                    g.applicants.Remove(applicant);
+                    if (deal.Flag == AcceptApplicant)
+                    {
+                        AddMember(g, applicant.PlayerID, applicant.PlayerName, GuildMember);
+                    }
+                }
+                Send(client, new obretix_wwS_GUILD_DEAL_APP { PlayerID = deal.PlayerID, Flag = deal.Flag, Rlt = applicant != null ? 1 : 0 });
+            };
+            _requests[8116] = (client, data) =>
+            {
+                obretix_wwC_GUILD_CHANGE_POSITION change = obretix_wwC_GUILD_CHANGE_POSITION.Parser.ParseFrom(data);
+                GuildState g = GuildOf(client);
+                obretix_wwGuildPlayerMsg member = g == null ? null : g.members.Find(m => m.PlayerID == change.PlayerID);
+                if (member != null)
+                {
+                    member.Position = change.Position;
+                    Send(client, new obretix_wwS_GUILD_CHANGE_POSITION { PlayerID = change.PlayerID, Position = change.Position });
+                }
+            };
+            _requests[8125] = (client, data) =>
+            {
+                string notice = obretix_wwC_GUILD_UPDATE_NOTICE.Parser.ParseFrom(data).Notice;
+                GuildState g = GuildOf(client);
+                if (g != null)
+                {
+                    g.guild.GuildNotice = notice;
+                    Send(client, new obretix_wwS_GUILD_UPDATE_NOTICE { Notice = notice });
+                }
+            };
+            // Each donated unit adds one to the guild's wealth and the donor's contribution.
+            _requests[8131] = (client, data) =>
+            {
+                obretix_wwC_GUILD_DONATE donate = obretix_wwC_GUILD_DONATE.Parser.ParseFrom(data);
+                GuildState g = GuildOf(client);
+                if (g != null && donate.Num > 0)
+                {
+                    obretix_wwGuildPlayerMsg me = g.members.Find(m => m.PlayerID == client.role.PlayerID);
+                    g.guild.GuildWealth += donate.Num;
+                    me.Contribution += donate.Num;
+                    me.TotalContribution += donate.Num;
+                    Send(client, new obretix_wwS_GUILD_DONATE { GuildWealth = g.guild.GuildWealth, Contribution = me.Contribution, TotalContribution = me.TotalContribution, MoneyDonateTimes = donate.Type == 1 ? 1 : 0, DiamondDonateTimes = donate.Type == 15 ? 1 : 0 });
+                }
+            };
+            _requests[8139] = (client, data) =>
+            {
+                obretix_wwS_GUILD_SKILL skill = new obretix_wwS_GUILD_SKILL();
+                GuildState g = GuildOf(client);
+                if (g != null)
+                {
+                    skill.SkillMsg.AddRange(g.skills);
+                }
+                Send(client, skill);
+            };
+            _requests[8141] = (client, data) =>
+            {
+                int type = obretix_wwjjdg_wwC_GUILD_SKILL_UPLEVEL.Parser.ParseFrom(data).Type;
+                GuildState g = GuildOf(client);
+                obretix_wwIntIntMapMsg skill = g == null ? null : g.skills.Find(s => s.Key == type);
+                if (skill != null)
+                {
+                    skill.Value++;
+                    obretix_wwGuildPlayerMsg me = g.members.Find(m => m.PlayerID == client.role.PlayerID);
+                    Send(client, new obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL { Type = type, Level = skill.Value, Contribution = me.Contribution });
+                }
+            };
+            _requests[8151] = (client, data) =>
+            {
+                obretix_wwS_GUILD_TASK_GET_LIST list = new obretix_wwS_GUILD_TASK_GET_LIST();
+                if (GuildOf(client) != null)
+                {
+                    list.TaskList.AddRange(GuildTasks(client));
+                }
+                Send(client, list);
+            };
+            // An accepted task is under way (state 1).
+            _requests[8152] = (client, data) =>
+            {
+                int id = obretix_wwC_GUILD_TASK_ACCEPT.Parser.ParseFrom(data).PlayerTaskID;
+                obretix_wwGuildTaskMsg task = GuildTasks(client).Find(t => t.PlayerTaskID == id);
+                if (task != null && task.State == 0)
+                {
+                    task.State = 1;
+                    obretix_wwjjdg_wwS_SYN_GUILD_TASK_STATE state = new obretix_wwjjdg_wwS_SYN_GUILD_TASK_STATE();
+                    state.TaskStateList.Add(new obretix_wwGuildTaskStateMsg { PlayerTaskID = id, State = 1, TrackInfo = task.TrackInfo });
+                    Send(client, state);
+                }
+            };
+        }
+
+        private GuildState GuildOf(Client client)
+        {
+            return _guilds.Find(g => g.members.Exists(m => m.PlayerID == client.role.PlayerID));
+        }
+
+        private static void AddMember(GuildState g, int playerId, string name, int position)
+        {
+            g.members.Add(new obretix_wwGuildPlayerMsg { GuildID = g.guild.GuildID, PlayerID = playerId, PlayerName = name, Position = position });
+            g.guild.PopulationNum = g.members.Count;
+        }
+
+        private List<obretix_wwGuildTaskMsg> GuildTasks(Client client)
+        {
+            List<obretix_wwGuildTaskMsg> tasks;
+            if (!_guildTasks.TryGetValue(client.role.PlayerID, out tasks))
+            {
+                tasks = new List<obretix_wwGuildTaskMsg> { new obretix_wwGuildTaskMsg { PlayerTaskID = 1, Pos = 1, Star = 1, GuildTaskID = 1, TrackInfo = "0" } };
+                _guildTasks[client.role.PlayerID] = tasks;
+            }
+            return tasks;
+        }
+    }
+}
