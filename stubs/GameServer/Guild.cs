@@ -1,4 +1,4 @@
-// Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, notice, donations, skills, guild tasks).
+// Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, notice, donations, skills, guild tasks, the guild war's entry).
 using System.Collections.Generic;
 using Com.Message;
 
@@ -47,6 +47,7 @@ namespace GameServer
 
         private void AddGuildRequests()
         {
+            _requests[3503] = (client, data) => EnterGuildBattle(client);
             _requests[8101] = (client, data) =>
             {
                 obretix_wwS_GUILD_GET_INFO info = new obretix_wwS_GUILD_GET_INFO();
@@ -215,6 +216,16 @@ namespace GameServer
                     Send(client, state);
                 }
             };
+        }
+
+        /// <summary>
+        /// The guild war runs 30 minutes from a player's entry; the first of its doors is already
+        /// broken when the player arrives (S_GUILD_BATTLE_DOOR_OPEN step 1 follows the entry).
+        /// </summary>
+        private void EnterGuildBattle(Client client)
+        {
+            Send(client, new obretix_wwS_ENTER_GUILD_BATTLE { Step = 1, DoorHp = 1000, DoorMaxHp = 1000, EndTime = Now() + 30 * 60 * 1000 });
+            Send(client, new obretix_wwS_GUILD_BATTLE_DOOR_OPEN { Step = 1 });
         }
 
         private GuildState GuildOf(Client client)

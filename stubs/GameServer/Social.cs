@@ -67,6 +67,18 @@ namespace GameServer
                 obretix_wwC_SEND_CHAT chat = obretix_wwC_SEND_CHAT.Parser.ParseFrom(data);
                 Send(client, new obretix_wwS_SEND_CHAT { ChatType = chat.ChatType, Content = chat.Content, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, SendPlayerID = client.role.PlayerID, PlayerName = client.role.Name, PlayerLevel = client.role.Level });
             };
+            // The camp war runs 30 minutes from entry; the player enters its ranking first, then the
+            // other player (of the other camp) scores and the ranking is sent again.
+            _requests[3432] = (client, data) =>
+            {
+                obretix_wwS_ENTER_CAMP_WAR enter = new obretix_wwS_ENTER_CAMP_WAR { MyRank = 1, EndTime = Now() + 30 * 60 * 1000 };
+                enter.RankMsg.Add(new obretix_wwCampWarPointRankMsg { Rank = 1, Camp = client.role.Camp, PlayerName = client.role.Name });
+                Send(client, enter);
+                obretix_wwS_REFRESH_CAMP_WAR_RANK refresh = new obretix_wwS_REFRESH_CAMP_WAR_RANK { MyRank = 2, Camp1Point = 10 };
+                refresh.RankMsg.Add(new obretix_wwCampWarPointRankMsg { Rank = 1, Camp = 1 - client.role.Camp, PlayerName = Other.Name, Point = 10 });
+                refresh.RankMsg.Add(new obretix_wwCampWarPointRankMsg { Rank = 2, Camp = client.role.Camp, PlayerName = client.role.Name });
+                Send(client, refresh);
+            };
             // Each ranking lists the player alone, first.
             for (int id = 4301; id <= 4321; id += 2)
             {
