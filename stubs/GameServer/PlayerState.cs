@@ -31,6 +31,8 @@ namespace GameServer
             /// 0 without a team; a team the player creates takes the player's id and has it as leader.
             /// </summary>
             public int teamId;
+            // activities
+            public ActivityState activities;
         }
 
         /// <summary>
@@ -108,6 +110,59 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
+            // activities
+            [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_INFO)] = (state, request, reply) =>
+            {
+                obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO info = (obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO)reply;
+                info.Sign = state.activities.signDays;
+                info.Reward = state.activities.signRewards;
+            },
+            [typeof(obretix_wwC_WELFARE_HALL_SIGN)] = (state, request, reply) =>
+            {
+                Sign(state.activities, DateTime.Now.Day);
+                ((obretix_wwS_WELFARE_HALL_SIGN)reply).Sign = state.activities.signDays;
+            },
+            [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)] = (state, request, reply) =>
+            {
+                Sign(state.activities, ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)request).Day);
+                ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH)reply).Sign = state.activities.signDays;
+            },
+            [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE)] = (state, request, reply) =>
+            {
+                int day = ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE)request).Day;
+                state.activities.signRewards |= state.activities.signDays & Bit(day);
+                ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE)reply).Reward = state.activities.signRewards;
+            },
+            [typeof(obretix_wwC_GET_RECEIVED_ONLINE_TIME)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_ONLINE_TIME)reply).RewardID.AddRange(state.activities.onlineRewards),
+            [typeof(obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)] = (state, request, reply) => AddOnce(state.activities.onlineRewards, ((obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)request).RewardID),
+            [typeof(obretix_wwC_GET_RECEIVED_FC_LEVEL)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_FC_LEVEL)reply).RewardID.AddRange(state.activities.levelRewards),
+            [typeof(obretix_wwC_RECEIVE_FC_LEVEL_REWARD)] = (state, request, reply) => AddOnce(state.activities.levelRewards, ((obretix_wwC_RECEIVE_FC_LEVEL_REWARD)request).RewardID),
+            [typeof(obretix_wwC_GET_RECEIVED_DOWNAPP)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_DOWNAPP)reply).RewardID.AddRange(state.activities.downAppRewards),
+            [typeof(obretix_wwC_RECEIVE_DOWNAPP_REWARD)] = (state, request, reply) =>
+            {
+                AddOnce(state.activities.downAppRewards, 1);
+                ((obretix_wwS_RECEIVE_DOWNAPP_REWARD)reply).RewardID = 1;
+            },
+            [typeof(obretix_wwC_DISCOUNT_PACKAGE_INFO)] = (state, request, reply) => ((obretix_wwS_DISCOUNT_PACKAGE_INFO)reply).RewardID.AddRange(state.activities.discountPackages),
+            [typeof(obretix_wwC_DISCOUNT_PACKAGE_BUY)] = (state, request, reply) => AddOnce(state.activities.discountPackages, ((obretix_wwC_DISCOUNT_PACKAGE_BUY)request).RewardID),
+            [typeof(obretix_wwC_ACT_CODE_USE)] = (state, request, reply) => ((obretix_wwS_ACT_CODE_USE)reply).Result = UseCode(state.activities, ((obretix_wwC_ACT_CODE_USE)request).Code),
+            [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) =>
+            {
+                obretix_wwS_ACTIVE_INFO info = (obretix_wwS_ACTIVE_INFO)reply;
+                info.NumList.AddRange(state.activities.pointChests);
+                info.DayNumList.AddRange(state.activities.dayPointChests);
+                info.RewardState.AddRange(state.activities.boxStates);
+            },
+            [typeof(obretix_wwC_ACTIVE_RECEIVE)] = (state, request, reply) => ClaimPoints(state.activities, (obretix_wwC_ACTIVE_RECEIVE)request, (obretix_wwS_ACTIVE_RECEIVE)reply),
+            [typeof(obretix_wwC_ACTIVE_REWARDBOX)] = (state, request, reply) => OpenBox(state.activities, ((obretix_wwC_ACTIVE_REWARDBOX)request).ActiveID, (obretix_wwS_ACTIVE_REWARDBOX)reply),
+            [typeof(obretix_wwC_LUCKY_TREASURY_LOTTERY)] = (state, request, reply) => Draw(state.activities, ((obretix_wwC_LUCKY_TREASURY_LOTTERY)request).Times, (obretix_wwS_LUCKY_TREASURY_LOTTERY)reply),
+            [typeof(obretix_wwC_GET_TREASURY_STORAGE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TREASURY_STORAGE_DATA)reply).StorageMsg.AddRange(state.activities.treasuryStorage),
+            [typeof(obretix_wwC_GET_LUCKY_TREASURY_LOG)] = (state, request, reply) =>
+            {
+                obretix_wwS_GET_LUCKY_TREASURY_LOG log = (obretix_wwS_GET_LUCKY_TREASURY_LOG)reply;
+                log.LogMsg1.AddRange(state.activities.treasuryLog);
+                log.LogMsg2.AddRange(state.activities.treasuryLog);
+            },
         };
 
         /// <summary>
@@ -133,6 +188,7 @@ namespace GameServer
                     state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
+                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury") };
                 }
                 _states[playerId] = state;
             }

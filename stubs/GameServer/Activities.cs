@@ -1,0 +1,112 @@
+// Stand-in for the game's server: the welfare hall (sign-in, gifts, codes), activity points, the lucky treasury and the discount packs of a player.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Com.Message;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// S_ACT_CODE_USE's result for a code taken; any other value refuses it.
+        /// </summary>
+        private const int CodeTaken = 1;
+        private const int CodeRefused = 0;
+
+        /// <summary>
+        /// What the welfare and activity requests change: signed days and taken day rewards of
+        /// the month as bits (day d is bit d-1), gifts taken by reward id, codes left to use,
+        /// claimed activity-point chests, the lucky treasury's storage and logs.
+        /// </summary>
+        private class ActivityState
+        {
+            public int signDays;
+            public int signRewards;
+            public List<int> onlineRewards = new List<int>();
+            public List<int> levelRewards = new List<int>();
+            public List<int> downAppRewards = new List<int>();
+            public List<int> discountPackages = new List<int>();
+            public List<string> giftCodes = new List<string>();
+            public List<int> pointChests = new List<int>();
+            public List<int> dayPointChests = new List<int>();
+            public List<obretix_wwIntIntMapMsg> boxStates = new List<obretix_wwIntIntMapMsg>();
+            public List<int> treasuryPool = new List<int>();
+            public int treasuryDraws;
+            public List<obretix_wwLuckyTreasuryStorageMsg> treasuryStorage = new List<obretix_wwLuckyTreasuryStorageMsg>();
+            public List<obretix_wwLuckyTreasuryLogMsg> treasuryLog = new List<obretix_wwLuckyTreasuryLogMsg>();
+            public int nextStorageId = 1;
+        }
+
+        private static int Bit(int day)
+        {
+            return 1 << (day - 1);
+        }
+
+        /// <summary>
+        /// Signs today in; a day before today not yet signed can be made up.
+        /// </summary>
+        private static void Sign(ActivityState a, int day)
+        {
+            if (day >= 1 && day <= DateTime.Now.Day)
+            {
+                a.signDays |= Bit(day);
+            }
+        }
+
+        private static int UseCode(ActivityState a, string code)
+        {
+            return a.giftCodes.Remove(code) ? CodeTaken : CodeRefused;
+        }
+
+        /// <summary>
+        /// Each draw takes the next item of the pool into the storage and both logs.
+        /// </summary>
+        private static void Draw(ActivityState a, int times, obretix_wwS_LUCKY_TREASURY_LOTTERY reply)
+        {
+            for (int i = 0; i < times && a.treasuryPool.Count > 0; i++)
+            {
+                int itemId = a.treasuryPool[a.treasuryDraws++ % a.treasuryPool.Count];
+                obretix_wwLuckyTreasuryStorageMsg item = new obretix_wwLuckyTreasuryStorageMsg { ItemID = itemId, StorageID = a.nextStorageId++, Num = 1, ItemIndex = a.treasuryStorage.Count };
+                obretix_wwLuckyTreasuryLogMsg log = new obretix_wwLuckyTreasuryLogMsg { ItemID = itemId };
+                a.treasuryStorage.Add(item);
+                a.treasuryLog.Add(log);
+                reply.StorageMsg.Add(item);
+                reply.LogMsg.Add(log);
+            }
+        }
+
+        /// <summary>
+        /// Claims a points chest once; the reply carries the chest and its hold type.
+        /// </summary>
+        private static void ClaimPoints(ActivityState a, obretix_wwC_ACTIVE_RECEIVE request, obretix_wwS_ACTIVE_RECEIVE reply)
+        {
+            List<int> claimed = request.HoldType == 1 ? a.pointChests : a.dayPointChests;
+            if (!claimed.Contains(request.Num))
+            {
+                claimed.Add(request.Num);
+            }
+            reply.Type = request.HoldType;
+        }
+
+        private static void OpenBox(ActivityState a, int activeId, obretix_wwS_ACTIVE_REWARDBOX reply)
+        {
+            obretix_wwIntIntMapMsg box = a.boxStates.Find(b => b.Key == activeId);
+            if (box == null)
+            {
+                box = new obretix_wwIntIntMapMsg { Key = activeId };
+                a.boxStates.Add(box);
+            }
+            box.Value = 1;
+            reply.RewardState = box;
+        }
+
+        private static void AddOnce(List<int> list, int id)
+        {
+            if (!list.Contains(id))
+            {
+                list.Add(id);
+            }
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The welfare hall and activity jobs, from the main HUD: the senders the panels' buttons call,
+    /// the replies through their handlers into the holders.
+    /// </summary>
+    public class ActivityJobTests
+    {
+        private static bool Signed(int day)
+        {
+            var info = GameDataManager.awardData.signInfo;
+            return info != null && (info.Sign & (1 << (day - 1))) != 0;
+        }
+
+        [Fact]
+        public void SigningInMarksTodayAndAMissedDayCanBeMadeUp()
+        {
+            using (var s = new GameSession("act_sign"))
+            {
+                int today = DateTime.Now.Day;
+                GameDataManager.awardData.SendRegist();
+                s.RunUntil(() => Signed(today));
+                Assert.False(PadDataManager._welfareData.DailyAwardRed);
+                int missed = Math.Max(1, today - 1);
+                CServicesWelfareHall.SendWelfareHallSignReplenish(missed);
+                s.RunUntil(() => Signed(missed));
+            }
+        }
+
+        [Fact]
+        public void OnlineTimeAndLevelGiftsAreTakenOnce()
+        {
+            using (var s = new GameSession("act_gift"))
+            {
+                CServicesWelfareHall.SendReceiveOnlineReward(2);
+                s.RunUntil(() => GameDataManager.olAwardData.onlineGiftState != null && GameDataManager.olAwardData.onlineGiftState.RewardID.Contains(2));
+                CServicesWelfareHall.SendReceiveFcLevelReward(3);
+                s.RunUntil(() => GameDataManager.olAwardData.lvlUpGiftState != null && GameDataManager.olAwardData.lvlUpGiftState.RewardID.Contains(3));
+            }
+        }
+
+        [Fact]
+        public void GettingResourcesBackRefreshesTheResourceInfo()
+        {
+            using (var s = new GameSession("act_res"))
+            {
+                GameDataManager.olAwardData.resInfo = null;
+                CServicesWelfareHall.SendWelfareHallResourceGetback(1, 1);
+                s.RunUntil(() => GameDataManager.olAwardData.resInfo != null);
+            }
+        }
+
+        [Fact]
+        public void AGiftCodeIsTakenOnceAndAWrongOneRefused()
+        {
+            using (var s = new GameSession("act_code"))
+            {
+                CServicesWelfareHall.SendActCodeUse("WELCOME1");
+                s.RunUntil(() => GameDataManager.cardData.lastResult != null && GameDataManager.cardData.lastResult.Result == 1);
+                CServicesWelfareHall.SendActCodeUse("WELCOME1");
+                s.RunUntil(() => GameDataManager.cardData.lastResult.Result == 0);
+            }
+        }
+
+        [Fact]
+        public void ActivityPointChestsAndBoxesAreClaimed()
+        {
+            using (var s = new GameSession("act_points"))
+            {
+                CServicesWelfareHall.SendActiveReceive(30, 1);
+                s.RunUntil(() => GameDataManager.dmissionData.awardData.Contains(30));
+                CServicesWelfareHall.SendActiveEarnedBox(5);
+                s.RunUntil(() => GameDataManager.dmissionData.awardStatus.ContainsKey(5) && GameDataManager.dmissionData.awardStatus[5].Value == 1);
+                CServicesWelfareHall.SendActiveInfo();
+                s.RunUntil(() => GameDataManager.dmissionData.awardData.Contains(30) && GameDataManager.dmissionData.awardStatus.ContainsKey(5));
+            }
+        }
+
+        [Fact]
+        public void TheLuckyTreasuryDrawsIntoStorageAndLog()
+        {
+            using (var s = new GameSession("act_lucky"))
+            {
+                LotteryData lottery = GameDataManager.lotteryData;
+                CServicesLuckyTreasury.SendLuckyTreasuryLottery(2, 1);
+                s.RunUntil(() => lottery.StorageCount == 2 && lottery.selfLog.Count == 2);
+                CServicesLuckyTreasury.SendGetLuckyTreasuryLog(1);
+                s.RunUntil(() => lottery.allServerLog.Count == 2);
+                CServicesLuckyTreasury.SendGetTreasuryStorageData();
+                s.Frames(5);
+                Assert.Equal(2, lottery.StorageCount);
+            }
+        }
+
+        [Fact]
+        public void TheGameBoxRewardIsTakenAndItsIconHidden()
+        {
+            using (var s = new GameSession("act_box"))
+            {
+                CServicesWelfareHall.SendReceiveDownAPPReward();
+                s.RunUntil(() => PadDataManager._gameboxData.HaveReceive);
+                Assert.False(GUIManager.MainGUIPanel.APPIcon[21].activeSelf);
+            }
+        }
+    }
+}
