@@ -105,5 +105,27 @@ namespace Game.Tests
                 Assert.False(GUIManager.MainGUIPanel.APPIcon[21].activeSelf);
             }
         }
+
+        [Fact]
+        public void SpecialPacksAreBoughtOnceEachAndTheIconGoesWithTheFourth()
+        {
+            using (var s = new GameSession("act_packs"))
+            {
+                var packs = PadDataManager._specialpackageData;
+                CServicesWelfareHall.SendDiscountPackageInfo();
+                // The server opened a day ago; the packs are on sale for 7 days.
+                s.RunUntil(() => packs.LeftTime != null && packs.LeftTime.ToSeconds() > 5 * 86400 && packs.LeftTime.ToSeconds() <= 6 * 86400);
+                for (int id = 101; id <= 104; id++)
+                {
+                    CServicesWelfareHall.SendDiscountPackageBuy(id);
+                }
+                s.RunUntil(() => packs.HaveReceiveIndex.Count == 4);
+                Assert.False(packs.IsShowSpecialPackBtn);
+                Assert.False(GUIManager.MainGUIPanel.APPIcon[18].activeSelf);
+                CServicesWelfareHall.SendDiscountPackageInfo();
+                s.Frames(5);
+                Assert.Equal(new[] { 0, 1, 2, 3 }, packs.HaveReceiveIndex);
+            }
+        }
     }
 }
