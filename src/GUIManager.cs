@@ -170,6 +170,10 @@ public class GUIManager : MonoBehaviour
                         // The title bar (money, sweep items) is part of the main HUD.
                         Instance.titleShow = go.GetComponentInChildren<TitleShow>(true);
                     }
+                    // So are the instance panel and the instance guide and end panels.
+                    pad_CopyMap = go.GetComponentInChildren<Pad_CopyMap>(true);
+                    CopyGuidePanel = go.GetComponentInChildren<CopyGuidePanel>(true);
+                    CopyEndPanel = go.GetComponentInChildren<CopyEndPanel>(true);
                 }
 
                 if (MainGUIPanel != null)

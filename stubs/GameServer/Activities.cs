@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the welfare hall (sign-in, gifts, codes), activity points, the lucky treasury and the discount packs of a player.
+// Stand-in for the game's server: the welfare hall (sign-in, gifts, codes), activity points, the lucky treasury, the discount packs and the instance entries of a player.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -36,6 +36,7 @@ namespace GameServer
             public List<obretix_wwLuckyTreasuryStorageMsg> treasuryStorage = new List<obretix_wwLuckyTreasuryStorageMsg>();
             public List<obretix_wwLuckyTreasuryLogMsg> treasuryLog = new List<obretix_wwLuckyTreasuryLogMsg>();
             public int nextStorageId = 1;
+            public List<obretix_wwPlayerInsTimesMsg> instanceTimes = new List<obretix_wwPlayerInsTimesMsg>();
         }
 
         private static int Bit(int day)
@@ -99,6 +100,20 @@ namespace GameServer
             }
             box.Value = 1;
             reply.RewardState = box;
+        }
+
+        /// <summary>
+        /// A bought entry adds one to the day's entries of that instance kind.
+        /// </summary>
+        private static void BuyInstanceTimes(ActivityState a, int type, obretix_wwS_BUY_INS_TIMES reply)
+        {
+            obretix_wwPlayerInsTimesMsg times = a.instanceTimes.Find(t => t.Type == type);
+            if (times != null)
+            {
+                times.Times++;
+                times.BuyTimes++;
+                reply.PitMsg = times;
+            }
         }
 
         private static void AddOnce(List<int> list, int id)

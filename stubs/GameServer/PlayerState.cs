@@ -163,6 +163,8 @@ namespace GameServer
                 log.LogMsg1.AddRange(state.activities.treasuryLog);
                 log.LogMsg2.AddRange(state.activities.treasuryLog);
             },
+            [typeof(obretix_wwC_REQ_INSTANCE_DATA)] = (state, request, reply) => ((obretix_wwS_REQ_INSTANCE_DATA)reply).PitMsg.AddRange(state.activities.instanceTimes.Select(t => t.Clone())),
+            [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
         };
 
         /// <summary>
@@ -188,7 +190,7 @@ namespace GameServer
                     state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
-                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury") };
+                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes") };
                 }
                 _states[playerId] = state;
             }
