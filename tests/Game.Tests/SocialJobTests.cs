@@ -273,5 +273,35 @@ namespace Game.Tests
                 Assert.DoesNotContain(clan.guildList, g => g.GuildName == "");
             }
         }
+
+        [Fact]
+        public void EnteringTheGuildWarShowsItsGuideFollowingTheDoors()
+        {
+            using (var s = new GameSession("war1"))
+            {
+                ClanWarGuide guide = GUIManager.CopyGuidePanel.clanWarGuide;
+                CServicesGuildBattle.SendEnterGuidBattle();
+                s.RunUntil(() => guide.processLabel.text == "2/4");
+                Assert.True(guide.gameObject.activeInHierarchy);
+                Assert.False(GUIManager.CopyGuidePanel.fightGuide.gameObject.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void EnteringTheCampWarShowsItsGuideAndRanking()
+        {
+            using (var s = new GameSession("war2"))
+            {
+                FightGuide guide = GUIManager.CopyGuidePanel.fightGuide;
+                Transform rows = guide.scoreRankParent.transform;
+                CServicesCampWar.SendEnterCampWar();
+                s.RunUntil(() => guide.myRank.text == "2");
+                Assert.True(guide.gameObject.activeInHierarchy);
+                Assert.Equal("10", guide.BadSide.text);
+                Assert.Equal(2, ShownRows(rows));
+                Assert.Equal("Mate", rows.GetChild(0).GetComponent<template_score_rank>().nameLab.text);
+                Assert.Equal("Hero", rows.GetChild(1).GetComponent<template_score_rank>().nameLab.text);
+            }
+        }
     }
 }
