@@ -1,6 +1,8 @@
 // Stand-in for the game's server: social requests whose answer is more than the generic reply (team mates, mail reading and attachments, friends and private chat, chat lines, ranking rows; guilds in Guild.cs).
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Com.Message;
 using Google.Protobuf;
@@ -84,6 +86,27 @@ namespace GameServer
             {
                 Type[] pair = _pairs[id];
                 _requests[id] = (client, data) => Rank(client, pair[0], pair[1], data);
+            }
+        }
+
+        /// <summary>
+        /// The stand-in's mail tool: a system mail to every player in game, who is told of new mail.
+        /// </summary>
+        public void SendSystemMail(string theme, string content, string attachment)
+        {
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values)
+                {
+                    if (client.role == null)
+                    {
+                        continue;
+                    }
+                    List<obretix_wwMailInboxMsg> mails = State(client.role.PlayerID).mails;
+                    int id = mails.Count == 0 ? 1 : mails.Max(m => m.MailInboxID) + 1;
+                    mails.Add(new obretix_wwMailInboxMsg { MailInboxID = id, ReceiverID = client.role.PlayerID, SenderName = "System", Theme = theme, Content = content, Attachment = attachment, RemainDay = 7 });
+                    Send(client, new obretix_wwS_NOTICE_HAVE_NEW_MAIL());
+                }
             }
         }
 

@@ -73,27 +73,31 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void MailsPageInAreReadClaimedAndDeleted()
+        public void MailIsReadClaimedAndDeletedInTheSocialPanel()
         {
             using (var s = new GameSession("mail1"))
             {
                 MailData mail = GameDataManager.mailData;
-                mail.setCurInboxPage(1);
-                CServicesMail.SendGetInboxPageList(1);
+                s.Server.SendSystemMail("Gift", "A gift.", "6,1,10705,2");
                 s.RunUntil(() => mail.mailInbox_List.Count == 2);
-                Assert.True(mail.HaveUnreceive());
-                Assert.False(mail.CheckAllMailIsRed());
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.MailCount.text == "2/100");
+                Pad_SocialInfo pad = GUIManager._Pad_SocialInfo;
+                Assert.True(pad.IsShow());
+                // The newest mail, the gift, is shown first and so read.
+                s.RunUntil(() => mail.mailState[2] != 0);
+                Assert.Equal(2, pad.CurSlectMail.MailInboxID);
+                Assert.True(pad.GetAwardBtn.activeSelf);
 
-                CServicesMail.SendReadInboxMail(1);
-                s.RunUntil(() => mail.mailState[1] != 0);
-                mail.GetMailAttachment(2);
+                NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/Right/GetBtn");
                 s.RunUntil(() => !mail.HaveUnreceive());
-                Assert.Equal(1, mail.GetMailById(2).State);
-                Assert.True(mail.CheckAllMailIsRed());
+                Assert.True(pad.DeleteBtn.activeSelf);
+                Assert.False(pad.GetAwardBtn.activeSelf);
 
-                CServicesMail.SendDeleteMailByIds(1);
+                NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/Right/DeleteBtn");
                 s.RunUntil(() => mail.mailInbox_List.Count == 1);
-                Assert.Null(mail.GetMailById(1));
+                Assert.Null(mail.GetMailById(2));
+                Assert.Equal("1/100", pad.MailCount.text);
             }
         }
 
