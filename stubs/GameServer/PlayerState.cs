@@ -174,6 +174,8 @@ namespace GameServer
             },
             [typeof(obretix_wwC_REQ_INSTANCE_DATA)] = (state, request, reply) => ((obretix_wwS_REQ_INSTANCE_DATA)reply).PitMsg.AddRange(state.activities.instanceTimes.Select(t => t.Clone())),
             [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
+            // combat
+            [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
         };
 
         /// <summary>
