@@ -16,12 +16,9 @@ namespace Game.Tests
         /// </summary>
         private const int Mate = 90001;
 
-        /// <summary>
-        /// The friend senders' class is internal to the game: its buttons' calls, by name.
-        /// </summary>
-        private static void Relation(string sender, params object[] args)
+        private static string PathOf(Transform t)
         {
-            typeof(Pad_SocialData).Assembly.GetType("CServicesRelation").GetMethod(sender).Invoke(null, args);
+            return t.parent == null ? t.name : PathOf(t.parent) + "/" + t.name;
         }
 
         private static int ShownRows(Transform list)
@@ -132,17 +129,32 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AFriendIsFoundAddedTalkedToAndDeleted()
+        public void AFriendIsFoundAndAddedInTheSocialPanelTalkedToAndDeleted()
         {
             using (var s = new GameSession("friend1"))
             {
                 Pad_SocialData social = PadDataManager._socialData;
-                Relation("SendRelationSearchFriend", "Mate");
-                s.RunUntil(() => social.SearchMsg.Count == 1);
-                Assert.Equal((uint)Mate, social.SearchMsg[0].fcid);
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
+                Pad_SocialInfo pad = GUIManager._Pad_SocialInfo;
+                s.Frames(1);
+                const string panel = "UI Root/Camera/Pad_SocialInfo/";
+                NGUIHost.Click(panel + "Tabs/FriendBtn");
+                s.Frames(1);
+                NGUIHost.Click(panel + "Friend/Pages/03");
+                s.Frames(1);
+                NGUIHost.Type(panel + "Friend/Add/SearchInput", "Mate");
+                NGUIHost.Click(panel + "Friend/Add/SearchBtn");
+                s.RunUntil(() => ShownRows(pad.SearchGrid.transform) == 1);
+                FriendCtr found = pad.SearchGrid.transform.GetChild(0).GetComponent<FriendCtr>();
+                Assert.Equal((uint)Mate, found.MyBuddy.fcid);
 
-                Relation("SendRelationAddFriend", "Mate");
+                NGUIHost.Click(PathOf(found.AddBtn.transform));
                 s.RunUntil(() => social.CheckIsFriend(Mate));
+                NGUIHost.Click(panel + "Friend/Pages/02");
+                s.Frames(1);
+                Assert.Equal(1, ShownRows(pad.FriendsGrid.transform));
+                Assert.Equal("Mate", pad.FriendsGrid.transform.GetChild(0).GetComponent<FriendCtr>().NameLab.text);
 
                 social.SendTalkMsg("hello", Mate);
                 string key = PlayerManager.characterInfo.cid + "_" + Mate;
@@ -153,6 +165,7 @@ namespace Game.Tests
 
                 social.rmv_buddy(Mate, 1);
                 s.RunUntil(() => !social.CheckIsFriend(Mate));
+                Assert.Equal(0, ShownRows(pad.FriendsGrid.transform));
             }
         }
 
