@@ -128,40 +128,58 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Opens the social panel from the HUD and its friend tab's page ("01" recent, "02" mine,
+        /// "03" add); a frame passes after each, as between a person's clicks.
+        /// </summary>
+        private static Pad_SocialInfo OpenFriendPage(GameSession s, string page)
+        {
+            NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
+            s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
+            s.Frames(1);
+            NGUIHost.Click(SocialPanel + "Tabs/FriendBtn");
+            s.Frames(1);
+            NGUIHost.Click(SocialPanel + "Friend/Pages/" + page);
+            s.Frames(1);
+            return GUIManager._Pad_SocialInfo;
+        }
+
+        private const string SocialPanel = "UI Root/Camera/Pad_SocialInfo/";
+
         [Fact]
-        public void AFriendIsFoundAndAddedInTheSocialPanelTalkedToAndDeleted()
+        public void AFriendIsFoundAddedAndTalkedToInTheSocialPanelAndTheTalkComesBackAfterReopening()
         {
             using (var s = new GameSession("friend1"))
             {
                 Pad_SocialData social = PadDataManager._socialData;
-                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
-                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
-                Pad_SocialInfo pad = GUIManager._Pad_SocialInfo;
-                s.Frames(1);
-                const string panel = "UI Root/Camera/Pad_SocialInfo/";
-                NGUIHost.Click(panel + "Tabs/FriendBtn");
-                s.Frames(1);
-                NGUIHost.Click(panel + "Friend/Pages/03");
-                s.Frames(1);
-                NGUIHost.Type(panel + "Friend/Add/SearchInput", "Mate");
-                NGUIHost.Click(panel + "Friend/Add/SearchBtn");
+                Pad_SocialInfo pad = OpenFriendPage(s, "03");
+                NGUIHost.Type(SocialPanel + "Friend/Add/SearchInput", "Mate");
+                NGUIHost.Click(SocialPanel + "Friend/Add/SearchBtn");
                 s.RunUntil(() => ShownRows(pad.SearchGrid.transform) == 1);
                 FriendCtr found = pad.SearchGrid.transform.GetChild(0).GetComponent<FriendCtr>();
                 Assert.Equal((uint)Mate, found.MyBuddy.fcid);
-
                 NGUIHost.Click(PathOf(found.AddBtn.transform));
                 s.RunUntil(() => social.CheckIsFriend(Mate));
-                NGUIHost.Click(panel + "Friend/Pages/02");
+
+                NGUIHost.Click(SocialPanel + "Friend/Pages/02");
                 s.Frames(1);
                 Assert.Equal(1, ShownRows(pad.FriendsGrid.transform));
-                Assert.Equal("Mate", pad.FriendsGrid.transform.GetChild(0).GetComponent<FriendCtr>().NameLab.text);
+                FriendCtr friend = pad.FriendsGrid.transform.GetChild(0).GetComponent<FriendCtr>();
+                Assert.Equal("Mate", friend.NameLab.text);
+                NGUIHost.Click(PathOf(friend.transform));
+                NGUIHost.Type(SocialPanel + "Friend/Right/Input", "hello");
+                NGUIHost.Click(SocialPanel + "Friend/Right/SendBtn");
+                s.RunUntil(() => ShownRows(pad.TalkGrid.transform) == 1);
+                Assert.Equal("hello", pad.TalkGrid.transform.GetChild(0).GetComponent<TemplateTalkCtr>().RContentlab.text);
 
-                social.SendTalkMsg("hello", Mate);
-                string key = PlayerManager.characterInfo.cid + "_" + Mate;
-                s.RunUntil(() => social.GetChatData(key).talkList.Count == 1);
-                Assert.Equal("hello", social.GetChatData(key).talkList[0].content);
-                Assert.True(social.GetChatData(key).talkList[0].isMyTalk);
-                social.DeleteChatData(key);
+                // The talk is saved: closed and opened again, the friend's chat shows it.
+                NGUIHost.Click(SocialPanel + "CloseBtn");
+                s.Frames(1);
+                pad = OpenFriendPage(s, "02");
+                NGUIHost.Click(PathOf(pad.FriendsGrid.transform.GetChild(0)));
+                Assert.Equal(1, ShownRows(pad.TalkGrid.transform));
+                Assert.Equal("hello", pad.TalkGrid.transform.GetChild(0).GetComponent<TemplateTalkCtr>().RContentlab.text);
+                social.DeleteChatData(PlayerManager.characterInfo.cid + "_" + Mate);
 
                 social.rmv_buddy(Mate, 1);
                 s.RunUntil(() => !social.CheckIsFriend(Mate));
