@@ -42,6 +42,7 @@ namespace GameServer
             _port = port;
             AddLoginRequests();
             AddSocialRequests();
+            AddBagRequests();
         }
 
         public int Port
