@@ -55,6 +55,7 @@ public class GameManager : MonoBehaviour
         gameObject.AddComponent<PlayerManager>();
         gameObject.AddComponent<GUIManager>();
         GUIManager.headsDisplay = uiCamera.AddComponent<HeadsDisplay>();
+        GUIManager.effectManager = uiCamera.AddComponent<EffectManager>();
         Instantiate(Resources.Load<GameObject>("UIPrefabs/LoginPanel"), uiCamera.transform).name = "LoginPanel";
     }
 

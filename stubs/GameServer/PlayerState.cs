@@ -31,6 +31,10 @@ namespace GameServer
             /// 0 without a team; a team the player creates takes the player's id and has it as leader.
             /// </summary>
             public int teamId;
+            /// <summary>
+            /// Titles owned; state 1 is worn.
+            /// </summary>
+            public List<obretix_wwPlayerTitleMsg> titles;
         }
 
         /// <summary>
@@ -108,6 +112,62 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
+            // partner (titles, partners)
+            [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
+            [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
+            [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
+            [typeof(obretix_wwC_PARTNER_NAME_CHANGE)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_NAME_CHANGE name = (obretix_wwC_PARTNER_NAME_CHANGE)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, name.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.PartnerName = name.PartnerName;
+                }
+            },
+            [typeof(obretix_wwC_PARTNER_UPLEVEL)] = (state, request, reply) => PartnerUpLevel(state, (obretix_wwC_PARTNER_UPLEVEL)request, (obretix_wwS_PARTNER_UPLEVEL)reply),
+            [typeof(obretix_wwC_PARTNER_UPZIZHI)] = (state, request, reply) =>
+            {
+                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwC_PARTNER_UPZIZHI)request).PlayerBakcpackID);
+                ((obretix_wwS_PARTNER_UPZIZHI)reply).ZizhiLevel = partner == null ? 0 : ++partner.ZizhiLevel;
+            },
+            [typeof(obretix_wwC_PARTNER_SKILL_UPGRADE)] = (state, request, reply) => PartnerSkillUpgrade(state, (obretix_wwC_PARTNER_SKILL_UPGRADE)request, (obretix_wwS_PARTNER_SKILL_UPGRADE)reply),
+            [typeof(obretix_wwC_PARTNER_SKILL_REMOVE)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_SKILL_REMOVE remove = (obretix_wwC_PARTNER_SKILL_REMOVE)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, remove.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.PartnerSkill.Remove(remove.SkillID);
+                }
+            },
+            [typeof(obretix_wwC_PARTNER_CALL)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_CALL call = (obretix_wwC_PARTNER_CALL)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, call.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.PartnerFightStatus = call.Status;
+                }
+                ((obretix_wwS_PARTNER_CALL)reply).PartnerFightStatus = call.Status;
+            },
+            [typeof(obretix_wwC_PARTNER_FUTI)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_FUTI futi = (obretix_wwC_PARTNER_FUTI)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, futi.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.FutiPos = futi.Pos;
+                }
+            },
+            [typeof(obretix_wwjjdg_wwC_PARTNER_FUTI_DIS)] = (state, request, reply) =>
+            {
+                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwjjdg_wwC_PARTNER_FUTI_DIS)request).PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.FutiPos = 0;
+                }
+            },
         };
 
         /// <summary>
@@ -133,6 +193,7 @@ namespace GameServer
                     state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
+                    state.titles = Entries<obretix_wwPlayerTitleMsg>(root, "titles");
                 }
                 _states[playerId] = state;
             }

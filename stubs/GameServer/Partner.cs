@@ -1,0 +1,49 @@
+// Stand-in for the game's server: the partner requests (a partner is a worn item of the player's equipment, named by its backpack id).
+using Com.Message;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        private static obretix_wwPlayerBackpackMsg Partner(PlayerState state, int playerBackpackId)
+        {
+            return state.equipment.Find(item => item.PlayerBackpackID == playerBackpackId);
+        }
+
+        /// <summary>
+        /// One use of an exp item raises the partner one level; the item's stack loses one.
+        /// </summary>
+        private static void PartnerUpLevel(PlayerState state, obretix_wwC_PARTNER_UPLEVEL request, obretix_wwS_PARTNER_UPLEVEL reply)
+        {
+            obretix_wwPlayerBackpackMsg partner = Partner(state, request.PlayerBakcpackID);
+            obretix_wwPlayerBackpackMsg cost = state.bag.Find(item => item.PlayerBackpackID == request.CostPlayerBakcpackID);
+            if (partner == null || cost == null)
+            {
+                reply.PartnerLevel = partner == null ? 0 : partner.PartnerLevel;
+                return;
+            }
+            if (--cost.Num == 0)
+            {
+                state.bag.Remove(cost);
+            }
+            partner.PartnerLevel++;
+            partner.PartnerExp = 0;
+            reply.PartnerLevel = partner.PartnerLevel;
+            reply.PartnerExp = partner.PartnerExp;
+        }
+
+        /// <summary>
+        /// Learning a skill the partner lacks answers the same id; upgrading one it has answers the next level's id.
+        /// </summary>
+        private static void PartnerSkillUpgrade(PlayerState state, obretix_wwC_PARTNER_SKILL_UPGRADE request, obretix_wwS_PARTNER_SKILL_UPGRADE reply)
+        {
+            obretix_wwPlayerBackpackMsg partner = Partner(state, request.PlayerBackpackID);
+            if (partner == null)
+            {
+                return;
+            }
+            reply.NewSkillID = partner.PartnerSkill.Remove(request.SkillID) ? request.SkillID + 1 : request.SkillID;
+            partner.PartnerSkill.Add(reply.NewSkillID);
+        }
+    }
+}
