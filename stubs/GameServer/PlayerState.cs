@@ -35,6 +35,10 @@ namespace GameServer
             /// Titles owned; state 1 is worn.
             /// </summary>
             public List<obretix_wwPlayerTitleMsg> titles;
+            /// <summary>
+            /// Dice throws left on the ruins board.
+            /// </summary>
+            public int ruinsTimes;
         }
 
         /// <summary>
@@ -112,10 +116,11 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
-            // partner (titles, partners)
+            // partner (titles, ruins dice bought, partners)
             [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
             [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
             [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
+            [typeof(obretix_wwC_BUY_XINGXING_NUM)] = (state, request, reply) => ((obretix_wwS_BUY_XINGXING_NUM)reply).XingNum = state.ruinsTimes += ((obretix_wwC_BUY_XINGXING_NUM)request).BuyNum,
             [typeof(obretix_wwC_PARTNER_NAME_CHANGE)] = (state, request, reply) =>
             {
                 obretix_wwC_PARTNER_NAME_CHANGE name = (obretix_wwC_PARTNER_NAME_CHANGE)request;

@@ -32,5 +32,15 @@ namespace Game.Tests
                 Assert.Equal("Knight", GUIManager.MainGUIPanel.Lable_Name.text);
             }
         }
+
+        [Fact]
+        public void RuinsDiceThrowsAreBought()
+        {
+            using (var s = new GameSession("feature3"))
+            {
+                CServicesXxyj.SendDiamondBuy(1, 2);
+                s.RunUntil(() => PadDataManager._RuinsData._times == 2);
+            }
+        }
     }
 }
