@@ -39,6 +39,13 @@ namespace GameServer
             /// Dice throws left on the ruins board.
             /// </summary>
             public int ruinsTimes;
+            /// <summary>
+            /// Wing level (1 at first) and the treasure-hunt points; the hunt's draw pool and point prices (item id, count / points).
+            /// </summary>
+            public int wingLevel = 1;
+            public int xunbaoPoints;
+            public List<obretix_wwIntIntMapMsg> xunbaoPool;
+            public List<obretix_wwIntIntMapMsg> xunbaoPrices;
         }
 
         /// <summary>
@@ -116,11 +123,16 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
-            // partner (titles, ruins dice bought, partners)
+            // partner (titles, ruins dice bought, wing, treasure hunt, partners)
             [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
             [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
             [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
             [typeof(obretix_wwC_BUY_XINGXING_NUM)] = (state, request, reply) => ((obretix_wwS_BUY_XINGXING_NUM)reply).XingNum = state.ruinsTimes += ((obretix_wwC_BUY_XINGXING_NUM)request).BuyNum,
+            [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = ++state.wingLevel,
+            [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
+            [typeof(obretix_wwC_START_XUNBAO)] = (state, request, reply) => XunBaoDraw(state, (obretix_wwC_START_XUNBAO)request, (obretix_wwS_START_XUNBAO)reply),
+            [typeof(obretix_wwC_EXCHANGE_POINT)] = (state, request, reply) => XunBaoExchange(state, (obretix_wwC_EXCHANGE_POINT)request, (obretix_wwS_EXCHANGE_POINT)reply),
+            [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
             [typeof(obretix_wwC_PARTNER_NAME_CHANGE)] = (state, request, reply) =>
             {
                 obretix_wwC_PARTNER_NAME_CHANGE name = (obretix_wwC_PARTNER_NAME_CHANGE)request;
@@ -199,6 +211,8 @@ namespace GameServer
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
                     state.titles = Entries<obretix_wwPlayerTitleMsg>(root, "titles");
+                    state.xunbaoPool = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPool");
+                    state.xunbaoPrices = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPrices");
                 }
                 _states[playerId] = state;
             }

@@ -42,5 +42,47 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._RuinsData._times == 2);
             }
         }
+
+        [Fact]
+        public void TheWingLevelsUpAndItsLookIsWorn()
+        {
+            using (var s = new GameSession("feature4"))
+            {
+                CServicesWing.SendWingUplevelData();
+                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnLevel == 2);
+                CServicesWing.SendWingWearData(2);
+                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnWingType == 2);
+            }
+        }
+
+        [Fact]
+        public void TreasureHuntDrawsEarnPointsThatBuyAnItem()
+        {
+            using (var s = new GameSession("feature5"))
+            {
+                CServicesXunBao.SendStartXunBao(1, 2);
+                s.RunUntil(() => PadDataManager._xunBaoData.Rewards.ContainsKey(1));
+                Assert.Equal(new[] { 10705, 145010 }, PadDataManager._xunBaoData.Rewards[1].ConvertAll(r => r.Key));
+                CServicesXunBao.SendExchangePoint(141000);
+                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 0);
+                CServicesXunBao.SendSynJifen();
+                s.Frames(10);
+                Assert.Equal(0, PadDataManager._xunBaoData.Jifen);
+            }
+        }
+
+        [Fact]
+        public void AnExchangeBeyondThePointsKeepsThem()
+        {
+            using (var s = new GameSession("feature6"))
+            {
+                CServicesXunBao.SendStartXunBao(1, 1);
+                CServicesXunBao.SendSynJifen();
+                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 10);
+                CServicesXunBao.SendExchangePoint(141000);
+                s.Frames(10);
+                Assert.Equal(10, PadDataManager._xunBaoData.Jifen);
+            }
+        }
     }
 }
