@@ -3,20 +3,27 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The partner jobs (issue #17) through the senders the partner panel's buttons call, the
-    /// replies' handlers and the partner holder (Pad_PartnerData), on the partner the new player
-    /// wears (belongings.json: backpack id 30, partner 1, exp pills in bag entry 20).
+    /// The partner jobs (issue #17): the partner panel opened from the HUD and driven through its
+    /// buttons, or, where the panel's part is out of reach, the senders its buttons call; the
+    /// replies reach Pad_PartnerData and the panel through their handlers. The new player wears
+    /// partner 1 (belongings.json: backpack id 30) and has exp pills (bag entry 20).
     /// </summary>
     public class PartnerJobTests
     {
         private const int PartnerId = 30;
+        private const string Panel = "UI Root/Camera/Pad_Partner/";
 
-        private static GameSession Start(string account)
+        private static GameSession Open(string account)
         {
             GameSession s = new GameSession(account);
-            // What the partner panel does on opening.
-            PadDataManager._partnerData.initPartnerData();
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
+            s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
             return s;
+        }
+
+        private static Pad_Partner Pad
+        {
+            get { return GUIManager._Pad_Partner; }
         }
 
         private static PartnerData Partner
@@ -25,68 +32,89 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheWornPartnerIsListedWithItsStats()
+        public void ThePanelListsTheWornPartnerWithItsStats()
         {
-            using (var s = Start("partner1"))
+            using (var s = Open("partner1"))
             {
-                Assert.Equal(1, PadDataManager._partnerData.OnEquipPartnerCount);
-                Assert.Equal("灵狐", Partner.Name);
-                Assert.Equal(1, Partner.PartnerLevel);
-                Assert.True(Partner.FightPoint > 0);
+                Assert.Equal("灵狐", Pad.PartnerName.text);
+                Assert.Equal("1", Pad.PartnerLevel.text);
+                Assert.Equal(Partner.FightPoint.ToString(), Pad.PartnerFightPoint.text);
+                Assert.Contains(Panel + "PartnersGrid/0/SpriteIcon: sprite \"equip_300101\"", NGUIHost.Screen());
             }
         }
 
         [Fact]
-        public void RenamingThePartnerKeepsTheNewName()
+        public void RenamingThePartnerShowsTheNewName()
         {
-            using (var s = Start("partner2"))
+            using (var s = Open("partner2"))
             {
-                CServicesPartner.SendParnterChangeName(PartnerId, "Fox");
-                s.RunUntil(() => Partner.Name == "Fox");
+                NGUIHost.Click(Panel + "Buttons/ChangeName");
+                NGUIHost.Type(Panel + "ChangeNamePanel/Name", "Fox");
+                NGUIHost.Click(Panel + "ChangeNamePanel/Confirm");
+                s.RunUntil(() => Pad.PartnerName.text == "Fox");
+                Assert.False(Pad.ChangeNamePanel.activeSelf);
                 Assert.Equal("Fox", PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].PartnerName);
             }
         }
 
         [Fact]
-        public void AnEmptyNameLeavesThePartnersName()
+        public void AnEmptyNameIsRefused()
         {
-            using (var s = Start("partner9"))
+            using (var s = Open("partner3"))
             {
-                CServicesPartner.SendParnterChangeName(PartnerId, "");
-                CServicesPartner.SendParnterChangeName(PartnerId, "Fox");
-                s.RunUntil(() => Partner.Name == "Fox");
-                CServicesPartner.SendParnterChangeName(PartnerId, "");
+                NGUIHost.Click(Panel + "Buttons/ChangeName");
+                NGUIHost.Click(Panel + "ChangeNamePanel/Confirm");
                 s.Frames(30);
-                Assert.Equal("Fox", Partner.Name);
+                Assert.True(Pad.ChangeNamePanel.activeSelf);
+                Assert.Equal("灵狐", Pad.PartnerName.text);
             }
         }
 
         [Fact]
-        public void AnExpItemRaisesThePartnersLevel()
+        public void AnExpItemLevelsThePartnerUpAndHoldingRepeats()
         {
-            using (var s = Start("partner3"))
+            using (var s = Open("partner4"))
             {
-                CServicesPartner.SendParnterUpgrade(PartnerId, 20);
-                s.RunUntil(() => PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].PartnerLevel == 2);
-                Assert.Equal(2, Partner.PartnerLevel);
+                NGUIHost.Click(Panel + "Buttons/LevelUp");
+                Assert.True(NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", true));
+                s.RunUntil(() => Partner.PartnerLevel == 3);
+                NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", false);
+                int level = PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].PartnerLevel;
+                s.Frames(60);
+                Assert.Equal(level, PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].PartnerLevel);
+                Assert.Equal(level.ToString(), Pad.PartnerLevel.text);
             }
         }
 
         [Fact]
         public void UpgradingAptitudeRaisesItsLevel()
         {
-            using (var s = Start("partner4"))
+            using (var s = Open("partner5"))
             {
-                CServicesPartner.SendPartnerUpZIZHI(PartnerId);
-                s.RunUntil(() => PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].QualificLevel == 1);
-                Assert.Equal(1, Partner.QualificLevel);
+                NGUIHost.Click(Panel + "Buttons/Qualific");
+                NGUIHost.Click(Panel + "UpQualificBtn");
+                s.RunUntil(() => Partner.QualificLevel == 1);
+                Assert.Equal(1, PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].QualificLevel);
+            }
+        }
+
+        [Fact]
+        public void ThePartnerIsSentToFightAndRecalled()
+        {
+            using (var s = Open("partner6"))
+            {
+                NGUIHost.Click(Panel + "OnFightBtn");
+                s.RunUntil(() => PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == PartnerId);
+                Assert.True(GUIManager.MainGUIPanel.PartnerHeadMain.activeSelf);
+                NGUIHost.Click(Panel + "OnFightBtn");
+                s.RunUntil(() => PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == 0);
             }
         }
 
         [Fact]
         public void ASkillIsLearnedUpgradedAndRemoved()
         {
-            using (var s = Start("partner5"))
+            using (var s = Open("partner7"))
             {
                 CServicesPartner.SendParnterSkillUpgrade(PartnerId, 200101);
                 s.RunUntil(() => Partner.PartnerLearnedSkillList.Contains(200101));
@@ -99,22 +127,9 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ThePartnerIsSentToFightAndRecalled()
-        {
-            using (var s = Start("partner6"))
-            {
-                CServicesPartner.SendParnterFight(PartnerId, 1);
-                s.RunUntil(() => PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == PartnerId);
-                Assert.True(GUIManager.MainGUIPanel.PartnerHeadMain.activeSelf);
-                CServicesPartner.SendParnterFight(PartnerId, 0);
-                s.RunUntil(() => PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == 0);
-            }
-        }
-
-        [Fact]
         public void ThePartnerIsBoundToASoulArrayAndUnbound()
         {
-            using (var s = Start("partner7"))
+            using (var s = Open("partner8"))
             {
                 CServicesPartner.SendParnterFUTI(PartnerId, 1);
                 s.RunUntil(() => Partner.IsPossessed);
@@ -125,12 +140,15 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheCatalogueListsEveryPartner()
+        public void TheCatalogueShowsEveryPartner()
         {
-            using (var s = Start("partner8"))
+            using (var s = Open("partner9"))
             {
-                PadDataManager._partnerData.initIlluPartnerData();
+                NGUIHost.Click(Panel + "Tabs/IllustrationBtn");
+                s.Frames(5);
+                Assert.True(Pad.Panels[2].activeSelf);
                 Assert.Equal("灵狐", PadDataManager._partnerData._dicAllIlluPartnerData[1].Name);
+                Assert.Contains(Panel + "IlluScroll/IlluPartnerGrid/", NGUIHost.Screen());
             }
         }
     }
