@@ -1,10 +1,15 @@
-// Stand-in for the game's server: the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
+// Stand-in for the game's server: star equipment ids, star spirit draws and sockets, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
 using Com.Message;
 
 namespace GameServer
 {
     public partial class Server
     {
+        /// <summary>
+        /// An activated star equipment's own id is this plus its table id.
+        /// </summary>
+        private const int StarEquipPlayerId = 1000;
+
         /// <summary>
         /// Points each draw earns.
         /// </summary>
@@ -33,6 +38,31 @@ namespace GameServer
                 state.xunbaoPoints -= price.Value;
             }
             reply.Jifen = state.xunbaoPoints;
+        }
+
+        /// <summary>
+        /// A draw gives the pool's next spirit, a new one numbered after those owned.
+        /// </summary>
+        private static void DrawSpirit(PlayerState state, obretix_wwS_DRAW_XING_LING reply)
+        {
+            obretix_wwXingLingItem spirit = state.spiritPool[state.spirits.Count % state.spiritPool.Count].Clone();
+            spirit.obretix_wwXingLingItemID = state.spirits.Count + 1;
+            state.spirits.Add(spirit);
+            reply.DList.Add(spirit.Clone());
+        }
+
+        /// <summary>
+        /// A spirit set into a slot of the star map (location 1).
+        /// </summary>
+        private static void InlaySpirit(PlayerState state, obretix_wwC_INLAY_XING_LING request, obretix_wwS_INLAY_XING_LING reply)
+        {
+            obretix_wwXingLingItem spirit = state.spirits.Find(x => x.obretix_wwXingLingItemID == request.PlayerXingLingID);
+            if (spirit != null)
+            {
+                spirit.Pos = request.Pos;
+                spirit.Location = 1;
+                reply.Location = 1;
+            }
         }
     }
 }

@@ -46,6 +46,15 @@ namespace GameServer
             public int xunbaoPoints;
             public List<obretix_wwIntIntMapMsg> xunbaoPool;
             public List<obretix_wwIntIntMapMsg> xunbaoPrices;
+            /// <summary>
+            /// The dragon hunt board's reward slots.
+            /// </summary>
+            public List<obretix_wwdragonItemInfoMsg> dragonBoard;
+            /// <summary>
+            /// Star spirits owned, and what a draw gives (belongings' spiritPool, one each in turn).
+            /// </summary>
+            public List<obretix_wwXingLingItem> spirits = new List<obretix_wwXingLingItem>();
+            public List<obretix_wwXingLingItem> spiritPool;
         }
 
         /// <summary>
@@ -125,7 +134,7 @@ namespace GameServer
             },
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
-            // partner (titles, ruins dice bought, wing, treasure hunt, partners)
+            // partner (titles, ruins dice bought, wing, treasure hunt, dragon hunt board, star equipment and spirits, partners)
             [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
             [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
             [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
@@ -135,6 +144,17 @@ namespace GameServer
             [typeof(obretix_wwC_START_XUNBAO)] = (state, request, reply) => XunBaoDraw(state, (obretix_wwC_START_XUNBAO)request, (obretix_wwS_START_XUNBAO)reply),
             [typeof(obretix_wwC_EXCHANGE_POINT)] = (state, request, reply) => XunBaoExchange(state, (obretix_wwC_EXCHANGE_POINT)request, (obretix_wwS_EXCHANGE_POINT)reply),
             [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
+            [typeof(obretix_wwC_SHOW_DRAGON_HUNT_INFO)] = (state, request, reply) => ((obretix_wwS_SHOW_DRAGON_HUNT_INFO)reply).DragonItemList.AddRange(state.dragonBoard),
+            [typeof(obretix_wwC_ACTIVE_STAR_PRECIOUS)] = (state, request, reply) =>
+            {
+                int id = ((obretix_wwC_ACTIVE_STAR_PRECIOUS)request).StarpreciousID;
+                ((obretix_wwS_ACTIVE_STAR_PRECIOUS)reply).SpInfo = new obretix_wwStarPreciousInfo { PlayerStarpreciousID = StarEquipPlayerId + id, StarpreciousID = id, StarpreciousStep = 1, StarpreciousLevel = 1 };
+            },
+            [typeof(obretix_wwC_DRESS_STAR_PRECIOUS)] = (state, request, reply) => ((obretix_wwS_DRESS_STAR_PRECIOUS)reply).DressState = 1,
+            [typeof(obretix_wwC_GET_XING_LING)] = (state, request, reply) => ((obretix_wwS_GET_XING_LING)reply).List.AddRange(state.spirits),
+            [typeof(obretix_wwC_DRAW_XING_LING)] = (state, request, reply) => DrawSpirit(state, (obretix_wwS_DRAW_XING_LING)reply),
+            [typeof(obretix_wwC_INLAY_XING_LING)] = (state, request, reply) => InlaySpirit(state, (obretix_wwC_INLAY_XING_LING)request, (obretix_wwS_INLAY_XING_LING)reply),
+            [typeof(obretix_wwC_PUT_DOWN_XING_LING)] = (state, request, reply) => state.spirits.FindAll(x => x.obretix_wwXingLingItemID == ((obretix_wwC_PUT_DOWN_XING_LING)request).PlayerXingLingID).ForEach(x => x.Location = 0),
             [typeof(obretix_wwC_PARTNER_NAME_CHANGE)] = (state, request, reply) =>
             {
                 obretix_wwC_PARTNER_NAME_CHANGE name = (obretix_wwC_PARTNER_NAME_CHANGE)request;
@@ -215,6 +235,8 @@ namespace GameServer
                     state.titles = Entries<obretix_wwPlayerTitleMsg>(root, "titles");
                     state.xunbaoPool = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPool");
                     state.xunbaoPrices = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPrices");
+                    state.dragonBoard = Entries<obretix_wwdragonItemInfoMsg>(root, "dragonBoard");
+                    state.spiritPool = Entries<obretix_wwXingLingItem>(root, "spiritPool");
                 }
                 _states[playerId] = state;
             }

@@ -84,5 +84,49 @@ namespace Game.Tests
                 Assert.Equal(10, PadDataManager._xunBaoData.Jifen);
             }
         }
+
+        [Fact]
+        public void TheDragonHuntBoardShowsItsRewards()
+        {
+            using (var s = new GameSession("feature7"))
+            {
+                CServicesXhmb.SendGetDragonData();
+                s.RunUntil(() => PadDataManager._dragonData.RewardList.Count == 2);
+                Assert.Equal(142106, PadDataManager._dragonData.RewardList[1].ItemId);
+                Assert.NotNull(PadDataManager._dragonData.GetDragonDataAction);
+            }
+        }
+
+        [Fact]
+        public void AStarEquipmentIsActivatedDressedAndPutDown()
+        {
+            using (var s = new GameSession("feature8"))
+            {
+                CServicesStarEquip.SendActiveStarEquip(1);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData.ContainsKey(1001));
+                Assert.True(PadDataManager._starEquipData._dicAllStarEquipData[1001].IsActive);
+                CServicesStarEquip.SendDressStarEquip(1001);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].IsOnDress);
+                CServicesStarEquip.SendOffDressStarEquip(1001);
+                s.RunUntil(() => !PadDataManager._starEquipData._dicAllStarEquipData[1001].IsOnDress);
+            }
+        }
+
+        [Fact]
+        public void AStarSpiritIsDrawnSetAndPutDown()
+        {
+            using (var s = new GameSession("feature9"))
+            {
+                CServicesStarEquip.SendDrawStarSpirit(1);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarSpiritData.ContainsKey(1));
+                CServicesStarEquip.SendChangeStarSpirit(1);
+                s.RunUntil(() => PadDataManager._starEquipData.NowSelectStarSpiritMapID == 1);
+                CServicesStarEquip.SendInlayStarSpirit(1, 3);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
+                Assert.Equal(3, PadDataManager._starEquipData._dicAllStarSpiritData[1].Pos);
+                CServicesStarEquip.SendOffInlayStarSpirit(1);
+                s.RunUntil(() => !PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
+            }
+        }
     }
 }
