@@ -1,5 +1,8 @@
-// Stand-in for the game's server: star equipment ids, star spirit draws and sockets, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
+// Stand-in for the game's server: fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using Com.Message;
+using Google.Protobuf;
 
 namespace GameServer
 {
@@ -63,6 +66,66 @@ namespace GameServer
                 spirit.Location = 1;
                 reply.Location = 1;
             }
+        }
+
+        /// <summary>
+        /// Each player's fashions.
+        /// </summary>
+        private static readonly ConditionalWeakTable<PlayerState, List<obretix_wwPlayerFashionMsg>> Fashions = new ConditionalWeakTable<PlayerState, List<obretix_wwPlayerFashionMsg>>();
+
+        /// <summary>
+        /// The fashion requests: 6502 answers the list; activate, level up and dress answer with the changed fashion (6505); an expired one goes (6508).
+        /// </summary>
+        private void AddFeatureRequests()
+        {
+            _requests[6501] = (client, data) =>
+            {
+                obretix_wwS_FASHION_GET_LIST list = new obretix_wwS_FASHION_GET_LIST();
+                list.PlayerFashionMSG.AddRange(FashionsOf(client));
+                Send(client, list);
+            };
+            _requests[6504] = (client, data) =>
+            {
+                List<obretix_wwPlayerFashionMsg> owned = FashionsOf(client);
+                obretix_wwPlayerFashionMsg fashion = new obretix_wwPlayerFashionMsg { PlayerFashionID = owned.Count + 1, FashionID = obretix_wwC_FASHION_ACTIVATE.Parser.ParseFrom(data).FashionID, Level = 1 };
+                owned.Add(fashion);
+                SendFashion(client, fashion);
+            };
+            _requests[6503] = (client, data) => ChangeFashion(client, obretix_wwC_FASHION_UPLEVEL.Parser.ParseFrom(data).PlayerFashionID, fashion => fashion.Level++);
+            _requests[6506] = (client, data) =>
+            {
+                obretix_wwC_FASHION_DRESS_UNDRESS dress = obretix_wwC_FASHION_DRESS_UNDRESS.Parser.ParseFrom(data);
+                ChangeFashion(client, dress.PlayerFashionID, fashion => fashion.State = dress.State);
+            };
+            _requests[6507] = (client, data) =>
+            {
+                obretix_wwS_FASHION_DUE due = new obretix_wwS_FASHION_DUE();
+                due.PlayerFashionID.AddRange(obretix_wwC_FASHION_DUE.Parser.ParseFrom(data).PlayerFashionID);
+                FashionsOf(client).RemoveAll(fashion => due.PlayerFashionID.Contains(fashion.PlayerFashionID));
+                Send(client, due);
+            };
+        }
+
+        private List<obretix_wwPlayerFashionMsg> FashionsOf(Client client)
+        {
+            return Fashions.GetOrCreateValue(State(client.role.PlayerID));
+        }
+
+        private void ChangeFashion(Client client, int playerFashionId, System.Action<obretix_wwPlayerFashionMsg> change)
+        {
+            obretix_wwPlayerFashionMsg fashion = FashionsOf(client).Find(f => f.PlayerFashionID == playerFashionId);
+            if (fashion != null)
+            {
+                change(fashion);
+                SendFashion(client, fashion);
+            }
+        }
+
+        private static void SendFashion(Client client, obretix_wwPlayerFashionMsg fashion)
+        {
+            obretix_wwS_SYN_PLAYER_FASHION syn = new obretix_wwS_SYN_PLAYER_FASHION();
+            syn.FashionList.Add(fashion.Clone());
+            Send(client, syn);
         }
     }
 }

@@ -41,6 +41,7 @@ namespace GameServer
         {
             _port = port;
             AddLoginRequests();
+            AddFeatureRequests();
         }
 
         public int Port

@@ -128,5 +128,25 @@ namespace Game.Tests
                 s.RunUntil(() => !PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
             }
         }
+
+        [Fact]
+        public void AFashionIsActivatedLevelledDressedAndExpires()
+        {
+            using (var s = new GameSession("feature10"))
+            {
+                allPlayerFashionData owned = PadDataManager._fasionShow.Fashiondata;
+                CServicesFashion.SendFashionActivate(1);
+                s.RunUntil(() => owned.PFashionDic.ContainsKey(1));
+                CServicesFashion.SendFashionUplevel(1);
+                s.RunUntil(() => owned.PFashionDic[1].Level == 2);
+                CServicesFashion.SendFashionDressUndress(1, 1);
+                s.RunUntil(() => owned.PFashionDic[1].State == 1);
+                CServicesFashion.SendFashionGetList();
+                s.Frames(10);
+                Assert.Equal(2, owned.PFashionDic[1].Level);
+                CServicesFashion.SendFashionDue(1);
+                s.RunUntil(() => !owned.PFashionDic.ContainsKey(1));
+            }
+        }
     }
 }
