@@ -1,4 +1,4 @@
-// Stand-in for the game's server: fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
+// Stand-in for the game's server: fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Com.Message;
@@ -126,6 +126,24 @@ namespace GameServer
             obretix_wwS_SYN_PLAYER_FASHION syn = new obretix_wwS_SYN_PLAYER_FASHION();
             syn.FashionList.Add(fashion.Clone());
             Send(client, syn);
+        }
+
+        /// <summary>
+        /// Each player's mech refit levels by refit id.
+        /// </summary>
+        private static readonly ConditionalWeakTable<PlayerState, Dictionary<int, int>> Refits = new ConditionalWeakTable<PlayerState, Dictionary<int, int>>();
+
+        /// <summary>
+        /// A refit always succeeds: one level up.
+        /// </summary>
+        private static void RefitUp(PlayerState state, obretix_wwC_JIJIA_MODIFY request, obretix_wwS_JIJIA_MODIFY reply)
+        {
+            Dictionary<int, int> levels = Refits.GetOrCreateValue(state);
+            int level;
+            levels.TryGetValue(request.Id, out level);
+            levels[request.Id] = ++level;
+            reply.Level = level;
+            reply.Succ = 1;
         }
     }
 }

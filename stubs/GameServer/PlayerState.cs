@@ -134,7 +134,7 @@ namespace GameServer
             },
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
-            // partner (titles, ruins dice bought, wing, treasure hunt, dragon hunt board, star equipment and spirits, partners)
+            // partner (titles, ruins dice bought, wing, treasure hunt, dragon hunt board, star equipment and spirits, mech refits, partners)
             [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
             [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
             [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
@@ -151,6 +151,7 @@ namespace GameServer
                 ((obretix_wwS_ACTIVE_STAR_PRECIOUS)reply).SpInfo = new obretix_wwStarPreciousInfo { PlayerStarpreciousID = StarEquipPlayerId + id, StarpreciousID = id, StarpreciousStep = 1, StarpreciousLevel = 1 };
             },
             [typeof(obretix_wwC_DRESS_STAR_PRECIOUS)] = (state, request, reply) => ((obretix_wwS_DRESS_STAR_PRECIOUS)reply).DressState = 1,
+            [typeof(obretix_wwC_JIJIA_MODIFY)] = (state, request, reply) => RefitUp(state, (obretix_wwC_JIJIA_MODIFY)request, (obretix_wwS_JIJIA_MODIFY)reply),
             [typeof(obretix_wwC_GET_XING_LING)] = (state, request, reply) => ((obretix_wwS_GET_XING_LING)reply).List.AddRange(state.spirits),
             [typeof(obretix_wwC_DRAW_XING_LING)] = (state, request, reply) => DrawSpirit(state, (obretix_wwS_DRAW_XING_LING)reply),
             [typeof(obretix_wwC_INLAY_XING_LING)] = (state, request, reply) => InlaySpirit(state, (obretix_wwC_INLAY_XING_LING)request, (obretix_wwS_INLAY_XING_LING)reply),

@@ -63,6 +63,7 @@ namespace Game.Tests
                 CServicesXunBao.SendStartXunBao(1, 2);
                 s.RunUntil(() => PadDataManager._xunBaoData.Rewards.ContainsKey(1));
                 Assert.Equal(new[] { 10705, 145010 }, PadDataManager._xunBaoData.Rewards[1].ConvertAll(r => r.Key));
+                Assert.True(UIToolTipManager.Instance.ToolShowReward.gameObject.activeSelf);
                 CServicesXunBao.SendExchangePoint(141000);
                 s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 0);
                 CServicesXunBao.SendSynJifen();
@@ -146,6 +147,20 @@ namespace Game.Tests
                 Assert.Equal(2, owned.PFashionDic[1].Level);
                 CServicesFashion.SendFashionDue(1);
                 s.RunUntil(() => !owned.PFashionDic.ContainsKey(1));
+            }
+        }
+
+        [Fact]
+        public void AMechSuitIsActivatedAndRefitted()
+        {
+            using (var s = new GameSession("feature11"))
+            {
+                CServicesFashion.SendFashionActivate(2);
+                s.RunUntil(() => PadDataManager._mechanicalArmorData.Armordata.PFashionDic.ContainsKey(2));
+                Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(2));
+                CServicesMsRefit.SendMsRefitUpgrade(1);
+                s.RunUntil(() => PadDataManager._mechanicalArmorData.RefitDataDic.ContainsKey(0));
+                Assert.Equal(1, PadDataManager._mechanicalArmorData.RefitDataDic[0].level);
             }
         }
     }
