@@ -55,7 +55,6 @@ public class GameManager : MonoBehaviour
         gameObject.AddComponent<PlayerManager>();
         gameObject.AddComponent<GUIManager>();
         GUIManager.headsDisplay = uiCamera.AddComponent<HeadsDisplay>();
-        GUIManager.effectManager = uiCamera.AddComponent<EffectManager>();
         Instantiate(Resources.Load<GameObject>("UIPrefabs/LoginPanel"), uiCamera.transform).name = "LoginPanel";
     }
 

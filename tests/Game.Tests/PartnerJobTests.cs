@@ -6,7 +6,7 @@ namespace Game.Tests
     /// The partner jobs (issue #17): the partner panel opened from the HUD and driven through its
     /// buttons, or, where the panel's part is out of reach, the senders its buttons call; the
     /// replies reach Pad_PartnerData and the panel through their handlers. The new player wears
-    /// partner 1 (belongings.json: backpack id 30) and has exp pills (bag entry 20).
+    /// partner 1 (belongings.json: backpack id 30) and exp potions (bag entry 1), which pay for level-ups and aptitude.
     /// </summary>
     public class PartnerJobTests
     {
@@ -39,7 +39,7 @@ namespace Game.Tests
                 Assert.Equal("灵狐", Pad.PartnerName.text);
                 Assert.Equal("1", Pad.PartnerLevel.text);
                 Assert.Equal(Partner.FightPoint.ToString(), Pad.PartnerFightPoint.text);
-                Assert.Contains(Panel + "PartnersGrid/0/SpriteIcon: sprite \"equip_300101\"", NGUIHost.Screen());
+                Assert.Contains(Panel + "PartnersGrid/0/SpriteIcon: sprite \"equip_310101\"", NGUIHost.Screen());
             }
         }
 
@@ -79,6 +79,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", true));
                 s.RunUntil(() => Partner.PartnerLevel == 3);
                 NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", false);
+                // A request sent just before the release may still be answered.
+                s.Frames(30);
                 int level = PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].PartnerLevel;
                 s.Frames(60);
                 Assert.Equal(level, PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].PartnerLevel);
