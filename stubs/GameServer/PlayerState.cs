@@ -37,6 +37,29 @@ namespace GameServer
             public List<obretix_wwBasePlayerMsg> mates = new List<obretix_wwBasePlayerMsg>();
             // activities
             public ActivityState activities;
+            /// Titles owned; state 1 is worn.
+            /// </summary>
+            public List<obretix_wwPlayerTitleMsg> titles;
+            /// <summary>
+            /// Dice throws left on the ruins board.
+            /// </summary>
+            public int ruinsTimes;
+            /// <summary>
+            /// Wing level (1 at first) and the treasure-hunt points; the hunt's draw pool and point prices (item id, count / points).
+            /// </summary>
+            public int wingLevel = 1;
+            public int xunbaoPoints;
+            public List<obretix_wwIntIntMapMsg> xunbaoPool;
+            public List<obretix_wwIntIntMapMsg> xunbaoPrices;
+            /// <summary>
+            /// The dragon hunt board's reward slots.
+            /// </summary>
+            public List<obretix_wwdragonItemInfoMsg> dragonBoard;
+            /// <summary>
+            /// Star spirits owned, and what a draw gives (belongings' spiritPool, one each in turn).
+            /// </summary>
+            public List<obretix_wwXingLingItem> spirits = new List<obretix_wwXingLingItem>();
+            public List<obretix_wwXingLingItem> spiritPool;
         }
 
         /// <summary>
@@ -197,6 +220,80 @@ namespace GameServer
             [typeof(obretix_wwC_SUBMIT_DAILY_TASK)] = (state, request, reply) => SubmitDaily(state, ((obretix_wwC_SUBMIT_DAILY_TASK)request).TaskID, (obretix_wwS_SUBMIT_DAILY_TASK)reply),
             [typeof(obretix_wwC_REFRESH_TASK_STAR)] = (state, request, reply) => RefreshStar(state, ((obretix_wwC_REFRESH_TASK_STAR)request).TaskID, (obretix_wwS_REFRESH_TASK_STAR)reply),
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) => ((obretix_wwS_ACTIVE_INFO)reply).MergeFrom(Belongings<obretix_wwS_ACTIVE_INFO>("activeInfo")[0]),
+            // partner (titles, ruins dice bought, wing, treasure hunt, dragon hunt board, star equipment and spirits, mech refits, partners)
+            [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
+            [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
+            [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
+            [typeof(obretix_wwC_BUY_XINGXING_NUM)] = (state, request, reply) => ((obretix_wwS_BUY_XINGXING_NUM)reply).XingNum = state.ruinsTimes += ((obretix_wwC_BUY_XINGXING_NUM)request).BuyNum,
+            [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = ++state.wingLevel,
+            [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
+            [typeof(obretix_wwC_START_XUNBAO)] = (state, request, reply) => XunBaoDraw(state, (obretix_wwC_START_XUNBAO)request, (obretix_wwS_START_XUNBAO)reply),
+            [typeof(obretix_wwC_EXCHANGE_POINT)] = (state, request, reply) => XunBaoExchange(state, (obretix_wwC_EXCHANGE_POINT)request, (obretix_wwS_EXCHANGE_POINT)reply),
+            [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
+            [typeof(obretix_wwC_SHOW_DRAGON_HUNT_INFO)] = (state, request, reply) => ((obretix_wwS_SHOW_DRAGON_HUNT_INFO)reply).DragonItemList.AddRange(state.dragonBoard),
+            [typeof(obretix_wwC_ACTIVE_STAR_PRECIOUS)] = (state, request, reply) =>
+            {
+                int id = ((obretix_wwC_ACTIVE_STAR_PRECIOUS)request).StarpreciousID;
+                ((obretix_wwS_ACTIVE_STAR_PRECIOUS)reply).SpInfo = new obretix_wwStarPreciousInfo { PlayerStarpreciousID = StarEquipPlayerId + id, StarpreciousID = id, StarpreciousStep = 1, StarpreciousLevel = 1 };
+            },
+            [typeof(obretix_wwC_DRESS_STAR_PRECIOUS)] = (state, request, reply) => ((obretix_wwS_DRESS_STAR_PRECIOUS)reply).DressState = 1,
+            [typeof(obretix_wwC_JIJIA_MODIFY)] = (state, request, reply) => RefitUp(state, (obretix_wwC_JIJIA_MODIFY)request, (obretix_wwS_JIJIA_MODIFY)reply),
+            [typeof(obretix_wwC_GET_XING_LING)] = (state, request, reply) => ((obretix_wwS_GET_XING_LING)reply).List.AddRange(state.spirits),
+            [typeof(obretix_wwC_DRAW_XING_LING)] = (state, request, reply) => DrawSpirit(state, (obretix_wwS_DRAW_XING_LING)reply),
+            [typeof(obretix_wwC_INLAY_XING_LING)] = (state, request, reply) => InlaySpirit(state, (obretix_wwC_INLAY_XING_LING)request, (obretix_wwS_INLAY_XING_LING)reply),
+            [typeof(obretix_wwC_PUT_DOWN_XING_LING)] = (state, request, reply) => state.spirits.FindAll(x => x.obretix_wwXingLingItemID == ((obretix_wwC_PUT_DOWN_XING_LING)request).PlayerXingLingID).ForEach(x => x.Location = 0),
+            [typeof(obretix_wwC_PARTNER_NAME_CHANGE)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_NAME_CHANGE name = (obretix_wwC_PARTNER_NAME_CHANGE)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, name.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.PartnerName = name.PartnerName;
+                }
+            },
+            [typeof(obretix_wwC_PARTNER_UPLEVEL)] = (state, request, reply) => PartnerUpLevel(state, (obretix_wwC_PARTNER_UPLEVEL)request, (obretix_wwS_PARTNER_UPLEVEL)reply),
+            [typeof(obretix_wwC_PARTNER_UPZIZHI)] = (state, request, reply) =>
+            {
+                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwC_PARTNER_UPZIZHI)request).PlayerBakcpackID);
+                ((obretix_wwS_PARTNER_UPZIZHI)reply).ZizhiLevel = partner == null ? 0 : ++partner.ZizhiLevel;
+            },
+            [typeof(obretix_wwC_PARTNER_SKILL_UPGRADE)] = (state, request, reply) => PartnerSkillUpgrade(state, (obretix_wwC_PARTNER_SKILL_UPGRADE)request, (obretix_wwS_PARTNER_SKILL_UPGRADE)reply),
+            [typeof(obretix_wwC_PARTNER_SKILL_REMOVE)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_SKILL_REMOVE remove = (obretix_wwC_PARTNER_SKILL_REMOVE)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, remove.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.PartnerSkill.Remove(remove.SkillID);
+                }
+            },
+            [typeof(obretix_wwC_PARTNER_CALL)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_CALL call = (obretix_wwC_PARTNER_CALL)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, call.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.PartnerFightStatus = call.Status;
+                }
+                ((obretix_wwS_PARTNER_CALL)reply).PartnerFightStatus = call.Status;
+            },
+            [typeof(obretix_wwC_PARTNER_FUTI)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_FUTI futi = (obretix_wwC_PARTNER_FUTI)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, futi.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.FutiPos = futi.Pos;
+                }
+            },
+            [typeof(obretix_wwjjdg_wwC_PARTNER_FUTI_DIS)] = (state, request, reply) =>
+            {
+                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwjjdg_wwC_PARTNER_FUTI_DIS)request).PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.FutiPos = 0;
+                }
+            },
         };
 
         /// <summary>
@@ -223,6 +320,11 @@ namespace GameServer
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
                     state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes") };
+                    state.titles = Entries<obretix_wwPlayerTitleMsg>(root, "titles");
+                    state.xunbaoPool = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPool");
+                    state.xunbaoPrices = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPrices");
+                    state.dragonBoard = Entries<obretix_wwdragonItemInfoMsg>(root, "dragonBoard");
+                    state.spiritPool = Entries<obretix_wwXingLingItem>(root, "spiritPool");
                 }
                 _states[playerId] = state;
             }

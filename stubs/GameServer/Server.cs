@@ -44,6 +44,7 @@ namespace GameServer
             AddSocialRequests();
             AddBagRequests();
             AddTaskRequests();
+            AddFeatureRequests();
         }
 
         public int Port

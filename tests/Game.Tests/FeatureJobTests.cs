@@ -1,0 +1,167 @@
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The character features of issue #18 through their senders, the replies' handlers and the
+    /// holders, against the server stand-in.
+    /// </summary>
+    public class FeatureJobTests
+    {
+        [Fact]
+        public void ATitleIsPutOnAndDown()
+        {
+            using (var s = new GameSession("feature1"))
+            {
+                CServicesPlayer.SendGetTitleData();
+                s.RunUntil(() => PadDataManager._roleInfoData.TitleDic.ContainsKey(1001));
+                CServicesPlayer.SendPutOnTitle(1001);
+                s.RunUntil(() => PadDataManager._roleInfoData.TitleDic[1001].isTakeOn);
+                CServicesPlayer.SendPutDownTitle(1001);
+                s.RunUntil(() => !PadDataManager._roleInfoData.TitleDic[1001].isTakeOn);
+            }
+        }
+
+        [Fact]
+        public void TheCharacterIsRenamed()
+        {
+            using (var s = new GameSession("feature2"))
+            {
+                CServicesPlayer.SendChangeRoleName("Knight");
+                s.RunUntil(() => PlayerManager.characterInfo.name == "Knight");
+                Assert.Equal("Knight", GUIManager.MainGUIPanel.Lable_Name.text);
+            }
+        }
+
+        [Fact]
+        public void RuinsDiceThrowsAreBought()
+        {
+            using (var s = new GameSession("feature3"))
+            {
+                CServicesXxyj.SendDiamondBuy(1, 2);
+                s.RunUntil(() => PadDataManager._RuinsData._times == 2);
+            }
+        }
+
+        [Fact]
+        public void TheWingLevelsUpAndItsLookIsWorn()
+        {
+            using (var s = new GameSession("feature4"))
+            {
+                CServicesWing.SendWingUplevelData();
+                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnLevel == 2);
+                CServicesWing.SendWingWearData(2);
+                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnWingType == 2);
+            }
+        }
+
+        [Fact]
+        public void TreasureHuntDrawsEarnPointsThatBuyAnItem()
+        {
+            using (var s = new GameSession("feature5"))
+            {
+                CServicesXunBao.SendStartXunBao(1, 2);
+                s.RunUntil(() => PadDataManager._xunBaoData.Rewards.ContainsKey(1));
+                Assert.Equal(new[] { 10705, 145010 }, PadDataManager._xunBaoData.Rewards[1].ConvertAll(r => r.Key));
+                Assert.True(UIToolTipManager.Instance.ToolShowReward.gameObject.activeSelf);
+                CServicesXunBao.SendExchangePoint(141000);
+                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 0);
+                CServicesXunBao.SendSynJifen();
+                s.Frames(10);
+                Assert.Equal(0, PadDataManager._xunBaoData.Jifen);
+            }
+        }
+
+        [Fact]
+        public void AnExchangeBeyondThePointsKeepsThem()
+        {
+            using (var s = new GameSession("feature6"))
+            {
+                CServicesXunBao.SendStartXunBao(1, 1);
+                CServicesXunBao.SendSynJifen();
+                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 10);
+                CServicesXunBao.SendExchangePoint(141000);
+                s.Frames(10);
+                Assert.Equal(10, PadDataManager._xunBaoData.Jifen);
+            }
+        }
+
+        [Fact]
+        public void TheDragonHuntBoardShowsItsRewards()
+        {
+            using (var s = new GameSession("feature7"))
+            {
+                CServicesXhmb.SendGetDragonData();
+                s.RunUntil(() => PadDataManager._dragonData.RewardList.Count == 2);
+                Assert.Equal(142106, PadDataManager._dragonData.RewardList[1].ItemId);
+                Assert.NotNull(PadDataManager._dragonData.GetDragonDataAction);
+            }
+        }
+
+        [Fact]
+        public void AStarEquipmentIsActivatedDressedAndPutDown()
+        {
+            using (var s = new GameSession("feature8"))
+            {
+                CServicesStarEquip.SendActiveStarEquip(1);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData.ContainsKey(1001));
+                Assert.True(PadDataManager._starEquipData._dicAllStarEquipData[1001].IsActive);
+                CServicesStarEquip.SendDressStarEquip(1001);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].IsOnDress);
+                CServicesStarEquip.SendOffDressStarEquip(1001);
+                s.RunUntil(() => !PadDataManager._starEquipData._dicAllStarEquipData[1001].IsOnDress);
+            }
+        }
+
+        [Fact]
+        public void AStarSpiritIsDrawnSetAndPutDown()
+        {
+            using (var s = new GameSession("feature9"))
+            {
+                CServicesStarEquip.SendDrawStarSpirit(1);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarSpiritData.ContainsKey(1));
+                CServicesStarEquip.SendChangeStarSpirit(1);
+                s.RunUntil(() => PadDataManager._starEquipData.NowSelectStarSpiritMapID == 1);
+                CServicesStarEquip.SendInlayStarSpirit(1, 3);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
+                Assert.Equal(3, PadDataManager._starEquipData._dicAllStarSpiritData[1].Pos);
+                CServicesStarEquip.SendOffInlayStarSpirit(1);
+                s.RunUntil(() => !PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
+            }
+        }
+
+        [Fact]
+        public void AFashionIsActivatedLevelledDressedAndExpires()
+        {
+            using (var s = new GameSession("feature10"))
+            {
+                allPlayerFashionData owned = PadDataManager._fasionShow.Fashiondata;
+                CServicesFashion.SendFashionActivate(1);
+                s.RunUntil(() => owned.PFashionDic.ContainsKey(1));
+                CServicesFashion.SendFashionUplevel(1);
+                s.RunUntil(() => owned.PFashionDic[1].Level == 2);
+                CServicesFashion.SendFashionDressUndress(1, 1);
+                s.RunUntil(() => owned.PFashionDic[1].State == 1);
+                CServicesFashion.SendFashionGetList();
+                s.Frames(10);
+                Assert.Equal(2, owned.PFashionDic[1].Level);
+                CServicesFashion.SendFashionDue(1);
+                s.RunUntil(() => !owned.PFashionDic.ContainsKey(1));
+            }
+        }
+
+        [Fact]
+        public void AMechSuitIsActivatedAndRefitted()
+        {
+            using (var s = new GameSession("feature11"))
+            {
+                CServicesFashion.SendFashionActivate(2);
+                s.RunUntil(() => PadDataManager._mechanicalArmorData.Armordata.PFashionDic.ContainsKey(2));
+                Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(2));
+                CServicesMsRefit.SendMsRefitUpgrade(1);
+                s.RunUntil(() => PadDataManager._mechanicalArmorData.RefitDataDic.ContainsKey(0));
+                Assert.Equal(1, PadDataManager._mechanicalArmorData.RefitDataDic[0].level);
+            }
+        }
+    }
+}
