@@ -1,13 +1,13 @@
 using System.Linq;
-using Com.Message;
 using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
 {
     /// <summary>
-    /// Team, friends, chat, mail, guild and rankings, each job through the game's own senders,
-    /// handlers and holders against the server stand-in, from a player on the main HUD.
+    /// Team, friends, chat, mail, guild, wars and rankings from a player on the main HUD: mail and
+    /// friends through the social panel, the others through the game's own senders; replies reach
+    /// the holders, panels and HUD through the handlers.
     /// </summary>
     public class SocialJobTests
     {
