@@ -37,7 +37,17 @@ namespace GameServer
             public List<obretix_wwLuckyTreasuryLogMsg> treasuryLog = new List<obretix_wwLuckyTreasuryLogMsg>();
             public int nextStorageId = 1;
             public List<obretix_wwPlayerInsTimesMsg> instanceTimes = new List<obretix_wwPlayerInsTimesMsg>();
+            /// <summary>
+            /// The tower floor to climb next and the highest one cleared.
+            /// </summary>
+            public int jctId = 1;
+            public int jctFinished;
         }
+
+        /// <summary>
+        /// Seconds a tower floor gives to clear it.
+        /// </summary>
+        private const int JctSeconds = 300;
 
         private static int Bit(int day)
         {
@@ -114,6 +124,12 @@ namespace GameServer
                 times.BuyTimes++;
                 reply.PitMsg = times;
             }
+        }
+
+        private static void EnterJct(ActivityState a, obretix_wwS_ENTER_JCT reply)
+        {
+            reply.JctID = a.jctId;
+            reply.EndTime = (int)(Now() / 1000) + JctSeconds;
         }
 
         private static void AddOnce(List<int> list, int id)

@@ -164,6 +164,13 @@ namespace GameServer
                 log.LogMsg2.AddRange(state.activities.treasuryLog);
             },
             [typeof(obretix_wwC_REQ_INSTANCE_DATA)] = (state, request, reply) => ((obretix_wwS_REQ_INSTANCE_DATA)reply).PitMsg.AddRange(state.activities.instanceTimes.Select(t => t.Clone())),
+            [typeof(obretix_wwC_REQ_JCT_DATA)] = (state, request, reply) =>
+            {
+                obretix_wwS_REQ_JCT_DATA jct = (obretix_wwS_REQ_JCT_DATA)reply;
+                jct.JctID = state.activities.jctId;
+                jct.FinishJctID = state.activities.jctFinished;
+            },
+            [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
             [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),

@@ -1,0 +1,44 @@
+using System;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The instance and timed-activity jobs, from the main HUD: the dungeon panel through its HUD
+    /// icon, the rest through the senders the panels and NPCs call, the replies through their
+    /// handlers into the holders and panels.
+    /// </summary>
+    public class InstanceJobTests
+    {
+        private const string CopyMap = "UI Root/Camera/Pad_MainGUI/CopyMap";
+
+        [Fact]
+        public void TheDungeonPanelShowsTheEntriesLeftAndABoughtOneCounts()
+        {
+            using (var s = new GameSession("ins_panel"))
+            {
+                // The panel asks for the records at most once in 2 s.
+                s.Frames(70);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                Assert.True(GUIManager.pad_CopyMap.IsShow());
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Times1: label \"2\""));
+                CServicesInstance.SendBuyInsTimes(1);
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Times1: label \"3\""));
+                Assert.True(NGUIHost.Click(CopyMap + "/CloseBtn"));
+                Assert.False(GUIManager.pad_CopyMap.IsShow());
+            }
+        }
+
+        [Fact]
+        public void TheTowerPageListsTheFloorsAndEnteringStartsTheTowerGuideClock()
+        {
+            using (var s = new GameSession("ins_jct"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Tower/Floor2/Name: label \"第二层\""));
+                Assert.True(NGUIHost.Click(CopyMap + "/Tower/EnterBtn"));
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/Time: label \"0"));
+            }
+        }
+    }
+}
