@@ -42,6 +42,17 @@ namespace GameServer
             /// </summary>
             public int jctId = 1;
             public int jctFinished;
+            public List<InstanceDef> instances = new List<InstanceDef>();
+        }
+
+        /// <summary>
+        /// An instance the player can enter: its kind (whose entries it uses) and monster waves.
+        /// </summary>
+        private class InstanceDef
+        {
+            public int instanceID { get; set; }
+            public int type { get; set; }
+            public int maxSeq { get; set; }
         }
 
         /// <summary>
@@ -130,6 +141,25 @@ namespace GameServer
         {
             reply.JctID = a.jctId;
             reply.EndTime = (int)(Now() / 1000) + JctSeconds;
+        }
+
+        /// <summary>
+        /// Entering uses one of the day's entries of the instance's kind; with none left, or for an
+        /// unknown instance, the reply names no instance (0).
+        /// </summary>
+        private static void EnterInstance(ActivityState a, int instanceId, obretix_wwS_ENTER_INSTANCE reply)
+        {
+            InstanceDef def = a.instances.Find(i => i.instanceID == instanceId);
+            obretix_wwPlayerInsTimesMsg times = def == null ? null : a.instanceTimes.Find(t => t.Type == def.type);
+            if (times == null || times.Times <= 0)
+            {
+                reply.InstanceID = 0;
+                return;
+            }
+            times.Times--;
+            reply.MaxSeq = def.maxSeq;
+            reply.MonsSeq = 0;
+            reply.StartTime = (int)(Now() / 1000);
         }
 
         private static void AddOnce(List<int> list, int id)

@@ -40,5 +40,17 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/Time: label \"0"));
             }
         }
+
+        [Fact]
+        public void EnteringAnInstanceUsesAnEntryAndShowsTheGuideWithItsWaves()
+        {
+            using (var s = new GameSession("ins_enter"))
+            {
+                CServicesInstance.SendEnterInstance(3001);
+                s.RunUntil(() => GameDataManager.copymapData.CurrentInstanceID == 3001);
+                Assert.True(GUIManager.CopyGuidePanel.IsShow());
+                Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"0/3\"", NGUIHost.Screen());
+            }
+        }
     }
 }
