@@ -43,6 +43,10 @@ namespace GameServer
             public int jctId = 1;
             public int jctFinished;
             public List<InstanceDef> instances = new List<InstanceDef>();
+            /// <summary>
+            /// The open-world map a player leaving an instance goes back to.
+            /// </summary>
+            public int worldMapId;
         }
 
         /// <summary>

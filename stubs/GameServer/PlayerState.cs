@@ -172,6 +172,7 @@ namespace GameServer
             },
             [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
             [typeof(obretix_wwC_ENTER_INSTANCE)] = (state, request, reply) => EnterInstance(state.activities, ((obretix_wwC_ENTER_INSTANCE)request).InstanceID, (obretix_wwS_ENTER_INSTANCE)reply),
+            [typeof(obretix_wwC_QUIT_MAP)] = (state, request, reply) => ((obretix_wwS_QUIT_MAP)reply).MapID = state.activities.worldMapId,
             [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
@@ -200,7 +201,7 @@ namespace GameServer
                     state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
-                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances") };
+                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId };
                 }
                 _states[playerId] = state;
             }

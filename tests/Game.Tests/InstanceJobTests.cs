@@ -42,7 +42,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void EnteringAnInstanceUsesAnEntryAndShowsTheGuideWithItsWaves()
+        public void AnInstanceIsEnteredWithItsGuideAndLeftBackToTheMap()
         {
             using (var s = new GameSession("ins_enter"))
             {
@@ -50,6 +50,9 @@ namespace Game.Tests
                 s.RunUntil(() => GameDataManager.copymapData.CurrentInstanceID == 3001);
                 Assert.True(GUIManager.CopyGuidePanel.IsShow());
                 Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"0/3\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/LeaveBtn"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
             }
         }
     }
