@@ -166,6 +166,18 @@ namespace GameServer
             reply.StartTime = (int)(Now() / 1000);
         }
 
+        /// <summary>
+        /// A daily event entered now ends this many milliseconds later; its first stage lasts a
+        /// minute.
+        /// </summary>
+        private const long EventMillis = 10 * 60 * 1000;
+        private const long StageMillis = 60 * 1000;
+
+        private static long EventEnd()
+        {
+            return Now() + EventMillis;
+        }
+
         private static void AddOnce(List<int> list, int id)
         {
             if (!list.Contains(id))

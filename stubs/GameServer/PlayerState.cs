@@ -173,6 +173,27 @@ namespace GameServer
             [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
             [typeof(obretix_wwC_ENTER_INSTANCE)] = (state, request, reply) => EnterInstance(state.activities, ((obretix_wwC_ENTER_INSTANCE)request).InstanceID, (obretix_wwS_ENTER_INSTANCE)reply),
             [typeof(obretix_wwC_QUIT_MAP)] = (state, request, reply) => ((obretix_wwS_QUIT_MAP)reply).MapID = state.activities.worldMapId,
+            [typeof(obretix_wwC_ENTER_QZBG)] = (state, request, reply) => ((obretix_wwS_ENTER_QZBG)reply).EndTime = EventEnd(),
+            [typeof(obretix_wwC_ENTER_HLDZ)] = (state, request, reply) =>
+            {
+                obretix_wwS_ENTER_HLDZ hldz = (obretix_wwS_ENTER_HLDZ)reply;
+                hldz.EndTime = EventEnd();
+                hldz.Floor = 1;
+            },
+            [typeof(obretix_wwC_ENTER_XLZD)] = (state, request, reply) =>
+            {
+                obretix_wwS_ENTER_XLZD xlzd = (obretix_wwS_ENTER_XLZD)reply;
+                xlzd.EndTime = EventEnd();
+                xlzd.MonsSeq = 1;
+            },
+            [typeof(obretix_wwC_ENTER_WLXZ)] = (state, request, reply) =>
+            {
+                obretix_wwS_ENTER_WLXZ wlxz = (obretix_wwS_ENTER_WLXZ)reply;
+                wlxz.EndTime = EventEnd();
+                wlxz.Step = 1;
+                wlxz.NextTime = Now() + StageMillis;
+                wlxz.PlayerNum = 1;
+            },
             [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),

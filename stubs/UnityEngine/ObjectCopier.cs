@@ -90,12 +90,14 @@ namespace UnityEngine
             if (type.IsPrimitive || type.IsEnum || value is string || type.IsValueType) return value;
             if (value is Array array)
             {
+                if (!Saved(type.GetElementType())) return NotCopied;
                 Array copy = Array.CreateInstance(type.GetElementType(), array.Length);
                 for (int i = 0; i < array.Length; i++) copy.SetValue(Element(array.GetValue(i), map, depth), i);
                 return copy;
             }
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
             {
+                if (!Saved(type.GetGenericArguments()[0])) return NotCopied;
                 var copy = (IList)Activator.CreateInstance(type);
                 foreach (object item in (IList)value) copy.Add(Element(item, map, depth));
                 return copy;
@@ -110,6 +112,12 @@ namespace UnityEngine
                 return copy;
             }
             return NotCopied;
+        }
+
+        // An array or list of a class the engine does not save is not saved either.
+        static bool Saved(Type element)
+        {
+            return element.IsValueType || element == typeof(string) || typeof(Object).IsAssignableFrom(element) || element.IsSerializable || element == typeof(object);
         }
 
         static object Element(object value, Dictionary<Object, Object> map, int depth)

@@ -55,5 +55,44 @@ namespace Game.Tests
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
             }
         }
+
+        private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";
+
+        /// <summary>
+        /// Enters a daily event through its sender and waits for its guide to show the line.
+        /// </summary>
+        private static void EnterEvent(string account, Action send, string line)
+        {
+            using (var s = new GameSession(account))
+            {
+                send();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + line));
+                Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
+            }
+        }
+
+        [Fact]
+        public void TheTreasureBoxEventShowsItsGains()
+        {
+            EnterEvent("ev_qzbg", CservicesDailyActivity.SendEnterQzbg, "Qzbg/Money: label \"0\"");
+        }
+
+        [Fact]
+        public void TheTrialFloorsEventShowsTheFloor()
+        {
+            EnterEvent("ev_hldz", CservicesDailyActivity.SendEnterHldz, "Hldz/Floor: label \"1\"");
+        }
+
+        [Fact]
+        public void ThePracticeGroundShowsTheWaveAndTheTimeLeft()
+        {
+            EnterEvent("ev_xlzd", CservicesDailyActivity.SendEnterXlzd, "PracticeGuide/Time: label \"00:09:5");
+        }
+
+        [Fact]
+        public void TheMartialContestShowsItsFirstStage()
+        {
+            EnterEvent("ev_wlxz", CservicesDailyActivity.SendEnterWlxz, "BattleGuide/Step: label \"准备阶段\"");
+        }
     }
 }
