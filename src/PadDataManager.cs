@@ -77,5 +77,6 @@ public class PadDataManager
         _rebatehallData.InitRebateHallData();
         _starEquipData.InitData();
         _roleInfoData.InitStepsData();
+        _sevendaytarget.InitBaseData();
     }
 }

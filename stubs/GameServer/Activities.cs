@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using Com.Message;
 
 namespace GameServer
@@ -47,6 +48,10 @@ namespace GameServer
             /// The open-world map a player leaving an instance goes back to.
             /// </summary>
             public int worldMapId;
+            /// <summary>
+            /// The seven-day goals: progress as (target, current) and whether the reward was taken.
+            /// </summary>
+            public List<obretix_wwsevenAimMsg> sevenDayAims = new List<obretix_wwsevenAimMsg>();
         }
 
         /// <summary>
@@ -176,6 +181,35 @@ namespace GameServer
         private static long EventEnd()
         {
             return Now() + EventMillis;
+        }
+
+        /// <summary>
+        /// A goal's reward is taken once, when its current progress has reached the target.
+        /// </summary>
+        private static int TakeSevenDayReward(ActivityState a, int aimId)
+        {
+            obretix_wwsevenAimMsg aim = a.sevenDayAims.Find(m => m.AimId == aimId);
+            if (aim == null || aim.AwardState != 0 || aim.TrackInfo.Count < 2 || aim.TrackInfo[aim.TrackInfo.Count - 1] < aim.TrackInfo[aim.TrackInfo.Count - 2])
+            {
+                return 0;
+            }
+            aim.AwardState = 1;
+            return 1;
+        }
+
+        /// <summary>
+        /// belongings.json's seven-day goals (trackInfo is a list the reply class only adds to).
+        /// </summary>
+        private static List<obretix_wwsevenAimMsg> SevenDayAims(JsonElement root)
+        {
+            List<obretix_wwsevenAimMsg> aims = new List<obretix_wwsevenAimMsg>();
+            foreach (JsonElement entry in root.GetProperty("sevenDayAims").EnumerateArray())
+            {
+                obretix_wwsevenAimMsg aim = new obretix_wwsevenAimMsg { AimId = entry.GetProperty("aimId").GetInt32(), AwardState = entry.GetProperty("awardState").GetInt32() };
+                aim.TrackInfo.AddRange(entry.GetProperty("trackInfo").EnumerateArray().Select(v => v.GetInt32()));
+                aims.Add(aim);
+            }
+            return aims;
         }
 
         private static void AddOnce(List<int> list, int id)

@@ -194,6 +194,8 @@ namespace GameServer
                 wlxz.NextTime = Now() + StageMillis;
                 wlxz.PlayerNum = 1;
             },
+            [typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).SevenAimMsgList.AddRange(state.activities.sevenDayAims.Select(a => a.Clone())),
+            [typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)] = (state, request, reply) => ((obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)reply).Succ = TakeSevenDayReward(state.activities, ((obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)request).AimID),
             [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
@@ -222,7 +224,7 @@ namespace GameServer
                     state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
-                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId };
+                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId, sevenDayAims = SevenDayAims(root) };
                 }
                 _states[playerId] = state;
             }

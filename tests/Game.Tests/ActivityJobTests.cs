@@ -127,5 +127,22 @@ namespace Game.Tests
                 Assert.Equal(new[] { 0, 1, 2, 3 }, packs.HaveReceiveIndex);
             }
         }
+
+        [Fact]
+        public void ASevenDayGoalReachedIsClaimedAndOneNotReachedIsNot()
+        {
+            using (var s = new GameSession("act_seven"))
+            {
+                var seven = PadDataManager._sevendaytarget;
+                CServicesOpenActivity.SendGetSevenDayAimData();
+                s.RunUntil(() => seven.SevenDayDynamicData.ContainsKey(101) && seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.CanReceive);
+                Assert.Equal((int)SevenDayAimState.NotReceive, seven.SevenDayDynamicData[102].State);
+                Assert.True(seven.IsShowSevenDayBtn);
+                CServicesOpenActivity.SendReceiveSevenDayAimReward(102);
+                CServicesOpenActivity.SendReceiveSevenDayAimReward(101);
+                s.RunUntil(() => seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.HasReceive);
+                Assert.Equal((int)SevenDayAimState.NotReceive, seven.SevenDayDynamicData[102].State);
+            }
+        }
     }
 }
