@@ -39,7 +39,7 @@ namespace GameServer
             public int nextStorageId = 1;
             public List<obretix_wwPlayerInsTimesMsg> instanceTimes = new List<obretix_wwPlayerInsTimesMsg>();
             /// <summary>
-            /// The tower floor to climb next and the highest one cleared.
+            /// The tower floor to climb next and the highest one cleared (belongings jctFinished).
             /// </summary>
             public int jctId = 1;
             public int jctFinished;

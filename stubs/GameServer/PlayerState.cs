@@ -170,6 +170,7 @@ namespace GameServer
                 jct.JctID = state.activities.jctId;
                 jct.FinishJctID = state.activities.jctFinished;
             },
+            [typeof(obretix_wwC_SD_JCT)] = (state, request, reply) => ((obretix_wwS_SD_JCT)reply).JctID = state.activities.jctFinished,
             [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
             [typeof(obretix_wwC_ENTER_INSTANCE)] = (state, request, reply) => EnterInstance(state.activities, ((obretix_wwC_ENTER_INSTANCE)request).InstanceID, (obretix_wwS_ENTER_INSTANCE)reply),
             [typeof(obretix_wwC_QUIT_MAP)] = (state, request, reply) => ((obretix_wwS_QUIT_MAP)reply).MapID = state.activities.worldMapId,
@@ -239,7 +240,8 @@ namespace GameServer
                     state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
-                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId, sevenDayAims = SevenDayAims(root) };
+                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId, sevenDayAims = SevenDayAims(root), jctFinished = root.GetProperty("jctFinished").GetInt32() };
+                    state.activities.jctId = state.activities.jctFinished + 1;
                 }
                 _states[playerId] = state;
             }

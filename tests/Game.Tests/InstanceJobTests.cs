@@ -30,14 +30,18 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheTowerPageListsTheFloorsAndEnteringStartsTheTowerGuideClock()
+        public void TheTowerPageListsTheFloorsSweepsTheClearedOnesAndEnteringStartsTheTowerGuideClock()
         {
             using (var s = new GameSession("ins_jct"))
             {
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Tower/Floor2/Name: label \"第二层\""));
+                Assert.True(NGUIHost.Click(CopyMap + "/Tower/SweepBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Sweep/Floor: label \"1\""));
                 Assert.True(NGUIHost.Click(CopyMap + "/Tower/EnterBtn"));
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/Time: label \"0"));
+                // The next floor above the one cleared.
+                Assert.Equal(2, GameDataManager.copymapData._towerInfo.id);
             }
         }
 
