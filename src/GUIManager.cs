@@ -167,6 +167,10 @@ public class GUIManager : MonoBehaviour
         MainGUIPanel = go.GetComponent<Pad_MainGUI>();
         // The beginner guide is part of the main HUD.
         TutorialPad = go.GetComponentInChildren<Pad_Tutorial>(true);
+        // So are the instance panel and the instance guide and end panels.
+        pad_CopyMap = go.GetComponentInChildren<Pad_CopyMap>(true);
+        CopyGuidePanel = go.GetComponentInChildren<CopyGuidePanel>(true);
+        CopyEndPanel = go.GetComponentInChildren<CopyEndPanel>(true);
         if (Instance != null)
         {
             // The title bar (money, sweep items) is part of the main HUD.

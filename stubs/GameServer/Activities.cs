@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using Com.Message;
 
 namespace GameServer
@@ -37,7 +38,36 @@ namespace GameServer
             public List<obretix_wwLuckyTreasuryLogMsg> treasuryLog = new List<obretix_wwLuckyTreasuryLogMsg>();
             public int nextStorageId = 1;
             public List<obretix_wwPlayerInsTimesMsg> instanceTimes = new List<obretix_wwPlayerInsTimesMsg>();
+            /// <summary>
+            /// The tower floor to climb next and the highest one cleared (belongings jctFinished).
+            /// </summary>
+            public int jctId = 1;
+            public int jctFinished;
+            public List<InstanceDef> instances = new List<InstanceDef>();
+            /// <summary>
+            /// The open-world map a player leaving an instance goes back to.
+            /// </summary>
+            public int worldMapId;
+            /// <summary>
+            /// The seven-day goals: progress as (target, current) and whether the reward was taken.
+            /// </summary>
+            public List<obretix_wwsevenAimMsg> sevenDayAims = new List<obretix_wwsevenAimMsg>();
         }
+
+        /// <summary>
+        /// An instance the player can enter: its kind (whose entries it uses) and monster waves.
+        /// </summary>
+        private class InstanceDef
+        {
+            public int instanceID { get; set; }
+            public int type { get; set; }
+            public int maxSeq { get; set; }
+        }
+
+        /// <summary>
+        /// Seconds a tower floor gives to clear it.
+        /// </summary>
+        private const int JctSeconds = 300;
 
         private static int Bit(int day)
         {
@@ -114,6 +144,72 @@ namespace GameServer
                 times.BuyTimes++;
                 reply.PitMsg = times;
             }
+        }
+
+        private static void EnterJct(ActivityState a, obretix_wwS_ENTER_JCT reply)
+        {
+            reply.JctID = a.jctId;
+            reply.EndTime = (int)(Now() / 1000) + JctSeconds;
+        }
+
+        /// <summary>
+        /// Entering uses one of the day's entries of the instance's kind; with none left, or for an
+        /// unknown instance, the reply names no instance (0).
+        /// </summary>
+        private static void EnterInstance(ActivityState a, int instanceId, obretix_wwS_ENTER_INSTANCE reply)
+        {
+            InstanceDef def = a.instances.Find(i => i.instanceID == instanceId);
+            obretix_wwPlayerInsTimesMsg times = def == null ? null : a.instanceTimes.Find(t => t.Type == def.type);
+            if (times == null || times.Times <= 0)
+            {
+                reply.InstanceID = 0;
+                return;
+            }
+            times.Times--;
+            reply.MaxSeq = def.maxSeq;
+            reply.MonsSeq = 0;
+            reply.StartTime = (int)(Now() / 1000);
+        }
+
+        /// <summary>
+        /// A daily event entered now ends this many milliseconds later; its first stage lasts a
+        /// minute.
+        /// </summary>
+        private const long EventMillis = 10 * 60 * 1000;
+        private const long StageMillis = 60 * 1000;
+
+        private static long EventEnd()
+        {
+            return Now() + EventMillis;
+        }
+
+        /// <summary>
+        /// A goal's reward is taken once, when its current progress has reached the target.
+        /// </summary>
+        private static int TakeSevenDayReward(ActivityState a, int aimId)
+        {
+            obretix_wwsevenAimMsg aim = a.sevenDayAims.Find(m => m.AimId == aimId);
+            if (aim == null || aim.AwardState != 0 || aim.TrackInfo.Count < 2 || aim.TrackInfo[aim.TrackInfo.Count - 1] < aim.TrackInfo[aim.TrackInfo.Count - 2])
+            {
+                return 0;
+            }
+            aim.AwardState = 1;
+            return 1;
+        }
+
+        /// <summary>
+        /// belongings.json's seven-day goals (trackInfo is a list the reply class only adds to).
+        /// </summary>
+        private static List<obretix_wwsevenAimMsg> SevenDayAims(JsonElement root)
+        {
+            List<obretix_wwsevenAimMsg> aims = new List<obretix_wwsevenAimMsg>();
+            foreach (JsonElement entry in root.GetProperty("sevenDayAims").EnumerateArray())
+            {
+                obretix_wwsevenAimMsg aim = new obretix_wwsevenAimMsg { AimId = entry.GetProperty("aimId").GetInt32(), AwardState = entry.GetProperty("awardState").GetInt32() };
+                aim.TrackInfo.AddRange(entry.GetProperty("trackInfo").EnumerateArray().Select(v => v.GetInt32()));
+                aims.Add(aim);
+            }
+            return aims;
         }
 
         private static void AddOnce(List<int> list, int id)

@@ -196,6 +196,39 @@ namespace GameServer
                 log.LogMsg2.AddRange(state.activities.treasuryLog);
             },
             [typeof(obretix_wwC_REQ_INSTANCE_DATA)] = (state, request, reply) => ((obretix_wwS_REQ_INSTANCE_DATA)reply).PitMsg.AddRange(state.activities.instanceTimes.Select(t => t.Clone())),
+            [typeof(obretix_wwC_REQ_JCT_DATA)] = (state, request, reply) =>
+            {
+                obretix_wwS_REQ_JCT_DATA jct = (obretix_wwS_REQ_JCT_DATA)reply;
+                jct.JctID = state.activities.jctId;
+                jct.FinishJctID = state.activities.jctFinished;
+            },
+            [typeof(obretix_wwC_SD_JCT)] = (state, request, reply) => ((obretix_wwS_SD_JCT)reply).JctID = state.activities.jctFinished,
+            [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
+            [typeof(obretix_wwC_ENTER_INSTANCE)] = (state, request, reply) => EnterInstance(state.activities, ((obretix_wwC_ENTER_INSTANCE)request).InstanceID, (obretix_wwS_ENTER_INSTANCE)reply),
+            [typeof(obretix_wwC_QUIT_MAP)] = (state, request, reply) => ((obretix_wwS_QUIT_MAP)reply).MapID = state.activities.worldMapId,
+            [typeof(obretix_wwC_ENTER_QZBG)] = (state, request, reply) => ((obretix_wwS_ENTER_QZBG)reply).EndTime = EventEnd(),
+            [typeof(obretix_wwC_ENTER_HLDZ)] = (state, request, reply) =>
+            {
+                obretix_wwS_ENTER_HLDZ hldz = (obretix_wwS_ENTER_HLDZ)reply;
+                hldz.EndTime = EventEnd();
+                hldz.Floor = 1;
+            },
+            [typeof(obretix_wwC_ENTER_XLZD)] = (state, request, reply) =>
+            {
+                obretix_wwS_ENTER_XLZD xlzd = (obretix_wwS_ENTER_XLZD)reply;
+                xlzd.EndTime = EventEnd();
+                xlzd.MonsSeq = 1;
+            },
+            [typeof(obretix_wwC_ENTER_WLXZ)] = (state, request, reply) =>
+            {
+                obretix_wwS_ENTER_WLXZ wlxz = (obretix_wwS_ENTER_WLXZ)reply;
+                wlxz.EndTime = EventEnd();
+                wlxz.Step = 1;
+                wlxz.NextTime = Now() + StageMillis;
+                wlxz.PlayerNum = 1;
+            },
+            [typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).SevenAimMsgList.AddRange(state.activities.sevenDayAims.Select(a => a.Clone())),
+            [typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)] = (state, request, reply) => ((obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)reply).Succ = TakeSevenDayReward(state.activities, ((obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)request).AimID),
             [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
@@ -325,6 +358,8 @@ namespace GameServer
                     state.xunbaoPrices = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPrices");
                     state.dragonBoard = Entries<obretix_wwdragonItemInfoMsg>(root, "dragonBoard");
                     state.spiritPool = Entries<obretix_wwXingLingItem>(root, "spiritPool");
+                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId, sevenDayAims = SevenDayAims(root), jctFinished = root.GetProperty("jctFinished").GetInt32() };
+                    state.activities.jctId = state.activities.jctFinished + 1;
                 }
                 _states[playerId] = state;
             }
