@@ -37,6 +37,7 @@ public class GameManager : MonoBehaviour
         gameObject.AddComponent<MapManager>();
         gameObject.AddComponent<APP>();
         gameObject.AddComponent<SystemManager>();
+        gameObject.AddComponent<HotfixManager>();
         SystemManager.database.Load();
         SystemManager.Loading = new GameObject("Loading").AddComponent<Loading>();
         NetworkManager.ClientHandle.Connect();
