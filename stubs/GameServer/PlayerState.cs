@@ -108,6 +108,42 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
+            // shop: the trade market (Shop.cs), the boss auction
+            [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
+            [typeof(obretix_wwC_TRADE_MARKET_SELL)] = (state, request, reply) => MarketSell(state, (obretix_wwC_TRADE_MARKET_SELL)request),
+            [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
+            [typeof(obretix_wwC_TRADE_MARKET_LIST)] = (state, request, reply) =>
+            {
+                obretix_wwS_TRADE_MARKET_LIST list = (obretix_wwS_TRADE_MARKET_LIST)reply;
+                list.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.OrderBy(l => l.Diamond));
+                list.Size = list.obretix_wwTradeMarketMsg.Count;
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_SEARCH)] = (state, request, reply) =>
+            {
+                obretix_wwS_TRADE_MARKET_SEARCH found = (obretix_wwS_TRADE_MARKET_SEARCH)reply;
+                found.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((obretix_wwC_TRADE_MARKET_SEARCH)request).ItemID));
+                found.Size = found.obretix_wwTradeMarketMsg.Count;
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_BUY)] = (state, request, reply) =>
+            {
+                obretix_wwTradeMarketMsg bought = MarketTake(state, ((obretix_wwC_TRADE_MARKET_BUY)request).TradeID, LogBuy);
+                ((obretix_wwS_TRADE_MARKET_BUY)reply).TradeID = bought == null ? 0 : bought.TradeID;
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_GET_BACK)] = (state, request, reply) =>
+            {
+                obretix_wwTradeMarketMsg back = MarketTake(state, ((obretix_wwC_TRADE_MARKET_GET_BACK)request).TradeID, LogGetBack);
+                if (back != null)
+                {
+                    state.bag.Add(back.PbMsg);
+                }
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_LOG)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_LOG)reply).LogList.AddRange(MarketOf(state).log),
+            [typeof(C_TRADE_MARKET_GET_ITEMPRICE)] = (state, request, reply) =>
+            {
+                List<obretix_wwTradeMarketMsg> same = MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((C_TRADE_MARKET_GET_ITEMPRICE)request).ItemID);
+                ((S_TRADE_MARKET_GET_ITEMPRICE)reply).ItemPrice = same.Count == 0 ? 0 : same.Min(l => l.Diamond);
+            },
+            [typeof(obretix_wwC_AUCTION_BID)] = (state, request, reply) => ((obretix_wwS_AUCTION_BID)reply).BiderID = state.playerId,
         };
 
         /// <summary>

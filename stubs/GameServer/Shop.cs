@@ -1,0 +1,70 @@
+// Stand-in for the game's server: the trade market (one player's listings and log), shop purchases, VIP and rebate claims.
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Com.Message;
+using Google.Protobuf;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// A player's side of the trade market: what it has on sale and what it did there.
+        /// </summary>
+        private class Market
+        {
+            public int nextTradeId = 1;
+            public readonly List<obretix_wwTradeMarketMsg> listings = new List<obretix_wwTradeMarketMsg>();
+            public readonly List<TradeMarketLogMsg> log = new List<TradeMarketLogMsg>();
+        }
+
+        /// <summary>
+        /// Log operations: 1 put on sale, 2 bought, 3 taken back.
+        /// </summary>
+        private const int LogSell = 1, LogBuy = 2, LogGetBack = 3;
+
+        private static readonly ConditionalWeakTable<PlayerState, Market> Markets = new ConditionalWeakTable<PlayerState, Market>();
+
+        private static Market MarketOf(PlayerState state)
+        {
+            return Markets.GetValue(state, s => new Market());
+        }
+
+        /// <summary>
+        /// Puts num of a bag entry on sale at a price; the bag keeps what is left.
+        /// </summary>
+        private static void MarketSell(PlayerState state, obretix_wwC_TRADE_MARKET_SELL sell)
+        {
+            obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == sell.PlayerBackpackID);
+            if (item == null || sell.Num <= 0 || sell.Num > item.Num || sell.Diamond <= 0)
+            {
+                return;
+            }
+            Market market = MarketOf(state);
+            obretix_wwPlayerBackpackMsg onSale = item.Clone();
+            onSale.Num = sell.Num;
+            item.Num -= sell.Num;
+            if (item.Num == 0)
+            {
+                state.bag.Remove(item);
+            }
+            market.listings.Add(new obretix_wwTradeMarketMsg { TradeID = market.nextTradeId++, RewardType = sell.RewardType, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Num = sell.Num, PbMsg = onSale });
+            market.log.Add(new TradeMarketLogMsg { CreateTime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), RewardType = sell.RewardType, ItemID = onSale.ItemID, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Operation = LogSell });
+        }
+
+        /// <summary>
+        /// Takes a listing off the market (bought or taken back), logging it; null when there is none.
+        /// </summary>
+        private static obretix_wwTradeMarketMsg MarketTake(PlayerState state, int tradeId, int operation)
+        {
+            Market market = MarketOf(state);
+            obretix_wwTradeMarketMsg listing = market.listings.Find(l => l.TradeID == tradeId);
+            if (listing != null)
+            {
+                market.listings.Remove(listing);
+                market.log.Add(new TradeMarketLogMsg { CreateTime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), RewardType = listing.RewardType, ItemID = listing.PbMsg.ItemID, Diamond = listing.Diamond, TotalDiamond = listing.TotalDiamond, Operation = operation });
+            }
+            return listing;
+        }
+    }
+}

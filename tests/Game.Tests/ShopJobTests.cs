@@ -1,0 +1,151 @@
+using System;
+using System.IO;
+using System.Linq;
+using Com.Message;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The trade market, the boss auction and top-up through the real senders, handlers and holders
+    /// against the server stand-in; a top-up goes to the billing stand-in and stays unpaid.
+    /// </summary>
+    public class ShopJobTests
+    {
+        // belongings.json: bag entry 1 holds 5 of item 10705.
+        private const int BagEntry = 1, Item = 10705;
+
+        private static Pad_PlayerShopData Market
+        {
+            get { return PadDataManager._playerShopData; }
+        }
+
+        private static void Sell(GameSession s, int num, int price)
+        {
+            CservicesTradeMarket.SendTradeMarketSell(price, 1, BagEntry, num);
+            s.RunUntil(() => Market.MyShopList.Values.Any(l => l.Num == num && l.Diamond == price));
+        }
+
+        [Fact]
+        public void TradeMarketOpensAShopOnlyWithAName()
+        {
+            using (var s = new GameSession("trade0"))
+            {
+                CservicesTradeMarket.SendTradeMarketOpen("  ");
+                s.RunUntil(() => PlayerManager.characterInfo.PlayerShopName == "  ");
+                Assert.Equal(0, PlayerManager.characterInfo.OpenPlayerShopState);
+                CservicesTradeMarket.SendTradeMarketOpen("Stall");
+                s.RunUntil(() => PlayerManager.characterInfo.PlayerShopName == "Stall");
+                Assert.Equal(1, PlayerManager.characterInfo.OpenPlayerShopState);
+            }
+        }
+
+        [Fact]
+        public void TradeMarketSellPutsTheItemOnTheShelf()
+        {
+            using (var s = new GameSession("trade1"))
+            {
+                Sell(s, 2, 30);
+                obretix_wwTradeMarketMsg listing = Market.MyShopList.Values.Single();
+                Assert.Equal(Item, listing.PbMsg.ItemID);
+                Assert.Equal(1, Market.sellNum);
+            }
+        }
+
+        [Fact]
+        public void TradeMarketListSearchAndPriceShowWhatIsOnSale()
+        {
+            using (var s = new GameSession("trade2"))
+            {
+                Sell(s, 1, 40);
+                Sell(s, 2, 25);
+                Market._dicNowShowBuyItem.Clear();
+                CservicesTradeMarket.SendTradeMarketList(1);
+                s.RunUntil(() => Market._dicNowShowBuyItem.ContainsKey(Item));
+                // The cheapest first.
+                Assert.Equal(new[] { 25, 40 }, Market._dicNowShowBuyItem[Item].Select(l => l.Diamond));
+
+                Market._dicNowShowBuyItem.Clear();
+                CservicesTradeMarket.SendSearchItem(Item);
+                s.RunUntil(() => Market._dicNowShowBuyItem.ContainsKey(Item));
+                Assert.Equal(2, Market._dicNowShowBuyItem[Item].Count);
+
+                CservicesTradeMarket.SendGetItemShowPrice(Item);
+                s.RunUntil(() => Market.nowShowPrice == 25);
+            }
+        }
+
+        [Fact]
+        public void TradeMarketBuyTakeBackAndLog()
+        {
+            using (var s = new GameSession("trade3"))
+            {
+                Sell(s, 1, 40);
+                Sell(s, 2, 25);
+                int first = Market.MyShopList.Values.Single(l => l.Diamond == 40).TradeID;
+                int second = Market.MyShopList.Values.Single(l => l.Diamond == 25).TradeID;
+                CservicesTradeMarket.SendTradeMarketBuy(first);
+                CservicesTradeMarket.SendTradeMarketGetBack(second);
+                CservicesTradeMarket.SendTradeMarketPlayerList();
+                s.RunUntil(() => Market.MyShopList.Count == 0);
+
+                Market.LogNum = 0;
+                CservicesTradeMarket.SendTradeMarketLog();
+                s.RunUntil(() => Market.HasLog);
+                // Two sales, one bought, one taken back.
+                Assert.Equal(4, Market.LogNum);
+            }
+        }
+
+        /// <summary>
+        /// CServicesAuction is internal to the game: its senders are called as the game calls them.
+        /// </summary>
+        private static void Auction(string sender, params object[] args)
+        {
+            typeof(GameManager).Assembly.GetType("CServicesAuction").GetMethod(sender).Invoke(null, args);
+        }
+
+        [Fact]
+        public void AuctionBidRaisesTheLotsBestBid()
+        {
+            using (var s = new GameSession("auction1"))
+            {
+                Pad_BossData boss = PadDataManager._bossData;
+                Auction("SendGetAuction", 7);
+                s.RunUntil(() => boss.BossAuctionInfo.ContainsKey(7));
+                Auction("SendBidAuction", 7, 300);
+                s.RunUntil(() => boss.BossAuctionInfo[7].CurMostBid == 300);
+                Assert.Equal(300, boss.BossAuctionInfo[7].MyBid);
+            }
+        }
+
+        [Fact]
+        public void ATopUpGoesToTheBillingStandInAndStaysUnpaid()
+        {
+            using (var s = new GameSession("pay1"))
+            {
+                GameObject sdk = new GameObject("AnySDK");
+                sdk.AddComponent<anysdk.AnySDK_PayPlugin>();
+                s.Frames(1);
+                int diamonds = PlayerManager.characterInfo.yb;
+                StringWriter log = new StringWriter();
+                TextWriter stdout = Console.Out;
+                Console.SetOut(log);
+                try
+                {
+                    PadDataManager._rebatehallData.Recharging(new Rechargeinfo { id = 1, gid = "p60", Price = 6, ReturnYB = 60, chargeType = "1" });
+                    anysdk.AnySDK_PayPlugin.payForProduct("{\"productId\":\"p60\",\"price\":\"6\",\"roleID\":\"1\"}");
+                }
+                finally
+                {
+                    Console.SetOut(stdout);
+                }
+                s.Frames(3);
+                Assert.Contains("支付失败回调", log.ToString());
+                Assert.Equal(0, PlayerManager.characterInfo.totalPayDiamond);
+                Assert.Equal(diamonds, PlayerManager.characterInfo.yb);
+            }
+        }
+    }
+}
