@@ -108,7 +108,7 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
-            // shop: the trade market (Shop.cs), the boss auction
+            // shop: the trade market and the shop's purchases (Shop.cs), VIP, the boss auction
             [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
             [typeof(obretix_wwC_TRADE_MARKET_SELL)] = (state, request, reply) => MarketSell(state, (obretix_wwC_TRADE_MARKET_SELL)request),
             [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
@@ -143,6 +143,16 @@ namespace GameServer
                 List<obretix_wwTradeMarketMsg> same = MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((C_TRADE_MARKET_GET_ITEMPRICE)request).ItemID);
                 ((S_TRADE_MARKET_GET_ITEMPRICE)reply).ItemPrice = same.Count == 0 ? 0 : same.Min(l => l.Diamond);
             },
+            [typeof(obretix_wwC_SHOP_BUY)] = (state, request, reply) => ShopBuy(state, (obretix_wwC_SHOP_BUY)request, (obretix_wwS_SHOP_BUY)reply),
+            [typeof(obretix_wwjjdg_wwC_SHOP_BUY_LOG)] = (state, request, reply) => ShopBuyLog(state, (obretix_wwjjdg_wwS_SHOP_BUY_LOG)reply),
+            // VIP for num months of 30 days from now or from the end of the running one; the first-VIP gift is given once.
+            [typeof(obretix_wwC_VIP_BUY)] = (state, request, reply) =>
+            {
+                long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                MarketOf(state).vipEndTime = System.Math.Max(now, MarketOf(state).vipEndTime) + ((obretix_wwC_VIP_BUY)request).Num * 30L * 86400000L;
+                ((obretix_wwS_VIP_BUY)reply).VipEndTime = MarketOf(state).vipEndTime;
+            },
+            [typeof(obretix_wwC_VIP_RECEIVE_FIRST)] = (state, request, reply) => ((obretix_wwS_VIP_RECEIVE_FIRST)reply).Flag = MarketOf(state).vipEndTime > 0 ? 1 : 0,
             [typeof(obretix_wwC_AUCTION_BID)] = (state, request, reply) => ((obretix_wwS_AUCTION_BID)reply).BiderID = state.playerId,
         };
 

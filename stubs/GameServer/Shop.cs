@@ -1,7 +1,8 @@
-// Stand-in for the game's server: the trade market (one player's listings and log), shop purchases, VIP and rebate claims.
+// Stand-in for the game's server: a player's trade market (listings and log), shop purchases and VIP time.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Com.Message;
+using com.game.data.bean;
 using Google.Protobuf;
 
 namespace GameServer
@@ -14,8 +15,13 @@ namespace GameServer
         private class Market
         {
             public int nextTradeId = 1;
+            public long vipEndTime;
             public readonly List<obretix_wwTradeMarketMsg> listings = new List<obretix_wwTradeMarketMsg>();
             public readonly List<TradeMarketLogMsg> log = new List<TradeMarketLogMsg>();
+            /// <summary>
+            /// Shop purchases: counts bought by item id, per currency (14 bound diamonds, 15 diamonds).
+            /// </summary>
+            public readonly Dictionary<int, Dictionary<int, int>> bought = new Dictionary<int, Dictionary<int, int>> { [14] = new Dictionary<int, int>(), [15] = new Dictionary<int, int>() };
         }
 
         /// <summary>
@@ -65,6 +71,47 @@ namespace GameServer
                 market.log.Add(new TradeMarketLogMsg { CreateTime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), RewardType = listing.RewardType, ItemID = listing.PbMsg.ItemID, Diamond = listing.Diamond, TotalDiamond = listing.TotalDiamond, Operation = operation });
             }
             return listing;
+        }
+
+        /// <summary>
+        /// A shop row's item bought num times in the currency type (14 or 15), within the row's limit
+        /// (LIMIT_NUM, 0 for none): the reply names the item and the count; a refused purchase answers
+        /// item 0.
+        /// </summary>
+        private static void ShopBuy(PlayerState state, obretix_wwC_SHOP_BUY buy, obretix_wwS_SHOP_BUY reply)
+        {
+            if (LoadConfigManager.ShopContainer == null)
+            {
+                LoadConfigManager.Load();
+            }
+            T_base_shop row = LoadConfigManager.ShopContainer.list.Find(r => r.SHOP_ID == buy.ShopID);
+            Dictionary<int, int> bought;
+            if (row == null || buy.Num <= 0 || !MarketOf(state).bought.TryGetValue(buy.Type, out bought))
+            {
+                return;
+            }
+            int item = int.Parse(row.ITEM_ID);
+            int before;
+            bought.TryGetValue(item, out before);
+            if (row.LIMIT_NUM > 0 && before + buy.Num > row.LIMIT_NUM)
+            {
+                return;
+            }
+            bought[item] = before + buy.Num;
+            reply.ItemID = item;
+            reply.NewNum = buy.Num;
+        }
+
+        private static void ShopBuyLog(PlayerState state, obretix_wwjjdg_wwS_SHOP_BUY_LOG reply)
+        {
+            foreach (KeyValuePair<int, int> p in MarketOf(state).bought[14])
+            {
+                reply.LogMsg.Add(new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value });
+            }
+            foreach (KeyValuePair<int, int> p in MarketOf(state).bought[15])
+            {
+                reply.DiamandShopMsg.Add(new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value });
+            }
         }
     }
 }

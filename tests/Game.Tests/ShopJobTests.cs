@@ -147,5 +147,35 @@ namespace Game.Tests
                 Assert.Equal(diamonds, PlayerManager.characterInfo.yb);
             }
         }
+
+        [Fact]
+        public void ShopBuyIsConfirmedAndCountsAgainstTheItemsLimit()
+        {
+            using (var s = new GameSession("shop1"))
+            {
+                GUIManager.MainGUIPanel.showOnlineShop();
+                Assert.True(GUIManager.PadShop.IsShow());
+                // Shop row 126 sells item 145010 for diamonds (15).
+                CServicesShop.SendShopBuy(126, 2, 15);
+                s.RunUntil(() => NGUIHost.Screen().Contains(" x2"));
+                CServicesShop.SendShopBuyLog();
+                s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15) == 2);
+                Assert.Equal(-1, GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 14));
+            }
+        }
+
+        [Fact]
+        public void VipBuyStartsTheVipAndItsFirstGiftIsClaimed()
+        {
+            using (var s = new GameSession("vip1"))
+            {
+                GUIManager.MainGUIPanel.showOnlineShop();
+                Assert.False(PlayerManager.characterInfo.isVip);
+                CServicesVip.SendVipBuy(1);
+                s.RunUntil(() => PlayerManager.characterInfo.vipFlag == 1);
+                Assert.True(PlayerManager.characterInfo.isVip);
+                Assert.Equal("30", GUIManager.PadShop.VipEndTime.text);
+            }
+        }
     }
 }
