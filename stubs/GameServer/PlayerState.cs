@@ -108,6 +108,8 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
+            // combat
+            [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
             // shop: the trade market and the shop's purchases (Shop.cs), VIP, the boss auction
             [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
             [typeof(obretix_wwC_TRADE_MARKET_SELL)] = (state, request, reply) => MarketSell(state, (obretix_wwC_TRADE_MARKET_SELL)request),
