@@ -177,5 +177,27 @@ namespace Game.Tests
                 Assert.Equal("30", GUIManager.PadShop.VipEndTime.text);
             }
         }
+
+        /// <summary>
+        /// The HUD's first top-up icon opens the gift (common reward 3: the first entry shown large,
+        /// the others in the grid); with nothing paid it offers to top up, which opens the shop.
+        /// </summary>
+        [Fact]
+        public void FirstChargeShowsTheGiftAndOffersATopUpWhileNothingIsPaid()
+        {
+            using (var s = new GameSession("first1"))
+            {
+                const string pad = "UI Root/Camera/Pad_FirstCharge/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App12"));
+                s.RunUntil(() => GUIManager.Pad_FirstCharge != null && GUIManager.Pad_FirstCharge.IsShow());
+                Assert.Equal(145010, GUIManager.Pad_FirstCharge.ShowBagItem.ItemId);
+                Assert.Equal(2, GUIManager.Pad_FirstCharge.AwardGrid.transform.childCount);
+                Assert.Equal("0", GUIManager.Pad_FirstCharge.CurDiamond.text);
+                Assert.False(NGUIHost.Click(pad + "First/ReceiveBtn"));
+
+                Assert.True(NGUIHost.Click(pad + "First/ChargeBtn"));
+                s.RunUntil(() => GUIManager.PadShop != null && GUIManager.PadShop.IsShow());
+            }
+        }
     }
 }
