@@ -4,7 +4,7 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The character-creation scene: the chosen career's environment shows, and its animation event
+    /// A skill's range marker on the HUD; the character-creation scene: the chosen career's environment shows, and its animation event
     /// turns the camera with the scene's rotating parent until the animation ends.
     /// </summary>
     public class MiscJobTests
@@ -54,6 +54,34 @@ namespace Game.Tests
                 Object.Destroy(root);
             }
             PlayerLoop.RunFrames(1);
+        }
+
+        /// <summary>
+        /// The HUD's range marker: the cast-range circle (particle/dayuan_lan) loaded at start
+        /// shows around the player at the skill's cast distance, turns red over the cancel area
+        /// and hides again blue, as the skill buttons call it. (The buttons of slots 1-8 stay empty here: nothing fills
+        /// Pad_SkillData._dicALlSkills.)
+        /// </summary>
+        [Fact]
+        public void ASkillsRangeMarkerShowsAroundThePlayerAndHides()
+        {
+            using (var s = new GameSession("marker"))
+            {
+                s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid());
+                Transform marker = null;
+                s.RunUntil(() => (marker = PlayerManager.Instance.transform.Find("dayuan_lan(Clone)")) != null);
+                Assert.False(marker.gameObject.activeSelf);
+
+                WarningsManager.Instance.ShowWarningEffect(0, 5f, 1f, Vector2.zero);
+                Assert.True(marker.gameObject.activeSelf);
+                Assert.Equal(new Vector3(5, 1, 5), marker.localScale);
+                Assert.Equal(PlayController.Instance.transform.position.x, marker.position.x);
+                // Dragged onto the cancel area it turns red (its material is taken then).
+                WarningsManager.Instance.ChangeColor(2);
+
+                WarningsManager.Instance.RomoveWarningEffectf();
+                Assert.False(marker.gameObject.activeSelf);
+            }
         }
     }
 }
