@@ -110,7 +110,7 @@ namespace GameServer
             },
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
-            // shop: the trade market and the shop's purchases (Shop.cs), VIP, the boss auction
+            // shop: the trade market and the shop's purchases (Shop.cs), VIP, the rebate hall, the boss auction
             [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
             [typeof(obretix_wwC_TRADE_MARKET_SELL)] = (state, request, reply) => MarketSell(state, (obretix_wwC_TRADE_MARKET_SELL)request),
             [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
@@ -155,6 +155,39 @@ namespace GameServer
                 ((obretix_wwS_VIP_BUY)reply).VipEndTime = MarketOf(state).vipEndTime;
             },
             [typeof(obretix_wwC_VIP_RECEIVE_FIRST)] = (state, request, reply) => ((obretix_wwS_VIP_RECEIVE_FIRST)reply).Flag = MarketOf(state).vipEndTime > 0 ? 1 : 0,
+            // The rebate hall's investments (diamonds, not top-ups).
+            [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST)] = (state, request, reply) =>
+            {
+                Market market = MarketOf(state);
+                if (market.levelInvest == 0)
+                {
+                    market.levelInvest = System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond);
+                }
+                ((obretix_wwS_REBATE_HALL_LEVEL_INVEST)reply).Diamond = market.levelInvest;
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) =>
+            {
+                obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO info = (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply;
+                info.InvestDiamond = MarketOf(state).levelInvest;
+                info.ReceivedReward.AddRange(MarketOf(state).levelClaimed.Select(p => new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value }));
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)] = (state, request, reply) => LevelInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)request).Level, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE)reply),
+            [typeof(obretix_wwC_REBATE_HALL_WEEK_INVEST)] = (state, request, reply) =>
+            {
+                Market market = MarketOf(state);
+                if (market.weekInvestTime == 0)
+                {
+                    market.weekInvestTime = (int)System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+                }
+                ((obretix_wwS_REBATE_HALL_WEEK_INVEST)reply).InvestTime = market.weekInvestTime;
+                ((obretix_wwS_REBATE_HALL_WEEK_INVEST)reply).InvestFlag = market.weekClaimed;
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO)] = (state, request, reply) =>
+            {
+                ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestTime = MarketOf(state).weekInvestTime;
+                ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestFlag = MarketOf(state).weekClaimed;
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)] = (state, request, reply) => WeekInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)request).Pos, (obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE)reply),
             [typeof(obretix_wwC_AUCTION_BID)] = (state, request, reply) => ((obretix_wwS_AUCTION_BID)reply).BiderID = state.playerId,
         };
 

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: a player's trade market (listings and log), shop purchases and VIP time.
+// Stand-in for the game's server: a player's trade market (listings and log), shop purchases, VIP time and the rebate hall's investments.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Com.Message;
@@ -16,6 +16,14 @@ namespace GameServer
         {
             public int nextTradeId = 1;
             public long vipEndTime;
+            /// <summary>
+            /// The rebate hall: the level investment and the levels claimed, the week investment's
+            /// start (seconds) and the days claimed (bit day-1).
+            /// </summary>
+            public int levelInvest;
+            public readonly Dictionary<int, int> levelClaimed = new Dictionary<int, int>();
+            public int weekInvestTime;
+            public int weekClaimed;
             public readonly List<obretix_wwTradeMarketMsg> listings = new List<obretix_wwTradeMarketMsg>();
             public readonly List<TradeMarketLogMsg> log = new List<TradeMarketLogMsg>();
             /// <summary>
@@ -80,10 +88,7 @@ namespace GameServer
         /// </summary>
         private static void ShopBuy(PlayerState state, obretix_wwC_SHOP_BUY buy, obretix_wwS_SHOP_BUY reply)
         {
-            if (LoadConfigManager.ShopContainer == null)
-            {
-                LoadConfigManager.Load();
-            }
+            Tables();
             T_base_shop row = LoadConfigManager.ShopContainer.list.Find(r => r.SHOP_ID == buy.ShopID);
             Dictionary<int, int> bought;
             if (row == null || buy.Num <= 0 || !MarketOf(state).bought.TryGetValue(buy.Type, out bought))
@@ -111,6 +116,52 @@ namespace GameServer
             foreach (KeyValuePair<int, int> p in MarketOf(state).bought[15])
             {
                 reply.DiamandShopMsg.Add(new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value });
+            }
+        }
+
+        /// <summary>
+        /// A level's share of the level investment (MULTI percent, t_base_level_invest), given once
+        /// (a repeated claim answers what was given); without an investment a claim answers 0.
+        /// </summary>
+        private static void LevelInvestReceive(PlayerState state, int level, obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE reply)
+        {
+            Tables();
+            Market market = MarketOf(state);
+            T_base_level_invest row = LoadConfigManager.LevelInvestContainer.list.Find(r => r.LEVEL == level);
+            reply.Level = level;
+            int given;
+            if (market.levelClaimed.TryGetValue(level, out given))
+            {
+                reply.BindDiamond = given;
+            }
+            else if (row != null && market.levelInvest > 0)
+            {
+                market.levelClaimed[level] = reply.BindDiamond = market.levelInvest * row.MULTI / 100;
+            }
+        }
+
+        /// <summary>
+        /// Day pos of the week investment, once it has come (day 1 is the day of the investment).
+        /// </summary>
+        private static void WeekInvestReceive(PlayerState state, int pos, obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE reply)
+        {
+            Market market = MarketOf(state);
+            long days = (System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - market.weekInvestTime) / 86400 + 1;
+            if (market.weekInvestTime != 0 && pos >= 1 && pos <= 7 && pos <= days)
+            {
+                market.weekClaimed |= 1 << (pos - 1);
+            }
+            reply.InvestFlag = market.weekClaimed;
+        }
+
+        /// <summary>
+        /// The client's config tables (resources/config), loaded once when the server runs alone.
+        /// </summary>
+        private static void Tables()
+        {
+            if (LoadConfigManager.ShopContainer == null)
+            {
+                LoadConfigManager.Load();
             }
         }
     }

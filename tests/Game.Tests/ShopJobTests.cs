@@ -99,11 +99,12 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// CServicesAuction is internal to the game: its senders are called as the game calls them.
+        /// CServicesAuction and CservicesRebateHall are internal to the game: their senders are
+        /// called as the game calls them.
         /// </summary>
-        private static void Auction(string sender, params object[] args)
+        private static void Send(string services, string sender, params object[] args)
         {
-            typeof(GameManager).Assembly.GetType("CServicesAuction").GetMethod(sender).Invoke(null, args);
+            typeof(GameManager).Assembly.GetType(services).GetMethod(sender).Invoke(null, args);
         }
 
         [Fact]
@@ -112,9 +113,9 @@ namespace Game.Tests
             using (var s = new GameSession("auction1"))
             {
                 Pad_BossData boss = PadDataManager._bossData;
-                Auction("SendGetAuction", 7);
+                Send("CServicesAuction", "SendGetAuction", 7);
                 s.RunUntil(() => boss.BossAuctionInfo.ContainsKey(7));
-                Auction("SendBidAuction", 7, 300);
+                Send("CServicesAuction", "SendBidAuction", 7, 300);
                 s.RunUntil(() => boss.BossAuctionInfo[7].CurMostBid == 300);
                 Assert.Equal(300, boss.BossAuctionInfo[7].MyBid);
             }
@@ -197,6 +198,48 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(pad + "First/ChargeBtn"));
                 s.RunUntil(() => GUIManager.PadShop != null && GUIManager.PadShop.IsShow());
+            }
+        }
+
+        [Fact]
+        public void RebateHallLevelInvestmentPaysEachLevelItsShareOnce()
+        {
+            using (var s = new GameSession("invest1"))
+            {
+                Pad_RebateHallData hall = PadDataManager._rebatehallData;
+                Send("CservicesRebateHall", "SendRebateHallLevelInvestInfo");
+                // t_base_level_invest: levels 1, 10 and 20 pay back 50, 100 and 150 percent.
+                s.RunUntil(() => hall.UpgradeInvestData.Count == 3);
+                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 1);
+                Send("CservicesRebateHall", "SendRebateHallLevelInvest", 200);
+                s.RunUntil(() => hall.CurInvest == 200);
+                Assert.Equal(0, hall.UpgradeInvestData[1]);
+
+                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 1);
+                s.RunUntil(() => hall.UpgradeInvestData[1] == 100);
+                Send("CservicesRebateHall", "SendRebateHallLevelInvest", 500);
+                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 10);
+                s.RunUntil(() => hall.UpgradeInvestData[10] == 200);
+                Assert.Equal(200, hall.CurInvest);
+            }
+        }
+
+        [Fact]
+        public void RebateHallWeekInvestmentPaysOnlyTheDaysThatHaveCome()
+        {
+            using (var s = new GameSession("invest2"))
+            {
+                Pad_RebateHallData hall = PadDataManager._rebatehallData;
+                Send("CservicesRebateHall", "SendRebateHallWeekInvestInfo");
+                s.RunUntil(() => hall.WeekInvestDiamond != null && hall.WeekInvestData.Count == 7);
+                Assert.Equal(0, hall.CurWeekDay);
+
+                Send("CservicesRebateHall", "SendRebateHallWeekInvest");
+                s.RunUntil(() => hall.CurWeekDay == 1);
+                Send("CservicesRebateHall", "SendRebateHallWeekInvestRecieve", 2);
+                Send("CservicesRebateHall", "SendRebateHallWeekInvestRecieve", 1);
+                s.RunUntil(() => hall.WeekInvestData[1]);
+                Assert.False(hall.WeekInvestData[2]);
             }
         }
     }
