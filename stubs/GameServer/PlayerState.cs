@@ -155,6 +155,8 @@ namespace GameServer
                 ((obretix_wwS_VIP_BUY)reply).VipEndTime = MarketOf(state).vipEndTime;
             },
             [typeof(obretix_wwC_VIP_RECEIVE_FIRST)] = (state, request, reply) => ((obretix_wwS_VIP_RECEIVE_FIRST)reply).Flag = MarketOf(state).vipEndTime > 0 ? 1 : 0,
+            // Nothing is ever paid here (the billing stand-in answers unpaid): no top-up totals.
+            [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = new obretix_wwPlayerWealthExtMsg(),
             // The rebate hall's investments (diamonds, not top-ups).
             [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST)] = (state, request, reply) =>
             {

@@ -144,8 +144,14 @@ namespace Game.Tests
                 }
                 s.Frames(3);
                 Assert.Contains("支付失败回调", log.ToString());
-                Assert.Equal(0, PlayerManager.characterInfo.totalPayDiamond);
                 Assert.Equal(diamonds, PlayerManager.characterInfo.yb);
+
+                // The server knows of no payment, so the top-up rebates stay closed.
+                PlayerManager.characterInfo.totalPayDiamond = -1;
+                PadDataManager._rebatehallData.DailyChargeHaveReceive = true;
+                CServicesVip.SendGetPlayerWealthExt();
+                Send("CservicesRebateHall", "SendRebateHallDaySumPayReceive");
+                s.RunUntil(() => PlayerManager.characterInfo.totalPayDiamond == 0 && !PadDataManager._rebatehallData.DailyChargeHaveReceive);
             }
         }
 
