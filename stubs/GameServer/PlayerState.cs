@@ -110,6 +110,21 @@ namespace GameServer
             },
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
+            // bag: tidying puts the items in item-id order in slots 0, 1, 2...; opening cells widens the bag.
+            [typeof(obretix_wwC_TIDY_BACKPACK)] = (state, request, reply) =>
+            {
+                state.bag = state.bag.OrderBy(item => item.ItemID).ToList();
+                for (int i = 0; i < state.bag.Count; i++)
+                {
+                    state.bag[i].ItemIndex = i;
+                }
+                state.bag.ForEach(((obretix_wwS_TIDY_BACKPACK)reply).BackPackList.Add);
+            },
+            [typeof(obretix_wwC_OPEN_BACKPACK_GRID)] = (state, request, reply) =>
+            {
+                state.backpackSize += Math.Max(((obretix_wwC_OPEN_BACKPACK_GRID)request).OpenNum, 1);
+                ((obretix_wwS_OPEN_BACKPACK_GRID)reply).BackpackSize = state.backpackSize;
+            },
             // shop: the trade market and the shop's purchases (Shop.cs), VIP, the rebate hall, the boss auction
             [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
             [typeof(obretix_wwC_TRADE_MARKET_SELL)] = (state, request, reply) => MarketSell(state, (obretix_wwC_TRADE_MARKET_SELL)request),
