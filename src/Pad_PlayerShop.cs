@@ -224,7 +224,8 @@ public class Pad_PlayerShop : PadBase
     }
 
     /// <summary>
-    /// A purchase went through: the row of tradeID loses num items, and goes when none are left.
+    /// A purchase went through: the row of tradeID loses num items (0: the whole listing, as a
+    /// purchase names only the listing), and goes when none are left.
     /// </summary>
     public void OnBuyMsgReturn(int tradeID, int num)
     {
@@ -234,7 +235,7 @@ public class Pad_PlayerShop : PadBase
             {
                 continue;
             }
-            BuyItems[i].ItemNum -= num;
+            BuyItems[i].ItemNum -= num > 0 ? num : BuyItems[i].ItemNum;
             BuyItems[i].BuyItemNum.text = BuyItems[i].ItemNum.ToString();
             if (BuyItems[i].ItemNum <= 0)
             {

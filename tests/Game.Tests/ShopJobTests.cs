@@ -248,5 +248,40 @@ namespace Game.Tests
                 Assert.False(hall.WeekInvestData[2]);
             }
         }
+
+        /// <summary>
+        /// The HUD's trade market icon opens the panel: no shop yet until one is opened with a name;
+        /// then the shelf shows what is on sale, the market's listings can be bought, and the log
+        /// lists the sales.
+        /// </summary>
+        [Fact]
+        public void TradeMarketPanelShowsTheShelfTheListingsAndTheLog()
+        {
+            using (var s = new GameSession("trade4"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.IsShow());
+                Pad_PlayerShop pad = GUIManager._Pad_PlayerShop;
+                s.RunUntil(() => pad.OpenShopPanel.activeSelf);
+
+                CservicesTradeMarket.SendTradeMarketOpen("Stall");
+                s.RunUntil(() => pad.MyShopPanel.activeSelf);
+                Assert.Equal("Stall", pad.ShopName.text);
+
+                Sell(s, 2, 30);
+                s.RunUntil(() => pad.MyShelfItems.Count > 0 && pad.MyShelfItems[0].SellPrice.text == "30");
+                Assert.Equal("经验药水", pad.MyShelfItems[0].SellItemName.text);
+                Assert.Equal("1/9", pad.ShelfNum.text);
+
+                CservicesTradeMarket.SendTradeMarketList(1);
+                s.RunUntil(() => pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
+                Assert.Equal("2", pad.BuyItems[0].BuyItemNum.text);
+                CservicesTradeMarket.SendTradeMarketBuy(pad.BuyItems[0].TradeID);
+                s.RunUntil(() => !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
+
+                CservicesTradeMarket.SendTradeMarketLog();
+                s.RunUntil(() => pad.SellLog.text == "经验药水 60\n经验药水 60\n");
+            }
+        }
     }
 }
