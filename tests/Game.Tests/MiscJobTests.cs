@@ -4,7 +4,7 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// A skill's range marker on the HUD; the character-creation scene: the chosen career's environment shows, and its animation event
+    /// The settings panel; a skill's range marker on the HUD; the character-creation scene: the chosen career's environment shows, and its animation event
     /// turns the camera with the scene's rotating parent until the animation ends.
     /// </summary>
     public class MiscJobTests
@@ -81,6 +81,42 @@ namespace Game.Tests
 
                 WarningsManager.Instance.RomoveWarningEffectf();
                 Assert.False(marker.gameObject.activeSelf);
+            }
+        }
+
+        private static Pad_SystemSet OpenSettings(GameSession s)
+        {
+            GUIManager.MainGUIPanel.ShowPad_SystemSet();
+            s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
+            s.Frames(1);
+            return GUIManager._Pad_SystemSet;
+        }
+
+        /// <summary>
+        /// "Pick up all" on the settings panel switches its four kinds together and is stored in
+        /// PlayerPrefs, so the next login's panel shows it again.
+        /// </summary>
+        [Fact]
+        public void ASettingChangedOnThePanelIsBackAtTheNextLogin()
+        {
+            bool before;
+            using (var s = new GameSession("settings"))
+            {
+                Pad_SystemSet pad = OpenSettings(s);
+                before = PadDataManager._systemSetData.AutoPickAll;
+                Assert.Equal(before, pad.autoPickAll.value);
+
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/OffLineBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelAfk/autoPickAll"));
+                Assert.Equal(!before, pad.autoPickStone.value);
+                Assert.Equal(!before, pad.autoPickMater.value);
+                Assert.Equal((!before).ToString().ToLower(), PlayerPrefs.GetString("autoPickAll"));
+            }
+            using (var s = new GameSession("settings"))
+            {
+                Pad_SystemSet pad = OpenSettings(s);
+                Assert.Equal(!before, PadDataManager._systemSetData.AutoPickAll);
+                Assert.Equal(!before, pad.autoPickAll.value);
             }
         }
     }
