@@ -283,5 +283,35 @@ namespace Game.Tests
                 s.RunUntil(() => pad.SellLog.text == "经验药水 60\n经验药水 60\n");
             }
         }
+
+        /// <summary>
+        /// The sign-in plug-in logs in only once the SDK reported its start-up, which the stand-in
+        /// never does: the game's login callback is never answered.
+        /// </summary>
+        [Fact]
+        public void AnSdkLoginEndsNotLoggedIn()
+        {
+            GameObject sdk = new GameObject("AnySDKUser");
+            sdk.AddComponent<anysdk.AnySDK_UersPlugin>();
+            PlayerLoop.RunFrames(1);
+            string answer = null;
+            PlatformSdkManager.Instance.Connector.Login(text => answer = "in " + text, text => answer = "failed " + text);
+            StringWriter log = new StringWriter();
+            TextWriter stdout = Console.Out;
+            Console.SetOut(log);
+            try
+            {
+                anysdk.AnySDK_UersPlugin.login();
+                PlayerLoop.RunFrames(3);
+            }
+            finally
+            {
+                Console.SetOut(stdout);
+                UnityEngine.Object.Destroy(sdk);
+                PlayerLoop.RunFrames(1);
+            }
+            Assert.Contains("islogin is false", log.ToString());
+            Assert.Null(answer);
+        }
     }
 }
