@@ -327,6 +327,87 @@ namespace GameServer
                     partner.FutiPos = 0;
                 }
             },
+            // shop: the trade market and the shop's purchases (Shop.cs), VIP, the rebate hall, the boss auction
+            [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
+            [typeof(obretix_wwC_TRADE_MARKET_SELL)] = (state, request, reply) => MarketSell(state, (obretix_wwC_TRADE_MARKET_SELL)request),
+            [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
+            [typeof(obretix_wwC_TRADE_MARKET_LIST)] = (state, request, reply) =>
+            {
+                obretix_wwS_TRADE_MARKET_LIST list = (obretix_wwS_TRADE_MARKET_LIST)reply;
+                list.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.OrderBy(l => l.Diamond));
+                list.Size = list.obretix_wwTradeMarketMsg.Count;
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_SEARCH)] = (state, request, reply) =>
+            {
+                obretix_wwS_TRADE_MARKET_SEARCH found = (obretix_wwS_TRADE_MARKET_SEARCH)reply;
+                found.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((obretix_wwC_TRADE_MARKET_SEARCH)request).ItemID));
+                found.Size = found.obretix_wwTradeMarketMsg.Count;
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_BUY)] = (state, request, reply) =>
+            {
+                obretix_wwTradeMarketMsg bought = MarketTake(state, ((obretix_wwC_TRADE_MARKET_BUY)request).TradeID, LogBuy);
+                ((obretix_wwS_TRADE_MARKET_BUY)reply).TradeID = bought == null ? 0 : bought.TradeID;
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_GET_BACK)] = (state, request, reply) =>
+            {
+                obretix_wwTradeMarketMsg back = MarketTake(state, ((obretix_wwC_TRADE_MARKET_GET_BACK)request).TradeID, LogGetBack);
+                if (back != null)
+                {
+                    state.bag.Add(back.PbMsg);
+                }
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_LOG)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_LOG)reply).LogList.AddRange(MarketOf(state).log),
+            [typeof(C_TRADE_MARKET_GET_ITEMPRICE)] = (state, request, reply) =>
+            {
+                List<obretix_wwTradeMarketMsg> same = MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((C_TRADE_MARKET_GET_ITEMPRICE)request).ItemID);
+                ((S_TRADE_MARKET_GET_ITEMPRICE)reply).ItemPrice = same.Count == 0 ? 0 : same.Min(l => l.Diamond);
+            },
+            [typeof(obretix_wwC_SHOP_BUY)] = (state, request, reply) => ShopBuy(state, (obretix_wwC_SHOP_BUY)request, (obretix_wwS_SHOP_BUY)reply),
+            [typeof(obretix_wwjjdg_wwC_SHOP_BUY_LOG)] = (state, request, reply) => ShopBuyLog(state, (obretix_wwjjdg_wwS_SHOP_BUY_LOG)reply),
+            // VIP for num months of 30 days from now or from the end of the running one; the first-VIP gift is given once.
+            [typeof(obretix_wwC_VIP_BUY)] = (state, request, reply) =>
+            {
+                long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                MarketOf(state).vipEndTime = System.Math.Max(now, MarketOf(state).vipEndTime) + ((obretix_wwC_VIP_BUY)request).Num * 30L * 86400000L;
+                ((obretix_wwS_VIP_BUY)reply).VipEndTime = MarketOf(state).vipEndTime;
+            },
+            [typeof(obretix_wwC_VIP_RECEIVE_FIRST)] = (state, request, reply) => ((obretix_wwS_VIP_RECEIVE_FIRST)reply).Flag = MarketOf(state).vipEndTime > 0 ? 1 : 0,
+            // Nothing is ever paid here (the billing stand-in answers unpaid): no top-up totals.
+            [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = new obretix_wwPlayerWealthExtMsg(),
+            // The rebate hall's investments (diamonds, not top-ups).
+            [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST)] = (state, request, reply) =>
+            {
+                Market market = MarketOf(state);
+                if (market.levelInvest == 0)
+                {
+                    market.levelInvest = System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond);
+                }
+                ((obretix_wwS_REBATE_HALL_LEVEL_INVEST)reply).Diamond = market.levelInvest;
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) =>
+            {
+                obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO info = (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply;
+                info.InvestDiamond = MarketOf(state).levelInvest;
+                info.ReceivedReward.AddRange(MarketOf(state).levelClaimed.Select(p => new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value }));
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)] = (state, request, reply) => LevelInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)request).Level, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE)reply),
+            [typeof(obretix_wwC_REBATE_HALL_WEEK_INVEST)] = (state, request, reply) =>
+            {
+                Market market = MarketOf(state);
+                if (market.weekInvestTime == 0)
+                {
+                    market.weekInvestTime = (int)System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+                }
+                ((obretix_wwS_REBATE_HALL_WEEK_INVEST)reply).InvestTime = market.weekInvestTime;
+                ((obretix_wwS_REBATE_HALL_WEEK_INVEST)reply).InvestFlag = market.weekClaimed;
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO)] = (state, request, reply) =>
+            {
+                ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestTime = MarketOf(state).weekInvestTime;
+                ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestFlag = MarketOf(state).weekClaimed;
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)] = (state, request, reply) => WeekInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)request).Pos, (obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE)reply),
+            [typeof(obretix_wwC_AUCTION_BID)] = (state, request, reply) => ((obretix_wwS_AUCTION_BID)reply).BiderID = state.playerId,
         };
 
         /// <summary>
