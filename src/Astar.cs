@@ -83,7 +83,9 @@ public static class Astar
     /// <summary>
     /// Shortest path over the grid (eight directions, no cutting past blocked corners) from the
     /// cell of (sx, sz) to the cell of (tx, tz), world x and z. The nodes run from the start cell
-    /// to the target cell, both included; the list is empty when the target cannot be reached.
+    /// to the target cell, both included, then the target point itself, which the walk drops (Locomotor
+    /// pops the last node and walks to the cell centres); the list is empty when the target cannot be
+    /// reached.
     /// </summary>
     public static List<MapGrid> Find(float sx, float sz, float tx, float tz)
     {
@@ -94,6 +96,7 @@ public static class Astar
         {
             path.Add(Node(scx, scy));
             path.Add(Node(tcx, tcy));
+            path.Add(new MapGrid((int)(tx * Scale), (int)(tz * Scale)));
             return path;
         }
         if (CellBlocked(tcx, tcy) || scx < 0 || scy < 0 || scx >= cols || scy >= rows)
@@ -162,6 +165,7 @@ public static class Astar
             }
         }
         path.Reverse();
+        path.Add(new MapGrid((int)(tx * Scale), (int)(tz * Scale)));
         return path;
     }
 

@@ -46,6 +46,7 @@ public partial class MapManager
     public void processMapChange(int mapId)
     {
         currentId = mapId;
+        MonsterManager.Instance.RemoveAll();
         curJumpId = curCrossId = curCopyId = 0;
         inSafeArea = false;
         safetyAreas.Clear();

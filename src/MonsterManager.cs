@@ -110,6 +110,23 @@ public class MonsterManager
     }
 
     /// <summary>
+    /// The map is left: every monster of it leaves with it.
+    /// </summary>
+    public void RemoveAll()
+    {
+        foreach (KeyValuePair<string, MonsterController> kv in MonsterControllers)
+        {
+            PlayerManager.Instance.Recipients.Remove(kv.Key);
+            if (kv.Value != null)
+            {
+                kv.Value.OnLeave();
+            }
+        }
+        MonsterControllers.Clear();
+        MonsterInfos.Clear();
+    }
+
+    /// <summary>
     /// killerId killed the monster: hp 0 and its death (played once its model is there).
     /// </summary>
     public void MonsterDie(string fighterId, string killerId)

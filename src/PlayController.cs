@@ -65,6 +65,7 @@ public class PlayController : MovCharacterController
         UpdateStateGraph();
         if (components.buffmgr != null)
         {
+            components.buffmgr.UpdateOwnedBuffs();
             components.buffmgr.Update();
         }
         if (components.aiMgr != null)

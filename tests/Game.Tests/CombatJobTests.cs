@@ -105,5 +105,54 @@ namespace Game.Tests
                 s.RunUntil(() => !GUIManager.MainGUIPanel.BuffSkillList.Exists(b => b.BuffId == 5001));
             }
         }
+
+        [Fact]
+        public void TheBuffOnThePlayerExpiresWhenItsDurationEnds()
+        {
+            using (var s = new GameSession("fading"))
+            {
+                PlayController me = Player(s);
+                obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
+                buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me.FighterID, FighterID = me.FighterID, BuffID = 5001, Times = 1, Duration = 400 });
+
+                s.Server.SendToView(buff);
+                s.RunUntil(() => me.components.buffmgr.ContainsBuff(5001));
+                float applied = Time.realtimeSinceStartup;
+
+                s.RunUntil(() => !me.components.buffmgr.ContainsBuff(5001));
+                Assert.InRange(Time.realtimeSinceStartup - applied, 0.35f, 0.45f);
+            }
+        }
+
+        [Fact]
+        public void ThePlayerWalksAlongTheAStarPathToThePoint()
+        {
+            using (var s = new GameSession("walker"))
+            {
+                PlayController me = Player(s);
+                Vector3 target = me.CacheTrans.position + new Vector3(6f, 0f, 3f);
+
+                me.components.aiMgr.MoveToPt(target.x, target.z);
+
+                Assert.Equal(ObjectState.Run, me.ObState);
+                s.RunUntil(() => me.ObState != ObjectState.Run);
+                Assert.True(Util.Get2DDistance(me.CacheTrans.position, target) < 0.5f);
+            }
+        }
+
+        [Fact]
+        public void TheMonstersOfAMapLeaveWithIt()
+        {
+            using (var s = new GameSession("leaver"))
+            {
+                Monster(s, "m4");
+            }
+            using (var s = new GameSession("arriver"))
+            {
+                Player(s);
+                Assert.False(MonsterManager.Instance.MonsterInfos.ContainsKey("m4"));
+                Assert.False(PlayerManager.Instance.Recipients.ContainsKey("m4"));
+            }
+        }
     }
 }

@@ -54,10 +54,8 @@ namespace NetSocket.Handler
 						// or equal; a lower ID is dropped but still counts as matched.
 						if(buffItem.BuffID >= GUIManager.MainGUIPanel.BuffItemList[i].BuffId)
 						{
-							GUIManager.MainGUIPanel.BuffItemList[i] = new BuffItem(buffItem);
-							// The entry was already overwritten, so the ID removed here is the new
-							// buff's, not the old one's.
 							PlayController.Instance.components.buffmgr.RemoveBuff(GUIManager.MainGUIPanel.BuffItemList[i].BuffId);
+							GUIManager.MainGUIPanel.BuffItemList[i] = new BuffItem(buffItem);
 							PlayController.Instance.components.buffmgr.AddBuff(buffItem);
 						}
 						hascommontype = true;
