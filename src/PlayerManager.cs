@@ -126,13 +126,35 @@ public class PlayerManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Drops the skill levels read so far, so the next reads come from the tables anew; the
+    /// Drops the skill levels read so far, so the next reads come from the tables anew, and lists
+    /// anew every active skill level of the character's career for the skill data
+    /// (PadDataManager._skillData: by skill id, and by base skill id in level order); the
     /// auto-skill choice is stored per character, so its key follows the character now in.
     /// </summary>
     public void ClearSkillDics()
     {
         zdSkillInfos.Clear();
         szSkillInfos.Clear();
+        Pad_SkillData data = PadDataManager._skillData;
+        data._dicALlSkills.Clear();
+        data._dicBookALlSkills.Clear();
+        foreach (com.game.data.bean.T_base_zd_skill zd in LoadConfigManager.ZdSkillContainer.dict.Values)
+        {
+            if (zd.CAREER != characterInfo.carr)
+            {
+                continue;
+            }
+            skillsInfo info = SetAttSkillInfo(zd, false);
+            data._dicALlSkills[zd.SKILL_ID] = info;
+            List<skillsInfo> book;
+            if (!data._dicBookALlSkills.TryGetValue(zd.BASE_SKILL_ID, out book))
+            {
+                book = new List<skillsInfo>();
+                data._dicBookALlSkills[zd.BASE_SKILL_ID] = book;
+            }
+            book.Add(info);
+            book.Sort((a, b) => a.sklvl.CompareTo(b.sklvl));
+        }
         GameManager.GameConst.SetPlayerInfoRefersConst();
     }
 

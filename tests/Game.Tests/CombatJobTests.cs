@@ -11,6 +11,7 @@ namespace Game.Tests
     public class CombatJobTests
     {
         private const string NormalAttack = "UI Root/Camera/Pad_MainGUI/Skills/Btn0";
+        private const string Skill1 = "UI Root/Camera/Pad_MainGUI/Skills/Btn1";
 
         private static PlayController Player(GameSession s)
         {
@@ -48,6 +49,8 @@ namespace Game.Tests
                 // The server lowers only the hp of the targets the request names.
                 s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m1"].hp == 200);
                 Assert.Equal(200, mc.components.health.currenthp);
+                // The hit's number over the monster.
+                Assert.Contains(HeadTextEffectManager.Instance.GetComponentsInChildren<UILabel>(), l => l.name == "Damage_m1" && l.text == "-100");
             }
         }
 
@@ -103,6 +106,27 @@ namespace Game.Tests
                 remove.BuffID.Add(5001);
                 s.Server.SendToView(remove);
                 s.RunUntil(() => !GUIManager.MainGUIPanel.BuffSkillList.Exists(b => b.BuffId == 5001));
+            }
+        }
+
+        [Fact]
+        public void ASkillWithoutEnoughMpIsRefused()
+        {
+            using (var s = new GameSession("drained"))
+            {
+                Monster(s, "m5");
+                // Slot 1 holds skill 100201, which costs 50 mp.
+                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 40 });
+                s.RunUntil(() => PlayerManager.characterInfo.mp == 40);
+
+                Tap(Skill1);
+                s.Frames(10);
+                Assert.Equal(300, MonsterManager.Instance.MonsterInfos["m5"].hp);
+
+                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 60 });
+                s.RunUntil(() => PlayerManager.characterInfo.mp == 60);
+                Tap(Skill1);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m5"].hp == 200);
             }
         }
 
