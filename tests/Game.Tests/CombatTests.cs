@@ -40,11 +40,13 @@ namespace Game.Tests
 
             List<MapGrid> path = Astar.Find(10.5f, 10.5f, 20.5f, 30.5f);
 
-            // Cell centres in server units (25 per world unit, one cell per world unit).
-            Assert.Equal(21, path.Count);
+            // Cell centres in server units (25 per world unit, one cell per world unit), then the
+            // target point, which the walk drops.
+            Assert.Equal(22, path.Count);
             Assert.Equal((262, 262), (path[0].X, path[0].Y));
             Assert.Equal((512, 762), (path[20].X, path[20].Y));
-            for (int i = 1; i < path.Count; i++)
+            Assert.Equal((512, 762), (path[21].X, path[21].Y));
+            for (int i = 1; i < path.Count - 1; i++)
             {
                 Assert.True(Math.Abs(path[i].X - path[i - 1].X) <= 25 && Math.Abs(path[i].Y - path[i - 1].Y) <= 25);
             }
