@@ -128,8 +128,8 @@ public class PlayerManager : MonoBehaviour
     /// <summary>
     /// Drops the skill levels read so far, so the next reads come from the tables anew, and lists
     /// anew every active skill level of the character's career for the skill data
-    /// (PadDataManager._skillData: by skill id, and by base skill id in level order); the
-    /// auto-skill choice is stored per character, so its key follows the character now in.
+    /// (PadDataManager._skillData: by skill id, and by base skill id in level order, then sorted
+    /// into its categories); the auto-skill choice is stored per character, so its key follows the character now in.
     /// </summary>
     public void ClearSkillDics()
     {
@@ -156,6 +156,7 @@ public class PlayerManager : MonoBehaviour
             book.Sort((a, b) => a.sklvl.CompareTo(b.sklvl));
         }
         GameManager.GameConst.SetPlayerInfoRefersConst();
+        data.SetSkillInfo();
     }
 
     /// <summary>

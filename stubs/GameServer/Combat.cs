@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the monsters in the player's view, the damage a released skill deals them, and the pushes of what happens in view (a monster appears, dies, leaves; a buff lands).
+// Stand-in for the game's server: the monsters in the player's view, the damage a released skill deals them, the pushes of what happens in view (a monster appears, dies, leaves; a buff lands), and the player's active skills and skill slots.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Com.Message;
@@ -75,6 +75,37 @@ namespace GameServer
                 monsters[target] = hp;
                 result.SkillEffect.Add(new obretix_wwSkillEffectMsg { TargetFighterID = target, Dmg = BaseDamage, Hp = hp });
             }
+        }
+
+        /// <summary>
+        /// Learns an active skill or raises it a level: request.SkillID (base id * 100 + level)
+        /// takes the place of the learned level of its base skill; the reply names the old id (0
+        /// when newly learned) and the new one.
+        /// </summary>
+        private static void UpgradeSkill(PlayerState state, obretix_wwC_ZD_SKILL_UPGRADE request, obretix_wwS_ZD_SKILL_UPGRADE reply)
+        {
+            int baseId = request.SkillID / 100;
+            PlayerZdSkillMsg learned = state.skills.Find(s => s.SkillID / 100 == baseId);
+            reply.SkillID = learned != null ? learned.SkillID : 0;
+            reply.NewSkillID = request.SkillID;
+            if (learned == null)
+            {
+                state.skills.Add(new PlayerZdSkillMsg { SkillID = request.SkillID });
+                return;
+            }
+            learned.SkillID = request.SkillID;
+            state.skillPos.ForEach(p => { if (p.TargetID / 100 == baseId) p.TargetID = request.SkillID; });
+        }
+
+        /// <summary>
+        /// Puts a skill in slot request.Pos, in place of what was there and out of any other slot.
+        /// </summary>
+        private static void PutOnSkill(PlayerState state, obretix_wwC_PUT_ON_SKILL_POS request, obretix_wwS_PUT_ON_SKILL_POS reply)
+        {
+            state.skillPos.RemoveAll(p => p.Pos == request.Pos || p.TargetID == request.TargetID);
+            obretix_wwSkillPosMsg pos = new obretix_wwSkillPosMsg { Pos = request.Pos, TargetID = request.TargetID, Type = request.Type };
+            state.skillPos.Add(pos);
+            reply.PosMsg.Add(pos);
         }
     }
 }

@@ -125,6 +125,9 @@ namespace GameServer
                 state.backpackSize += Math.Max(((obretix_wwC_OPEN_BACKPACK_GRID)request).OpenNum, 1);
                 ((obretix_wwS_OPEN_BACKPACK_GRID)reply).BackpackSize = state.backpackSize;
             },
+            // combat2: the skill panel's upgrade (an active skill learned or one level up) and a skill put in a slot.
+            [typeof(obretix_wwC_ZD_SKILL_UPGRADE)] = (state, request, reply) => UpgradeSkill(state, (obretix_wwC_ZD_SKILL_UPGRADE)request, (obretix_wwS_ZD_SKILL_UPGRADE)reply),
+            [typeof(obretix_wwC_PUT_ON_SKILL_POS)] = (state, request, reply) => PutOnSkill(state, (obretix_wwC_PUT_ON_SKILL_POS)request, (obretix_wwS_PUT_ON_SKILL_POS)reply),
         };
 
         /// <summary>

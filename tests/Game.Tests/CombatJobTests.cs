@@ -131,6 +131,29 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheSkillPanelUpgradesASkillAndPutsItInASlot()
+        {
+            using (var s = new GameSession("learner"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App0"));
+                s.RunUntil(() => GUIManager._Pad_Skill != null && GUIManager._Pad_Skill.gameObject.activeInHierarchy);
+                Pad_Skill pad = GUIManager._Pad_Skill;
+                // The career's skills in study-level order; slot 1 holds 横扫千军 (1002) at level 1.
+                Assert.Equal("横扫千军", pad.ReplaceItems[0].SkillName.text);
+                Assert.Equal("1", pad.SkillSlots[0].SkillLevel.text);
+
+                pad.SelectSkill(1002);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
+                s.RunUntil(() => PadDataManager._skillData._dicNowSkillID[1002].ID == 100202);
+                Assert.Equal("2", pad.SkillSlots[0].SkillLevel.text);
+
+                pad.OnClickPutOn(2);
+                s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId == 100202);
+                Assert.Equal(1002, pad.SkillSlots[1].BaseSkillID);
+            }
+        }
+
+        [Fact]
         public void TheBuffOnThePlayerExpiresWhenItsDurationEnds()
         {
             using (var s = new GameSession("fading"))
