@@ -42,6 +42,7 @@ namespace GameServer
             _port = port;
             AddLoginRequests();
             AddBagRequests();
+            AddHudRequests();
         }
 
         public int Port

@@ -5,8 +5,8 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The main HUD (#11) after the login path: what it shows, an icon gated by level, and an entry
-    /// opening its panel.
+    /// The main HUD (#11) after the login path: what it shows, an icon gated by level, an entry
+    /// opening its panel, a red dot a holder raises, and a bottom tip the server raises.
     /// </summary>
     public class HudJobTests
     {
@@ -50,6 +50,35 @@ namespace Game.Tests
             {
                 Assert.True(NGUIHost.Click(Hud + "SpliceArmor"));
                 s.RunUntil(() => GUIManager._Pad_SpliceArmor != null && GUIManager._Pad_SpliceArmor.gameObject.activeInHierarchy);
+            }
+        }
+
+        [Fact]
+        public void ADoneArmourTaskRaisesTheEntrysRedDotUntilItsRewardIsTaken()
+        {
+            using (GameSession s = new GameSession())
+            {
+                s.Server.FinishArmorTask(0);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "SpliceArmor/Red: sprite"));
+                Assert.Contains(Hud + "SpliceArmor/Label: label \"进度 1/6\"", NGUIHost.Screen());
+
+                CServicesMsRefit.SendSpliceArmorGetReward(0);
+                s.RunUntil(() => !NGUIHost.Screen().Contains(Hud + "SpliceArmor/Red: sprite"));
+                Assert.Contains(Hud + "SpliceArmor/Label: label \"进度 1/6\"", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
+        public void ATeamInvitationRaisesABottomTipWhoseClickAsksToJoin()
+        {
+            using (GameSession s = new GameSession())
+            {
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90001, PlayerName = "Mate" });
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Type: sprite \"提醒惊叹\""));
+
+                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
+                Assert.DoesNotContain(Hud + "Tips/Tip0", NGUIHost.Screen());
+                Assert.Contains("Mate 邀请你加入队伍", NGUIHost.Screen());
             }
         }
     }
