@@ -151,10 +151,16 @@ public class PadBase : MonoBehaviour
     }
 
     /// <summary>
-    /// Refreshes the pad's red dots; index picks one tab, -1 all. Nothing to refresh here.
+    /// Refreshes the pad's red dots; index picks one tab, -1 all. The index callers pass is the
+    /// pad's icon slot on the main screen, whose icons' red dots follow their holders: they are
+    /// refreshed here.
     /// </summary>
     public virtual void CheckRedPoint(int index = -1)
     {
+        if (GUIManager.MainGUIPanel != null)
+        {
+            GUIManager.MainGUIPanel.CheckSelfRedPoint();
+        }
     }
 
     /// <summary>

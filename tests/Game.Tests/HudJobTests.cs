@@ -69,6 +69,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ASkillPointGainRefreshesTheMenuIconsRedDotsFromTheirHolders()
+        {
+            using (GameSession s = new GameSession())
+            {
+                Pad_MainGUI hud = GUIManager.MainGUIPanel;
+                obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+                sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LILIAN, IntValue = 10 });
+                s.Server.SendToView(sync);
+
+                // The seven-day icon always carries its dot; the skill icon's holder has nothing to learn.
+                s.RunUntil(() => hud.HaveRedMask(hud.APPIcon[17].transform));
+                Assert.False(hud.HaveRedMask(hud.APPIcon[0].transform));
+            }
+        }
+
+        [Fact]
         public void ATeamInvitationRaisesABottomTipWhoseClickAsksToJoin()
         {
             using (GameSession s = new GameSession())
