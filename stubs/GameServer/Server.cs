@@ -45,6 +45,7 @@ namespace GameServer
             AddBagRequests();
             AddTaskRequests();
             AddFeatureRequests();
+            AddHudRequests();
         }
 
         public int Port
