@@ -11,7 +11,7 @@ namespace GameServer
 {
     public partial class Server
     {
-        private class PlayerState
+        private partial class PlayerState
         {
             public int playerId;
             public int backpackSize;
@@ -31,6 +31,35 @@ namespace GameServer
             /// 0 without a team; a team the player creates takes the player's id and has it as leader.
             /// </summary>
             public int teamId;
+            /// <summary>
+            /// The team's other members.
+            /// </summary>
+            public List<obretix_wwBasePlayerMsg> mates = new List<obretix_wwBasePlayerMsg>();
+            // activities
+            public ActivityState activities;
+            /// Titles owned; state 1 is worn.
+            /// </summary>
+            public List<obretix_wwPlayerTitleMsg> titles;
+            /// <summary>
+            /// Dice throws left on the ruins board.
+            /// </summary>
+            public int ruinsTimes;
+            /// <summary>
+            /// Wing level (1 at first) and the treasure-hunt points; the hunt's draw pool and point prices (item id, count / points).
+            /// </summary>
+            public int wingLevel = 1;
+            public int xunbaoPoints;
+            public List<obretix_wwIntIntMapMsg> xunbaoPool;
+            public List<obretix_wwIntIntMapMsg> xunbaoPrices;
+            /// <summary>
+            /// The dragon hunt board's reward slots.
+            /// </summary>
+            public List<obretix_wwdragonItemInfoMsg> dragonBoard;
+            /// <summary>
+            /// Star spirits owned, and what a draw gives (belongings' spiritPool, one each in turn).
+            /// </summary>
+            public List<obretix_wwXingLingItem> spirits = new List<obretix_wwXingLingItem>();
+            public List<obretix_wwXingLingItem> spiritPool;
         }
 
         /// <summary>
@@ -62,7 +91,7 @@ namespace GameServer
             },
             [typeof(obretix_wwC_GET_SKILL_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SKILL_DATA)reply).ZdSkillMsg.AddRange(state.skills),
             [typeof(obretix_wwC_GET_SKILL_POS_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SKILL_POS_DATA)reply).PosMsg.AddRange(state.skillPos),
-            [typeof(obretix_wwC_GET_PLAYER_TASK_LIST)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_TASK_LIST)reply).PlayerTaskList.AddRange(state.tasks),
+            [typeof(obretix_wwC_GET_PLAYER_TASK_LIST)] = (state, request, reply) => TaskList(state, (obretix_wwS_GET_PLAYER_TASK_LIST)reply),
             [typeof(obretix_wwC_SELL_BACKPACK_ITEM)] = (state, request, reply) =>
             {
                 ICollection<int> sold = ((obretix_wwC_SELL_BACKPACK_ITEM)request).PlayerBackpackID;
@@ -80,13 +109,19 @@ namespace GameServer
                     obretix_wwS_REQ_TEAM_DATA team = (obretix_wwS_REQ_TEAM_DATA)reply;
                     team.FighterID = state.playerId.ToString();
                     team.PlayerMsg.Add(new obretix_wwTeamPlayerMsg { TeamID = state.teamId, FighterID = state.playerId.ToString() });
+                    state.mates.ForEach(mate => team.PlayerMsg.Add(TeamPlayer(state.teamId, mate)));
                 }
             },
-            [typeof(obretix_wwC_LEAVE_TEAM)] = (state, request, reply) => state.teamId = 0,
+            [typeof(obretix_wwC_LEAVE_TEAM)] = (state, request, reply) =>
+            {
+                state.teamId = 0;
+                state.mates.Clear();
+            },
             [typeof(obretix_wwC_DISBAND_TEAM)] = (state, request, reply) =>
             {
                 ((obretix_wwS_DISBAND_TEAM)reply).Succ = state.teamId != 0 ? 1 : 0;
                 state.teamId = 0;
+                state.mates.Clear();
             },
             [typeof(obretix_wwC_GET_INBOX_PAGE_LIST)] = (state, request, reply) =>
             {
@@ -94,20 +129,107 @@ namespace GameServer
                 page.InboxPageList.AddRange(state.mails);
                 page.InboxMailNum = state.mails.Count;
             },
-            [typeof(obretix_wwC_READ_INBOX_MAIL)] = (state, request, reply) =>
-            {
-                int id = ((obretix_wwC_READ_INBOX_MAIL)request).MailInboxID;
-                obretix_wwMailInboxMsg mail = state.mails.Find(m => m.MailInboxID == id);
-                if (mail != null && mail.State == 0)
-                {
-                    mail.State = MailRead;
-                }
-            },
             [typeof(obretix_wwC_DELETE_MAIL_BY_IDS)] = (state, request, reply) =>
             {
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
+            // social: the leader accepts the other player's application (Social.cs).
+            [typeof(obretix_wwC_AGREE_APPLY_TEAM)] = (state, request, reply) =>
+            {
+                if (state.teamId != 0 && ((obretix_wwC_AGREE_APPLY_TEAM)request).ApplyPlayerID == Other.PlayerID && !state.mates.Contains(Other))
+                {
+                    state.mates.Add(Other);
+                }
+            },
+            // activities
+            [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_INFO)] = (state, request, reply) =>
+            {
+                obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO info = (obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO)reply;
+                info.Sign = state.activities.signDays;
+                info.Reward = state.activities.signRewards;
+            },
+            [typeof(obretix_wwC_WELFARE_HALL_SIGN)] = (state, request, reply) =>
+            {
+                Sign(state.activities, DateTime.Now.Day);
+                ((obretix_wwS_WELFARE_HALL_SIGN)reply).Sign = state.activities.signDays;
+            },
+            [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)] = (state, request, reply) =>
+            {
+                Sign(state.activities, ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)request).Day);
+                ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH)reply).Sign = state.activities.signDays;
+            },
+            [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE)] = (state, request, reply) =>
+            {
+                int day = ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE)request).Day;
+                state.activities.signRewards |= state.activities.signDays & Bit(day);
+                ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE)reply).Reward = state.activities.signRewards;
+            },
+            [typeof(obretix_wwC_GET_RECEIVED_ONLINE_TIME)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_ONLINE_TIME)reply).RewardID.AddRange(state.activities.onlineRewards),
+            [typeof(obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)] = (state, request, reply) => AddOnce(state.activities.onlineRewards, ((obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)request).RewardID),
+            [typeof(obretix_wwC_GET_RECEIVED_FC_LEVEL)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_FC_LEVEL)reply).RewardID.AddRange(state.activities.levelRewards),
+            [typeof(obretix_wwC_RECEIVE_FC_LEVEL_REWARD)] = (state, request, reply) => AddOnce(state.activities.levelRewards, ((obretix_wwC_RECEIVE_FC_LEVEL_REWARD)request).RewardID),
+            [typeof(obretix_wwC_GET_RECEIVED_DOWNAPP)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_DOWNAPP)reply).RewardID.AddRange(state.activities.downAppRewards),
+            [typeof(obretix_wwC_RECEIVE_DOWNAPP_REWARD)] = (state, request, reply) =>
+            {
+                AddOnce(state.activities.downAppRewards, 1);
+                ((obretix_wwS_RECEIVE_DOWNAPP_REWARD)reply).RewardID = 1;
+            },
+            [typeof(obretix_wwC_DISCOUNT_PACKAGE_INFO)] = (state, request, reply) => ((obretix_wwS_DISCOUNT_PACKAGE_INFO)reply).RewardID.AddRange(state.activities.discountPackages),
+            [typeof(obretix_wwC_DISCOUNT_PACKAGE_BUY)] = (state, request, reply) => AddOnce(state.activities.discountPackages, ((obretix_wwC_DISCOUNT_PACKAGE_BUY)request).RewardID),
+            [typeof(obretix_wwC_ACT_CODE_USE)] = (state, request, reply) => ((obretix_wwS_ACT_CODE_USE)reply).Result = UseCode(state.activities, ((obretix_wwC_ACT_CODE_USE)request).Code),
+            [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) =>
+            {
+                obretix_wwS_ACTIVE_INFO info = (obretix_wwS_ACTIVE_INFO)reply;
+                info.NumList.AddRange(state.activities.pointChests);
+                info.DayNumList.AddRange(state.activities.dayPointChests);
+                info.RewardState.AddRange(state.activities.boxStates);
+            },
+            [typeof(obretix_wwC_ACTIVE_RECEIVE)] = (state, request, reply) => ClaimPoints(state.activities, (obretix_wwC_ACTIVE_RECEIVE)request, (obretix_wwS_ACTIVE_RECEIVE)reply),
+            [typeof(obretix_wwC_ACTIVE_REWARDBOX)] = (state, request, reply) => OpenBox(state.activities, ((obretix_wwC_ACTIVE_REWARDBOX)request).ActiveID, (obretix_wwS_ACTIVE_REWARDBOX)reply),
+            [typeof(obretix_wwC_LUCKY_TREASURY_LOTTERY)] = (state, request, reply) => Draw(state.activities, ((obretix_wwC_LUCKY_TREASURY_LOTTERY)request).Times, (obretix_wwS_LUCKY_TREASURY_LOTTERY)reply),
+            [typeof(obretix_wwC_GET_TREASURY_STORAGE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TREASURY_STORAGE_DATA)reply).StorageMsg.AddRange(state.activities.treasuryStorage),
+            [typeof(obretix_wwC_GET_LUCKY_TREASURY_LOG)] = (state, request, reply) =>
+            {
+                obretix_wwS_GET_LUCKY_TREASURY_LOG log = (obretix_wwS_GET_LUCKY_TREASURY_LOG)reply;
+                log.LogMsg1.AddRange(state.activities.treasuryLog);
+                log.LogMsg2.AddRange(state.activities.treasuryLog);
+            },
+            [typeof(obretix_wwC_REQ_INSTANCE_DATA)] = (state, request, reply) => ((obretix_wwS_REQ_INSTANCE_DATA)reply).PitMsg.AddRange(state.activities.instanceTimes.Select(t => t.Clone())),
+            [typeof(obretix_wwC_REQ_JCT_DATA)] = (state, request, reply) =>
+            {
+                obretix_wwS_REQ_JCT_DATA jct = (obretix_wwS_REQ_JCT_DATA)reply;
+                jct.JctID = state.activities.jctId;
+                jct.FinishJctID = state.activities.jctFinished;
+            },
+            [typeof(obretix_wwC_SD_JCT)] = (state, request, reply) => ((obretix_wwS_SD_JCT)reply).JctID = state.activities.jctFinished,
+            [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
+            [typeof(obretix_wwC_ENTER_INSTANCE)] = (state, request, reply) => EnterInstance(state.activities, ((obretix_wwC_ENTER_INSTANCE)request).InstanceID, (obretix_wwS_ENTER_INSTANCE)reply),
+            [typeof(obretix_wwC_QUIT_MAP)] = (state, request, reply) => ((obretix_wwS_QUIT_MAP)reply).MapID = state.activities.worldMapId,
+            [typeof(obretix_wwC_ENTER_QZBG)] = (state, request, reply) => ((obretix_wwS_ENTER_QZBG)reply).EndTime = EventEnd(),
+            [typeof(obretix_wwC_ENTER_HLDZ)] = (state, request, reply) =>
+            {
+                obretix_wwS_ENTER_HLDZ hldz = (obretix_wwS_ENTER_HLDZ)reply;
+                hldz.EndTime = EventEnd();
+                hldz.Floor = 1;
+            },
+            [typeof(obretix_wwC_ENTER_XLZD)] = (state, request, reply) =>
+            {
+                obretix_wwS_ENTER_XLZD xlzd = (obretix_wwS_ENTER_XLZD)reply;
+                xlzd.EndTime = EventEnd();
+                xlzd.MonsSeq = 1;
+            },
+            [typeof(obretix_wwC_ENTER_WLXZ)] = (state, request, reply) =>
+            {
+                obretix_wwS_ENTER_WLXZ wlxz = (obretix_wwS_ENTER_WLXZ)reply;
+                wlxz.EndTime = EventEnd();
+                wlxz.Step = 1;
+                wlxz.NextTime = Now() + StageMillis;
+                wlxz.PlayerNum = 1;
+            },
+            [typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).SevenAimMsgList.AddRange(state.activities.sevenDayAims.Select(a => a.Clone())),
+            [typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)] = (state, request, reply) => ((obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)reply).Succ = TakeSevenDayReward(state.activities, ((obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)request).AimID),
+            [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),
             // bag: tidying puts the items in item-id order in slots 0, 1, 2...; opening cells widens the bag.
@@ -125,6 +247,170 @@ namespace GameServer
                 state.backpackSize += Math.Max(((obretix_wwC_OPEN_BACKPACK_GRID)request).OpenNum, 1);
                 ((obretix_wwS_OPEN_BACKPACK_GRID)reply).BackpackSize = state.backpackSize;
             },
+            // tasks (Tasks.cs): the task chain, the daily chain, the activity points
+            [typeof(obretix_wwC_SUBMIT_TASK)] = (state, request, reply) => SubmitTask(state, ((obretix_wwC_SUBMIT_TASK)request).TaskID, (obretix_wwS_SUBMIT_TASK)reply),
+            [typeof(obretix_wwC_ACCEPT_DAILY_TASK)] = (state, request, reply) => AcceptDaily(state, ((obretix_wwC_ACCEPT_DAILY_TASK)request).TaskID, (obretix_wwS_ACCEPT_DAILY_TASK)reply),
+            [typeof(obretix_wwC_SUBMIT_DAILY_TASK)] = (state, request, reply) => SubmitDaily(state, ((obretix_wwC_SUBMIT_DAILY_TASK)request).TaskID, (obretix_wwS_SUBMIT_DAILY_TASK)reply),
+            [typeof(obretix_wwC_REFRESH_TASK_STAR)] = (state, request, reply) => RefreshStar(state, ((obretix_wwC_REFRESH_TASK_STAR)request).TaskID, (obretix_wwS_REFRESH_TASK_STAR)reply),
+            [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) => ((obretix_wwS_ACTIVE_INFO)reply).MergeFrom(Belongings<obretix_wwS_ACTIVE_INFO>("activeInfo")[0]),
+            // partner (titles, ruins dice bought, wing, treasure hunt, dragon hunt board, star equipment and spirits, mech refits, partners)
+            [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
+            [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
+            [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
+            [typeof(obretix_wwC_BUY_XINGXING_NUM)] = (state, request, reply) => ((obretix_wwS_BUY_XINGXING_NUM)reply).XingNum = state.ruinsTimes += ((obretix_wwC_BUY_XINGXING_NUM)request).BuyNum,
+            [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = ++state.wingLevel,
+            [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
+            [typeof(obretix_wwC_START_XUNBAO)] = (state, request, reply) => XunBaoDraw(state, (obretix_wwC_START_XUNBAO)request, (obretix_wwS_START_XUNBAO)reply),
+            [typeof(obretix_wwC_EXCHANGE_POINT)] = (state, request, reply) => XunBaoExchange(state, (obretix_wwC_EXCHANGE_POINT)request, (obretix_wwS_EXCHANGE_POINT)reply),
+            [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
+            [typeof(obretix_wwC_SHOW_DRAGON_HUNT_INFO)] = (state, request, reply) => ((obretix_wwS_SHOW_DRAGON_HUNT_INFO)reply).DragonItemList.AddRange(state.dragonBoard),
+            [typeof(obretix_wwC_ACTIVE_STAR_PRECIOUS)] = (state, request, reply) =>
+            {
+                int id = ((obretix_wwC_ACTIVE_STAR_PRECIOUS)request).StarpreciousID;
+                ((obretix_wwS_ACTIVE_STAR_PRECIOUS)reply).SpInfo = new obretix_wwStarPreciousInfo { PlayerStarpreciousID = StarEquipPlayerId + id, StarpreciousID = id, StarpreciousStep = 1, StarpreciousLevel = 1 };
+            },
+            [typeof(obretix_wwC_DRESS_STAR_PRECIOUS)] = (state, request, reply) => ((obretix_wwS_DRESS_STAR_PRECIOUS)reply).DressState = 1,
+            [typeof(obretix_wwC_JIJIA_MODIFY)] = (state, request, reply) => RefitUp(state, (obretix_wwC_JIJIA_MODIFY)request, (obretix_wwS_JIJIA_MODIFY)reply),
+            [typeof(obretix_wwC_GET_XING_LING)] = (state, request, reply) => ((obretix_wwS_GET_XING_LING)reply).List.AddRange(state.spirits),
+            [typeof(obretix_wwC_DRAW_XING_LING)] = (state, request, reply) => DrawSpirit(state, (obretix_wwS_DRAW_XING_LING)reply),
+            [typeof(obretix_wwC_INLAY_XING_LING)] = (state, request, reply) => InlaySpirit(state, (obretix_wwC_INLAY_XING_LING)request, (obretix_wwS_INLAY_XING_LING)reply),
+            [typeof(obretix_wwC_PUT_DOWN_XING_LING)] = (state, request, reply) => state.spirits.FindAll(x => x.obretix_wwXingLingItemID == ((obretix_wwC_PUT_DOWN_XING_LING)request).PlayerXingLingID).ForEach(x => x.Location = 0),
+            [typeof(obretix_wwC_PARTNER_NAME_CHANGE)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_NAME_CHANGE name = (obretix_wwC_PARTNER_NAME_CHANGE)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, name.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.PartnerName = name.PartnerName;
+                }
+            },
+            [typeof(obretix_wwC_PARTNER_UPLEVEL)] = (state, request, reply) => PartnerUpLevel(state, (obretix_wwC_PARTNER_UPLEVEL)request, (obretix_wwS_PARTNER_UPLEVEL)reply),
+            [typeof(obretix_wwC_PARTNER_UPZIZHI)] = (state, request, reply) =>
+            {
+                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwC_PARTNER_UPZIZHI)request).PlayerBakcpackID);
+                ((obretix_wwS_PARTNER_UPZIZHI)reply).ZizhiLevel = partner == null ? 0 : ++partner.ZizhiLevel;
+            },
+            [typeof(obretix_wwC_PARTNER_SKILL_UPGRADE)] = (state, request, reply) => PartnerSkillUpgrade(state, (obretix_wwC_PARTNER_SKILL_UPGRADE)request, (obretix_wwS_PARTNER_SKILL_UPGRADE)reply),
+            [typeof(obretix_wwC_PARTNER_SKILL_REMOVE)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_SKILL_REMOVE remove = (obretix_wwC_PARTNER_SKILL_REMOVE)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, remove.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.PartnerSkill.Remove(remove.SkillID);
+                }
+            },
+            [typeof(obretix_wwC_PARTNER_CALL)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_CALL call = (obretix_wwC_PARTNER_CALL)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, call.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.PartnerFightStatus = call.Status;
+                }
+                ((obretix_wwS_PARTNER_CALL)reply).PartnerFightStatus = call.Status;
+            },
+            [typeof(obretix_wwC_PARTNER_FUTI)] = (state, request, reply) =>
+            {
+                obretix_wwC_PARTNER_FUTI futi = (obretix_wwC_PARTNER_FUTI)request;
+                obretix_wwPlayerBackpackMsg partner = Partner(state, futi.PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.FutiPos = futi.Pos;
+                }
+            },
+            [typeof(obretix_wwjjdg_wwC_PARTNER_FUTI_DIS)] = (state, request, reply) =>
+            {
+                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwjjdg_wwC_PARTNER_FUTI_DIS)request).PlayerBackpackID);
+                if (partner != null)
+                {
+                    partner.FutiPos = 0;
+                }
+            },
+            // shop: the trade market and the shop's purchases (Shop.cs), VIP, the rebate hall, the boss auction
+            [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
+            [typeof(obretix_wwC_TRADE_MARKET_SELL)] = (state, request, reply) => MarketSell(state, (obretix_wwC_TRADE_MARKET_SELL)request),
+            [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
+            [typeof(obretix_wwC_TRADE_MARKET_LIST)] = (state, request, reply) =>
+            {
+                obretix_wwS_TRADE_MARKET_LIST list = (obretix_wwS_TRADE_MARKET_LIST)reply;
+                list.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.OrderBy(l => l.Diamond));
+                list.Size = list.obretix_wwTradeMarketMsg.Count;
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_SEARCH)] = (state, request, reply) =>
+            {
+                obretix_wwS_TRADE_MARKET_SEARCH found = (obretix_wwS_TRADE_MARKET_SEARCH)reply;
+                found.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((obretix_wwC_TRADE_MARKET_SEARCH)request).ItemID));
+                found.Size = found.obretix_wwTradeMarketMsg.Count;
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_BUY)] = (state, request, reply) =>
+            {
+                obretix_wwTradeMarketMsg bought = MarketTake(state, ((obretix_wwC_TRADE_MARKET_BUY)request).TradeID, LogBuy);
+                ((obretix_wwS_TRADE_MARKET_BUY)reply).TradeID = bought == null ? 0 : bought.TradeID;
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_GET_BACK)] = (state, request, reply) =>
+            {
+                obretix_wwTradeMarketMsg back = MarketTake(state, ((obretix_wwC_TRADE_MARKET_GET_BACK)request).TradeID, LogGetBack);
+                if (back != null)
+                {
+                    state.bag.Add(back.PbMsg);
+                }
+            },
+            [typeof(obretix_wwC_TRADE_MARKET_LOG)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_LOG)reply).LogList.AddRange(MarketOf(state).log),
+            [typeof(C_TRADE_MARKET_GET_ITEMPRICE)] = (state, request, reply) =>
+            {
+                List<obretix_wwTradeMarketMsg> same = MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((C_TRADE_MARKET_GET_ITEMPRICE)request).ItemID);
+                ((S_TRADE_MARKET_GET_ITEMPRICE)reply).ItemPrice = same.Count == 0 ? 0 : same.Min(l => l.Diamond);
+            },
+            [typeof(obretix_wwC_SHOP_BUY)] = (state, request, reply) => ShopBuy(state, (obretix_wwC_SHOP_BUY)request, (obretix_wwS_SHOP_BUY)reply),
+            [typeof(obretix_wwjjdg_wwC_SHOP_BUY_LOG)] = (state, request, reply) => ShopBuyLog(state, (obretix_wwjjdg_wwS_SHOP_BUY_LOG)reply),
+            // VIP for num months of 30 days from now or from the end of the running one; the first-VIP gift is given once.
+            [typeof(obretix_wwC_VIP_BUY)] = (state, request, reply) =>
+            {
+                long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                MarketOf(state).vipEndTime = System.Math.Max(now, MarketOf(state).vipEndTime) + ((obretix_wwC_VIP_BUY)request).Num * 30L * 86400000L;
+                ((obretix_wwS_VIP_BUY)reply).VipEndTime = MarketOf(state).vipEndTime;
+            },
+            [typeof(obretix_wwC_VIP_RECEIVE_FIRST)] = (state, request, reply) => ((obretix_wwS_VIP_RECEIVE_FIRST)reply).Flag = MarketOf(state).vipEndTime > 0 ? 1 : 0,
+            // Nothing is ever paid here (the billing stand-in answers unpaid): no top-up totals.
+            [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = new obretix_wwPlayerWealthExtMsg(),
+            // The rebate hall's investments (diamonds, not top-ups).
+            [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST)] = (state, request, reply) =>
+            {
+                Market market = MarketOf(state);
+                if (market.levelInvest == 0)
+                {
+                    market.levelInvest = System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond);
+                }
+                ((obretix_wwS_REBATE_HALL_LEVEL_INVEST)reply).Diamond = market.levelInvest;
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) =>
+            {
+                obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO info = (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply;
+                info.InvestDiamond = MarketOf(state).levelInvest;
+                info.ReceivedReward.AddRange(MarketOf(state).levelClaimed.Select(p => new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value }));
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)] = (state, request, reply) => LevelInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)request).Level, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE)reply),
+            [typeof(obretix_wwC_REBATE_HALL_WEEK_INVEST)] = (state, request, reply) =>
+            {
+                Market market = MarketOf(state);
+                if (market.weekInvestTime == 0)
+                {
+                    market.weekInvestTime = (int)System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+                }
+                ((obretix_wwS_REBATE_HALL_WEEK_INVEST)reply).InvestTime = market.weekInvestTime;
+                ((obretix_wwS_REBATE_HALL_WEEK_INVEST)reply).InvestFlag = market.weekClaimed;
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO)] = (state, request, reply) =>
+            {
+                ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestTime = MarketOf(state).weekInvestTime;
+                ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestFlag = MarketOf(state).weekClaimed;
+            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)] = (state, request, reply) => WeekInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)request).Pos, (obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE)reply),
+            [typeof(obretix_wwC_AUCTION_BID)] = (state, request, reply) => ((obretix_wwS_AUCTION_BID)reply).BiderID = state.playerId,
+            // combat2: the skill panel's upgrade (an active skill learned or one level up) and a skill put in a slot.
+            [typeof(obretix_wwC_ZD_SKILL_UPGRADE)] = (state, request, reply) => UpgradeSkill(state, (obretix_wwC_ZD_SKILL_UPGRADE)request, (obretix_wwS_ZD_SKILL_UPGRADE)reply),
+            [typeof(obretix_wwC_PUT_ON_SKILL_POS)] = (state, request, reply) => PutOnSkill(state, (obretix_wwC_PUT_ON_SKILL_POS)request, (obretix_wwS_PUT_ON_SKILL_POS)reply),
         };
 
         /// <summary>
@@ -150,6 +436,14 @@ namespace GameServer
                     state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
+                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes") };
+                    state.titles = Entries<obretix_wwPlayerTitleMsg>(root, "titles");
+                    state.xunbaoPool = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPool");
+                    state.xunbaoPrices = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPrices");
+                    state.dragonBoard = Entries<obretix_wwdragonItemInfoMsg>(root, "dragonBoard");
+                    state.spiritPool = Entries<obretix_wwXingLingItem>(root, "spiritPool");
+                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId, sevenDayAims = SevenDayAims(root), jctFinished = root.GetProperty("jctFinished").GetInt32() };
+                    state.activities.jctId = state.activities.jctFinished + 1;
                 }
                 _states[playerId] = state;
             }

@@ -41,7 +41,11 @@ namespace GameServer
         {
             _port = port;
             AddLoginRequests();
+            AddSocialRequests();
             AddBagRequests();
+            AddTaskRequests();
+            AddFeatureRequests();
+            AddHudRequests();
         }
 
         public int Port

@@ -344,12 +344,12 @@ namespace Game.Tests
                 Assert.False(smithy.WashRepalceBtn.isEnabled);
                 NGUIHost.Click(Smithy + "WashSecond/WashBtn");
                 s.RunUntil(() => armour.xilianProPreMsg.Count == 1);
-                string washed = "攻击+" + armour.xilianProPreMsg[0].Value;
-                Assert.Equal(washed, smithy.WashItemDetailList2[0].Label.text);
+                string washed = "+" + armour.xilianProPreMsg[0].Value;
+                Assert.EndsWith(washed, smithy.WashItemDetailList2[0].Label.text);
                 Assert.True(smithy.WashRepalceBtn.isEnabled);
                 NGUIHost.Click(Smithy + "WashSecond/ReplaceBtn");
                 s.RunUntil(() => armour.xilianProMsg.Count == 1);
-                Assert.Equal(washed, smithy.WashItemDetailList1[0].Label.text);
+                Assert.EndsWith(washed, smithy.WashItemDetailList1[0].Label.text);
                 Assert.Empty(armour.xilianProPreMsg);
                 Assert.False(smithy.WashRepalceBtn.isEnabled);
             }

@@ -1,0 +1,168 @@
+// Stand-in for the game's server: a player's trade market (listings and log), shop purchases, VIP time and the rebate hall's investments.
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using Com.Message;
+using com.game.data.bean;
+using Google.Protobuf;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// A player's side of the trade market: what it has on sale and what it did there.
+        /// </summary>
+        private class Market
+        {
+            public int nextTradeId = 1;
+            public long vipEndTime;
+            /// <summary>
+            /// The rebate hall: the level investment and the levels claimed, the week investment's
+            /// start (seconds) and the days claimed (bit day-1).
+            /// </summary>
+            public int levelInvest;
+            public readonly Dictionary<int, int> levelClaimed = new Dictionary<int, int>();
+            public int weekInvestTime;
+            public int weekClaimed;
+            public readonly List<obretix_wwTradeMarketMsg> listings = new List<obretix_wwTradeMarketMsg>();
+            public readonly List<TradeMarketLogMsg> log = new List<TradeMarketLogMsg>();
+            /// <summary>
+            /// Shop purchases: counts bought by item id, per currency (14 bound diamonds, 15 diamonds).
+            /// </summary>
+            public readonly Dictionary<int, Dictionary<int, int>> bought = new Dictionary<int, Dictionary<int, int>> { [14] = new Dictionary<int, int>(), [15] = new Dictionary<int, int>() };
+        }
+
+        /// <summary>
+        /// Log operations: 1 put on sale, 2 bought, 3 taken back.
+        /// </summary>
+        private const int LogSell = 1, LogBuy = 2, LogGetBack = 3;
+
+        private static readonly ConditionalWeakTable<PlayerState, Market> Markets = new ConditionalWeakTable<PlayerState, Market>();
+
+        private static Market MarketOf(PlayerState state)
+        {
+            return Markets.GetValue(state, s => new Market());
+        }
+
+        /// <summary>
+        /// Puts num of a bag entry on sale at a price; the bag keeps what is left.
+        /// </summary>
+        private static void MarketSell(PlayerState state, obretix_wwC_TRADE_MARKET_SELL sell)
+        {
+            obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == sell.PlayerBackpackID);
+            if (item == null || sell.Num <= 0 || sell.Num > item.Num || sell.Diamond <= 0)
+            {
+                return;
+            }
+            Market market = MarketOf(state);
+            obretix_wwPlayerBackpackMsg onSale = item.Clone();
+            onSale.Num = sell.Num;
+            item.Num -= sell.Num;
+            if (item.Num == 0)
+            {
+                state.bag.Remove(item);
+            }
+            market.listings.Add(new obretix_wwTradeMarketMsg { TradeID = market.nextTradeId++, RewardType = sell.RewardType, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Num = sell.Num, PbMsg = onSale });
+            market.log.Add(new TradeMarketLogMsg { CreateTime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), RewardType = sell.RewardType, ItemID = onSale.ItemID, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Operation = LogSell });
+        }
+
+        /// <summary>
+        /// Takes a listing off the market (bought or taken back), logging it; null when there is none.
+        /// </summary>
+        private static obretix_wwTradeMarketMsg MarketTake(PlayerState state, int tradeId, int operation)
+        {
+            Market market = MarketOf(state);
+            obretix_wwTradeMarketMsg listing = market.listings.Find(l => l.TradeID == tradeId);
+            if (listing != null)
+            {
+                market.listings.Remove(listing);
+                market.log.Add(new TradeMarketLogMsg { CreateTime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), RewardType = listing.RewardType, ItemID = listing.PbMsg.ItemID, Diamond = listing.Diamond, TotalDiamond = listing.TotalDiamond, Operation = operation });
+            }
+            return listing;
+        }
+
+        /// <summary>
+        /// A shop row's item bought num times in the currency type (14 or 15), within the row's limit
+        /// (LIMIT_NUM, 0 for none): the reply names the item and the count; a refused purchase answers
+        /// item 0.
+        /// </summary>
+        private static void ShopBuy(PlayerState state, obretix_wwC_SHOP_BUY buy, obretix_wwS_SHOP_BUY reply)
+        {
+            Tables();
+            T_base_shop row = LoadConfigManager.ShopContainer.list.Find(r => r.SHOP_ID == buy.ShopID);
+            Dictionary<int, int> bought;
+            if (row == null || buy.Num <= 0 || !MarketOf(state).bought.TryGetValue(buy.Type, out bought))
+            {
+                return;
+            }
+            int item = int.Parse(row.ITEM_ID);
+            int before;
+            bought.TryGetValue(item, out before);
+            if (row.LIMIT_NUM > 0 && before + buy.Num > row.LIMIT_NUM)
+            {
+                return;
+            }
+            bought[item] = before + buy.Num;
+            reply.ItemID = item;
+            reply.NewNum = buy.Num;
+        }
+
+        private static void ShopBuyLog(PlayerState state, obretix_wwjjdg_wwS_SHOP_BUY_LOG reply)
+        {
+            foreach (KeyValuePair<int, int> p in MarketOf(state).bought[14])
+            {
+                reply.LogMsg.Add(new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value });
+            }
+            foreach (KeyValuePair<int, int> p in MarketOf(state).bought[15])
+            {
+                reply.DiamandShopMsg.Add(new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value });
+            }
+        }
+
+        /// <summary>
+        /// A level's share of the level investment (MULTI percent, t_base_level_invest), given once
+        /// (a repeated claim answers what was given); without an investment a claim answers 0.
+        /// </summary>
+        private static void LevelInvestReceive(PlayerState state, int level, obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE reply)
+        {
+            Tables();
+            Market market = MarketOf(state);
+            T_base_level_invest row = LoadConfigManager.LevelInvestContainer.list.Find(r => r.LEVEL == level);
+            reply.Level = level;
+            int given;
+            if (market.levelClaimed.TryGetValue(level, out given))
+            {
+                reply.BindDiamond = given;
+            }
+            else if (row != null && market.levelInvest > 0)
+            {
+                market.levelClaimed[level] = reply.BindDiamond = market.levelInvest * row.MULTI / 100;
+            }
+        }
+
+        /// <summary>
+        /// Day pos of the week investment, once it has come (day 1 is the day of the investment).
+        /// </summary>
+        private static void WeekInvestReceive(PlayerState state, int pos, obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE reply)
+        {
+            Market market = MarketOf(state);
+            long days = (System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - market.weekInvestTime) / 86400 + 1;
+            if (market.weekInvestTime != 0 && pos >= 1 && pos <= 7 && pos <= days)
+            {
+                market.weekClaimed |= 1 << (pos - 1);
+            }
+            reply.InvestFlag = market.weekClaimed;
+        }
+
+        /// <summary>
+        /// The client's config tables (resources/config), loaded once when the server runs alone.
+        /// </summary>
+        private static void Tables()
+        {
+            if (LoadConfigManager.ShopContainer == null)
+            {
+                LoadConfigManager.Load();
+            }
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The instance and timed-activity jobs, from the main HUD: the dungeon panel through its HUD
+    /// icon, the rest through the senders the panels and NPCs call, the replies through their
+    /// handlers into the holders and panels.
+    /// </summary>
+    public class InstanceJobTests
+    {
+        private const string CopyMap = "UI Root/Camera/Pad_MainGUI/CopyMap";
+
+        [Fact]
+        public void TheDungeonPanelShowsTheEntriesLeftAndABoughtOneCounts()
+        {
+            using (var s = new GameSession("ins_panel"))
+            {
+                // The panel asks for the records at most once in 2 s.
+                s.Frames(70);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                Assert.True(GUIManager.pad_CopyMap.IsShow());
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Times1: label \"2\""));
+                CServicesInstance.SendBuyInsTimes(1);
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Times1: label \"3\""));
+                Assert.True(NGUIHost.Click(CopyMap + "/CloseBtn"));
+                Assert.False(GUIManager.pad_CopyMap.IsShow());
+            }
+        }
+
+        [Fact]
+        public void TheTowerPageListsTheFloorsSweepsTheClearedOnesAndEnteringStartsTheTowerGuideClock()
+        {
+            using (var s = new GameSession("ins_jct"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Tower/Floor2/Name: label \"第二层\""));
+                Assert.True(NGUIHost.Click(CopyMap + "/Tower/SweepBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Sweep/Floor: label \"1\""));
+                Assert.True(NGUIHost.Click(CopyMap + "/Tower/EnterBtn"));
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/Time: label \"0"));
+                // The next floor above the one cleared.
+                Assert.Equal(2, GameDataManager.copymapData._towerInfo.id);
+            }
+        }
+
+        [Fact]
+        public void AnInstanceIsEnteredWithItsGuideAndLeftBackToTheMap()
+        {
+            using (var s = new GameSession("ins_enter"))
+            {
+                CServicesInstance.SendEnterInstance(3001);
+                s.RunUntil(() => GameDataManager.copymapData.CurrentInstanceID == 3001);
+                Assert.True(GUIManager.CopyGuidePanel.IsShow());
+                Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"0/3\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/LeaveBtn"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
+            }
+        }
+
+        private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";
+
+        /// <summary>
+        /// Enters a daily event through its sender and waits for its guide to show the line.
+        /// </summary>
+        private static void EnterEvent(string account, Action send, string line)
+        {
+            using (var s = new GameSession(account))
+            {
+                send();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + line));
+                Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
+            }
+        }
+
+        [Fact]
+        public void TheTreasureBoxEventShowsItsGains()
+        {
+            EnterEvent("ev_qzbg", CservicesDailyActivity.SendEnterQzbg, "Qzbg/Money: label \"0\"");
+        }
+
+        [Fact]
+        public void TheTrialFloorsEventShowsTheFloor()
+        {
+            EnterEvent("ev_hldz", CservicesDailyActivity.SendEnterHldz, "Hldz/Floor: label \"1\"");
+        }
+
+        [Fact]
+        public void ThePracticeGroundShowsTheWaveAndTheTimeLeft()
+        {
+            EnterEvent("ev_xlzd", CservicesDailyActivity.SendEnterXlzd, "PracticeGuide/Time: label \"00:09:5");
+        }
+
+        [Fact]
+        public void TheMartialContestShowsItsFirstStage()
+        {
+            EnterEvent("ev_wlxz", CservicesDailyActivity.SendEnterWlxz, "BattleGuide/Step: label \"准备阶段\"");
+        }
+    }
+}
