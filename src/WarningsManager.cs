@@ -319,6 +319,9 @@ public class WarningsManager : MonoBehaviour
 
     public void RomoveWarningEffectf()
     {
+        // Resetting to blue happens while the markers shown last are still up (a hidden marker's
+        // renderer can't be found), so they get their default colour back.
+        ChangeColor(1);
         if (selectDaYuanLan != null)
         {
             selectDaYuanLan.SetActive(false);
@@ -344,9 +347,6 @@ public class WarningsManager : MonoBehaviour
             selectShanXing120Lan.SetActive(false);
         }
 
-        // Resetting to blue happens before the references are cleared, so the markers that were
-        // shown last get their default colour back.
-        ChangeColor(1);
         curBig = null;
         curSmall = null;
         // The material caches are cleared so the next ChangeColor reads the materials of whichever
