@@ -78,9 +78,10 @@ namespace Game.Tests
                 sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LILIAN, IntValue = 10 });
                 s.Server.SendToView(sync);
 
-                // The seven-day icon always carries its dot; the skill icon's holder has nothing to learn.
-                s.RunUntil(() => hud.HaveRedMask(hud.APPIcon[17].transform));
+                // The seven-day icon always carries its dot; the skill icon's holder now has a skill
+                // the points can raise.
                 Assert.False(hud.HaveRedMask(hud.APPIcon[0].transform));
+                s.RunUntil(() => hud.HaveRedMask(hud.APPIcon[17].transform) && hud.HaveRedMask(hud.APPIcon[0].transform));
             }
         }
 
