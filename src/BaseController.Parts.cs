@@ -257,6 +257,7 @@ public partial class BaseController
         }
         sg = null;
         components = null;
+        IsCompInitialed = false;
         if (MainObject != null)
         {
             if (immediate)

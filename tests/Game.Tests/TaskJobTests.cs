@@ -69,6 +69,7 @@ namespace Game.Tests
                 CServicesTask.SendSubmitTask(100001);
                 s.RunUntil(() => Tracker().Contains("铁匠的委托"));
                 Assert.DoesNotContain("初入江湖", Tracker());
+                Assert.True(GUIManager.MainGUIPanel.MisComEffectParent.gameObject.activeSelf);
                 Assert.Equal(new[] { 100002 }, PadDataManager._missionData.mPlayerTask.Select(t => t.TaskID));
             }
         }
