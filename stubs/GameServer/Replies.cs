@@ -77,7 +77,7 @@ namespace GameServer
             return (client, data) => Answer(client, pair[0], pair[1], data);
         }
 
-        private void Answer(Client client, Type requestType, Type replyType, byte[] data)
+        private IMessage Answer(Client client, Type requestType, Type replyType, byte[] data)
         {
             IMessage request = (IMessage)Activator.CreateInstance(requestType);
             request.MergeFrom(data);
@@ -99,6 +99,7 @@ namespace GameServer
             {
                 Send(client, reply);
             }
+            return reply;
         }
 
         /// <summary>

@@ -46,6 +46,7 @@ namespace GameServer
             AddTaskRequests();
             AddFeatureRequests();
             AddHudRequests();
+            AddRoutes();
         }
 
         public int Port

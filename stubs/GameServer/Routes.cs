@@ -1,0 +1,110 @@
+// Stand-in for the game's server: the requests whose reply is not S_<same> (the rebate hall's daily box, the tower's next floor and retry), the battle map an instance or tower floor puts the player on, and a battle's end (FinishInstance).
+using System;
+using System.Collections.Generic;
+using Com.Message;
+using Google.Protobuf;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// The rebate hall's box flags by player (UpdateTehuiBoxState: bits 6-8 the bought boxes,
+        /// bit 9 today's free box taken).
+        /// </summary>
+        private readonly Dictionary<int, int> _boxFlags = new Dictionary<int, int>();
+        private const int DailyBoxTaken = 1 << 9;
+
+        /// <summary>
+        /// The battle type (BattleType) each player is in: 2 an instance, 4 the tower; none on the
+        /// open world.
+        /// </summary>
+        private readonly Dictionary<int, int> _battles = new Dictionary<int, int>();
+        private const int SingleInstance = 2;
+        private const int Tower = 4;
+
+        private void AddRoutes()
+        {
+            Route<obretix_wwC_REBATE_HALL_RECEIVE_GIFT>((client, data) =>
+            {
+                int flag;
+                _boxFlags.TryGetValue(client.role.PlayerID, out flag);
+                _boxFlags[client.role.PlayerID] = flag | DailyBoxTaken;
+                Send(client, new obretix_wwS_REBATE_HALL_THLB_FLAG { Flag = flag | DailyBoxTaken });
+            });
+            Route<obretix_wwC_ENTER_INSTANCE>((client, data) =>
+            {
+                obretix_wwS_ENTER_INSTANCE reply = (obretix_wwS_ENTER_INSTANCE)Answer(client, typeof(obretix_wwC_ENTER_INSTANCE), typeof(obretix_wwS_ENTER_INSTANCE), data);
+                if (reply.InstanceID != 0)
+                {
+                    EnterBattle(client, SingleInstance, reply.InstanceID);
+                }
+            });
+            Route<obretix_wwC_ENTER_JCT>((client, data) =>
+            {
+                Answer(client, typeof(obretix_wwC_ENTER_JCT), typeof(obretix_wwS_ENTER_JCT), data);
+                EnterBattle(client, Tower, 0);
+            });
+            Route<obretix_wwC_QUIT_MAP>((client, data) =>
+            {
+                _battles.Remove(client.role.PlayerID);
+                Answer(client, typeof(obretix_wwC_QUIT_MAP), typeof(obretix_wwS_QUIT_MAP), data);
+            });
+            // The floor above the last one cleared, or the same floor again after a loss.
+            Route<obretix_wwC_ENTER_NEXT_JCT>((client, data) => EnterFloor(client));
+            Route<obretix_wwC_GOON_CHALLENGE>((client, data) => EnterFloor(client));
+        }
+
+        private void Route<T>(Action<Client, byte[]> answer) where T : IMessage
+        {
+            _requests[NetworkManager.MessageIds[typeof(T).Name]] = answer;
+        }
+
+        /// <summary>
+        /// The player is put on the battle's map (the world map: the instances' MAP_ID) with its
+        /// battle type, which tells the client how to end it.
+        /// </summary>
+        private void EnterBattle(Client client, int battleType, int instanceId)
+        {
+            _battles[client.role.PlayerID] = battleType;
+            Send(client, new obretix_wwS_ENTER_MAP { MapID = _data.mapId, Line = _data.line, PosX = _data.posX, PosY = _data.posY, InstanceID = instanceId, BattleType = battleType });
+        }
+
+        private void EnterFloor(Client client)
+        {
+            ActivityState a = State(client.role.PlayerID).activities;
+            a.jctId = a.jctFinished + 1;
+            obretix_wwS_ENTER_JCT reply = new obretix_wwS_ENTER_JCT();
+            EnterJct(a, reply);
+            Send(client, reply);
+            EnterBattle(client, Tower, 0);
+        }
+
+        /// <summary>
+        /// Ends the battle every player in one is in: a win clears the tower floor and reports the
+        /// time, stars and gains; a loss reports no stars.
+        /// </summary>
+        public void FinishInstance(bool win)
+        {
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values)
+                {
+                    int battleType;
+                    if (client.role == null || !_battles.TryGetValue(client.role.PlayerID, out battleType))
+                    {
+                        continue;
+                    }
+                    _battles.Remove(client.role.PlayerID);
+                    ActivityState a = State(client.role.PlayerID).activities;
+                    if (win && battleType == Tower)
+                    {
+                        a.jctFinished = Math.Max(a.jctFinished, a.jctId);
+                    }
+                    obretix_wwBattleResultMsg result = new obretix_wwBattleResultMsg { IsWin = win ? 1 : 0, Valuation = win ? 3 : 0, CostTime = 60, GetExp = win ? 100 : 0, GetMoney = win ? 50 : 0 };
+                    Send(client, new obretix_wwS_BATTLE_RESULT { ResultMsg = result });
+                }
+            }
+        }
+    }
+}
