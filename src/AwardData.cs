@@ -25,6 +25,17 @@ public class AwardData
     public void HallSignInfoResult(Com.Message.obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO msg)
     {
         signInfo = msg;
+        if (GUIManager.PadWelFare != null)
+        {
+            // One entry a day of this month, 1 where the day's bit is set.
+            System.DateTime now = APP.Instance.timer.GetServerTime();
+            System.Collections.Generic.List<int> days = new System.Collections.Generic.List<int>();
+            for (int i = 0; i < System.DateTime.DaysInMonth(now.Year, now.Month); i++)
+            {
+                days.Add((msg.Sign >> i) & 1);
+            }
+            GUIManager.PadWelFare.InitDailySign(days);
+        }
     }
 
     /// <summary>

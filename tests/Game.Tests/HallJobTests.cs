@@ -1,0 +1,31 @@
+using System;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The welfare hall and the activity hall, opened from their HUD icons and used through their
+    /// views; the server's replies reach the panels through the handlers and holders.
+    /// </summary>
+    public class HallJobTests
+    {
+        private const string Hud = "UI Root/Camera/Pad_MainGUI/";
+        private const string WelFare = "UI Root/Camera/Pad_WelFare/";
+
+        [Fact]
+        public void TheWelfareHallShowsTheSignInBoardAndSignsTodayIn()
+        {
+            using (var s = new GameSession("hall_sign"))
+            {
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App9"));
+                int days = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/SignedDay: label \"本月累计签到0天\""));
+                Assert.Equal(days, GUIManager.PadWelFare.AwardGrid.transform.childCount);
+                s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/Grid/Day(Clone)/Effect: sprite \"可签\""));
+                Assert.True(NGUIHost.Click(WelFare + "Panels/DailySign/Grid/Day(Clone)"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/SignedDay: label \"本月累计签到1天\""));
+                s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/Grid/Day(Clone)/Lock: sprite \"已签\""));
+            }
+        }
+    }
+}
