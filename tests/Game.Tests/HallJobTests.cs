@@ -27,5 +27,21 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/Grid/Day(Clone)/Lock: sprite \"已签\""));
             }
         }
+
+        [Fact]
+        public void TheActivityHallListsTheDaysActivitiesAndEntersTheUndergroundPalace()
+        {
+            using (var s = new GameSession("hall_active"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/00/Name: label \"经验副本\""));
+                Assert.Contains(pad + "Content/Grid/01/Name: label \"挖宝\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/01/Bg"));
+                Assert.Contains(pad + "Content/Info/Msg: label \"每天挖宝\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(pad + "Content/DailyTask/underpalace1/FunBtn"));
+                s.RunUntil(() => MapManager.Instance.currentId == 1002);
+            }
+        }
     }
 }
