@@ -37,10 +37,26 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/00/Name: label \"经验副本\""));
                 Assert.Contains(pad + "Content/Grid/01/Name: label \"挖宝\"", NGUIHost.Screen());
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/01/Bg: texture \"active_6\", listener"));
                 Assert.True(NGUIHost.Click(pad + "Content/Grid/01/Bg"));
                 Assert.Contains(pad + "Content/Info/Msg: label \"每天挖宝\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(pad + "Content/DailyTask/underpalace1/FunBtn"));
                 s.RunUntil(() => MapManager.Instance.currentId == 1002);
+            }
+        }
+
+        [Fact]
+        public void APalaceCardAboveThePlayersLevelIsGreyAndRefusesEntry()
+        {
+            using (var s = new GameSession("hall_palace"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/DailyTask/underpalace2/Desc: label \"地宫二层\""));
+                Assert.True(NGUIHost.Click(pad + "Content/DailyTask/underpalace2/FunBtn"));
+                Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"等级不足\"", NGUIHost.Screen());
+                s.Frames(30);
+                Assert.Equal(1001, MapManager.Instance.currentId);
             }
         }
     }
