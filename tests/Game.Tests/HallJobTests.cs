@@ -1,0 +1,63 @@
+using System;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The welfare hall and the activity hall, opened from their HUD icons and used through their
+    /// views; the server's replies reach the panels through the handlers and holders.
+    /// </summary>
+    public class HallJobTests
+    {
+        private const string Hud = "UI Root/Camera/Pad_MainGUI/";
+        private const string WelFare = "UI Root/Camera/Pad_WelFare/";
+
+        [Fact]
+        public void TheWelfareHallShowsTheSignInBoardAndSignsTodayIn()
+        {
+            using (var s = new GameSession("hall_sign"))
+            {
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App9"));
+                int days = DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month);
+                s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/SignedDay: label \"本月累计签到0天\""));
+                Assert.Equal(days, GUIManager.PadWelFare.AwardGrid.transform.childCount);
+                s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/Grid/Day(Clone)/Effect: sprite \"可签\""));
+                Assert.True(NGUIHost.Click(WelFare + "Panels/DailySign/Grid/Day(Clone)"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/SignedDay: label \"本月累计签到1天\""));
+                s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/Grid/Day(Clone)/Lock: sprite \"已签\""));
+            }
+        }
+
+        [Fact]
+        public void TheActivityHallListsTheDaysActivitiesAndEntersTheUndergroundPalace()
+        {
+            using (var s = new GameSession("hall_active"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/00/Name: label \"经验副本\""));
+                Assert.Contains(pad + "Content/Grid/01/Name: label \"挖宝\"", NGUIHost.Screen());
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/01/Bg: texture \"active_6\", listener"));
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/01/Bg"));
+                Assert.Contains(pad + "Content/Info/Msg: label \"每天挖宝\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(pad + "Content/DailyTask/underpalace1/FunBtn"));
+                s.RunUntil(() => MapManager.Instance.currentId == 1002);
+            }
+        }
+
+        [Fact]
+        public void APalaceCardAboveThePlayersLevelIsGreyAndRefusesEntry()
+        {
+            using (var s = new GameSession("hall_palace"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/DailyTask/underpalace2/Desc: label \"地宫二层\""));
+                Assert.True(NGUIHost.Click(pad + "Content/DailyTask/underpalace2/FunBtn"));
+                Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"等级不足\"", NGUIHost.Screen());
+                s.Frames(30);
+                Assert.Equal(1001, MapManager.Instance.currentId);
+            }
+        }
+    }
+}
