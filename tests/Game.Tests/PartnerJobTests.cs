@@ -114,6 +114,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ARingSlotsPlusListsTheLearnableAutoSkills()
+        {
+            using (var s = Open("partner10"))
+            {
+                NGUIHost.Click(Panel + "Buttons/Skill");
+                Assert.True(Pad.PartnerSkillPanel.activeSelf);
+                Assert.True(NGUIHost.Click(Panel + "PartnerSkillsBg/0/AddSkill"));
+                Assert.True(Pad.SkillLearnPanel.activeSelf);
+                // Partner 1's auto skill list (t_base_partner AUTO_SKILLLIST) is base skill 2001.
+                Assert.Equal("sk_2001", Pad.PartnerSkillList[0].SkillIcon.spriteName);
+            }
+        }
+
+        [Fact]
         public void ASkillIsLearnedUpgradedAndRemoved()
         {
             using (var s = Open("partner7"))
