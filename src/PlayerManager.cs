@@ -130,7 +130,7 @@ public class PlayerManager : MonoBehaviour
     /// anew every active skill level of the character's career for the skill data
     /// (PadDataManager._skillData: by skill id, and by base skill id in level order, then sorted
     /// into its categories) and every partner skill level (the fz table, _partnerData's
-    /// _dicAllPartnerSkills); the auto-skill choice is stored per character, so its key follows the character now in.
+    /// _dicAllPartnerSkills, and by base skill id in level order, _dicAllPartnerSkillBooks); the auto-skill choice is stored per character, so its key follows the character now in.
     /// </summary>
     public void ClearSkillDics()
     {
@@ -157,7 +157,9 @@ public class PlayerManager : MonoBehaviour
             book.Sort((a, b) => a.sklvl.CompareTo(b.sklvl));
         }
         Dictionary<int, skillsInfo> partnerSkills = PadDataManager._partnerData._dicAllPartnerSkills;
+        Dictionary<int, List<skillsInfo>> partnerBooks = PadDataManager._partnerData._dicAllPartnerSkillBooks;
         partnerSkills.Clear();
+        partnerBooks.Clear();
         foreach (com.game.data.bean.T_base_fz_skill fz in LoadConfigManager.FzSkillContainer.dict.Values)
         {
             skillsInfo info = new skillsInfo();
@@ -168,7 +170,19 @@ public class PlayerManager : MonoBehaviour
             info.SkillType = fz.SKILL_TYPE;
             info.Skill_CD = fz.SKILL_CD;
             info.CasterTime = fz.CASTER_TIME;
+            info.ItemID = fz.ITEM_ID;
+            info.ItemNum = fz.ITEM_NUM;
+            info.Content = fz.CONTENT;
+            info.ContentParam = fz.CONTENT_PARAM;
             partnerSkills[fz.SKILL_ID] = info;
+            List<skillsInfo> levels;
+            if (!partnerBooks.TryGetValue(fz.BASE_SKILL_ID, out levels))
+            {
+                levels = new List<skillsInfo>();
+                partnerBooks[fz.BASE_SKILL_ID] = levels;
+            }
+            levels.Add(info);
+            levels.Sort((a, b) => a.sklvl.CompareTo(b.sklvl));
         }
         GameManager.GameConst.SetPlayerInfoRefersConst();
         data.SetSkillInfo();

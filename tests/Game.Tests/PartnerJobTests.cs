@@ -114,26 +114,20 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ARingSlotsPlusListsTheLearnableAutoSkills()
-        {
-            using (var s = Open("partner10"))
-            {
-                NGUIHost.Click(Panel + "Buttons/Skill");
-                Assert.True(Pad.PartnerSkillPanel.activeSelf);
-                Assert.True(NGUIHost.Click(Panel + "PartnerSkillsBg/0/AddSkill"));
-                Assert.True(Pad.SkillLearnPanel.activeSelf);
-                // Partner 1's auto skill list (t_base_partner AUTO_SKILLLIST) is base skill 2001.
-                Assert.Equal("sk_2001", Pad.PartnerSkillList[0].SkillIcon.spriteName);
-            }
-        }
-
-        [Fact]
         public void ASkillIsLearnedUpgradedAndRemoved()
         {
             using (var s = Open("partner7"))
             {
-                CServicesPartner.SendParnterSkillUpgrade(PartnerId, 200101);
+                // The skill icons' atlas, which the game has loaded with its assets before the panel opens.
+                LuaPanelManager.Instance.SetLoadedAtlasAndFontToCache("AllIcon_Atlas", new UnityEngine.GameObject("AllIcon_Atlas").AddComponent<UIAtlas>());
+                NGUIHost.Click(Panel + "Buttons/Skill");
+                // A ring slot's plus lists partner 1's auto skills (t_base_partner AUTO_SKILLLIST 2001); the first is chosen.
+                Assert.True(NGUIHost.Click(Panel + "PartnerSkillsBg/0/AddSkill"));
+                Assert.Equal("灵狐之力", Pad.SkillLearnName.text);
+                Assert.True(NGUIHost.Click(Panel + "LearnSkillBtn"));
                 s.RunUntil(() => Partner.PartnerLearnedSkillList.Contains(200101));
+                Assert.Equal("sk_2001", Pad.PartnerLearnedSkills[0].SkillIcon.spriteName);
+                // The ring's skills call their handler with their icon, which a view's click cannot pass: the senders go on.
                 CServicesPartner.SendParnterSkillUpgrade(PartnerId, 200101);
                 s.RunUntil(() => Partner.PartnerLearnedSkillList.Contains(200102));
                 Assert.DoesNotContain(200101, Partner.PartnerLearnedSkillList);
