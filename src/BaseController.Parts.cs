@@ -239,8 +239,8 @@ public partial class BaseController
     }
 
     /// <summary>
-    /// Leaves the scene: stops its graph and timers and destroys its object (at once when
-    /// immediate).
+    /// Leaves the scene: stops its graph and timers, drops its parts (so its Update stops) and
+    /// destroys its object (at once when immediate).
     /// </summary>
     public void RemoveFromScene(bool immediate)
     {
@@ -257,6 +257,7 @@ public partial class BaseController
         }
         sg = null;
         components = null;
+        IsCompInitialed = false;
         if (MainObject != null)
         {
             if (immediate)
