@@ -129,7 +129,8 @@ public class PlayerManager : MonoBehaviour
     /// Drops the skill levels read so far, so the next reads come from the tables anew, and lists
     /// anew every active skill level of the character's career for the skill data
     /// (PadDataManager._skillData: by skill id, and by base skill id in level order, then sorted
-    /// into its categories); the auto-skill choice is stored per character, so its key follows the character now in.
+    /// into its categories) and every partner skill level (the fz table, _partnerData's
+    /// _dicAllPartnerSkills); the auto-skill choice is stored per character, so its key follows the character now in.
     /// </summary>
     public void ClearSkillDics()
     {
@@ -154,6 +155,20 @@ public class PlayerManager : MonoBehaviour
             }
             book.Add(info);
             book.Sort((a, b) => a.sklvl.CompareTo(b.sklvl));
+        }
+        Dictionary<int, skillsInfo> partnerSkills = PadDataManager._partnerData._dicAllPartnerSkills;
+        partnerSkills.Clear();
+        foreach (com.game.data.bean.T_base_fz_skill fz in LoadConfigManager.FzSkillContainer.dict.Values)
+        {
+            skillsInfo info = new skillsInfo();
+            info.skid = (uint)fz.SKILL_ID;
+            info.baseSkID = fz.BASE_SKILL_ID;
+            info.sklvl = (uint)fz.SKILL_LEVEL;
+            info.name = fz.NAME;
+            info.SkillType = fz.SKILL_TYPE;
+            info.Skill_CD = fz.SKILL_CD;
+            info.CasterTime = fz.CASTER_TIME;
+            partnerSkills[fz.SKILL_ID] = info;
         }
         GameManager.GameConst.SetPlayerInfoRefersConst();
         data.SetSkillInfo();
