@@ -120,7 +120,7 @@ namespace Game.Tests
                 s.RunUntil(() => PlayerManager.characterInfo.mp == 40);
 
                 Tap(Skill1);
-                s.Frames(10);
+                for (int i = 0; i < 20; i++) { s.Frames(1); System.Threading.Thread.Sleep(10); } // time for a reply, were there a request
                 Assert.Equal(300, MonsterManager.Instance.MonsterInfos["m5"].hp);
 
                 s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 60 });
@@ -147,9 +147,13 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._skillData._dicNowSkillID[1002].ID == 100202);
                 Assert.Equal("2", pad.SkillSlots[0].SkillLevel.text);
 
+                // Level 2 is the last: no upgrade request goes out (its reply would come before the slot's).
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
+
                 pad.OnClickPutOn(2);
                 s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId == 100202);
                 Assert.Equal(1002, pad.SkillSlots[1].BaseSkillID);
+                Assert.Equal(100202, PadDataManager._skillData._dicNowSkillID[1002].ID);
             }
         }
 
