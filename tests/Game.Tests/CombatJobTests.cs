@@ -120,7 +120,7 @@ namespace Game.Tests
                 s.RunUntil(() => PlayerManager.characterInfo.mp == 40);
 
                 Tap(Skill1);
-                s.Frames(10);
+                for (int i = 0; i < 20; i++) { s.Frames(1); System.Threading.Thread.Sleep(10); } // time for a reply, were there a request
                 Assert.Equal(300, MonsterManager.Instance.MonsterInfos["m5"].hp);
 
                 s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 60 });
@@ -147,9 +147,39 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._skillData._dicNowSkillID[1002].ID == 100202);
                 Assert.Equal("2", pad.SkillSlots[0].SkillLevel.text);
 
+                // Level 2 is the last: no upgrade request goes out (its reply would come before the slot's).
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
+
                 pad.OnClickPutOn(2);
                 s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId == 100202);
                 Assert.Equal(1002, pad.SkillSlots[1].BaseSkillID);
+                Assert.Equal(100202, PadDataManager._skillData._dicNowSkillID[1002].ID);
+            }
+        }
+
+        [Fact]
+        public void ThePartnerFollowsThePlayerAndFightsItsTarget()
+        {
+            using (var s = new GameSession("master"))
+            {
+                PlayController me = Player(s);
+                Vector3 at = APP.GetRealGamePos(me.CacheTrans.position);
+                obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
+                around.PartnerList.Add(new obretix_wwPartnerDataMsg { FighterID = "p1", ObjectID = 1, OwnerID = me.FighterID, PosX = (int)at.x, PosY = (int)at.z, Hp = 100, MaxHp = 100 });
+                s.Server.SendToView(around);
+                s.RunUntil(() => me.components.partner != null && me.components.partner.IsValid());
+                PartnerController partner = me.components.partner;
+
+                // The player walks 8 units away; the partner follows to within 3.
+                Vector3 target = me.CacheTrans.position + new Vector3(8f, 0f, 0f);
+                me.components.aiMgr.MoveToPt(target.x, target.z);
+                s.RunUntil(() => Util.Get2DDistance(me.CacheTrans.position, target) < 0.5f && partner.ObState != ObjectState.Run);
+                Assert.True(Util.Get2DDistance(me.CacheTrans.position, partner.CacheTrans.position) <= 3f);
+
+                // One hit of the player's takes 100; the partner takes the player's target and hits it too.
+                Monster(s, "m6");
+                Tap(NormalAttack);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m6"].hp <= 100);
             }
         }
 
