@@ -1,4 +1,4 @@
-// Stand-in for the game's server: fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
+// Stand-in for the game's server: wing refines, star equipment sockets, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Com.Message;
@@ -144,6 +144,40 @@ namespace GameServer
             levels[request.Id] = ++level;
             reply.Level = level;
             reply.Succ = 1;
+        }
+
+        /// <summary>
+        /// Refine exp each refine earns.
+        /// </summary>
+        private const int WingRefineExp = 10;
+
+        /// <summary>
+        /// A refine earns exp and offers the next of the wing's skills in turn (confirming takes the offer: the client keeps it).
+        /// </summary>
+        private static void WingRefine(PlayerState state, obretix_wwS_WING_XILIAN reply)
+        {
+            state.wingRefineExp += WingRefineExp;
+            int refines = state.wingRefineExp / WingRefineExp;
+            reply.XilianLevel = 1;
+            reply.XilianExp = state.wingRefineExp;
+            reply.SkillId.Add(state.wingSkills[(refines - 1) % state.wingSkills.Count]);
+        }
+
+        /// <summary>
+        /// Socketing takes one of the bag entry's items into the slot.
+        /// </summary>
+        private static void StarEquipInlay(PlayerState state, obretix_wwC_INLAY_STAR_PRECIOUS request, obretix_wwS_INLAY_STAR_PRECIOUS reply)
+        {
+            obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == request.PalyerBackBagID);
+            if (item == null)
+            {
+                return;
+            }
+            reply.ItemID = item.ItemID;
+            if (--item.Num == 0)
+            {
+                state.bag.Remove(item);
+            }
         }
     }
 }

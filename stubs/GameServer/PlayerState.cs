@@ -55,6 +55,12 @@ namespace GameServer
             /// </summary>
             public List<obretix_wwXingLingItem> spirits = new List<obretix_wwXingLingItem>();
             public List<obretix_wwXingLingItem> spiritPool;
+            /// <summary>
+            /// Wing refine exp, the skills a refine offers (belongings' wingSkills), those offered and those in use.
+            /// </summary>
+            public int wingRefineExp;
+            public List<int> wingSkills;
+            public List<int> wingOffered = new List<int>();
         }
 
         /// <summary>
@@ -156,6 +162,8 @@ namespace GameServer
             [typeof(obretix_wwC_BUY_XINGXING_NUM)] = (state, request, reply) => ((obretix_wwS_BUY_XINGXING_NUM)reply).XingNum = state.ruinsTimes += ((obretix_wwC_BUY_XINGXING_NUM)request).BuyNum,
             [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = ++state.wingLevel,
             [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
+            [typeof(obretix_wwC_WING_XILIAN)] = (state, request, reply) => WingRefine(state, (obretix_wwS_WING_XILIAN)reply),
+            [typeof(obretix_wwC_INLAY_STAR_PRECIOUS)] = (state, request, reply) => StarEquipInlay(state, (obretix_wwC_INLAY_STAR_PRECIOUS)request, (obretix_wwS_INLAY_STAR_PRECIOUS)reply),
             [typeof(obretix_wwC_START_XUNBAO)] = (state, request, reply) => XunBaoDraw(state, (obretix_wwC_START_XUNBAO)request, (obretix_wwS_START_XUNBAO)reply),
             [typeof(obretix_wwC_EXCHANGE_POINT)] = (state, request, reply) => XunBaoExchange(state, (obretix_wwC_EXCHANGE_POINT)request, (obretix_wwS_EXCHANGE_POINT)reply),
             [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
@@ -253,6 +261,7 @@ namespace GameServer
                     state.xunbaoPrices = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPrices");
                     state.dragonBoard = Entries<obretix_wwdragonItemInfoMsg>(root, "dragonBoard");
                     state.spiritPool = Entries<obretix_wwXingLingItem>(root, "spiritPool");
+                    state.wingSkills = Entries<int>(root, "wingSkills");
                 }
                 _states[playerId] = state;
             }

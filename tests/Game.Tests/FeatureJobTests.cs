@@ -163,5 +163,33 @@ namespace Game.Tests
                 Assert.Equal(1, PadDataManager._mechanicalArmorData.RefitDataDic[0].level);
             }
         }
+
+        [Fact]
+        public void AWingRefineOffersASkillThatConfirmingKeeps()
+        {
+            using (var s = new GameSession("feature12"))
+            {
+                CServicesWing.SendWingXilianData();
+                s.RunUntil(() => PadDataManager._wingRaisingData.XiLianExp == 10);
+                Assert.Equal(new[] { 501 }, PadDataManager._wingRaisingData.SkillId);
+                CServicesWing.SendWingConfirmXiLianData();
+                s.RunUntil(() => PadDataManager._wingRaisingData.NowSkillId.Contains(501));
+            }
+        }
+
+        [Fact]
+        public void AStarEquipmentSocketIsFilledAndCleared()
+        {
+            using (var s = new GameSession("feature13"))
+            {
+                CServicesStarEquip.SendActiveStarEquip(1);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData.ContainsKey(1001));
+                CServicesStarEquip.SendInlayStarEquip(1001, 1, 6);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic.ContainsKey(1));
+                Assert.Equal(300101, PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic[1]);
+                CServicesStarEquip.SendInlayStarEquipClear(1001, 1);
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic[1] == 0);
+            }
+        }
     }
 }
