@@ -1,4 +1,4 @@
-// Stand-in for the game's server: wing refines, star equipment sockets, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
+// Stand-in for the game's server: another player's info (inspect), wing refines, star equipment sockets, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Com.Message;
@@ -74,10 +74,11 @@ namespace GameServer
         private static readonly ConditionalWeakTable<PlayerState, List<obretix_wwPlayerFashionMsg>> Fashions = new ConditionalWeakTable<PlayerState, List<obretix_wwPlayerFashionMsg>>();
 
         /// <summary>
-        /// The fashion requests: 6502 answers the list; activate, level up and dress answer with the changed fashion (6505); an expired one goes (6508).
+        /// Inspecting a player (8423: the player and what it wears) and the fashion requests: 6502 answers the list; activate, level up and dress answer with the changed fashion (6505); an expired one goes (6508).
         /// </summary>
         private void AddFeatureRequests()
         {
+            _requests[8422] = (client, data) => Send(client, PlayerInfo(obretix_wwC_SHOW_PLAYER_INFO.Parser.ParseFrom(data)));
             _requests[6501] = (client, data) =>
             {
                 obretix_wwS_FASHION_GET_LIST list = new obretix_wwS_FASHION_GET_LIST();
@@ -178,6 +179,28 @@ namespace GameServer
             {
                 state.bag.Remove(item);
             }
+        }
+
+        /// <summary>
+        /// The inspected player's role, battle value and worn equipment; an unknown id gets an empty answer.
+        /// </summary>
+        private obretix_wwS_SHOW_PLAYER_INFO PlayerInfo(obretix_wwC_SHOW_PLAYER_INFO request)
+        {
+            obretix_wwS_SHOW_PLAYER_INFO info = new obretix_wwS_SHOW_PLAYER_INFO { ShowType = request.ShowType, PlayerMsg = new obretix_wwBasePlayerMsg() };
+            lock (_accounts)
+            {
+                foreach (List<obretix_wwRoleMsg> roles in _accounts.Values)
+                {
+                    obretix_wwRoleMsg role = roles.Find(r => r.PlayerID == request.PlayerID);
+                    if (role != null)
+                    {
+                        Copy(role, info.PlayerMsg);
+                        info.BattleValue = _data.battleValue;
+                        info.BackPackList.AddRange(State(role.PlayerID).equipment);
+                    }
+                }
+            }
+            return info;
         }
     }
 }

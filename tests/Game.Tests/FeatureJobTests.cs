@@ -191,5 +191,17 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic[1] == 0);
             }
         }
+
+        [Fact]
+        public void InspectingAPlayerShowsItsInfoAndEquipment()
+        {
+            using (var s = new GameSession("feature14"))
+            {
+                CServicesPlayer.SendShowPlayerInfo((int)PlayerManager.characterInfo.cid, 0, 0);
+                s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow());
+                s.RunUntil(() => GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
+                Assert.Equal("200201", GUIManager._Pad_LookInfo.gbisEquipmentItemsLeft[1].uiIcon.spriteName);
+            }
+        }
     }
 }
