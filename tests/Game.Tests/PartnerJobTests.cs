@@ -151,6 +151,25 @@ namespace Game.Tests
                 Assert.True(Pad.Panels[2].activeSelf);
                 Assert.Equal("灵狐", PadDataManager._partnerData._dicAllIlluPartnerData[1].Name);
                 Assert.Contains(Panel + "IlluScroll/IlluPartnerGrid/", NGUIHost.Screen());
+                Assert.Equal("灵狐", Pad.IlluPartnerName.text);
+                NGUIHost.Click(Panel + "Buttons/GrowthQuery");
+                Assert.True(Pad.GrowthQueryPanel.activeSelf);
+                Assert.StartsWith("1", Pad.IlluPartnerTakeGrowthLevel.text);
+            }
+        }
+
+        [Fact]
+        public void ASoulArrayWithoutElementsRefusesABinding()
+        {
+            using (var s = Open("partner10"))
+            {
+                NGUIHost.Click(Panel + "Tabs/PossessedBtn");
+                NGUIHost.Click(Panel + "Buttons/AddPossessed");
+                Assert.True(Pad.PossessedPanel.activeSelf);
+                Assert.True(Pad.PossessedBtn.isEnabled);
+                NGUIHost.Click(Panel + "PossessedBtn");
+                s.Frames(30);
+                Assert.False(Partner.IsPossessed);
             }
         }
     }
