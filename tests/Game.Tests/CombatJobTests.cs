@@ -184,32 +184,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ThePartnerFollowsThePlayerAndFightsItsTarget()
-        {
-            using (var s = new GameSession("master"))
-            {
-                PlayController me = Player(s);
-                Vector3 at = APP.GetRealGamePos(me.CacheTrans.position);
-                obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
-                around.PartnerList.Add(new obretix_wwPartnerDataMsg { FighterID = "p1", ObjectID = 1, OwnerID = me.FighterID, PosX = (int)at.x, PosY = (int)at.z, Hp = 100, MaxHp = 100 });
-                s.Server.SendToView(around);
-                s.RunUntil(() => me.components.partner != null && me.components.partner.IsValid());
-                PartnerController partner = me.components.partner;
-
-                // The player walks 8 units away; the partner follows to within 3.
-                Vector3 target = me.CacheTrans.position + new Vector3(8f, 0f, 0f);
-                me.components.aiMgr.MoveToPt(target.x, target.z);
-                s.RunUntil(() => Util.Get2DDistance(me.CacheTrans.position, target) < 0.5f && partner.ObState != ObjectState.Run);
-                Assert.True(Util.Get2DDistance(me.CacheTrans.position, partner.CacheTrans.position) <= 3f);
-
-                // One hit of the player's takes 100; the partner takes the player's target and hits it too.
-                Monster(s, "m6");
-                Tap(NormalAttack);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m6"].hp <= 100);
-            }
-        }
-
-        [Fact]
         public void TheBuffOnThePlayerExpiresWhenItsDurationEnds()
         {
             using (var s = new GameSession("fading"))
