@@ -144,5 +144,24 @@ namespace Game.Tests
                 Assert.Equal((int)SevenDayAimState.NotReceive, seven.SevenDayDynamicData[102].State);
             }
         }
+
+        [Fact]
+        public void GetStrongerListsEachTabsTipsAndHidesATabWithNoneOpen()
+        {
+            using (var s = new GameSession("act_strong"))
+            {
+                const string pad = "UI Root/Camera/Pad_Stronger/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/StrongerBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "List/Content/StrongerItem(Clone)/Name: label \"强化装备\""));
+                Assert.True(NGUIHost.Click(pad + "Tabs/GetExp"));
+                s.Frames(2);
+                string screen = NGUIHost.Screen();
+                Assert.Contains("label \"日常任务\"", screen);
+                Assert.Contains("label \"试炼副本\"", screen);
+                Assert.DoesNotContain("label \"强化装备\"", screen);
+                // The level-30 tips' tab does not show at level 1.
+                Assert.False(NGUIHost.Click(pad + "Tabs/GetInte"));
+            }
+        }
     }
 }
