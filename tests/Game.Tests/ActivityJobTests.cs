@@ -96,13 +96,29 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheGameBoxRewardIsTakenAndItsIconHidden()
+        public void TheGameBoxRewardIsTakenOnlyAfterTheDownloadAndItsIconGoes()
         {
             using (var s = new GameSession("act_box"))
             {
-                CServicesWelfareHall.SendReceiveDownAPPReward();
-                s.RunUntil(() => PadDataManager._gameboxData.HaveReceive);
-                Assert.False(GUIManager.MainGUIPanel.APPIcon[21].activeSelf);
+                const string pad = "UI Root/Camera/Pad_GameBox/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App21"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Rewards/GuiBagItem(Clone)/Icon: sprite"));
+                Assert.True(NGUIHost.Click(pad + "ReceiveBtn"));
+                Assert.Contains("label \"下载后才可以领取\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(pad + "DownloadBtn"));
+                Assert.True(NGUIHost.Click(pad + "ReceiveBtn"));
+                string downloaded = SystemManager.sid + "_" + PlayerManager.characterInfo.cid + "_GameBoxCanReceive";
+                try
+                {
+                    s.RunUntil(() => PadDataManager._gameboxData.HaveReceive);
+                    Assert.False(GUIManager.MainGUIPanel.APPIcon[21].activeSelf);
+                    Assert.False(NGUIHost.Click(pad + "CloseBtn"));
+                }
+                finally
+                {
+                    // The download is remembered on the device; the next run starts without it.
+                    UnityEngine.PlayerPrefs.SetString(downloaded, "");
+                }
             }
         }
 
