@@ -197,6 +197,7 @@ namespace GameServer
             },
             [typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).SevenAimMsgList.AddRange(state.activities.sevenDayAims.Select(a => a.Clone())),
             [typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)] = (state, request, reply) => ((obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)reply).Succ = TakeSevenDayReward(state.activities, ((obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)request).AimID),
+            [typeof(obretix_wwC_ENTER_ZLDT)] = (state, request, reply) => ((obretix_wwS_ENTER_ZLDT)reply).EndTime = (int)(EventEnd() / 1000),
             [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
             // combat
             [typeof(obretix_wwC_RELEASE_SKILL)] = (state, request, reply) => ReleaseSkill(state, (obretix_wwC_RELEASE_SKILL)request, (obretix_wwS_RELEASE_SKILL)reply),

@@ -98,5 +98,11 @@ namespace Game.Tests
         {
             EnterEvent("ev_wlxz", CservicesDailyActivity.SendEnterWlxz, "BattleGuide/Step: label \"准备阶段\"");
         }
+
+        [Fact]
+        public void TheBossFloorsCountDownInTheInstanceGuide()
+        {
+            EnterEvent("ev_zldt", () => CServicesInstance.SendEnterZLDT(1), "Battle/Close/Time: label \"0");
+        }
     }
 }
