@@ -96,13 +96,29 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheGameBoxRewardIsTakenAndItsIconHidden()
+        public void TheGameBoxRewardIsTakenOnlyAfterTheDownloadAndItsIconGoes()
         {
             using (var s = new GameSession("act_box"))
             {
-                CServicesWelfareHall.SendReceiveDownAPPReward();
-                s.RunUntil(() => PadDataManager._gameboxData.HaveReceive);
-                Assert.False(GUIManager.MainGUIPanel.APPIcon[21].activeSelf);
+                const string pad = "UI Root/Camera/Pad_GameBox/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App21"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Rewards/GuiBagItem(Clone)/Icon: sprite"));
+                Assert.True(NGUIHost.Click(pad + "ReceiveBtn"));
+                Assert.Contains("label \"下载后才可以领取\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(pad + "DownloadBtn"));
+                Assert.True(NGUIHost.Click(pad + "ReceiveBtn"));
+                string downloaded = SystemManager.sid + "_" + PlayerManager.characterInfo.cid + "_GameBoxCanReceive";
+                try
+                {
+                    s.RunUntil(() => PadDataManager._gameboxData.HaveReceive);
+                    Assert.False(GUIManager.MainGUIPanel.APPIcon[21].activeSelf);
+                    Assert.False(NGUIHost.Click(pad + "CloseBtn"));
+                }
+                finally
+                {
+                    // The download is remembered on the device; the next run starts without it.
+                    UnityEngine.PlayerPrefs.SetString(downloaded, "");
+                }
             }
         }
 
@@ -142,6 +158,25 @@ namespace Game.Tests
                 CServicesOpenActivity.SendReceiveSevenDayAimReward(101);
                 s.RunUntil(() => seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.HasReceive);
                 Assert.Equal((int)SevenDayAimState.NotReceive, seven.SevenDayDynamicData[102].State);
+            }
+        }
+
+        [Fact]
+        public void GetStrongerListsEachTabsTipsAndHidesATabWithNoneOpen()
+        {
+            using (var s = new GameSession("act_strong"))
+            {
+                const string pad = "UI Root/Camera/Pad_Stronger/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/StrongerBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "List/Content/StrongerItem(Clone)/Name: label \"强化装备\""));
+                Assert.True(NGUIHost.Click(pad + "Tabs/GetExp"));
+                s.Frames(2);
+                string screen = NGUIHost.Screen();
+                Assert.Contains("label \"日常任务\"", screen);
+                Assert.Contains("label \"试炼副本\"", screen);
+                Assert.DoesNotContain("label \"强化装备\"", screen);
+                // The level-30 tips' tab does not show at level 1.
+                Assert.False(NGUIHost.Click(pad + "Tabs/GetInte"));
             }
         }
     }
