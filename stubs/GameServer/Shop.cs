@@ -1,4 +1,4 @@
-// Stand-in for the game's server: a player's trade market (listings and log), shop purchases, VIP time and the rebate hall's investments.
+// Stand-in for the game's server: a player's trade market (listings and log), shop purchases, VIP time, the rebate hall's investments and the boss auction's opening and end.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Com.Message;
@@ -163,6 +163,26 @@ namespace GameServer
             {
                 LoadConfigManager.Load();
             }
+        }
+
+        /// <summary>
+        /// A boss auction opens (as a boss kill would open it): every player is told the lots' ids
+        /// and that the auction runs.
+        /// </summary>
+        public void OpenAuction(params int[] auctionIds)
+        {
+            obretix_wwS_BOSS_AUCTIONID_LIST list = new obretix_wwS_BOSS_AUCTIONID_LIST();
+            list.AuctionID.AddRange(auctionIds);
+            SendToView(list);
+            SendToView(new obretix_wwS_AUCTION_STATE { State = 1 });
+        }
+
+        /// <summary>
+        /// The boss auction ends for every player.
+        /// </summary>
+        public void CloseAuction()
+        {
+            SendToView(new obretix_wwS_AUCTION_STATE { State = 0 });
         }
     }
 }

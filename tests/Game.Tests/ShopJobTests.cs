@@ -107,17 +107,32 @@ namespace Game.Tests
             typeof(GameManager).Assembly.GetType(services).GetMethod(sender).Invoke(null, args);
         }
 
+        /// <summary>
+        /// A boss auction the server opens: the client fetches each lot, the HUD's auction button
+        /// and the auction window show them, a bid raises its lot, and the end clears them.
+        /// </summary>
         [Fact]
-        public void AuctionBidRaisesTheLotsBestBid()
+        public void ABossAuctionShowsItsLotsTakesABidAndCloses()
         {
             using (var s = new GameSession("auction1"))
             {
                 Pad_BossData boss = PadDataManager._bossData;
-                Send("CServicesAuction", "SendGetAuction", 7);
-                s.RunUntil(() => boss.BossAuctionInfo.ContainsKey(7));
-                Send("CServicesAuction", "SendBidAuction", 7, 300);
-                s.RunUntil(() => boss.BossAuctionInfo[7].CurMostBid == 300);
-                Assert.Equal(300, boss.BossAuctionInfo[7].MyBid);
+                ToolPublicSale window = UIToolTipManager.Instance.ToolPublicSale;
+                s.Server.OpenAuction(11, 12);
+                s.RunUntil(() => GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
+                Assert.Equal(new[] { 11, 12 }, boss.BossAuctionInfoList.Select(a => a.AuctionID));
+                Assert.True(window.gameObject.activeSelf);
+                Assert.Equal(2, window.content.text.Split('\n', StringSplitOptions.RemoveEmptyEntries).Length);
+
+                Send("CServicesAuction", "SendBidAuction", 12, 300);
+                s.RunUntil(() => boss.BossAuctionInfo[12].CurMostBid == 300);
+                Assert.Equal(300, boss.BossAuctionInfo[12].MyBid);
+                Assert.Contains("300", window.content.text);
+
+                s.Server.CloseAuction();
+                s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
+                Assert.Empty(boss.BossAuctionInfo);
+                Assert.False(window.gameObject.activeSelf);
             }
         }
 
