@@ -184,6 +184,10 @@ public class GUIManager : MonoBehaviour
         // guild handlers and the chat senders use them without loading them.
         ClanPanel = uiCamera.transform.LoadPrefeb<ClanPanel>("ClanPanel");
         chattingroomPanel = uiCamera.transform.LoadPrefeb<ChatRoom>("ChatRoom");
+        // So do the points mall (the title bar opens it only if it is there; the exchange log
+        // reply updates it unchecked) and the ruins board (ShowPad_StarRuins and its replies use it unchecked).
+        PadIntegralMall = uiCamera.transform.LoadPrefeb<Pad_IntegralMall>("Pad_IntegralMall");
+        PadStarRuins = uiCamera.transform.LoadPrefeb<Pad_Ruins>("Pad_Ruins");
     }
 
     /// <summary>

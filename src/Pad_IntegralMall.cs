@@ -23,6 +23,37 @@ public class Pad_IntegralMall : PadBase
     /// </summary>
     public UILabel Coin;
 
+    protected override void Awake()
+    {
+        base.Awake();
+        for (int i = 0; i < TileItems.Count; i++)
+        {
+            TileItems[i].ActionOnClick = OnClickTile;
+        }
+    }
+
+    /// <summary>
+    /// A tile clicked: one exchange of it (the guild tab's through the guild), refused once its
+    /// LIMIT_NUM exchanges are made; the reply's count comes back through ExChangeResult.
+    /// </summary>
+    public void OnClickTile(GuiBagItem item)
+    {
+        T_base_exchange_shop tile = GameDataManager.integralmallData.Getmalltiles(CurrentToggle)[TileItems.IndexOf(item)];
+        if (tile.LIMIT_NUM != 0 && GameDataManager.integralmallData.GetItemNum(tile.SHOP_ID) >= tile.LIMIT_NUM)
+        {
+            UIToolTipManager.Instance.ShowPopTipMessage("兑换次数已用完", PopTipMsgType.SYSMSG_TYPE_MIDMSG);
+            return;
+        }
+        if (CurrentToggle == 2)
+        {
+            CServicesShop.SendShopGuildExchange(1, tile.SHOP_ID);
+        }
+        else
+        {
+            CServicesShop.SendShopExchange(tile.SHOP_ID, 1);
+        }
+    }
+
     public override void ShowPad(bool isShow)
     {
         base.ShowPad(isShow);

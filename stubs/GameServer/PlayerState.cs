@@ -257,7 +257,7 @@ namespace GameServer
             [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
             [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
             [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
-            [typeof(obretix_wwC_BUY_XINGXING_NUM)] = (state, request, reply) => ((obretix_wwS_BUY_XINGXING_NUM)reply).XingNum = state.ruinsTimes += ((obretix_wwC_BUY_XINGXING_NUM)request).BuyNum,
+            [typeof(obretix_wwC_BUY_XINGXING_NUM)] = (state, request, reply) => RuinsBuy(state, (obretix_wwC_BUY_XINGXING_NUM)request, (obretix_wwS_BUY_XINGXING_NUM)reply),
             [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = ++state.wingLevel,
             [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
             [typeof(obretix_wwC_START_XUNBAO)] = (state, request, reply) => XunBaoDraw(state, (obretix_wwC_START_XUNBAO)request, (obretix_wwS_START_XUNBAO)reply),
@@ -411,6 +411,13 @@ namespace GameServer
             // combat2: the skill panel's upgrade (an active skill learned or one level up) and a skill put in a slot.
             [typeof(obretix_wwC_ZD_SKILL_UPGRADE)] = (state, request, reply) => UpgradeSkill(state, (obretix_wwC_ZD_SKILL_UPGRADE)request, (obretix_wwS_ZD_SKILL_UPGRADE)reply),
             [typeof(obretix_wwC_PUT_ON_SKILL_POS)] = (state, request, reply) => PutOnSkill(state, (obretix_wwC_PUT_ON_SKILL_POS)request, (obretix_wwS_PUT_ON_SKILL_POS)reply),
+            // mall (Mall.cs): the points mall's exchanges and their log; the ruins board's info, throws and cooldown reset.
+            [typeof(obretix_wwC_SHOP_GET_EXCHANGE_LOG)] = (state, request, reply) => ((obretix_wwS_SHOP_GET_EXCHANGE_LOG)reply).LogMsg.AddRange(state.exchanges.Select(e => new obretix_wwIntIntMapMsg { Key = e.Key, Value = e.Value })),
+            [typeof(obretix_wwC_SHOP_EXCHANGE)] = (state, request, reply) => ((obretix_wwS_SHOP_EXCHANGE)reply).NewNum = Exchange(state, ((obretix_wwC_SHOP_EXCHANGE)request).ShopID, ((obretix_wwC_SHOP_EXCHANGE)request).Num),
+            [typeof(obretix_wwC_SHOP_GUILD_EXCHANGE)] = (state, request, reply) => ((obretix_wwS_SHOP_GUILD_EXCHANGE)reply).NewNum = Exchange(state, ((obretix_wwC_SHOP_GUILD_EXCHANGE)request).ShopID, ((obretix_wwC_SHOP_GUILD_EXCHANGE)request).Num),
+            [typeof(obretix_wwC_SHOW_XINGXING_INFO)] = (state, request, reply) => RuinsInfo(state, (obretix_wwS_SHOW_XINGXING_INFO)reply),
+            [typeof(obretix_wwC_START_XINGXING)] = (state, request, reply) => RuinsThrow(state, (obretix_wwS_START_XINGXING)reply),
+            [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = state.ruinsCooldown = 0,
         };
 
         /// <summary>

@@ -1,0 +1,94 @@
+using com.game.data.bean;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The points mall (opened from the title bar; tiles from t_base_exchange_shop) and the ruins
+    /// dice board (opened from the HUD; squares from t_base_yiji), against the server stand-in.
+    /// </summary>
+    public class MallJobTests
+    {
+        private const string Mall = "UI Root/Camera/Pad_IntegralMall/";
+        private const string Ruins = "UI Root/Camera/Pad_Ruins/";
+
+        private static void OpenMall(GameSession s)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Title/IntegralMall"));
+            // A new player's log is empty: the limited tile has its one exchange left.
+            s.RunUntil(() => GUIManager.PadIntegralMall.IsShow() && GUIManager.PadIntegralMall.TileLefts[0].text == "1");
+        }
+
+        [Fact]
+        public void AnExchangeFromTheTitleBarsMallIsBoughtAndLogged()
+        {
+            using (var s = new GameSession("mall1"))
+            {
+                OpenMall(s);
+                Assert.Equal(2, GUIManager.PadIntegralMall.CurrentToggle);
+                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
+                s.RunUntil(() => GameDataManager.integralmallData.GetItemNum(201) == 1);
+                Assert.Equal("0", GUIManager.PadIntegralMall.TileLefts[0].text);
+                // The log the mall asks for on opening carries the exchange.
+                GUIManager.PadIntegralMall.ShowPad(false);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Title/IntegralMall"));
+                s.RunUntil(() => GUIManager.PadIntegralMall.IsShow());
+                s.Frames(10);
+                Assert.Equal(1, GameDataManager.integralmallData.GetItemNum(201));
+            }
+        }
+
+        [Fact]
+        public void AnExchangeAtItsLimitIsRefused()
+        {
+            using (var s = new GameSession("mall2"))
+            {
+                OpenMall(s);
+                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
+                s.RunUntil(() => GUIManager.PadIntegralMall.TileLefts[0].text == "0");
+                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
+                Assert.Contains("兑换次数已用完", NGUIHost.Screen());
+                s.Frames(10);
+                Assert.Equal(1, GameDataManager.integralmallData.GetItemNum(201));
+            }
+        }
+
+        [Fact]
+        public void TheRuinsBoardStartsBuysThrowsRunsAndResetsItsCooldown()
+        {
+            using (var s = new GameSession("ruins1"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/StarRuins"));
+                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:0");
+                Assert.Equal(1, PadDataManager._RuinsData._floor);
+                // A throw bought with diamonds.
+                Assert.True(NGUIHost.Click(Ruins + "BuyBtn"));
+                Assert.True(NGUIHost.Click(Ruins + "BuyPanel/OkBtn"));
+                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:1");
+                Assert.False(GUIManager.PadStarRuins.BuyPanel.activeSelf);
+                // The throw: the dice show 1 and the walker goes one square on.
+                Assert.True(NGUIHost.Click(Ruins + "RunBtn"));
+                s.RunUntil(() => PadDataManager._RuinsData._index == 2 && GUIManager.PadStarRuins.times.text == "当日剩余次数:0");
+                Assert.Equal(1, PadDataManager._RuinsData._randomNum);
+                s.RunUntil(() => GUIManager.PadStarRuins.time.text.Contains("剩余时间:") && !GUIManager.PadStarRuins.time.text.EndsWith("00:00"));
+                // The cooldown reset, confirmed in the dialog.
+                Assert.True(NGUIHost.Click(Ruins + "ResetTimeBtn"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                s.RunUntil(() => PadDataManager._RuinsData._time == 0 && GUIManager.PadStarRuins.time.text == "剩余时间:00:00");
+            }
+        }
+
+        [Fact]
+        public void AThrowWithoutThrowsLeftIsRefused()
+        {
+            using (var s = new GameSession("ruins2"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/StarRuins"));
+                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:0");
+                Assert.True(NGUIHost.Click(Ruins + "RunBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("次数不足"));
+                Assert.Equal(1, PadDataManager._RuinsData._index);
+            }
+        }
+    }
+}
