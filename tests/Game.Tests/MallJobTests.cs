@@ -61,15 +61,22 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/StarRuins"));
                 s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:0");
                 Assert.Equal(1, PadDataManager._RuinsData._floor);
-                // A throw bought with diamonds.
+                Assert.Contains(Ruins + "Board/P4/Item: sprite \"10705\"", NGUIHost.Screen());
+                // Two throws bought with diamonds.
                 Assert.True(NGUIHost.Click(Ruins + "BuyBtn"));
+                Assert.True(NGUIHost.Click(Ruins + "BuyPanel/Plus"));
                 Assert.True(NGUIHost.Click(Ruins + "BuyPanel/OkBtn"));
-                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:1");
+                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:2");
                 Assert.False(GUIManager.PadStarRuins.BuyPanel.activeSelf);
-                // The throw: the dice show 1 and the walker goes one square on.
+                // A throw: the dice show 1 and the walker goes one square on; while the dice roll
+                // and it walks, the throw button sends nothing; once it has walked, it throws again.
                 Assert.True(NGUIHost.Click(Ruins + "RunBtn"));
-                s.RunUntil(() => PadDataManager._RuinsData._index == 2 && GUIManager.PadStarRuins.times.text == "当日剩余次数:0");
+                s.RunUntil(() => PadDataManager._RuinsData._index == 2 && GUIManager.PadStarRuins.times.text == "当日剩余次数:1");
                 Assert.Equal(1, PadDataManager._RuinsData._randomNum);
+                Assert.True(NGUIHost.Click(Ruins + "RunBtn"));
+                s.Frames(10);
+                Assert.Equal(2, PadDataManager._RuinsData._index);
+                s.RunUntil(() => NGUIHost.Click(Ruins + "RunBtn") && PadDataManager._RuinsData._index == 4);
                 s.RunUntil(() => GUIManager.PadStarRuins.time.text.Contains("剩余时间:") && !GUIManager.PadStarRuins.time.text.EndsWith("00:00"));
                 // The cooldown reset, confirmed in the dialog.
                 Assert.True(NGUIHost.Click(Ruins + "ResetTimeBtn"));
@@ -88,6 +95,25 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Ruins + "RunBtn"));
                 s.RunUntil(() => NGUIHost.Screen().Contains("次数不足"));
                 Assert.Equal(1, PadDataManager._RuinsData._index);
+            }
+        }
+    
+
+        [Fact]
+        public void ThrowsBoughtWithBoundDiamondsStopAtTheBuysLeft()
+        {
+            using (var s = new GameSession("ruins3"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/StarRuins"));
+                s.RunUntil(() => PadDataManager._RuinsData.remTimes == 5);
+                Assert.True(NGUIHost.Click(Ruins + "BindBuyBtn"));
+                NGUIHost.Type(Ruins + "BuyPanel/Input", "9");
+                Assert.Equal("5", GUIManager.PadStarRuins.Input.value);
+                Assert.True(NGUIHost.Click(Ruins + "BuyPanel/OkBtn"));
+                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:5");
+                Assert.Equal(0, PadDataManager._RuinsData.remTimes);
+                Assert.True(NGUIHost.Click(Ruins + "BindBuyBtn"));
+                Assert.Equal("0", GUIManager.PadStarRuins.Input.value);
             }
         }
     }
