@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Message;
+using com.game.data.bean;
 
 namespace GameServer
 {
@@ -32,11 +33,21 @@ namespace GameServer
         private const int RuinsMaxCooldown = 1800;
         private const int RuinsBindBuys = 5;
 
+        /// <summary>
+        /// An exchange of the points mall's table, within its LIMIT_NUM (0 no limit); the answer is
+        /// the count made so far, unchanged for a refused one.
+        /// </summary>
         private static int Exchange(PlayerState state, int shopId, int num)
         {
+            Tables();
+            T_base_exchange_shop row = LoadConfigManager.ExchangeShopContainer.list.Find(r => r.SHOP_ID == shopId);
             int made;
             state.exchanges.TryGetValue(shopId, out made);
-            return state.exchanges[shopId] = made + Math.Max(num, 1);
+            if (row == null || num <= 0 || row.LIMIT_NUM > 0 && made + num > row.LIMIT_NUM)
+            {
+                return made;
+            }
+            return state.exchanges[shopId] = made + num;
         }
 
         private static int NowSeconds()
