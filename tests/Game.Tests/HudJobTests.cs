@@ -91,11 +91,13 @@ namespace Game.Tests
             {
                 s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90001, PlayerName = "Mate" });
                 s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Type: sprite \"提醒惊叹\""));
+                Assert.Contains(Hud + "Tips/Tip0/Name: label \"组队邀请\"", NGUIHost.Screen());
 
                 Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
                 Assert.DoesNotContain(Hud + "Tips/Tip0", NGUIHost.Screen());
                 Assert.Contains("Mate 邀请你加入队伍", NGUIHost.Screen());
             }
         }
+
     }
 }
