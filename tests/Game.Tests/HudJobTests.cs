@@ -99,5 +99,27 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void TipsTakeTheSlotsInTheOrderRaisedOneEachAndCloseUpWhenOneIsClicked()
+        {
+            using (GameSession s = new GameSession())
+            {
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90001, PlayerName = "Mate" });
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_APPLY_JOIN { ApplyPlayerID = 90002 });
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90003, PlayerName = "Other" });
+                s.RunUntil(() => PadDataManager._teamData.ResInviteJoin != null && PadDataManager._teamData.ResInviteJoin.PlayerName == "Other");
+                string screen = NGUIHost.Screen();
+                Assert.Contains(Hud + "Tips/Tip0/Name: label \"组队邀请\"", screen);
+                Assert.Contains(Hud + "Tips/Tip1/Name: label \"入队申请\"", screen);
+                Assert.DoesNotContain(Hud + "Tips/Tip2", screen);
+                Assert.True(GUIManager.MainGUIPanel.redPoit.activeSelf);
+
+                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
+                screen = NGUIHost.Screen();
+                Assert.Contains("Other 邀请你加入队伍", screen);
+                Assert.Contains(Hud + "Tips/Tip0/Name: label \"入队申请\"", screen);
+                Assert.DoesNotContain(Hud + "Tips/Tip1", screen);
+            }
+        }
     }
 }
