@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using Com.Message;
 using Google.Protobuf;
 using Xunit;
@@ -119,6 +122,21 @@ namespace Game.Tests
                 Assert.Contains("Other 邀请你加入队伍", screen);
                 Assert.Contains(Hud + "Tips/Tip0/Name: label \"入队申请\"", screen);
                 Assert.DoesNotContain(Hud + "Tips/Tip1", screen);
+            }
+        }
+
+        [Fact]
+        public void EveryPanelEntryOfTheHudCallsItsShowMethod()
+        {
+            using (GameSession s = new GameSession())
+            {
+                HashSet<string> wired = new HashSet<string>(GUIManager.MainGUIPanel.GetComponentsInChildren<UIButton>(true).SelectMany(b => b.onClick).Select(d => d.methodName));
+                // A player's details open from the server's reply, not from the HUD.
+                IEnumerable<string> entries = typeof(Pad_MainGUI).GetMethods()
+                    .Where(m => m.Name.StartsWith("ShowPad_", StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == 0 && m.Name != "ShowPad_LookInfo")
+                    .Select(m => m.Name)
+                    .Concat(new[] { "showOnlineShop", "ShowPlayerShop", "OnClickCopyMap", "ShowStarEquip", "ShowRankPanel", "ShowSpliceArmor", "ShowDragon", "ShowGuildFreight" });
+                Assert.Equal("", string.Join(" ", entries.Where(m => !wired.Contains(m))));
             }
         }
     }
