@@ -35,8 +35,10 @@ public class GameManager : MonoBehaviour
         particle = gameObject.AddComponent<ParticleManager>();
         timeScaleController = new TimeScaleController();
         gameObject.AddComponent<MapManager>();
+        gameObject.AddComponent<NpcManager>();
         gameObject.AddComponent<APP>();
         gameObject.AddComponent<SystemManager>();
+        gameObject.AddComponent<HotfixManager>();
         SystemManager.database.Load();
         SystemManager.Loading = new GameObject("Loading").AddComponent<Loading>();
         NetworkManager.ClientHandle.Connect();

@@ -41,7 +41,10 @@ namespace GameServer
         {
             _port = port;
             AddLoginRequests();
+            AddSocialRequests();
             AddBagRequests();
+            AddTaskRequests();
+            AddFeatureRequests();
             AddHudRequests();
         }
 

@@ -11,6 +11,7 @@ namespace Game.Tests
     public class CombatJobTests
     {
         private const string NormalAttack = "UI Root/Camera/Pad_MainGUI/Skills/Btn0";
+        private const string Skill1 = "UI Root/Camera/Pad_MainGUI/Skills/Btn1";
 
         private static PlayController Player(GameSession s)
         {
@@ -48,6 +49,8 @@ namespace Game.Tests
                 // The server lowers only the hp of the targets the request names.
                 s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m1"].hp == 200);
                 Assert.Equal(200, mc.components.health.currenthp);
+                // The hit's number over the monster.
+                Assert.Contains(HeadTextEffectManager.Instance.GetComponentsInChildren<UILabel>(), l => l.name == "Damage_m1" && l.text == "-100");
             }
         }
 
@@ -103,6 +106,99 @@ namespace Game.Tests
                 remove.BuffID.Add(5001);
                 s.Server.SendToView(remove);
                 s.RunUntil(() => !GUIManager.MainGUIPanel.BuffSkillList.Exists(b => b.BuffId == 5001));
+            }
+        }
+
+        [Fact]
+        public void ASkillWithoutEnoughMpIsRefused()
+        {
+            using (var s = new GameSession("drained"))
+            {
+                Monster(s, "m5");
+                // Slot 1 holds skill 100201, which costs 50 mp.
+                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 40 });
+                s.RunUntil(() => PlayerManager.characterInfo.mp == 40);
+
+                Tap(Skill1);
+                s.Frames(10);
+                Assert.Equal(300, MonsterManager.Instance.MonsterInfos["m5"].hp);
+
+                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 60 });
+                s.RunUntil(() => PlayerManager.characterInfo.mp == 60);
+                Tap(Skill1);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m5"].hp == 200);
+            }
+        }
+
+        [Fact]
+        public void TheSkillPanelUpgradesASkillAndPutsItInASlot()
+        {
+            using (var s = new GameSession("learner"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App0"));
+                s.RunUntil(() => GUIManager._Pad_Skill != null && GUIManager._Pad_Skill.gameObject.activeInHierarchy);
+                Pad_Skill pad = GUIManager._Pad_Skill;
+                // The career's skills in study-level order; slot 1 holds 横扫千军 (1002) at level 1.
+                Assert.Equal("横扫千军", pad.ReplaceItems[0].SkillName.text);
+                Assert.Equal("1", pad.SkillSlots[0].SkillLevel.text);
+
+                pad.SelectSkill(1002);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
+                s.RunUntil(() => PadDataManager._skillData._dicNowSkillID[1002].ID == 100202);
+                Assert.Equal("2", pad.SkillSlots[0].SkillLevel.text);
+
+                pad.OnClickPutOn(2);
+                s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId == 100202);
+                Assert.Equal(1002, pad.SkillSlots[1].BaseSkillID);
+            }
+        }
+
+        [Fact]
+        public void TheBuffOnThePlayerExpiresWhenItsDurationEnds()
+        {
+            using (var s = new GameSession("fading"))
+            {
+                PlayController me = Player(s);
+                obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
+                buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me.FighterID, FighterID = me.FighterID, BuffID = 5001, Times = 1, Duration = 400 });
+
+                s.Server.SendToView(buff);
+                s.RunUntil(() => me.components.buffmgr.ContainsBuff(5001));
+                float applied = Time.realtimeSinceStartup;
+
+                s.RunUntil(() => !me.components.buffmgr.ContainsBuff(5001));
+                Assert.InRange(Time.realtimeSinceStartup - applied, 0.35f, 0.45f);
+            }
+        }
+
+        [Fact]
+        public void ThePlayerWalksAlongTheAStarPathToThePoint()
+        {
+            using (var s = new GameSession("walker"))
+            {
+                PlayController me = Player(s);
+                Vector3 target = me.CacheTrans.position + new Vector3(6f, 0f, 3f);
+
+                me.components.aiMgr.MoveToPt(target.x, target.z);
+
+                Assert.Equal(ObjectState.Run, me.ObState);
+                s.RunUntil(() => me.ObState != ObjectState.Run);
+                Assert.True(Util.Get2DDistance(me.CacheTrans.position, target) < 0.5f);
+            }
+        }
+
+        [Fact]
+        public void TheMonstersOfAMapLeaveWithIt()
+        {
+            using (var s = new GameSession("leaver"))
+            {
+                Monster(s, "m4");
+            }
+            using (var s = new GameSession("arriver"))
+            {
+                Player(s);
+                Assert.False(MonsterManager.Instance.MonsterInfos.ContainsKey("m4"));
+                Assert.False(PlayerManager.Instance.Recipients.ContainsKey("m4"));
             }
         }
     }

@@ -1,0 +1,123 @@
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The settings panel; a skill's range marker on the HUD; the character-creation scene: the chosen career's environment shows, and its animation event
+    /// turns the camera with the scene's rotating parent until the animation ends.
+    /// </summary>
+    public class MiscJobTests
+    {
+        [Fact]
+        public void CreationSceneShowsTheChosenCareerAndRotatesItsCamera()
+        {
+            GameObject scene = new GameObject("CharBuild");
+            CharBuildSceneBinds binds = scene.AddComponent<CharBuildSceneBinds>();
+            GameObject glow1 = new GameObject("glow1");
+            GameObject glow2 = new GameObject("glow2");
+            binds.charEnvironMents = new[]
+            {
+                new CharEnvironment { Carr = 1, Particle = glow1 },
+                new CharEnvironment { Carr = 2, Particle = glow2 },
+            };
+            Transform animParent = new GameObject("AnimParent").transform;
+            Transform rotateParent = new GameObject("RotateParent").transform;
+            Transform camera = new GameObject("Camera").transform;
+            camera.SetParent(animParent);
+            binds.CameraRotates = new[]
+            {
+                new CameraRotate { Tag = "2_1", CameraTrans = camera, AnimParent = animParent, AnimInitLocalPos = new Vector3(0, 2, -5), RotateParent = rotateParent, RotateAngleSpeed = new Vector3(0, 30, 0) },
+            };
+            CharBuilderAnimEvent anim = camera.gameObject.AddComponent<CharBuilderAnimEvent>();
+            anim.charbuildBind = binds;
+            anim.CurTag = "2_1";
+
+            binds.SetEnvironmet(2);
+            Assert.True(glow2.activeSelf);
+            Assert.False(glow1.activeSelf);
+
+            anim.StartCameraRotate("any");
+            Assert.Same(rotateParent, camera.parent);
+            PlayerLoop.RunFrames(30);
+            Assert.InRange(rotateParent.localEulerAngles.y, 29f, 31f);
+
+            // The animation ending (its object switched off) puts the camera back and stops the turn.
+            camera.gameObject.SetActive(false);
+            Assert.Same(animParent, camera.parent);
+            Assert.Equal(new Vector3(0, 2, -5), camera.localPosition);
+            PlayerLoop.RunFrames(3);
+            Assert.InRange(rotateParent.localEulerAngles.y, 29f, 31f);
+
+            foreach (Object root in new Object[] { scene, glow1, glow2, animParent.gameObject, rotateParent.gameObject })
+            {
+                Object.Destroy(root);
+            }
+            PlayerLoop.RunFrames(1);
+        }
+
+        /// <summary>
+        /// The HUD's range marker: the cast-range circle (particle/dayuan_lan) loaded at start
+        /// shows around the player at the skill's cast distance, turns red over the cancel area
+        /// and hides again blue, as the skill buttons call it. (The buttons of slots 1-8 stay empty here: nothing fills
+        /// Pad_SkillData._dicALlSkills.)
+        /// </summary>
+        [Fact]
+        public void ASkillsRangeMarkerShowsAroundThePlayerAndHides()
+        {
+            using (var s = new GameSession("marker"))
+            {
+                s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid());
+                Transform marker = null;
+                s.RunUntil(() => (marker = PlayerManager.Instance.transform.Find("dayuan_lan(Clone)")) != null);
+                Assert.False(marker.gameObject.activeSelf);
+
+                WarningsManager.Instance.ShowWarningEffect(0, 5f, 1f, Vector2.zero);
+                Assert.True(marker.gameObject.activeSelf);
+                Assert.Equal(new Vector3(5, 1, 5), marker.localScale);
+                Assert.Equal(PlayController.Instance.transform.position.x, marker.position.x);
+                // Dragged onto the cancel area it turns red (its material is taken then).
+                WarningsManager.Instance.ChangeColor(2);
+
+                WarningsManager.Instance.RomoveWarningEffectf();
+                Assert.False(marker.gameObject.activeSelf);
+            }
+        }
+
+        private static Pad_SystemSet OpenSettings(GameSession s)
+        {
+            GUIManager.MainGUIPanel.ShowPad_SystemSet();
+            s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
+            s.Frames(1);
+            return GUIManager._Pad_SystemSet;
+        }
+
+        /// <summary>
+        /// "Pick up all" on the settings panel switches its four kinds together and is stored in
+        /// PlayerPrefs, so the next login's panel shows it again.
+        /// </summary>
+        [Fact]
+        public void ASettingChangedOnThePanelIsBackAtTheNextLogin()
+        {
+            bool before;
+            using (var s = new GameSession("settings"))
+            {
+                Pad_SystemSet pad = OpenSettings(s);
+                before = PadDataManager._systemSetData.AutoPickAll;
+                Assert.Equal(before, pad.autoPickAll.value);
+
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/OffLineBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelAfk/autoPickAll"));
+                Assert.Equal(!before, pad.autoPickStone.value);
+                Assert.Equal(!before, pad.autoPickMater.value);
+                Assert.Equal((!before).ToString().ToLower(), PlayerPrefs.GetString("autoPickAll"));
+            }
+            using (var s = new GameSession("settings"))
+            {
+                Pad_SystemSet pad = OpenSettings(s);
+                Assert.Equal(!before, PadDataManager._systemSetData.AutoPickAll);
+                Assert.Equal(!before, pad.autoPickAll.value);
+            }
+        }
+    }
+}

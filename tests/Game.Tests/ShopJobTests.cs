@@ -1,0 +1,317 @@
+using System;
+using System.IO;
+using System.Linq;
+using Com.Message;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The trade market, the boss auction and top-up through the real senders, handlers and holders
+    /// against the server stand-in; a top-up goes to the billing stand-in and stays unpaid.
+    /// </summary>
+    public class ShopJobTests
+    {
+        // belongings.json: bag entry 1 holds 5 of item 10705.
+        private const int BagEntry = 1, Item = 10705;
+
+        private static Pad_PlayerShopData Market
+        {
+            get { return PadDataManager._playerShopData; }
+        }
+
+        private static void Sell(GameSession s, int num, int price)
+        {
+            CservicesTradeMarket.SendTradeMarketSell(price, 1, BagEntry, num);
+            s.RunUntil(() => Market.MyShopList.Values.Any(l => l.Num == num && l.Diamond == price));
+        }
+
+        [Fact]
+        public void TradeMarketOpensAShopOnlyWithAName()
+        {
+            using (var s = new GameSession("trade0"))
+            {
+                CservicesTradeMarket.SendTradeMarketOpen("  ");
+                s.RunUntil(() => PlayerManager.characterInfo.PlayerShopName == "  ");
+                Assert.Equal(0, PlayerManager.characterInfo.OpenPlayerShopState);
+                CservicesTradeMarket.SendTradeMarketOpen("Stall");
+                s.RunUntil(() => PlayerManager.characterInfo.PlayerShopName == "Stall");
+                Assert.Equal(1, PlayerManager.characterInfo.OpenPlayerShopState);
+            }
+        }
+
+        [Fact]
+        public void TradeMarketSellPutsTheItemOnTheShelf()
+        {
+            using (var s = new GameSession("trade1"))
+            {
+                Sell(s, 2, 30);
+                obretix_wwTradeMarketMsg listing = Market.MyShopList.Values.Single();
+                Assert.Equal(Item, listing.PbMsg.ItemID);
+                Assert.Equal(1, Market.sellNum);
+            }
+        }
+
+        [Fact]
+        public void TradeMarketListSearchAndPriceShowWhatIsOnSale()
+        {
+            using (var s = new GameSession("trade2"))
+            {
+                Sell(s, 1, 40);
+                Sell(s, 2, 25);
+                Market._dicNowShowBuyItem.Clear();
+                CservicesTradeMarket.SendTradeMarketList(1);
+                s.RunUntil(() => Market._dicNowShowBuyItem.ContainsKey(Item));
+                // The cheapest first.
+                Assert.Equal(new[] { 25, 40 }, Market._dicNowShowBuyItem[Item].Select(l => l.Diamond));
+
+                Market._dicNowShowBuyItem.Clear();
+                CservicesTradeMarket.SendSearchItem(Item);
+                s.RunUntil(() => Market._dicNowShowBuyItem.ContainsKey(Item));
+                Assert.Equal(2, Market._dicNowShowBuyItem[Item].Count);
+
+                CservicesTradeMarket.SendGetItemShowPrice(Item);
+                s.RunUntil(() => Market.nowShowPrice == 25);
+            }
+        }
+
+        [Fact]
+        public void TradeMarketBuyTakeBackAndLog()
+        {
+            using (var s = new GameSession("trade3"))
+            {
+                Sell(s, 1, 40);
+                Sell(s, 2, 25);
+                int first = Market.MyShopList.Values.Single(l => l.Diamond == 40).TradeID;
+                int second = Market.MyShopList.Values.Single(l => l.Diamond == 25).TradeID;
+                CservicesTradeMarket.SendTradeMarketBuy(first);
+                CservicesTradeMarket.SendTradeMarketGetBack(second);
+                CservicesTradeMarket.SendTradeMarketPlayerList();
+                s.RunUntil(() => Market.MyShopList.Count == 0);
+
+                Market.LogNum = 0;
+                CservicesTradeMarket.SendTradeMarketLog();
+                s.RunUntil(() => Market.HasLog);
+                // Two sales, one bought, one taken back.
+                Assert.Equal(4, Market.LogNum);
+            }
+        }
+
+        /// <summary>
+        /// CServicesAuction and CservicesRebateHall are internal to the game: their senders are
+        /// called as the game calls them.
+        /// </summary>
+        private static void Send(string services, string sender, params object[] args)
+        {
+            typeof(GameManager).Assembly.GetType(services).GetMethod(sender).Invoke(null, args);
+        }
+
+        [Fact]
+        public void AuctionBidRaisesTheLotsBestBid()
+        {
+            using (var s = new GameSession("auction1"))
+            {
+                Pad_BossData boss = PadDataManager._bossData;
+                Send("CServicesAuction", "SendGetAuction", 7);
+                s.RunUntil(() => boss.BossAuctionInfo.ContainsKey(7));
+                Send("CServicesAuction", "SendBidAuction", 7, 300);
+                s.RunUntil(() => boss.BossAuctionInfo[7].CurMostBid == 300);
+                Assert.Equal(300, boss.BossAuctionInfo[7].MyBid);
+            }
+        }
+
+        [Fact]
+        public void ATopUpGoesToTheBillingStandInAndStaysUnpaid()
+        {
+            using (var s = new GameSession("pay1"))
+            {
+                GameObject sdk = new GameObject("AnySDK");
+                sdk.AddComponent<anysdk.AnySDK_PayPlugin>();
+                s.Frames(1);
+                int diamonds = PlayerManager.characterInfo.yb;
+                StringWriter log = new StringWriter();
+                TextWriter stdout = Console.Out;
+                Console.SetOut(log);
+                try
+                {
+                    PadDataManager._rebatehallData.Recharging(new Rechargeinfo { id = 1, gid = "p60", Price = 6, ReturnYB = 60, chargeType = "1" });
+                    anysdk.AnySDK_PayPlugin.payForProduct("{\"productId\":\"p60\",\"price\":\"6\",\"roleID\":\"1\"}");
+                }
+                finally
+                {
+                    Console.SetOut(stdout);
+                }
+                s.Frames(3);
+                Assert.Contains("支付失败回调", log.ToString());
+                Assert.Equal(diamonds, PlayerManager.characterInfo.yb);
+
+                // The server knows of no payment, so the top-up rebates stay closed.
+                PlayerManager.characterInfo.totalPayDiamond = -1;
+                PadDataManager._rebatehallData.DailyChargeHaveReceive = true;
+                CServicesVip.SendGetPlayerWealthExt();
+                Send("CservicesRebateHall", "SendRebateHallDaySumPayReceive");
+                s.RunUntil(() => PlayerManager.characterInfo.totalPayDiamond == 0 && !PadDataManager._rebatehallData.DailyChargeHaveReceive);
+            }
+        }
+
+        [Fact]
+        public void ShopBuyIsConfirmedAndCountsAgainstTheItemsLimit()
+        {
+            using (var s = new GameSession("shop1"))
+            {
+                GUIManager.MainGUIPanel.showOnlineShop();
+                Assert.True(GUIManager.PadShop.IsShow());
+                // Shop row 126 sells item 145010 for diamonds (15).
+                CServicesShop.SendShopBuy(126, 2, 15);
+                s.RunUntil(() => NGUIHost.Screen().Contains(" x2"));
+                CServicesShop.SendShopBuyLog();
+                s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15) == 2);
+                Assert.Equal(-1, GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 14));
+            }
+        }
+
+        [Fact]
+        public void VipBuyStartsTheVipAndItsFirstGiftIsClaimed()
+        {
+            using (var s = new GameSession("vip1"))
+            {
+                GUIManager.MainGUIPanel.showOnlineShop();
+                Assert.False(PlayerManager.characterInfo.isVip);
+                CServicesVip.SendVipBuy(1);
+                s.RunUntil(() => PlayerManager.characterInfo.vipFlag == 1);
+                Assert.True(PlayerManager.characterInfo.isVip);
+                Assert.Equal("30", GUIManager.PadShop.VipEndTime.text);
+            }
+        }
+
+        /// <summary>
+        /// The HUD's first top-up icon opens the gift (common reward 3: the first entry shown large,
+        /// the others in the grid); with nothing paid it offers to top up, which opens the shop.
+        /// </summary>
+        [Fact]
+        public void FirstChargeShowsTheGiftAndOffersATopUpWhileNothingIsPaid()
+        {
+            using (var s = new GameSession("first1"))
+            {
+                const string pad = "UI Root/Camera/Pad_FirstCharge/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App12"));
+                s.RunUntil(() => GUIManager.Pad_FirstCharge != null && GUIManager.Pad_FirstCharge.IsShow());
+                Assert.Equal(145010, GUIManager.Pad_FirstCharge.ShowBagItem.ItemId);
+                Assert.Equal(2, GUIManager.Pad_FirstCharge.AwardGrid.transform.childCount);
+                Assert.Equal("0", GUIManager.Pad_FirstCharge.CurDiamond.text);
+                Assert.False(NGUIHost.Click(pad + "First/ReceiveBtn"));
+
+                Assert.True(NGUIHost.Click(pad + "First/ChargeBtn"));
+                s.RunUntil(() => GUIManager.PadShop != null && GUIManager.PadShop.IsShow());
+            }
+        }
+
+        [Fact]
+        public void RebateHallLevelInvestmentPaysEachLevelItsShareOnce()
+        {
+            using (var s = new GameSession("invest1"))
+            {
+                Pad_RebateHallData hall = PadDataManager._rebatehallData;
+                Send("CservicesRebateHall", "SendRebateHallLevelInvestInfo");
+                // t_base_level_invest: levels 1, 10 and 20 pay back 50, 100 and 150 percent.
+                s.RunUntil(() => hall.UpgradeInvestData.Count == 3);
+                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 1);
+                Send("CservicesRebateHall", "SendRebateHallLevelInvest", 200);
+                s.RunUntil(() => hall.CurInvest == 200);
+                Assert.Equal(0, hall.UpgradeInvestData[1]);
+
+                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 1);
+                s.RunUntil(() => hall.UpgradeInvestData[1] == 100);
+                Send("CservicesRebateHall", "SendRebateHallLevelInvest", 500);
+                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 10);
+                s.RunUntil(() => hall.UpgradeInvestData[10] == 200);
+                Assert.Equal(200, hall.CurInvest);
+            }
+        }
+
+        [Fact]
+        public void RebateHallWeekInvestmentPaysOnlyTheDaysThatHaveCome()
+        {
+            using (var s = new GameSession("invest2"))
+            {
+                Pad_RebateHallData hall = PadDataManager._rebatehallData;
+                Send("CservicesRebateHall", "SendRebateHallWeekInvestInfo");
+                s.RunUntil(() => hall.WeekInvestDiamond != null && hall.WeekInvestData.Count == 7);
+                Assert.Equal(0, hall.CurWeekDay);
+
+                Send("CservicesRebateHall", "SendRebateHallWeekInvest");
+                s.RunUntil(() => hall.CurWeekDay == 1);
+                Send("CservicesRebateHall", "SendRebateHallWeekInvestRecieve", 2);
+                Send("CservicesRebateHall", "SendRebateHallWeekInvestRecieve", 1);
+                s.RunUntil(() => hall.WeekInvestData[1]);
+                Assert.False(hall.WeekInvestData[2]);
+            }
+        }
+
+        /// <summary>
+        /// The HUD's trade market icon opens the panel: no shop yet until one is opened with a name;
+        /// then the shelf shows what is on sale, the market's listings can be bought, and the log
+        /// lists the sales.
+        /// </summary>
+        [Fact]
+        public void TradeMarketPanelShowsTheShelfTheListingsAndTheLog()
+        {
+            using (var s = new GameSession("trade4"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.IsShow());
+                Pad_PlayerShop pad = GUIManager._Pad_PlayerShop;
+                s.RunUntil(() => pad.OpenShopPanel.activeSelf);
+
+                CservicesTradeMarket.SendTradeMarketOpen("Stall");
+                s.RunUntil(() => pad.MyShopPanel.activeSelf);
+                Assert.Equal("Stall", pad.ShopName.text);
+
+                Sell(s, 2, 30);
+                s.RunUntil(() => pad.MyShelfItems.Count > 0 && pad.MyShelfItems[0].SellPrice.text == "30");
+                Assert.Equal("经验药水", pad.MyShelfItems[0].SellItemName.text);
+                Assert.Equal("1/9", pad.ShelfNum.text);
+
+                CservicesTradeMarket.SendTradeMarketList(1);
+                s.RunUntil(() => pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
+                Assert.Equal("2", pad.BuyItems[0].BuyItemNum.text);
+                CservicesTradeMarket.SendTradeMarketBuy(pad.BuyItems[0].TradeID);
+                s.RunUntil(() => !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
+
+                CservicesTradeMarket.SendTradeMarketLog();
+                s.RunUntil(() => pad.SellLog.text == "经验药水 60\n经验药水 60\n");
+            }
+        }
+
+        /// <summary>
+        /// The sign-in plug-in logs in only once the SDK reported its start-up, which the stand-in
+        /// never does: the game's login callback is never answered.
+        /// </summary>
+        [Fact]
+        public void AnSdkLoginEndsNotLoggedIn()
+        {
+            GameObject sdk = new GameObject("AnySDKUser");
+            sdk.AddComponent<anysdk.AnySDK_UersPlugin>();
+            PlayerLoop.RunFrames(1);
+            string answer = null;
+            PlatformSdkManager.Instance.Connector.Login(text => answer = "in " + text, text => answer = "failed " + text);
+            StringWriter log = new StringWriter();
+            TextWriter stdout = Console.Out;
+            Console.SetOut(log);
+            try
+            {
+                anysdk.AnySDK_UersPlugin.login();
+                PlayerLoop.RunFrames(3);
+            }
+            finally
+            {
+                Console.SetOut(stdout);
+                UnityEngine.Object.Destroy(sdk);
+                PlayerLoop.RunFrames(1);
+            }
+            Assert.Contains("islogin is false", log.ToString());
+            Assert.Null(answer);
+        }
+    }
+}
