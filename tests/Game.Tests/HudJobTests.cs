@@ -127,6 +127,40 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ANewMailRaisesATipThatOpensTheMailsAndTheMailDotStaysWhileOneIsUnread()
+        {
+            using (GameSession s = new GameSession("hudmail"))
+            {
+                s.Server.SendSystemMail("Gift", "A gift.", "");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Name: label \"新邮件\""));
+
+                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
+                Assert.DoesNotContain(Hud + "Tips/Tip0", NGUIHost.Screen());
+                // The panel shows the newest mail, so reads it; the welcome mail is still unread.
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow() && NGUIHost.Screen().Contains(Hud + "Reds/Red2: sprite"));
+
+                CServicesMail.SendReadInboxMail(1);
+                s.RunUntil(() => !NGUIHost.Screen().Contains(Hud + "Reds/Red2: sprite"));
+            }
+        }
+
+        [Fact]
+        public void SkillPointsThatCanRaiseASkillShowTheSkillTipWhichOpensTheSkillPanel()
+        {
+            using (GameSession s = new GameSession())
+            {
+                obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+                sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LILIAN, IntValue = 10 });
+                s.Server.SendToView(sync);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Name: label \"技能\""));
+                Assert.Contains(Hud + "Tips/Tip0/Type: sprite \"提示箭头\"", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
+                s.RunUntil(() => GUIManager._Pad_Skill != null && GUIManager._Pad_Skill.IsShow());
+            }
+        }
+
+        [Fact]
         public void EveryPanelEntryOfTheHudCallsItsShowMethod()
         {
             using (GameSession s = new GameSession())
