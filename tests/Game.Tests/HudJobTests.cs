@@ -132,7 +132,7 @@ namespace Game.Tests
             using (GameSession s = new GameSession("hudmail"))
             {
                 s.Server.SendSystemMail("Gift", "A gift.", "");
-                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Name: label \"新邮件\""));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Name: label \"新邮件\"") && GameDataManager.mailData.mailInbox_List.Count == 2);
 
                 Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
                 Assert.DoesNotContain(Hud + "Tips/Tip0", NGUIHost.Screen());
@@ -141,6 +141,10 @@ namespace Game.Tests
 
                 CServicesMail.SendReadInboxMail(1);
                 s.RunUntil(() => !NGUIHost.Screen().Contains(Hud + "Reds/Red2: sprite"));
+
+                // The mail holder outlives the session: the gift goes, as after any login only the welcome mail is left.
+                CServicesMail.SendDeleteMailByIds(2);
+                s.RunUntil(() => GameDataManager.mailData.mailInbox_List.Count == 1);
             }
         }
 
