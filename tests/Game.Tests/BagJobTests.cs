@@ -229,6 +229,7 @@ namespace Game.Tests
             GameSession s = new GameSession(account);
             Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App1"));
             s.RunUntil(() => GUIManager._Pad_BuildEquip != null && GUIManager._Pad_BuildEquip.gameObject.activeInHierarchy);
+            s.Frames(1);
             return s;
         }
 
@@ -250,6 +251,71 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// On the gem tab, clicks the armour's first hole (closed) and confirms the opening, which
+        /// costs 200 diamonds.
+        /// </summary>
+        private static void OpenFirstHole(GameSession s)
+        {
+            NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
+            PlayerManager.characterInfo.yb = 200;
+            NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+            NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok");
+            s.RunUntil(() => GUIManager._Pad_BuildEquip.InlayHoleList[0].InlayHole.activeSelf);
+        }
+
+        [Fact]
+        public void OpeningAHoleInTheSmithyReadiesItForAGem()
+        {
+            using (GameSession s = OpenSmithy("smithy_hole"))
+            {
+                NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
+                GemStoneInLay hole = GUIManager._Pad_BuildEquip.InlayHoleList[0];
+                Assert.True(hole.NotOpen.activeSelf);
+                OpenFirstHole(s);
+                Assert.False(hole.NotOpen.activeSelf);
+                Assert.Equal(1, Items.EquipmentPackIndexs[3].BesetMsg[0].Key);
+            }
+        }
+
+        [Fact]
+        public void OpeningAHoleIsRefusedBelow200Diamonds()
+        {
+            using (GameSession s = OpenSmithy("smithy_hole_poor"))
+            {
+                Assert.Equal(100, (int)PlayerManager.characterInfo.yb);
+                NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
+                NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+                NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok");
+                // The strengthen reply comes after any hole reply would have.
+                Send("CServicesBlackSmith", "SendBlacksmithStrong", 3, 2);
+                s.RunUntil(() => Items.EquipmentPackIndexs[3].StrongLevel == 1);
+                Assert.Empty(Items.EquipmentPackIndexs[3].BesetMsg);
+                Assert.True(GUIManager._Pad_BuildEquip.InlayHoleList[0].NotOpen.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void AGemIsInlaidInAnOpenHoleAndCleared()
+        {
+            using (GameSession s = OpenSmithy("smithy_gem"))
+            {
+                OpenFirstHole(s);
+                GemStoneInLay hole = GUIManager._Pad_BuildEquip.InlayHoleList[0];
+                NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+                Assert.Equal("300101", GUIManager._Pad_BuildEquip.GemStoneShowList[0].item.uiIcon.spriteName);
+                NGUIHost.Click(Smithy + "GemShow/Scroll/Grid/0");
+                s.RunUntil(() => hole.item.uiIcon.spriteName == "300101");
+                Assert.False(Items.BagItemPackIndexs.ContainsKey(6));
+                Assert.False(GUIManager._Pad_BuildEquip.GemShowPanel.activeSelf);
+                NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+                NGUIHost.Click(Smithy + "Baoshi/ClearBtn");
+                s.RunUntil(() => hole.InlayHole.activeSelf);
+                Assert.Equal("", hole.item.uiIcon.spriteName);
+                Assert.Equal(1, Items.GetItemNum(300101));
+            }
+        }
+
+        /// <summary>
         /// No panel sends the enchant request; its reply sets the worn item's enchant level.
         /// </summary>
         [Fact]
@@ -262,39 +328,51 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// The armour (quality 4) is washed on the wash tab: the new values show beside the old ones
+        /// until they are confirmed.
+        /// </summary>
         [Fact]
-        public void TheSmithyStrengthensInlaysAndWashesWornEquipment()
+        public void WashingAndConfirmingGivesTheItemItsNewValues()
         {
-            using (GameSession s = new GameSession("bag_smithy"))
+            using (GameSession s = OpenSmithy("smithy_wash"))
             {
-                s.RunUntil(() => Items.EquipmentPackIndexs.ContainsKey(3));
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
                 EquipmentItem armour = Items.EquipmentPackIndexs[3];
-                Send("CServicesBlackSmith", "SendBlackSmithOpenHole", 3, 2, 1);
-                s.RunUntil(() => armour.BesetMsg.Count == 1);
-                Send("CServicesBlackSmith", "SendBlackSmithbeset", 3, 2, 1, 6);
-                s.RunUntil(() => armour.BesetMsg[0].Value == 300101);
-                Assert.False(Items.BagItemPackIndexs.ContainsKey(6));
-                Send("CServicesBlackSmith", "SendBlackSmithBesetClear", 3, 2, 1);
-                s.RunUntil(() => armour.BesetMsg[0].Value == 0);
-                Send("CServicesBlackSmith", "SendWashEquipMsg", 3, 2, 0);
+                NGUIHost.Click(Smithy + "Toggles/WashEquBtn");
+                NGUIHost.Click(Smithy + "Wash/OpenBtn");
+                Assert.False(smithy.WashRepalceBtn.isEnabled);
+                NGUIHost.Click(Smithy + "WashSecond/WashBtn");
                 s.RunUntil(() => armour.xilianProPreMsg.Count == 1);
-                int washed = armour.xilianProPreMsg[0].Value;
-                Send("CServicesBlackSmith", "SendWashEquipConfirmMsg", 3, 2);
+                string washed = "+" + armour.xilianProPreMsg[0].Value;
+                Assert.EndsWith(washed, smithy.WashItemDetailList2[0].Label.text);
+                Assert.True(smithy.WashRepalceBtn.isEnabled);
+                NGUIHost.Click(Smithy + "WashSecond/ReplaceBtn");
                 s.RunUntil(() => armour.xilianProMsg.Count == 1);
-                Assert.Equal(washed, armour.xilianProMsg[0].Value);
+                Assert.EndsWith(washed, smithy.WashItemDetailList1[0].Label.text);
                 Assert.Empty(armour.xilianProPreMsg);
+                Assert.False(smithy.WashRepalceBtn.isEnabled);
             }
         }
 
+        /// <summary>
+        /// On the compose tab, choosing the gem page lists its recipe (the bag's 300101 makes a
+        /// 300102) and selects it; composing tells the result.
+        /// </summary>
         [Fact]
         public void ComposingInTheSmithyTellsTheResult()
         {
-            using (GameSession s = new GameSession("bag_compose"))
+            using (GameSession s = OpenSmithy("smithy_compose"))
             {
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
                 GameObject tip = UIToolTipManager.Instance.ToolPopTip.gameObject;
+                NGUIHost.Click(Smithy + "Toggles/ComposeBtn");
+                NGUIHost.Click(Smithy + "Compose/Page");
+                NGUIHost.Click(Smithy + "Compose/Page/Drop-down List/Item 0");
+                Assert.Equal("300102", smithy.TargetItem.uiIcon.spriteName);
+                Assert.Equal("[00ff00]1[-]/1", smithy.ComposeNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
                 s.RunUntil(() => !tip.activeSelf);
-                System.Collections.Generic.List<obretix_wwIntIntMapMsg> materials = new System.Collections.Generic.List<obretix_wwIntIntMapMsg> { new obretix_wwIntIntMapMsg { Key = 300101, Value = 1 } };
-                Send("CServicesBlackSmith", "SendBlacksmithCompose", 1, 0, materials, 1, 0);
+                NGUIHost.Click(Smithy + "Compose/ComposeBtn");
                 s.RunUntil(() => tip.activeSelf);
             }
         }
