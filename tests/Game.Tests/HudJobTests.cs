@@ -8,8 +8,8 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The main HUD (#11) after the login path: what it shows, an icon gated by level, an entry
-    /// opening its panel, a red dot a holder raises, and a bottom tip the server raises.
+    /// The main HUD (#11) after the login path: what it shows, an icon gated by level, the entries
+    /// opening their panels, the red dots the holders raise and the bottom tips the server raises.
     /// </summary>
     public class HudJobTests
     {
