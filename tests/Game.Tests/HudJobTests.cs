@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using Com.Message;
 using Google.Protobuf;
 using Xunit;
@@ -5,8 +8,8 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The main HUD (#11) after the login path: what it shows, an icon gated by level, an entry
-    /// opening its panel, a red dot a holder raises, and a bottom tip the server raises.
+    /// The main HUD (#11) after the login path: what it shows, an icon gated by level, the entries
+    /// opening their panels, the red dots the holders raise and the bottom tips the server raises.
     /// </summary>
     public class HudJobTests
     {
@@ -92,10 +95,87 @@ namespace Game.Tests
             {
                 s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90001, PlayerName = "Mate" });
                 s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Type: sprite \"提醒惊叹\""));
+                Assert.Contains(Hud + "Tips/Tip0/Name: label \"组队邀请\"", NGUIHost.Screen());
 
                 Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
                 Assert.DoesNotContain(Hud + "Tips/Tip0", NGUIHost.Screen());
                 Assert.Contains("Mate 邀请你加入队伍", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
+        public void TipsTakeTheSlotsInTheOrderRaisedOneEachAndCloseUpWhenOneIsClicked()
+        {
+            using (GameSession s = new GameSession())
+            {
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90001, PlayerName = "Mate" });
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_APPLY_JOIN { ApplyPlayerID = 90002 });
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90003, PlayerName = "Other" });
+                s.RunUntil(() => PadDataManager._teamData.ResInviteJoin != null && PadDataManager._teamData.ResInviteJoin.PlayerName == "Other");
+                string screen = NGUIHost.Screen();
+                Assert.Contains(Hud + "Tips/Tip0/Name: label \"组队邀请\"", screen);
+                Assert.Contains(Hud + "Tips/Tip1/Name: label \"入队申请\"", screen);
+                Assert.DoesNotContain(Hud + "Tips/Tip2", screen);
+                Assert.True(GUIManager.MainGUIPanel.redPoit.activeSelf);
+
+                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
+                screen = NGUIHost.Screen();
+                Assert.Contains("Other 邀请你加入队伍", screen);
+                Assert.Contains(Hud + "Tips/Tip0/Name: label \"入队申请\"", screen);
+                Assert.DoesNotContain(Hud + "Tips/Tip1", screen);
+            }
+        }
+
+        [Fact]
+        public void ANewMailRaisesATipThatOpensTheMailsAndTheMailDotStaysWhileOneIsUnread()
+        {
+            using (GameSession s = new GameSession("hudmail"))
+            {
+                s.Server.SendSystemMail("Gift", "A gift.", "");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Name: label \"新邮件\"") && GameDataManager.mailData.mailInbox_List.Count == 2);
+
+                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
+                Assert.DoesNotContain(Hud + "Tips/Tip0", NGUIHost.Screen());
+                // The panel shows the newest mail, so reads it; the welcome mail is still unread.
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow() && NGUIHost.Screen().Contains(Hud + "Reds/Red2: sprite"));
+
+                CServicesMail.SendReadInboxMail(1);
+                s.RunUntil(() => !NGUIHost.Screen().Contains(Hud + "Reds/Red2: sprite"));
+
+                // The mail holder outlives the session: the gift goes, as after any login only the welcome mail is left.
+                CServicesMail.SendDeleteMailByIds(2);
+                s.RunUntil(() => GameDataManager.mailData.mailInbox_List.Count == 1);
+            }
+        }
+
+        [Fact]
+        public void SkillPointsThatCanRaiseASkillShowTheSkillTipWhichOpensTheSkillPanel()
+        {
+            using (GameSession s = new GameSession())
+            {
+                obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+                sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LILIAN, IntValue = 10 });
+                s.Server.SendToView(sync);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Name: label \"技能\""));
+                Assert.Contains(Hud + "Tips/Tip0/Type: sprite \"提示箭头\"", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
+                s.RunUntil(() => GUIManager._Pad_Skill != null && GUIManager._Pad_Skill.IsShow());
+            }
+        }
+
+        [Fact]
+        public void EveryPanelEntryOfTheHudCallsItsShowMethod()
+        {
+            using (GameSession s = new GameSession())
+            {
+                HashSet<string> wired = new HashSet<string>(GUIManager.MainGUIPanel.GetComponentsInChildren<UIButton>(true).SelectMany(b => b.onClick).Select(d => d.methodName));
+                // A player's details open from the server's reply, not from the HUD.
+                IEnumerable<string> entries = typeof(Pad_MainGUI).GetMethods()
+                    .Where(m => m.Name.StartsWith("ShowPad_", StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == 0 && m.Name != "ShowPad_LookInfo")
+                    .Select(m => m.Name)
+                    .Concat(new[] { "showOnlineShop", "ShowPlayerShop", "OnClickCopyMap", "ShowStarEquip", "ShowRankPanel", "ShowSpliceArmor", "ShowDragon", "ShowGuildFreight" });
+                Assert.Equal("", string.Join(" ", entries.Where(m => !wired.Contains(m))));
             }
         }
     }
