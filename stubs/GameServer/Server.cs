@@ -45,6 +45,7 @@ namespace GameServer
             AddBagRequests();
             AddTaskRequests();
             AddFeatureRequests();
+            AddStarRequests();
             AddHudRequests();
             AddRoutes();
         }
