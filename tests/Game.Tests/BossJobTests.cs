@@ -1,0 +1,61 @@
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The boss hub (#19), opened as the game opens it (the "openui_worldboss" link): the bosses'
+    /// dead times, the lucky boss and going to it.
+    /// </summary>
+    public class BossJobTests
+    {
+        private const string Pad = "UI Root/Camera/Pad_Boss/";
+
+        private static void Open(GameSession s)
+        {
+            UrlTrigger.Linkfun("openui_worldboss");
+            s.RunUntil(() => GUIManager.Pad_Boss != null && GUIManager.Pad_Boss.gameObject.activeInHierarchy
+                && GUIManager.Pad_Boss.CurLuckBoss != null);
+        }
+
+        [Fact]
+        public void OpeningTheHubFetchesTheBossesDeadTimes()
+        {
+            using (GameSession s = new GameSession())
+            {
+                s.Server.BossDeadTimes[3001] = (int)(APP.Instance.timer.GetServerMilliseconds() / 1000) - 60;
+                Open(s);
+                s.RunUntil(() => PadDataManager._bossData.BossRefreshTime.ContainsKey(3001));
+                long left = PadDataManager._bossData.BossRefreshTime[3001].ToSeconds();
+                Assert.InRange(left, 230, 240);
+                // The bottom tips get one counting-down icon per boss still waiting to come back.
+                const string Icon = "UI Root/Camera/Tips/TipSprites/WorldBossIcon(Clone)/";
+                s.RunUntil(() => !NGUIHost.Screen().Contains(Icon + "CountDown: label \"\""));
+                Assert.Contains(Icon + "Name: label \"世界Boss\"", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
+        public void TheHubShowsTheLuckyBossTheServerNames()
+        {
+            using (GameSession s = new GameSession())
+            {
+                Open(s);
+                Assert.Equal("狼王", GUIManager.Pad_Boss.LuckBossName.text);
+                Assert.Equal("狼王出没于新手村", GUIManager.Pad_Boss.HorseRaceLabel.text);
+            }
+        }
+
+        [Fact]
+        public void ChallengingTheLuckyBossClosesTheHubAndWalksToIt()
+        {
+            using (GameSession s = new GameSession())
+            {
+                Open(s);
+                Pad_Boss pad = GUIManager.Pad_Boss;
+                Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
+                s.RunUntil(() => pad == null || !pad.gameObject.activeInHierarchy);
+                Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
+            }
+        }
+    }
+}
