@@ -57,5 +57,18 @@ namespace Game.Tests
                 Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
             }
         }
+
+        [Fact]
+        public void ALuckyBossOnAMapAboveThePlayersLevelIsRefused()
+        {
+            using (GameSession s = new GameSession())
+            {
+                s.Server.LuckBossId = 3002;
+                Open(s);
+                Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
+                Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"等级不足\"", NGUIHost.Screen());
+                Assert.True(GUIManager.Pad_Boss.gameObject.activeInHierarchy);
+            }
+        }
     }
 }
