@@ -48,6 +48,7 @@ namespace GameServer
             AddStarRequests();
             AddHudRequests();
             AddRoutes();
+            AddBossRequests();
         }
 
         public int Port
