@@ -39,6 +39,17 @@ public class Pad_DragonData : PadData_base
     /// The big reward of the current roll (SSynPropertyHandler), shown when the marker stops.
     /// </summary>
     public Action DragonBigRewardAction;
+    /// <summary>
+    /// The marker's board position (1-based) and the rolls left, from the last roll reply.
+    /// </summary>
+    public int Pos;
+    public int ResTime;
+    /// <summary>
+    /// The reward taken at the end of the last roll: its item, count and board position.
+    /// </summary>
+    public int RewardItemId;
+    public int RewardItemNum;
+    public int RewardPos;
 
     /// <summary>
     /// Info reply: keeps the board and the last round, then shows them on the pad, now if it is
@@ -76,9 +87,24 @@ public class Pad_DragonData : PadData_base
     /// </summary>
     public void OnStartDragonMsgReturn(int pos, int resTime, int randomNum)
     {
+        Pos = pos;
+        ResTime = resTime;
         if (GUIManager._Pad_Dragon != null)
         {
             GUIManager._Pad_Dragon.OnStartDragonMsgReturn(pos, resTime, randomNum);
+        }
+    }
+    /// <summary>
+    /// Reward reply: keeps what the stopped slot gave; the open pad recounts its roll items.
+    /// </summary>
+    public void OnGetDragonRewardMsgReturn(int itemId, int itemNum, int pos)
+    {
+        RewardItemId = itemId;
+        RewardItemNum = itemNum;
+        RewardPos = pos;
+        if (GUIManager._Pad_Dragon != null)
+        {
+            GUIManager._Pad_Dragon.SetDragonItemNum();
         }
     }
 }

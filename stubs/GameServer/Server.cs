@@ -47,6 +47,7 @@ namespace GameServer
             AddFeatureRequests();
             AddHudRequests();
             AddRoutes();
+            AddDragonRequests();
         }
 
         public int Port

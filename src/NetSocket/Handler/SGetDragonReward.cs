@@ -5,7 +5,7 @@ using Com.Message;
 namespace NetSocket.Handler
 {
 	/// <summary>
-	/// Decodes a dragon reward reply; the message is only used for logging.
+	/// Decodes a dragon reward reply and passes the reward taken to the dragon data store.
 	/// </summary>
 	public class SGetDragonReward : IMessageHandler
 	{
@@ -35,10 +35,11 @@ namespace NetSocket.Handler
 		}
 		
 		/// <summary>
-		/// Receiving this reply changes no game state.
+		/// Passes the reward taken (item, count, board position) to the dragon data store.
 		/// </summary>
 		public void action()
 		{
+			PadDataManager._dragonData.OnGetDragonRewardMsgReturn(_msg.ItemID, _msg.ItemNum, _msg.Pos);
 		}
 		#endregion
 	}

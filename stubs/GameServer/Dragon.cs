@@ -1,0 +1,97 @@
+// Stand-in for the game's server: the dragon hunt's roll (a key spent, the die thrown, the marker moved on the board) and the reward of the slot it stopped on.
+using System;
+using System.Collections.Generic;
+using Com.Message;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// The roll's key item (t_base_item TYPE 1000, SUB_TYPE 1005, as Pad_Dragon counts it) and
+        /// the rolls a player has each day (the pad shows resTime/100).
+        /// </summary>
+        private const int DragonKey = 145020;
+        private const int DragonRolls = 100;
+
+        /// <summary>
+        /// A player's hunt: the marker's board position (1 the start), the rolls left, and whether
+        /// the slot it stopped on still holds its reward.
+        /// </summary>
+        private class DragonHunt
+        {
+            public int pos = 1;
+            public int rolls = DragonRolls;
+            public bool rewardWaiting;
+        }
+
+        private readonly Dictionary<int, DragonHunt> _dragonHunts = new Dictionary<int, DragonHunt>();
+        private readonly Random _dragonDie = new Random();
+
+        private void AddDragonRequests()
+        {
+            // C_SHOW_DRAGON_HUNT_INFO: the board (StateChanges) with the marker and the rolls left.
+            On<obretix_wwC_SHOW_DRAGON_HUNT_INFO>((client, state, request) =>
+            {
+                obretix_wwS_SHOW_DRAGON_HUNT_INFO reply = new obretix_wwS_SHOW_DRAGON_HUNT_INFO();
+                StateChanges[typeof(obretix_wwC_SHOW_DRAGON_HUNT_INFO)](state, request, reply);
+                DragonHunt hunt = Hunt(state.playerId);
+                reply.Pos = hunt.pos;
+                reply.ResTime = hunt.rolls;
+                Send(client, reply);
+            });
+            // C_START_DRAGON_HUNT: one key and one roll are spent, the die (1..6) moves the marker on
+            // toward the board's last slot; without a key or rolls nothing moves.
+            On<obretix_wwC_START_DRAGON_HUNT>((client, state, request) =>
+            {
+                DragonHunt hunt = Hunt(state.playerId);
+                obretix_wwPlayerBackpackMsg key = state.bag.Find(i => i.ItemID == DragonKey);
+                if (key == null || hunt.rolls < 1 || hunt.rewardWaiting)
+                {
+                    return;
+                }
+                key.Num -= 1;
+                if (key.Num == 0)
+                {
+                    state.bag.Remove(key);
+                }
+                obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART();
+                part.PbList.Add(new PlayerBackpackPartMsg { PlayerBackpackID = key.PlayerBackpackID, ItemIndex = key.ItemIndex, Num = key.Num });
+                Send(client, part);
+                int die = _dragonDie.Next(1, 7);
+                hunt.rolls -= 1;
+                hunt.pos = Math.Min(hunt.pos + die, state.dragonBoard.Count);
+                hunt.rewardWaiting = true;
+                Send(client, new obretix_wwS_START_DRAGON_HUNT { Pos = hunt.pos, ResTime = hunt.rolls, RandomNum = die });
+            });
+            // C_GET_DRAGON_REWARD: the slot the marker stopped on gives its item once; the last slot
+            // ends the lap and the marker goes back to the start.
+            On<obretix_wwC_GET_DRAGON_REWARD>((client, state, request) =>
+            {
+                DragonHunt hunt = Hunt(state.playerId);
+                obretix_wwdragonItemInfoMsg slot = state.dragonBoard.Find(s => s.Pos == request.Pos);
+                if (!hunt.rewardWaiting || request.Pos != hunt.pos || slot == null)
+                {
+                    return;
+                }
+                hunt.rewardWaiting = false;
+                if (hunt.pos == state.dragonBoard.Count)
+                {
+                    hunt.pos = 1;
+                }
+                Send(client, new obretix_wwS_GET_DRAGON_REWARD { ItemID = slot.ItemId, ItemNum = slot.ItemNum, Pos = request.Pos });
+            });
+        }
+
+        private DragonHunt Hunt(int playerId)
+        {
+            DragonHunt hunt;
+            if (!_dragonHunts.TryGetValue(playerId, out hunt))
+            {
+                hunt = new DragonHunt();
+                _dragonHunts[playerId] = hunt;
+            }
+            return hunt;
+        }
+    }
+}

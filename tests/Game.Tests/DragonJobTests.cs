@@ -1,0 +1,37 @@
+using System.Linq;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// The dragon hunt (#18): the HUD entry opens the board, a roll spends a key, throws the die
+    /// and walks the marker, and the slot it stops on gives its reward.
+    /// </summary>
+    public class DragonJobTests
+    {
+        private const string Hud = "UI Root/Camera/Pad_MainGUI/";
+
+        [Fact]
+        public void ARollMovesTheMarkerAndTheStoppedSlotsRewardIsTaken()
+        {
+            using (GameSession s = new GameSession())
+            {
+                Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
+                s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
+                Pad_Dragon pad = GUIManager._Pad_Dragon;
+                Assert.Equal("50", pad.RewardsListTransform.GetChild(1).Find("Label").GetComponent<UILabel>().text);
+                Assert.EndsWith("3/1", pad.ShowDragonItemNum.text);
+
+                Assert.True(NGUIHost.Click(NGUIHost.Screen().Split('\n').First(l => l.Contains("Pad_Dragon/Start:")).Split(':')[0]));
+                s.RunUntil(() => PadDataManager._dragonData.RewardPos == 2);
+                Assert.Equal(2, PadDataManager._dragonData.Pos);
+                Assert.Equal(99, PadDataManager._dragonData.ResTime);
+                Assert.Equal(142106, PadDataManager._dragonData.RewardItemId);
+                Assert.Equal(50, PadDataManager._dragonData.RewardItemNum);
+                Assert.True(pad.SelectSprite.activeSelf);
+                Assert.Equal(pad.RewardsList[1].RewardIcon.transform, pad.SelectSprite.transform.parent);
+                Assert.EndsWith("2/1", pad.ShowDragonItemNum.text);
+            }
+        }
+    }
+}
