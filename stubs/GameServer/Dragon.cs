@@ -1,6 +1,7 @@
 // Stand-in for the game's server: the dragon hunt's roll (a key spent, the die thrown, the marker moved on the board) and the reward of the slot it stopped on.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Com.Message;
 
 namespace GameServer
@@ -81,6 +82,41 @@ namespace GameServer
                 }
                 Send(client, new obretix_wwS_GET_DRAGON_REWARD { ItemID = slot.ItemId, ItemNum = slot.ItemNum, Pos = request.Pos });
             });
+        }
+
+        /// <summary>
+        /// Every player in the game receives num roll keys (a gift): added to the keys it holds, else
+        /// in the first free bag slot under a new backpack id.
+        /// </summary>
+        public void GiveDragonKeys(int num)
+        {
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values)
+                {
+                    if (client.role == null)
+                    {
+                        continue;
+                    }
+                    PlayerState state = State(client.role.PlayerID);
+                    obretix_wwPlayerBackpackMsg key = state.bag.Find(i => i.ItemID == DragonKey);
+                    if (key == null)
+                    {
+                        int slot = 0;
+                        while (state.bag.Any(i => i.ItemIndex == slot))
+                        {
+                            slot++;
+                        }
+                        int id = state.bag.Concat(state.equipment).Max(i => i.PlayerBackpackID) + 1;
+                        key = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = id, ItemID = DragonKey, ItemIndex = slot, IsBinding = 1 };
+                        state.bag.Add(key);
+                    }
+                    key.Num += num;
+                    obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
+                    sync.BackPackList.Add(key);
+                    Send(client, sync);
+                }
+            }
         }
 
         private DragonHunt Hunt(int playerId)

@@ -10,19 +10,22 @@ namespace Game.Tests
     public class DragonJobTests
     {
         private const string Hud = "UI Root/Camera/Pad_MainGUI/";
+        private const string Start = "UI Root/Camera/Pad_Dragon/Start";
 
         [Fact]
         public void ARollMovesTheMarkerAndTheStoppedSlotsRewardIsTaken()
         {
             using (GameSession s = new GameSession())
             {
+                s.Server.GiveDragonKeys(3);
+                s.RunUntil(() => PlayerManager.bagPacks.BagItemPackIndexs.Values.Any(i => i.ItemId == 145020));
                 Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
                 s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
                 Pad_Dragon pad = GUIManager._Pad_Dragon;
                 Assert.Equal("50", pad.RewardsListTransform.GetChild(1).Find("Label").GetComponent<UILabel>().text);
                 Assert.EndsWith("3/1", pad.ShowDragonItemNum.text);
 
-                Assert.True(NGUIHost.Click(NGUIHost.Screen().Split('\n').First(l => l.Contains("Pad_Dragon/Start:")).Split(':')[0]));
+                Assert.True(NGUIHost.Click(Start));
                 s.RunUntil(() => PadDataManager._dragonData.RewardPos == 2);
                 Assert.Equal(2, PadDataManager._dragonData.Pos);
                 Assert.Equal(99, PadDataManager._dragonData.ResTime);
@@ -33,5 +36,21 @@ namespace Game.Tests
                 Assert.EndsWith("2/1", pad.ShowDragonItemNum.text);
             }
         }
-    }
+
+        [Fact]
+        public void WithoutAKeyTheDieIsNotThrown()
+        {
+            using (GameSession s = new GameSession())
+            {
+                Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
+                s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
+                Assert.True(NGUIHost.Click(Start));
+                s.Frames(30);
+                Pad_Dragon pad = GUIManager._Pad_Dragon;
+                Assert.EndsWith("[f96657]0[-]/1", pad.ShowDragonItemNum.text);
+                Assert.False(pad.dragonEffect.gameObject.activeSelf);
+                Assert.Equal(Pad_Dragon.DragonState.Over, pad.dragonState);
+            }
+        }
+}
 }
