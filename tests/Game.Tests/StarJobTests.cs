@@ -28,10 +28,10 @@ namespace Game.Tests
             {
                 CServicesStarEquip.SendActiveStarEquip(1);
                 s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData.ContainsKey(1001));
-                StarEquipData star = PadDataManager._starEquipData._dicAllStarEquipData[1001];
                 CServicesStarEquip.SendStarEquipUpgradeSkill(1001, 200101);
-                s.RunUntil(() => star.StarLearnedSkillList.Contains(200102));
-                Assert.Equal(200102, star._dicNowStarSkillID[2001].ID);
+                // The holder outlives a session in this process: read the entry the replies fill.
+                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].StarLearnedSkillList.Contains(200102));
+                Assert.Equal(200102, PadDataManager._starEquipData._dicAllStarEquipData[1001]._dicNowStarSkillID[2001].ID);
             }
         }
 
