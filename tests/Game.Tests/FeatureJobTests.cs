@@ -91,10 +91,13 @@ namespace Game.Tests
         {
             using (var s = new GameSession("feature7"))
             {
+                // The pad is closed, so the reply waits for it (the holder outlives a session: wait
+                // for this session's reply, not the board a previous one left).
+                PadDataManager._dragonData.GetDragonDataAction = null;
                 CServicesXhmb.SendGetDragonData();
-                s.RunUntil(() => PadDataManager._dragonData.RewardList.Count == 2);
+                s.RunUntil(() => PadDataManager._dragonData.GetDragonDataAction != null);
+                Assert.Equal(2, PadDataManager._dragonData.RewardList.Count);
                 Assert.Equal(142106, PadDataManager._dragonData.RewardList[1].ItemId);
-                Assert.NotNull(PadDataManager._dragonData.GetDragonDataAction);
             }
         }
 

@@ -17,6 +17,9 @@ namespace Game.Tests
         public GameSession(string account = "tester", int career = 1)
         {
             Server.Start();
+            // A new game in this process starts with fresh holders, as the game renews them on
+            // its way back to the login screen.
+            GameDataManager.Dispos();
             GameData.ServerIp = "127.0.0.1";
             GameData.ServerPort = Server.Port;
             new GameObject("GameManager").AddComponent<GameManager>();
