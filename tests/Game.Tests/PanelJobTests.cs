@@ -1,0 +1,35 @@
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// Panels of #18 opened from their HUD entries (#11), their main job run through their buttons.
+    /// </summary>
+    public class PanelJobTests
+    {
+        private const string Hud = "UI Root/Camera/Pad_MainGUI/";
+        private const string Pads = "UI Root/Camera/";
+
+        [Fact]
+        public void TheWingPanelLevelsTheWingUp()
+        {
+            using (GameSession s = new GameSession("panels1"))
+            {
+                // The holder outlives a session: start from a new player's wing.
+                PadDataManager._wingRaisingData.CurrnLevel = 1;
+                PadDataManager._wingRaisingData.CurrnWingType = 0;
+                Assert.True(NGUIHost.Click(Hud + "Entries/WingRaising"));
+                s.RunUntil(() => GUIManager._Pad_Wingraising != null && GUIManager._Pad_Wingraising.IsShow()
+                    && GUIManager._Pad_Wingraising.Topbg_Name.text == "初生之翼");
+                Assert.Equal("培养", GUIManager._Pad_Wingraising.UpLeveBtnLab.text);
+                Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/UpLevelBtn"));
+                s.RunUntil(() => GUIManager._Pad_Wingraising.Topbg_Name.text == "初生之翼+1");
+                Assert.Equal(2, PadDataManager._wingRaisingData.CurrnLevel);
+                Assert.Equal("进阶", GUIManager._Pad_Wingraising.UpLeveBtnLab.text);
+                Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/HuanHuaBtn"));
+                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnWingType == 1);
+                Assert.Equal("取消幻化", GUIManager._Pad_Wingraising.HuanHuaBtn.transform.GetChild(1).GetComponent<UILabel>().text);
+            }
+        }
+    }
+}
