@@ -23,4 +23,12 @@ public class Pad_XunBao : PadBase
             }
         });
     }
+
+    /// <summary>
+    /// One draw of the first hunt.
+    /// </summary>
+    public void OnClickDraw()
+    {
+        CServicesXunBao.SendStartXunBao(1, 1);
+    }
 }

@@ -31,5 +31,21 @@ namespace Game.Tests
                 Assert.Equal("取消幻化", GUIManager._Pad_Wingraising.HuanHuaBtn.transform.GetChild(1).GetComponent<UILabel>().text);
             }
         }
+
+        [Fact]
+        public void TheTreasureHuntPanelDraws()
+        {
+            using (GameSession s = new GameSession("panels2"))
+            {
+                // The holder outlives a session: start with no draws kept.
+                PadDataManager._xunBaoData.Rewards.Remove(1);
+                Assert.True(NGUIHost.Click(Hud + "Entries/XunBao"));
+                s.RunUntil(() => GUIManager.Pad_XunBao != null && GUIManager.Pad_XunBao.IsShow());
+                Assert.True(NGUIHost.Click(Pads + "Pad_XunBao/Draw"));
+                s.RunUntil(() => PadDataManager._xunBaoData.Rewards.ContainsKey(1));
+                Assert.Equal(10705, PadDataManager._xunBaoData.Rewards[1][0].Key);
+                Assert.True(UIToolTipManager.Instance.ToolShowReward.gameObject.activeSelf);
+            }
+        }
     }
 }
