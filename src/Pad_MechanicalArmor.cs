@@ -102,4 +102,12 @@ public class Pad_MechanicalArmor : PadBase
         RefitFightPoint.text = PadDataManager._mechanicalArmorData.ComputeRefitFightPoint().ToString();
         IsUplevel = false;
     }
+
+    /// <summary>
+    /// Refits the selected category one level up.
+    /// </summary>
+    public void OnClickRefit()
+    {
+        CServicesMsRefit.SendMsRefitUpgrade(RefitArmorLeftList[NowSelectRefitArmorIndex].typeID);
+    }
 }

@@ -1,3 +1,4 @@
+using Com.Message;
 using Xunit;
 
 namespace Game.Tests
@@ -45,6 +46,26 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._xunBaoData.Rewards.ContainsKey(1));
                 Assert.Equal(10705, PadDataManager._xunBaoData.Rewards[1][0].Key);
                 Assert.True(UIToolTipManager.Instance.ToolShowReward.gameObject.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void TheMechPanelRefitsACategory()
+        {
+            using (GameSession s = new GameSession("panels3"))
+            {
+                // The mech entry shows from level 10.
+                obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+                sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LEVEL, IntValue = 10 });
+                s.Server.SendToView(sync);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Menu/Line1/App4: button"));
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App4"));
+                s.RunUntil(() => GUIManager._Pad_MechanicalArmor != null && GUIManager._Pad_MechanicalArmor.IsShow());
+                Assert.True(NGUIHost.Click(Pads + "Pad_MechanicalArmor/Refit/RefitBtn"));
+                s.RunUntil(() => GUIManager._Pad_MechanicalArmor.RefitResult.gameObject.activeSelf);
+                Assert.Equal("改装成功", GUIManager._Pad_MechanicalArmor.RefitResult.text);
+                Assert.Equal("1", GUIManager._Pad_MechanicalArmor.RefitLevel.text);
+                Assert.Equal("10", GUIManager._Pad_MechanicalArmor.RefitFightPoint.text);
             }
         }
     }
