@@ -1,4 +1,5 @@
 using UnityEngine;
+using com.game.data.bean;
 
 /// <summary>
 /// The fashion panel (GUIManager._Pad_FashionShow). PadDataManager._fasionShow keeps the fashion
@@ -11,8 +12,37 @@ public class Pad_FashionShow : PadBase
     /// </summary>
     public GameObject FashionTab;
 
+    /// <summary>
+    /// The fashion shown: the table's first that is not a mech suit (TYPE 5, the mech panel's).
+    /// </summary>
+    private T_base_fashion selected;
+
+    protected override void OnEnable()
+    {
+        base.OnEnable();
+        selected = LoadConfigManager.FashionContainer.list.Find(f => f.TYPE != 5);
+        PadDataManager._fasionShow.SendFashionGetList();
+    }
+
     public void ShowFashionAttributesInfo()
     {
         AddRedMask(FashionTab.transform, PadDataManager._fasionShow.CheckPadRed());
+    }
+
+    public void OnClickActivate()
+    {
+        CServicesFashion.SendFashionActivate(selected.ID);
+    }
+
+    /// <summary>
+    /// Puts the shown fashion on, or takes it off when worn (state 1).
+    /// </summary>
+    public void OnClickDress()
+    {
+        playerFashionMsg owned;
+        if (PadDataManager._fasionShow.Fashiondata.PFashionDic.TryGetValue(selected.ID, out owned))
+        {
+            CServicesFashion.SendFashionDressUndress(owned.PlayerFashionID, owned.State == 1 ? 0 : 1);
+        }
     }
 }

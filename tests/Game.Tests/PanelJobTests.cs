@@ -68,5 +68,23 @@ namespace Game.Tests
                 Assert.Equal("10", GUIManager._Pad_MechanicalArmor.RefitFightPoint.text);
             }
         }
+
+        [Fact]
+        public void TheFashionPanelActivatesAndDressesAFashion()
+        {
+            using (GameSession s = new GameSession("panels4"))
+            {
+                allPlayerFashionData owned = PadDataManager._fasionShow.Fashiondata;
+                // As if an earlier session left one: opening asks for the list, and this new player owns none.
+                owned.PFashionDic[1] = new playerFashionMsg { FashionID = 1 };
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App2"));
+                s.RunUntil(() => GUIManager._Pad_FashionShow != null && GUIManager._Pad_FashionShow.IsShow() && owned.PFashionDic.Count == 0);
+                Assert.True(NGUIHost.Click(Pads + "Pad_FashionShow/Activate"));
+                s.RunUntil(() => owned.PFashionDic.ContainsKey(1));
+                Assert.Equal(0, owned.PFashionDic[1].State);
+                Assert.True(NGUIHost.Click(Pads + "Pad_FashionShow/Dress"));
+                s.RunUntil(() => owned.PFashionDic[1].State == 1);
+            }
+        }
     }
 }
