@@ -19,6 +19,7 @@ public class Pad_StarTreasureData : PadData_base
     {
         HuntTime = msg.HuntTime;
         Index = msg.Index;
+        ShowPanel();
     }
 
     /// <summary>
@@ -29,5 +30,14 @@ public class Pad_StarTreasureData : PadData_base
         HuntTime = msg.HuntTime;
         Index = msg.Index;
         RandomNum = msg.RandomNum;
+        ShowPanel();
+    }
+
+    private void ShowPanel()
+    {
+        if (GUIManager.PadStarTreasure != null)
+        {
+            GUIManager.PadStarTreasure.ShowHunt();
+        }
     }
 }

@@ -86,5 +86,20 @@ namespace Game.Tests
                 s.RunUntil(() => owned.PFashionDic[1].State == 1);
             }
         }
+
+        [Fact]
+        public void TheStarSeaPanelShowsTheHuntAndRolls()
+        {
+            using (GameSession s = new GameSession("panels5"))
+            {
+                Assert.True(NGUIHost.Click(Hud + "Entries/StarTreasure"));
+                s.RunUntil(() => GUIManager.PadStarTreasure != null && GUIManager.PadStarTreasure.HuntTimeLab.text == "10");
+                Assert.Equal("0", GUIManager.PadStarTreasure.IndexLab.text);
+                Assert.True(NGUIHost.Click(Pads + "Pad_StarTreasure/Start"));
+                s.RunUntil(() => GUIManager.PadStarTreasure.HuntTimeLab.text == "9");
+                Assert.Equal("1", GUIManager.PadStarTreasure.RandomNumLab.text);
+                Assert.Equal("1", GUIManager.PadStarTreasure.IndexLab.text);
+            }
+        }
     }
 }
