@@ -101,5 +101,24 @@ namespace Game.Tests
                 Assert.Equal("1", GUIManager.PadStarTreasure.IndexLab.text);
             }
         }
+
+        [Fact]
+        public void TheStarEquipmentPanelShowsAnActivatedTreasureAndItsLevel()
+        {
+            using (GameSession s = new GameSession("panels6"))
+            {
+                // The holder outlives a session: start from a new player's treasures.
+                PadDataManager._starEquipData._dicAllStarEquipData.Clear();
+                Assert.True(NGUIHost.Click(Hud + "Entries/StarEquip"));
+                s.RunUntil(() => GUIManager._Pad_StarEquip != null && GUIManager._Pad_StarEquip.IsShow());
+                // Treasures are activated outside the panel (no button of its own sends it).
+                CServicesStarEquip.SendActiveStarEquip(1);
+                s.RunUntil(() => GUIManager._Pad_StarEquip.StarName.text == "天枢");
+                Assert.Equal("1", GUIManager._Pad_StarEquip.StarLevel.text);
+                Assert.True(NGUIHost.Click(Pads + "Pad_StarEquip/Star/UpLevelBtn"));
+                Assert.True(GUIManager._Pad_StarEquip.fnUpLevelPanel.activeSelf);
+                Assert.StartsWith("1 (", GUIManager._Pad_StarEquip.UpLevelValue.text);
+            }
+        }
     }
 }
