@@ -30,6 +30,10 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/HuanHuaBtn"));
                 s.RunUntil(() => PadDataManager._wingRaisingData.CurrnWingType == 1);
                 Assert.Equal("取消幻化", GUIManager._Pad_Wingraising.HuanHuaBtn.transform.GetChild(1).GetComponent<UILabel>().text);
+                // The shown tier's look again cancels it.
+                Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/HuanHuaBtn"));
+                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnWingType == 0);
+                Assert.Equal("幻化", GUIManager._Pad_Wingraising.HuanHuaBtn.transform.GetChild(1).GetComponent<UILabel>().text);
             }
         }
 
@@ -118,6 +122,24 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Pads + "Pad_StarEquip/Star/UpLevelBtn"));
                 Assert.True(GUIManager._Pad_StarEquip.fnUpLevelPanel.activeSelf);
                 Assert.StartsWith("1 (", GUIManager._Pad_StarEquip.UpLevelValue.text);
+            }
+        }
+
+        [Fact]
+        public void TheTopWingLevelHidesTheLevelUp()
+        {
+            using (GameSession s = new GameSession("panels7"))
+            {
+                PadDataManager._wingRaisingData.CurrnLevel = 1;
+                Assert.True(NGUIHost.Click(Hud + "Entries/WingRaising"));
+                s.RunUntil(() => GUIManager._Pad_Wingraising != null && GUIManager._Pad_Wingraising.IsShow());
+                Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/UpLevelBtn"));
+                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnLevel == 2);
+                Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/UpLevelBtn"));
+                s.RunUntil(() => GUIManager._Pad_Wingraising.MaxLable.activeSelf);
+                Assert.Equal("苍穹之翼", GUIManager._Pad_Wingraising.Topbg_Name.text);
+                Assert.False(GUIManager._Pad_Wingraising.UpLeveBtn.activeSelf);
+                Assert.False(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/UpLevelBtn"));
             }
         }
     }
