@@ -132,7 +132,7 @@ public class BagPacks
 
     /// <summary>
     /// The bag entry playerBackpackId is worn at pos; the equipment it replaces (equipmentId, 0 for none)
-    /// goes back to the bag in the freed slot.
+    /// goes back to the bag in the freed slot. A magic element put on refreshes the open partner panel.
     /// </summary>
     public void OnEquipmentPutOn(int playerBackpackId, int equipmentId, int pos)
     {
@@ -153,6 +153,11 @@ public class BagPacks
         item.ItemIndex = pos;
         item.posType = PositionType.Body;
         EquipmentPackIndexs[playerBackpackId] = (EquipmentItem)item;
+        // A magic element socketed from the partner panel's soul array.
+        if (item.ItemConfig.TYPE == (int)AllEnum.ItemType.TYPE_MAGIC_ELEMENT && GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow())
+        {
+            GUIManager._Pad_Partner.MosaicMagicElementMSGReturnShow();
+        }
     }
 
     /// <summary>

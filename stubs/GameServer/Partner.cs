@@ -1,10 +1,41 @@
-// Stand-in for the game's server: the partner requests (a partner is a worn item of the player's equipment, named by its backpack id).
+// Stand-in for the game's server: the partner requests (a partner is a worn item of the player's equipment, named by its backpack id), and items given to the players (magic elements for the partners' soul arrays).
+using System.Linq;
 using Com.Message;
 
 namespace GameServer
 {
     public partial class Server
     {
+        /// <summary>
+        /// Every player in the game receives one of the item (a gift, e.g. a magic element): a new bag
+        /// entry in the first free slot under a new backpack id.
+        /// </summary>
+        public void GiveItem(int itemId)
+        {
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values)
+                {
+                    if (client.role == null)
+                    {
+                        continue;
+                    }
+                    PlayerState state = State(client.role.PlayerID);
+                    int slot = 0;
+                    while (state.bag.Any(i => i.ItemIndex == slot))
+                    {
+                        slot++;
+                    }
+                    int id = state.bag.Concat(state.equipment).Max(i => i.PlayerBackpackID) + 1;
+                    obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = id, PlayerID = state.playerId, ItemID = itemId, ItemIndex = slot, Num = 1, IsBinding = 1 };
+                    state.bag.Add(item);
+                    obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
+                    sync.BackPackList.Add(item);
+                    Send(client, sync);
+                }
+            }
+        }
+
         private static obretix_wwPlayerBackpackMsg Partner(PlayerState state, int playerBackpackId)
         {
             return state.equipment.Find(item => item.PlayerBackpackID == playerBackpackId);

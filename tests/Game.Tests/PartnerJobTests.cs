@@ -7,15 +7,26 @@ namespace Game.Tests
     /// buttons, or, where the panel's part is out of reach, the senders its buttons call; the
     /// replies reach Pad_PartnerData and the panel through their handlers. The new player wears
     /// partner 1 (belongings.json: backpack id 30) and exp potions (bag entry 1), which pay for level-ups and aptitude.
+    /// Magic elements (t_base_item 620101, the first soul array's) are given by the server (GiveItem).
     /// </summary>
     public class PartnerJobTests
     {
         private const int PartnerId = 30;
         private const string Panel = "UI Root/Camera/Pad_Partner/";
 
-        private static GameSession Open(string account)
+        private const int Element = 620101;
+
+        /// <summary>
+        /// Opens the panel; the player is first given that many magic elements of the first soul array.
+        /// </summary>
+        private static GameSession Open(string account, int elements = 0)
         {
             GameSession s = new GameSession(account);
+            for (int i = 0; i < elements; i++)
+            {
+                s.Server.GiveItem(Element);
+            }
+            s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Element) == elements);
             Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
             s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
             return s;
@@ -178,6 +189,68 @@ namespace Game.Tests
                 NGUIHost.Click(Panel + "PossessedBtn");
                 s.Frames(30);
                 Assert.False(Partner.IsPossessed);
+            }
+        }
+
+        /// <summary>
+        /// With the soul array tab open, the first slot's plus lists the array's elements; the first is socketed.
+        /// </summary>
+        private static int SocketAnElement(GameSession s)
+        {
+            NGUIHost.Click(Panel + "Tabs/PossessedBtn");
+            Assert.True(NGUIHost.Click(Panel + "Possessed/Element_0/Plus_0"));
+            Assert.True(Pad.ElementMosaicPanel.activeSelf);
+            Assert.Equal("青龙之牙", Pad.ElementName.text);
+            int element = Pad.NowSelectMosaicElement.PlayerBackpackID;
+            NGUIHost.Click(Panel + "MosaicBtn");
+            s.RunUntil(() => PadDataManager._partnerData.magicArrayList[0].MagicElementDic.ContainsKey(80));
+            return element;
+        }
+
+        [Fact]
+        public void AnElementIsSocketedIntoASoulArray()
+        {
+            using (var s = Open("partner11", 2))
+            {
+                int element = SocketAnElement(s);
+                Assert.Equal(element, PadDataManager._partnerData.magicArrayList[0].MagicElementDic[80].PlayerBackpackID);
+                Assert.Equal(80, PlayerManager.bagPacks.EquipmentPackIndexs[element].ItemIndex);
+                Assert.False(Pad.ElementMosaicPanel.activeSelf);
+                Assert.Equal("1", Pad.PossessedElement[0].ElementLevel.text);
+                Assert.True(Pad.PossessedElement[1].PlusElementBtn.gameObject.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void ASocketedElementIsUpgradedWithACopyFromTheBag()
+        {
+            using (var s = Open("partner12", 2))
+            {
+                int element = SocketAnElement(s);
+                NGUIHost.Click(Panel + "Possessed/Element_0");
+                Assert.True(Pad.ElementUpgradePanel.activeSelf);
+                Assert.True(Pad.UpgradeElementBtn.isEnabled);
+                NGUIHost.Click(Panel + "UpgradeElementBtn");
+                s.RunUntil(() => PlayerManager.bagPacks.EquipmentPackIndexs[element].StrongLevel == 1);
+                Assert.Equal("2", Pad.PossessedElement[0].ElementLevel.text);
+                Assert.Equal("2", Pad.NowUpgradeElement.ElementLevel.text);
+                // The next level costs two copies (t_base_partner_cost); the bag holds one.
+                Assert.False(Pad.UpgradeElementBtn.isEnabled);
+            }
+        }
+
+        [Fact]
+        public void ASoulArrayTakesAnElementOnlyOnce()
+        {
+            using (var s = Open("partner13", 2))
+            {
+                SocketAnElement(s);
+                NGUIHost.Click(Panel + "Possessed/Element_1/Plus_1");
+                Assert.False(Pad.MosaicBtn.isEnabled);
+                NGUIHost.Click(Panel + "MosaicBtn");
+                s.Frames(30);
+                Assert.Single(PadDataManager._partnerData.magicArrayList[0].MagicElementDic);
+                Assert.Equal(1, PlayerManager.bagPacks.GetItemNum(Element));
             }
         }
     }
