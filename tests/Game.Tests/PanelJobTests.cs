@@ -12,7 +12,7 @@ namespace Game.Tests
         private const string Pads = "UI Root/Camera/";
 
         [Fact]
-        public void TheWingPanelLevelsTheWingUp()
+        public void TheWingPanelLevelsTheWingUpAndShowsItsLook()
         {
             using (GameSession s = new GameSession("panels1"))
             {
