@@ -31,4 +31,12 @@ public class Pad_XunBao : PadBase
     {
         CServicesXunBao.SendStartXunBao(1, 1);
     }
+
+    /// <summary>
+    /// Takes the first hunt's drawn items.
+    /// </summary>
+    public void OnClickGetReward()
+    {
+        CServicesXunBao.SendGetXunBaoReward(1);
+    }
 }

@@ -38,7 +38,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheTreasureHuntPanelDraws()
+        public void TheTreasureHuntPanelDrawsAndTakesTheItems()
         {
             using (GameSession s = new GameSession("panels2"))
             {
@@ -50,6 +50,8 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._xunBaoData.Rewards.ContainsKey(1));
                 Assert.Equal(10705, PadDataManager._xunBaoData.Rewards[1][0].Key);
                 Assert.True(UIToolTipManager.Instance.ToolShowReward.gameObject.activeSelf);
+                Assert.True(NGUIHost.Click(Pads + "Pad_XunBao/GetReward"));
+                s.RunUntil(() => !PadDataManager._xunBaoData.Rewards.ContainsKey(1));
             }
         }
 
@@ -74,7 +76,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheFashionPanelActivatesAndDressesAFashion()
+        public void TheFashionPanelActivatesDressesAndUndressesAFashion()
         {
             using (GameSession s = new GameSession("panels4"))
             {
@@ -88,6 +90,8 @@ namespace Game.Tests
                 Assert.Equal(0, owned.PFashionDic[1].State);
                 Assert.True(NGUIHost.Click(Pads + "Pad_FashionShow/Dress"));
                 s.RunUntil(() => owned.PFashionDic[1].State == 1);
+                Assert.True(NGUIHost.Click(Pads + "Pad_FashionShow/Dress"));
+                s.RunUntil(() => owned.PFashionDic[1].State == 0);
             }
         }
 
