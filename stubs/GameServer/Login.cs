@@ -230,6 +230,7 @@ namespace GameServer
             obretix_wwS_GET_PLAYER_TASK_LIST tasks = new obretix_wwS_GET_PLAYER_TASK_LIST();
             StateChanges[typeof(obretix_wwC_GET_PLAYER_TASK_LIST)](state, null, tasks);
             Send(client, tasks);
+            SendRebateHall(client, state);
         }
 
         private void EnterMap(Client client, obretix_wwC_ENTER_MAP request)

@@ -381,8 +381,8 @@ namespace GameServer
                 ((obretix_wwS_VIP_BUY)reply).VipEndTime = MarketOf(state).vipEndTime;
             },
             [typeof(obretix_wwC_VIP_RECEIVE_FIRST)] = (state, request, reply) => ((obretix_wwS_VIP_RECEIVE_FIRST)reply).Flag = MarketOf(state).vipEndTime > 0 ? 1 : 0,
-            // Nothing is ever paid here (the billing stand-in answers unpaid): no top-up totals.
-            [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = new obretix_wwPlayerWealthExtMsg(),
+            // The top-up totals: nothing unless a test's TopUp reported a payment (the billing stand-in answers unpaid).
+            [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = WealthExt(state),
             // The rebate hall's investments (diamonds, not top-ups).
             [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST)] = (state, request, reply) =>
             {
@@ -427,6 +427,9 @@ namespace GameServer
             [typeof(obretix_wwC_SHOW_XINGXING_INFO)] = (state, request, reply) => RuinsInfo(state, (obretix_wwS_SHOW_XINGXING_INFO)reply),
             [typeof(obretix_wwC_START_XINGXING)] = (state, request, reply) => RuinsThrow(state, (obretix_wwS_START_XINGXING)reply),
             [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = state.ruinsCooldown = 0,
+            // shop (Shop.cs): the rebate hall's claims of the top-up rebates.
+            [typeof(obretix_wwC_REBATE_HALL_SINGLE_PAY_RECEIVE)] = (state, request, reply) => SinglePayReceive(state, ((obretix_wwC_REBATE_HALL_SINGLE_PAY_RECEIVE)request).RewardID, (obretix_wwS_REBATE_HALL_SINGLE_PAY_RECEIVE)reply),
+            [typeof(obretix_wwC_REBATE_HALL_DAY_SUM_PAY_RECEIVE)] = (state, request, reply) => ((obretix_wwS_REBATE_HALL_DAY_SUM_PAY_RECEIVE)reply).Flag = DaySumPayReceive(state),
         };
 
         /// <summary>

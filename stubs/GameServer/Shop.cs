@@ -1,5 +1,6 @@
-// Stand-in for the game's server: a player's trade market (listings and log), shop purchases, VIP time, the rebate hall's investments and the boss auction's opening and end.
+// Stand-in for the game's server: a player's trade market (listings and log), shop purchases, VIP time, the rebate hall (investments, top-up rebates) and the boss auction (lots, bids, the sales at its end).
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using Com.Message;
 using com.game.data.bean;
@@ -24,6 +25,15 @@ namespace GameServer
             public readonly Dictionary<int, int> levelClaimed = new Dictionary<int, int>();
             public int weekInvestTime;
             public int weekClaimed;
+            /// <summary>
+            /// Top-ups the billing reported paid (only a test's TopUp): diamonds today and in all,
+            /// the single top-up rebate's claims left by REQUIRE_VALUE, and whether today's
+            /// cumulative rebate was claimed.
+            /// </summary>
+            public int todayPay;
+            public int totalPay;
+            public readonly Dictionary<int, int> singlePay = new Dictionary<int, int>();
+            public bool dayRebateClaimed;
             public readonly List<obretix_wwTradeMarketMsg> listings = new List<obretix_wwTradeMarketMsg>();
             public readonly List<TradeMarketLogMsg> log = new List<TradeMarketLogMsg>();
             /// <summary>
@@ -152,6 +162,92 @@ namespace GameServer
                 market.weekClaimed |= 1 << (pos - 1);
             }
             reply.InvestFlag = market.weekClaimed;
+        }
+
+        private static obretix_wwPlayerWealthExtMsg WealthExt(PlayerState state)
+        {
+            Market market = MarketOf(state);
+            obretix_wwPlayerWealthExtMsg ext = new obretix_wwPlayerWealthExtMsg { TotalPayDiamond = market.totalPay, TodayPayDiamond = market.todayPay };
+            foreach (KeyValuePair<int, int> p in market.singlePay)
+            {
+                ext.SinglePay.Add(new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value });
+            }
+            return ext;
+        }
+
+        /// <summary>
+        /// The billing reports a top-up of diamonds paid by every player in the game (a test's own
+        /// call; the billing stand-in never pays): it counts today and in all, and earns one claim
+        /// of the highest single top-up rebate (t_base_open_activity TYPE 281) it reaches.
+        /// </summary>
+        public void TopUp(int diamonds)
+        {
+            Tables();
+            int[] tiers = LoadConfigManager.OpenActivityContainer.list.Where(r => r.TYPE == 281).Select(r => int.Parse(r.REQUIRE_VALUE)).Where(v => v <= diamonds).ToArray();
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values)
+                {
+                    if (client.role == null)
+                    {
+                        continue;
+                    }
+                    PlayerState state = State(client.role.PlayerID);
+                    Market market = MarketOf(state);
+                    market.todayPay += diamonds;
+                    market.totalPay += diamonds;
+                    if (tiers.Length > 0)
+                    {
+                        int times;
+                        market.singlePay.TryGetValue(tiers.Max(), out times);
+                        market.singlePay[tiers.Max()] = times + 1;
+                    }
+                    Send(client, new obretix_wwS_GET_PLAYER_WEALTH_EXT { ExtMsg = WealthExt(state) });
+                }
+            }
+        }
+
+        /// <summary>
+        /// One claim of a single top-up rebate row, while its top-up left one: the reply gives the
+        /// claims left for its amount.
+        /// </summary>
+        private static void SinglePayReceive(PlayerState state, int rewardId, obretix_wwS_REBATE_HALL_SINGLE_PAY_RECEIVE reply)
+        {
+            Tables();
+            T_base_open_activity row = LoadConfigManager.OpenActivityContainer.list.Find(r => r.TYPE == 281 && r.REWARD_ID == rewardId);
+            Market market = MarketOf(state);
+            int times;
+            if (row == null || !market.singlePay.TryGetValue(int.Parse(row.REQUIRE_VALUE), out times))
+            {
+                return;
+            }
+            reply.PayDiamond = int.Parse(row.REQUIRE_VALUE);
+            reply.Times = market.singlePay[reply.PayDiamond] = System.Math.Max(0, times - 1);
+        }
+
+        /// <summary>
+        /// Today's cumulative rebate (t_base_common_reward 100), once today's top-ups reach its
+        /// REQUIREMENT: the daily flag's bit 5 marks it claimed.
+        /// </summary>
+        private static int DaySumPayReceive(PlayerState state)
+        {
+            Tables();
+            Market market = MarketOf(state);
+            market.dayRebateClaimed |= market.todayPay >= LoadConfigManager.CommonRewardContainer.dict["100"].REQUIREMENT;
+            return market.dayRebateClaimed ? 1 << 5 : 0;
+        }
+
+        /// <summary>
+        /// Sent after the login data: the rebate hall's investments, which the client never asks for.
+        /// </summary>
+        private static void SendRebateHall(Client client, PlayerState state)
+        {
+            obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO level = new obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO();
+            StateChanges[typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)](state, null, level);
+            Send(client, level);
+            obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO week = new obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO();
+            StateChanges[typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO)](state, null, week);
+            Send(client, week);
         }
 
         /// <summary>

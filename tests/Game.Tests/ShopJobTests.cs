@@ -264,6 +264,140 @@ namespace Game.Tests
             }
         }
 
+        private const string Hall = "UI Root/Camera/Pad_RebateHall/";
+
+        /// <summary>
+        /// The HUD's rebate hall icon opens the hall; a tab click shows that tab's page.
+        /// </summary>
+        private static Pad_RebateHall OpenHall(GameSession s, string tab)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App19"));
+            s.RunUntil(() => GUIManager.Pad_RebateHall != null && GUIManager.Pad_RebateHall.IsShow());
+            Assert.True(NGUIHost.Click(Hall + "Tabs/" + tab));
+            return GUIManager.Pad_RebateHall;
+        }
+
+        /// <summary>
+        /// The single top-up rebate lists the open week's rows (t_base_open_activity TYPE 281), each
+        /// closed until a top-up of its amount; a paid top-up (the test's own billing answer) opens
+        /// the row it reaches, and its claim uses it up.
+        /// </summary>
+        [Fact]
+        public void RebateHallSingleTopUpRebateOpensWithATopUpAndIsClaimedOnce()
+        {
+            using (var s = new GameSession("rebate1"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "SingleCharge");
+                Assert.True(hall.Panels[0].activeSelf);
+                SingleChargeItem[] rows = hall.SingleChargeGrid.GetComponentsInChildren<SingleChargeItem>();
+                Assert.Equal(new[] { "60", "300" }, rows.Select(r => r.Diamond.text));
+                Assert.True(rows.All(r => r.FunBtn.isGray()));
+
+                s.Server.TopUp(100);
+                s.RunUntil(() => !rows[0].FunBtn.isGray());
+                Assert.True(rows[1].FunBtn.isGray());
+                Assert.True(hall.HaveRedMask(hall.ToggleBG[0]));
+                Assert.True(NGUIHost.Click(Hall + "Single/Grid/aa/Btn"));
+                s.RunUntil(() => !hall.HaveRedMask(hall.ToggleBG[0]));
+                Assert.Equal(0, PadDataManager._rebatehallData.SingleChargeReceiveTimeData[60]);
+            }
+        }
+
+        /// <summary>
+        /// Today's cumulative rebate offers a top-up until today's top-ups reach its amount; the hall
+        /// opened again then offers the claim, and the claim marks it taken.
+        /// </summary>
+        [Fact]
+        public void RebateHallDailyCumulativeRebateIsClaimedOnceTodaysTopUpsReachIt()
+        {
+            using (var s = new GameSession("rebate2"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "DailyCharge");
+                Assert.True(hall.Panels[2].activeSelf);
+                Assert.Equal("小充一笔", hall.DailyChargeBtnSprite.spriteName);
+                // t_base_common_reward 100: 3 of item 10705 for 60 diamonds topped up today.
+                Assert.Equal(10705, hall.DailyChargeGrid.GetComponentInChildren<GuiBagItem>().ItemId);
+
+                s.Server.TopUp(60);
+                s.RunUntil(() => PlayerManager.characterInfo.TodayPayDiamond == 60);
+                Assert.True(NGUIHost.Click(Hall + "CloseBtn"));
+                hall = OpenHall(s, "DailyCharge");
+                Assert.Equal("领取", hall.DailyChargeBtnSprite.spriteName);
+                Assert.True(NGUIHost.Click(Hall + "Daily/Btn"));
+                s.RunUntil(() => hall.HaveReceiveSprite.activeSelf);
+                Assert.False(hall.DailyChargeBtnSprite.gameObject.activeSelf);
+            }
+        }
+
+        /// <summary>
+        /// The level investment previews each level's share of the amount offered; invested, each
+        /// level reached can be claimed once.
+        /// </summary>
+        [Fact]
+        public void RebateHallLevelInvestmentIsMadeAndAReachedLevelClaimed()
+        {
+            using (var s = new GameSession("rebate3"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "UpgradeInvest");
+                Assert.True(hall.Panels[1].activeSelf);
+                InvestItem[] rows = hall.UpgradeInvestGrid.GetComponentsInChildren<InvestItem>();
+                // t_base_level_invest: levels 1, 10 and 20 pay back 50, 100 and 150 percent.
+                Assert.Equal(new[] { "500", "1000", "1500" }, rows.Select(r => r.Num.text));
+                Assert.Equal("0", hall.CurInvest.text);
+
+                Assert.True(NGUIHost.Click(Hall + "Upgrade/InvestBtn"));
+                s.RunUntil(() => hall.CurInvest.text == "1000");
+                s.RunUntil(() => rows[0].state == InvestItem.State.CanReceive);
+                Assert.Equal(InvestItem.State.NotReceive, rows[1].state);
+                Assert.True(NGUIHost.Click(Hall + "Upgrade/Grid/" + rows[0].name + "/Btn"));
+                s.RunUntil(() => rows[0].state == InvestItem.State.HaveReceive);
+                Assert.Equal("已领取", rows[0].BtnLab.text);
+                Assert.Equal("500", rows[0].Num.text);
+            }
+        }
+
+        /// <summary>
+        /// The week investment shows its seven days; bought, today is day 1 and its share is claimed.
+        /// </summary>
+        [Fact]
+        public void RebateHallWeekInvestmentIsBoughtAndTodaysShareClaimed()
+        {
+            using (var s = new GameSession("rebate4"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "WeekInvest");
+                Assert.True(hall.Panels[3].activeSelf);
+                WeekInvestItem[] days = hall.WeekInvestGrid.GetComponentsInChildren<WeekInvestItem>();
+                Assert.Equal(new[] { "200", "50", "50", "50", "50", "50", "50" }, days.Select(d => d.Num.text));
+                Assert.Equal("0/7", hall.WeekCurDay.text);
+                Assert.Equal("立即抢购", hall.RushBuyBtnLab.text);
+
+                Assert.True(NGUIHost.Click(Hall + "Week/BuyBtn"));
+                s.RunUntil(() => hall.WeekCurDay.text == "1/7");
+                Assert.Equal("已购买", hall.RushBuyBtnLab.text);
+                Assert.True(days.Skip(1).All(d => d.FunBtn.isGray()));
+                Assert.True(NGUIHost.Click(Hall + "Week/Grid/" + days[0].name + "/Btn"));
+                s.RunUntil(() => days[0].BtnLab.text == "已领取");
+            }
+        }
+
+        /// <summary>
+        /// The daily boxes tab offers today's free box once.
+        /// </summary>
+        [Fact]
+        public void RebateHallDailyBoxIsTakenOnceADay()
+        {
+            using (var s = new GameSession("rebate5"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "DailyTehui");
+                Assert.True(hall.Panels[4].activeSelf);
+                Assert.Equal("[f3ec98]点击领取", hall.DailyBoxLab.text);
+                Assert.True(NGUIHost.Click(Hall + "Tehui/DailyBox"));
+                s.RunUntil(() => hall.DailyBoxLab.text == "[f96657]今日已领取");
+                Assert.False(hall.DailyBox.activeSelf);
+                Assert.True(hall.DailyBoxClose.activeSelf);
+            }
+        }
+
         /// <summary>
         /// The HUD's trade market icon opens the panel: no shop yet until one is opened with a name;
         /// then the shelf shows what is on sale, the market's listings can be bought, and the log
