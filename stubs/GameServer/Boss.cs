@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the boss hub's requests (bosses' dead times, the current lucky boss, the last auctions).
+// Stand-in for the game's server: the boss hub's requests (bosses' dead times, the current lucky boss, the last auctions' sales).
 using Com.Message;
 
 namespace GameServer
@@ -30,10 +30,12 @@ namespace GameServer
             {
                 Send(client, new obretix_wwS_GET_LUCK_BOSS { SceneMonsterID = LuckBossId });
             };
-            // No auction has closed yet: the history is empty.
+            // The lots sold at the last auctions' ends (Shop.cs).
             _requests[NetworkManager.MessageIds["obretix_wwC_AUCTION_GET_LAST15"]] = (client, data) =>
             {
-                Send(client, new obretix_wwS_AUCTION_GET_LAST15());
+                obretix_wwS_AUCTION_GET_LAST15 reply = new obretix_wwS_AUCTION_GET_LAST15();
+                reply.Logs.AddRange(_auctionLog);
+                Send(client, reply);
             };
         }
     }

@@ -416,7 +416,6 @@ namespace GameServer
                 ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestFlag = MarketOf(state).weekClaimed;
             },
             [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)] = (state, request, reply) => WeekInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)request).Pos, (obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE)reply),
-            [typeof(obretix_wwC_AUCTION_BID)] = (state, request, reply) => ((obretix_wwS_AUCTION_BID)reply).BiderID = state.playerId,
             // combat2: the skill panel's upgrade (an active skill learned or one level up) and a skill put in a slot.
             [typeof(obretix_wwC_ZD_SKILL_UPGRADE)] = (state, request, reply) => UpgradeSkill(state, (obretix_wwC_ZD_SKILL_UPGRADE)request, (obretix_wwS_ZD_SKILL_UPGRADE)reply),
             [typeof(obretix_wwC_PUT_ON_SKILL_POS)] = (state, request, reply) => PutOnSkill(state, (obretix_wwC_PUT_ON_SKILL_POS)request, (obretix_wwS_PUT_ON_SKILL_POS)reply),

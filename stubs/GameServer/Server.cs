@@ -50,6 +50,7 @@ namespace GameServer
             AddRoutes();
             AddBossRequests();
             AddDragonRequests();
+            AddAuctionRequests();
         }
 
         public int Port

@@ -262,11 +262,65 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A boss auction opens (as a boss kill would open it): every player is told the lots' ids
-        /// and that the auction runs.
+        /// A lot of the boss auction: the item, the boss it dropped from, and the top bid so far.
         /// </summary>
-        public void OpenAuction(params int[] auctionIds)
+        private class Lot
         {
+            public int bossId;
+            public int itemId;
+            public int price;
+            public string bidder = string.Empty;
+            public int bidderId;
+        }
+
+        private readonly Dictionary<int, Lot> _lots = new Dictionary<int, Lot>();
+
+        /// <summary>
+        /// The lots sold at the auctions' ends, the latest first, at most 15.
+        /// </summary>
+        private readonly List<obretix_wwAuctionLogMessage> _auctionLog = new List<obretix_wwAuctionLogMessage>();
+
+        private void AddAuctionRequests()
+        {
+            _requests[NetworkManager.MessageIds["obretix_wwC_GET_AUCTION"]] = (client, data) =>
+            {
+                obretix_wwC_GET_AUCTION request = obretix_wwC_GET_AUCTION.Parser.ParseFrom(data);
+                Lot lot;
+                if (_lots.TryGetValue(request.AuctionID, out lot))
+                {
+                    obretix_wwS_GET_AUCTION reply = new obretix_wwS_GET_AUCTION { AuctionID = request.AuctionID, Consigner = lot.bossId, CurrentPrice = lot.price, PlayerName = lot.bidder, MyPrice = lot.bidderId == client.role.PlayerID ? lot.price : 0 };
+                    reply.Items.Add(new obretix_wwAuctionItemMessage { Id = lot.itemId });
+                    Send(client, reply);
+                }
+            };
+            // A bid above the lot's top one takes the lot; every player is told.
+            _requests[NetworkManager.MessageIds["obretix_wwC_AUCTION_BID"]] = (client, data) =>
+            {
+                obretix_wwC_AUCTION_BID bid = obretix_wwC_AUCTION_BID.Parser.ParseFrom(data);
+                Lot lot;
+                if (_lots.TryGetValue(bid.AuctionID, out lot) && bid.Price > lot.price)
+                {
+                    lot.price = bid.Price;
+                    lot.bidder = client.role.Name;
+                    lot.bidderId = client.role.PlayerID;
+                    SendToView(new obretix_wwS_AUCTION_BID { AuctionID = bid.AuctionID, Price = bid.Price, BiderID = lot.bidderId, BiderName = lot.bidder });
+                }
+            };
+        }
+
+        /// <summary>
+        /// A boss auction opens (as a kill of the scene monster bossId would open it) with one lot of
+        /// itemId by auction id: every player is told the lots' ids and that the auction runs.
+        /// </summary>
+        public void OpenAuction(int bossId, int itemId, params int[] auctionIds)
+        {
+            lock (_clients)
+            {
+                foreach (int id in auctionIds)
+                {
+                    _lots[id] = new Lot { bossId = bossId, itemId = itemId };
+                }
+            }
             obretix_wwS_BOSS_AUCTIONID_LIST list = new obretix_wwS_BOSS_AUCTIONID_LIST();
             list.AuctionID.AddRange(auctionIds);
             SendToView(list);
@@ -274,10 +328,25 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The boss auction ends for every player.
+        /// The boss auction's time is over: each lot with a bid is sold to its top bidder and
+        /// recorded, and the auction ends for every player.
         /// </summary>
         public void CloseAuction()
         {
+            lock (_clients)
+            {
+                foreach (KeyValuePair<int, Lot> p in _lots.Where(p => p.Value.bidderId != 0))
+                {
+                    obretix_wwAuctionLogMessage sold = new obretix_wwAuctionLogMessage { AuctionID = p.Key, Price = p.Value.price, PlayerName = p.Value.bidder, Consigner = p.Value.bossId };
+                    sold.Items.Add(new obretix_wwAuctionItemMessage { Id = p.Value.itemId });
+                    _auctionLog.Insert(0, sold);
+                }
+                if (_auctionLog.Count > 15)
+                {
+                    _auctionLog.RemoveRange(15, _auctionLog.Count - 15);
+                }
+                _lots.Clear();
+            }
             SendToView(new obretix_wwS_AUCTION_STATE { State = 0 });
         }
     }

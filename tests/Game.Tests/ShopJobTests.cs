@@ -118,7 +118,7 @@ namespace Game.Tests
             {
                 Pad_BossData boss = PadDataManager._bossData;
                 ToolPublicSale window = UIToolTipManager.Instance.ToolPublicSale;
-                s.Server.OpenAuction(11, 12);
+                s.Server.OpenAuction(3001, Item, 11, 12);
                 s.RunUntil(() => GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
                 Assert.Equal(new[] { 11, 12 }, boss.BossAuctionInfoList.Select(a => a.AuctionID));
                 Assert.True(window.gameObject.activeSelf);
@@ -133,6 +133,33 @@ namespace Game.Tests
                 s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
                 Assert.Empty(boss.BossAuctionInfo);
                 Assert.False(window.gameObject.activeSelf);
+            }
+        }
+
+        /// <summary>
+        /// At the auction's end the lot with a bid is sold to its bidder: the boss hub's history
+        /// lists it with its item, price, buyer and boss; a lot without a bid is not sold.
+        /// </summary>
+        [Fact]
+        public void AnAuctionsEndSellsTheBidLotAndTheHistoryListsIt()
+        {
+            using (var s = new GameSession("auction2"))
+            {
+                s.Server.OpenAuction(3001, Item, 21, 22);
+                s.RunUntil(() => GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
+                Send("CServicesAuction", "SendBidAuction", 22, 345);
+                s.RunUntil(() => PadDataManager._bossData.BossAuctionInfo[22].MyBid == 345);
+                s.Server.CloseAuction();
+                s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
+
+                UrlTrigger.Linkfun("openui_worldboss");
+                s.RunUntil(() => PadDataManager._bossData.HistoryAuctionBossInfoList.Any(a => a.CurMostBid == 345));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Boss/HisSearchBtn"));
+                SaleItem[] sales = GUIManager.Pad_Boss.HistorySaleGrid.GetComponentsInChildren<SaleItem>();
+                Assert.Equal(new[] { "345" }, sales.Select(i => i.DoneMoney.text));
+                Assert.Equal(Item, sales[0].DropItem.ItemId);
+                Assert.Equal("Hero", sales[0].PlayerName.text);
+                Assert.Equal("狼王", sales[0].BossName.text);
             }
         }
 
