@@ -215,7 +215,7 @@ namespace GameServer
                 CreateTime = role.CreateTime,
             };
             login.DailyDataMsg = new obretix_wwPlayerDailyDataMsg();
-            login.obretix_wwPlayerWealthExtMsg = new obretix_wwPlayerWealthExtMsg();
+            login.obretix_wwPlayerWealthExtMsg = WealthExt(State(role.PlayerID));
             // 0: the player left no battle to be sent back into (SEnterMap.ExitBattleHandler).
             login.ExitBattleMsg.Add(new obretix_wwStringIntMapMsg { Key = "exitBattleType", Value = 0 });
             Send(client, new obretix_wwS_USER_REQUEST_DATA_NEW { LoginData = login });

@@ -393,12 +393,7 @@ namespace GameServer
                 }
                 ((obretix_wwS_REBATE_HALL_LEVEL_INVEST)reply).Diamond = market.levelInvest;
             },
-            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) =>
-            {
-                obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO info = (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply;
-                info.InvestDiamond = MarketOf(state).levelInvest;
-                info.ReceivedReward.AddRange(MarketOf(state).levelClaimed.Select(p => new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value }));
-            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) => LevelInvestInfo(state, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply),
             [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)] = (state, request, reply) => LevelInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)request).Level, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE)reply),
             [typeof(obretix_wwC_REBATE_HALL_WEEK_INVEST)] = (state, request, reply) =>
             {

@@ -130,6 +130,22 @@ namespace GameServer
         }
 
         /// <summary>
+        /// The level investment and what each level of t_base_level_invest has given (0 none yet).
+        /// </summary>
+        private static void LevelInvestInfo(PlayerState state, obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO info)
+        {
+            Tables();
+            Market market = MarketOf(state);
+            info.InvestDiamond = market.levelInvest;
+            foreach (T_base_level_invest row in LoadConfigManager.LevelInvestContainer.list)
+            {
+                int given;
+                market.levelClaimed.TryGetValue(row.LEVEL, out given);
+                info.ReceivedReward.Add(new obretix_wwIntIntMapMsg { Key = row.LEVEL, Value = given });
+            }
+        }
+
+        /// <summary>
         /// A level's share of the level investment (MULTI percent, t_base_level_invest), given once
         /// (a repeated claim answers what was given); without an investment a claim answers 0.
         /// </summary>
@@ -164,13 +180,19 @@ namespace GameServer
             reply.InvestFlag = market.weekClaimed;
         }
 
+        /// <summary>
+        /// The top-up totals and the claims left of every single top-up rebate amount.
+        /// </summary>
         private static obretix_wwPlayerWealthExtMsg WealthExt(PlayerState state)
         {
+            Tables();
             Market market = MarketOf(state);
             obretix_wwPlayerWealthExtMsg ext = new obretix_wwPlayerWealthExtMsg { TotalPayDiamond = market.totalPay, TodayPayDiamond = market.todayPay };
-            foreach (KeyValuePair<int, int> p in market.singlePay)
+            foreach (int amount in LoadConfigManager.OpenActivityContainer.list.Where(r => r.TYPE == 281 && r.DAYS == 999).Select(r => int.Parse(r.REQUIRE_VALUE)))
             {
-                ext.SinglePay.Add(new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value });
+                int times;
+                market.singlePay.TryGetValue(amount, out times);
+                ext.SinglePay.Add(new obretix_wwIntIntMapMsg { Key = amount, Value = times });
             }
             return ext;
         }
