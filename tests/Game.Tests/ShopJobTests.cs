@@ -408,15 +408,27 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The daily boxes tab offers today's free box once.
+        /// The daily boxes tab shows the boxes for sale (t_base_common_reward REWARD_TYPE 111), each
+        /// box's rewards on a click; a purchase goes to the billing stand-in and stays unpaid. Today's
+        /// free box is taken once.
         /// </summary>
         [Fact]
-        public void RebateHallDailyBoxIsTakenOnceADay()
+        public void RebateHallDailyBoxesShowTheirRewardsAndTheFreeBoxIsTakenOnce()
         {
             using (var s = new GameSession("rebate5"))
             {
                 Pad_RebateHall hall = OpenHall(s, "DailyTehui");
                 Assert.True(hall.Panels[4].activeSelf);
+                TehuiBox[] boxes = hall.DailyTehuiGrid.GetComponentsInChildren<TehuiBox>();
+                Assert.Equal(new[] { "Box1", "Box3", "Box6" }, boxes.Select(b => b.Box.spriteName));
+                Assert.True(NGUIHost.Click(Hall + "Tehui/Scroll/Grid/Tehui(Clone)#1/Box"));
+                Assert.True(hall.TehuiBoxPanel.activeSelf);
+                Assert.Equal(new[] { 10705, 145010 }, hall.TehuiBoxRewardGrid.GetComponentsInChildren<GuiBagItem>().Select(i => i.ItemId));
+                Assert.True(NGUIHost.Click(Hall + "Tehui/BoxPanel/CloseBtn"));
+                Assert.True(NGUIHost.Click(Hall + "Tehui/Scroll/Grid/Tehui(Clone)#1/BuyBtn"));
+                s.Frames(5);
+                Assert.True(boxes[1].FunBtn.activeSelf);
+
                 Assert.Equal("[f3ec98]点击领取", hall.DailyBoxLab.text);
                 Assert.True(NGUIHost.Click(Hall + "Tehui/DailyBox"));
                 s.RunUntil(() => hall.DailyBoxLab.text == "[f96657]今日已领取");
