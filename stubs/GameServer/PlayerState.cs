@@ -384,13 +384,11 @@ namespace GameServer
             // The top-up totals: nothing unless a test's TopUp reported a payment (the billing stand-in answers unpaid).
             [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = WealthExt(state),
             // The rebate hall's investments (diamonds, not top-ups).
+            // More can be invested later, up to 10000 in all (Pad_RebateHall.InitRightInvestData).
             [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST)] = (state, request, reply) =>
             {
                 Market market = MarketOf(state);
-                if (market.levelInvest == 0)
-                {
-                    market.levelInvest = System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond);
-                }
+                market.levelInvest = System.Math.Min(10000, market.levelInvest + System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond));
                 ((obretix_wwS_REBATE_HALL_LEVEL_INVEST)reply).Diamond = market.levelInvest;
             },
             [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) => LevelInvestInfo(state, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply),

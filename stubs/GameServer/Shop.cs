@@ -146,8 +146,9 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A level's share of the level investment (MULTI percent, t_base_level_invest), given once
-        /// (a repeated claim answers what was given); without an investment a claim answers 0.
+        /// A level's share of the level investment (MULTI percent, t_base_level_invest): a claim
+        /// brings what the level has given up to its share of what is invested now, so a raised
+        /// investment pays the rest; the reply tells what the level has given.
         /// </summary>
         private static void LevelInvestReceive(PlayerState state, int level, obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE reply)
         {
@@ -155,15 +156,13 @@ namespace GameServer
             Market market = MarketOf(state);
             T_base_level_invest row = LoadConfigManager.LevelInvestContainer.list.Find(r => r.LEVEL == level);
             reply.Level = level;
+            if (row != null && market.levelInvest > 0)
+            {
+                market.levelClaimed[level] = market.levelInvest * row.MULTI / 100;
+            }
             int given;
-            if (market.levelClaimed.TryGetValue(level, out given))
-            {
-                reply.BindDiamond = given;
-            }
-            else if (row != null && market.levelInvest > 0)
-            {
-                market.levelClaimed[level] = reply.BindDiamond = market.levelInvest * row.MULTI / 100;
-            }
+            market.levelClaimed.TryGetValue(level, out given);
+            reply.BindDiamond = given;
         }
 
         /// <summary>

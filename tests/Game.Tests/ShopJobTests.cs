@@ -250,29 +250,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void RebateHallLevelInvestmentPaysEachLevelItsShareOnce()
-        {
-            using (var s = new GameSession("invest1"))
-            {
-                Pad_RebateHallData hall = PadDataManager._rebatehallData;
-                Send("CservicesRebateHall", "SendRebateHallLevelInvestInfo");
-                // t_base_level_invest: levels 1, 10 and 20 pay back 50, 100 and 150 percent.
-                s.RunUntil(() => hall.UpgradeInvestData.Count == 3);
-                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 1);
-                Send("CservicesRebateHall", "SendRebateHallLevelInvest", 200);
-                s.RunUntil(() => hall.CurInvest == 200);
-                Assert.Equal(0, hall.UpgradeInvestData[1]);
-
-                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 1);
-                s.RunUntil(() => hall.UpgradeInvestData[1] == 100);
-                Send("CservicesRebateHall", "SendRebateHallLevelInvest", 500);
-                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 10);
-                s.RunUntil(() => hall.UpgradeInvestData[10] == 200);
-                Assert.Equal(200, hall.CurInvest);
-            }
-        }
-
-        [Fact]
         public void RebateHallWeekInvestmentPaysOnlyTheDaysThatHaveCome()
         {
             using (var s = new GameSession("invest2"))
@@ -357,11 +334,11 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The level investment previews each level's share of the amount offered; invested, each
-        /// level reached can be claimed once.
+        /// The level investment previews each level's share of the amount offered; invested, a
+        /// level reached gives its share, and a raised investment pays it the rest.
         /// </summary>
         [Fact]
-        public void RebateHallLevelInvestmentIsMadeAndAReachedLevelClaimed()
+        public void RebateHallLevelInvestmentIsMadeRaisedAndAReachedLevelClaimed()
         {
             using (var s = new GameSession("rebate3"))
             {
@@ -380,6 +357,12 @@ namespace Game.Tests
                 s.RunUntil(() => rows[0].state == InvestItem.State.HaveReceive);
                 Assert.Equal("已领取", rows[0].BtnLab.text);
                 Assert.Equal("500", rows[0].Num.text);
+
+                Assert.Equal("2000", hall.WantInvest.text);
+                Assert.True(NGUIHost.Click(Hall + "Upgrade/InvestBtn"));
+                s.RunUntil(() => hall.CurInvest.text == "3000" && rows[0].state == InvestItem.State.CanReceive);
+                Assert.True(NGUIHost.Click(Hall + "Upgrade/Grid/" + rows[0].name + "/Btn"));
+                s.RunUntil(() => rows[0].Num.text == "1500");
             }
         }
 
