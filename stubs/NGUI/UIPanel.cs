@@ -35,9 +35,15 @@ public class UIPanel : UIRect
     }
 }
 
-/// <summary>Top of an NGUI hierarchy ("UI Root").</summary>
+/// <summary>Top of an NGUI hierarchy ("UI Root"): scaled so that one unit below it is one pixel
+/// of the screen's height, which spans two world units.</summary>
 public class UIRoot : MonoBehaviour
 {
+    void Start()
+    {
+        float size = 2f / Screen.height;
+        transform.localScale = new Vector3(size, size, size);
+    }
 }
 
 /// <summary>Keeps an object at a side of the screen; with no screen it stays where it is placed.</summary>

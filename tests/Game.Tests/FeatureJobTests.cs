@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -204,6 +205,26 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow());
                 s.RunUntil(() => GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
                 Assert.Equal("200201", GUIManager._Pad_LookInfo.gbisEquipmentItemsLeft[1].uiIcon.spriteName);
+            }
+        }
+
+        [Fact]
+        public void TheRuinsWalkerCrossesASquareAtItsSpeed()
+        {
+            using (var s = new GameSession("feature15"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/StarRuins"));
+                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:0");
+                CServicesXxyj.SendDiamondBuy(1, 1);
+                s.RunUntil(() => PadDataManager._RuinsData._times == 1);
+                Transform walker = GUIManager.PadStarRuins.people.transform;
+                Transform next = GUIManager.PadStarRuins.pointList[1].transform;
+                float start = Time.time;
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Ruins/RunBtn"));
+                // The wheel turns 3 s; then the walker goes 2 units a second, and a square (60 px of
+                // a 720 px high screen, 2 units) takes 1/12 s.
+                s.RunUntil(() => Vector3.Distance(walker.position, next.position) < 1e-4f);
+                Assert.InRange(Time.time - start, 3f, 3.3f);
             }
         }
     }
