@@ -384,14 +384,23 @@ public partial class BaseController
     }
 
     /// <summary>
-    /// Gets back on the hidden mount (readyState Mount); sendToServer tells the server (mount
-    /// state 1).
+    /// Gets on the mount (readyState Mount), spawning one of CurrentMountStyle when it has none;
+    /// sendToServer tells the server (mount state 1).
     /// </summary>
     public void ShowMount(bool sendToServer)
     {
-        if (components == null || components.mount == null || components.mount.mountInst == null)
+        if (components == null || components.mount == null)
         {
             return;
+        }
+        if (components.mount.mountInst == null)
+        {
+            if (components.mount.CurrentMountStyle <= 0)
+            {
+                return;
+            }
+            components.mount.mountInst = new GameObject("Mount_" + FighterID).AddComponent<MountController>();
+            components.mount.mountInst.SpawnMount(this, components.mount.CurrentMountStyle);
         }
         MountController m = components.mount.mountInst;
         readyState = eReadyState.Mount;

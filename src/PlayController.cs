@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Com.Message;
 using UnityEngine;
 
@@ -52,6 +53,7 @@ public class PlayController : MovCharacterController
         components.aiMgr = new AImgr(this);
         components.equipModelMgr = new Nordarix.EquipModelMgr(this);
         components.mount = new Nordarix.Mount();
+        components.mount.CurrentMountStyle = Nordarix.Mount.StyleOf(PlayerManager.bagPacks.EquipmentPackIndexs.Values.Select(e => e.ItemId));
         PlayerManager.Instance.Recipients[FighterID] = this;
         GameManager.assetBundleNew.StartCoroutine(SpawnCoreModel(info.name));
     }

@@ -40,6 +40,14 @@ public class RemotePlayerController : MovCharacterController
         components.attr.SetPlayerAttribValue(info);
         components.equipModelMgr = new Nordarix.EquipModelMgr(this);
         components.mount = new Nordarix.Mount();
+        if (msg.obretix_wwPlayerFacadeMsg != null)
+        {
+            components.mount.CurrentMountStyle = Nordarix.Mount.StyleOf(msg.obretix_wwPlayerFacadeMsg.EquipIDList);
+        }
+        if (msg.MountState == 1)
+        {
+            ShowMount(false);
+        }
         GameManager.assetBundleNew.StartCoroutine(SpawnCoreModel(Name));
     }
 
@@ -103,6 +111,10 @@ public class RemotePlayerController : MovCharacterController
             components.equipModelMgr.ClearEquipRecord();
         }
         RemoveShadow();
+        if (components != null && components.mount != null && components.mount.mountInst != null)
+        {
+            components.mount.mountInst.OnLeave();
+        }
         RemoveFromScene(false);
     }
 

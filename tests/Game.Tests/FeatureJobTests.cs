@@ -1,3 +1,4 @@
+using Com.Message;
 using UnityEngine;
 using Xunit;
 
@@ -225,6 +226,70 @@ namespace Game.Tests
                 // a 720 px high screen, 2 units) takes 1/12 s.
                 s.RunUntil(() => Vector3.Distance(walker.position, next.position) < 1e-4f);
                 Assert.InRange(Time.time - start, 3f, 3.3f);
+            }
+        }
+
+        [Fact]
+        public void ThePlayerGetsOnItsMountAndASkillTakesItOff()
+        {
+            using (var s = new GameSession("feature16"))
+            {
+                s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid());
+                PlayController me = PlayController.Instance;
+                // Nothing in the game calls this: no button mounts the player.
+                me.ShowMount(true);
+                s.RunUntil(() => me.components.mount.mountInst.IsInitial);
+                Assert.Equal(eReadyState.Mount, me.readyState);
+                Assert.Same(me.components.mount.mountInst, me.GetReadyBc());
+                NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", true);
+                NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", false);
+                s.RunUntil(() => me.readyState == eReadyState.HideMount);
+                Assert.False(me.components.mount.mountInst.MainObject.activeSelf);
+            }
+        }
+
+        private static RemotePlayerController Enters(GameSession s, string fighterId, int mountState, params int[] worn)
+        {
+            obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
+            around.PlayerList.Add(new obretix_wwPlayerDataMsg { FighterID = fighterId, Name = "Rider", Career = 1, Hp = 300, MaxHp = 300, PosX = 3100, PosY = 2100, MountState = mountState, obretix_wwPlayerFacadeMsg = new obretix_wwPlayerFacadeMsg { EquipIDList = { worn } } });
+            s.Server.SendToView(around);
+            RemotePlayerController rider = null;
+            s.RunUntil(() => RemotePlayerManager.Instance.RemotePlayerControllers.TryGetValue(fighterId, out rider) && rider != null && rider.IsValid());
+            return rider;
+        }
+
+        [Fact]
+        public void AnotherPlayerRidesInAndItsMountGoesAndComesWithItsPushes()
+        {
+            using (var s = new GameSession("feature17"))
+            {
+                RemotePlayerController rider = Enters(s, "p20017", 1, 170001);
+                s.RunUntil(() => rider.components.mount.mountInst.IsInitial);
+                Assert.Equal(eReadyState.Mount, rider.readyState);
+                MountController mount = rider.components.mount.mountInst;
+                s.Server.SendToView(new obretix_wwS_MOUNT_OPERATION { FighterID = "p20017", MountState = 0 });
+                s.RunUntil(() => rider.readyState == eReadyState.HideMount);
+                Assert.False(mount.MainObject.activeSelf);
+                s.Server.SendToView(new obretix_wwS_MOUNT_OPERATION { FighterID = "p20017", MountState = 1 });
+                s.RunUntil(() => rider.readyState == eReadyState.Mount);
+                Assert.True(mount.MainObject.activeSelf);
+                Assert.Equal(1, RemotePlayerManager.Instance.PlayerMsgs["p20017"].MountState);
+                // Leaving the view takes its mount away too.
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "p20017" });
+                s.RunUntil(() => mount == null);
+            }
+        }
+
+        [Fact]
+        public void APlayerWithoutAMountStaysOnFoot()
+        {
+            using (var s = new GameSession("feature18"))
+            {
+                RemotePlayerController walker = Enters(s, "p20018", 0);
+                s.Server.SendToView(new obretix_wwS_MOUNT_OPERATION { FighterID = "p20018", MountState = 1 });
+                s.RunUntil(() => RemotePlayerManager.Instance.PlayerMsgs["p20018"].MountState == 1);
+                Assert.Equal(eReadyState.Normal, walker.readyState);
+                Assert.Null(walker.components.mount.mountInst);
             }
         }
     }
