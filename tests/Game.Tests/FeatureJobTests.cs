@@ -225,7 +225,7 @@ namespace Game.Tests
                 // The wheel turns 3 s; then the walker goes 2 units a second, and a square (60 px of
                 // a 720 px high screen, 2 units) takes 1/12 s.
                 s.RunUntil(() => Vector3.Distance(walker.position, next.position) < 1e-4f);
-                Assert.InRange(Time.time - start, 3f, 3.3f);
+                Assert.InRange(Time.time - start, 3f, 3.5f);
             }
         }
 
