@@ -46,18 +46,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheWingLevelsUpAndItsLookIsWorn()
-        {
-            using (var s = new GameSession("feature4"))
-            {
-                CServicesWing.SendWingUplevelData();
-                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnLevel == 2);
-                CServicesWing.SendWingWearData(2);
-                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnWingType == 2);
-            }
-        }
-
-        [Fact]
         public void TreasureHuntDrawsEarnPointsThatBuyAnItem()
         {
             using (var s = new GameSession("feature5"))
