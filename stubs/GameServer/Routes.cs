@@ -67,6 +67,7 @@ namespace GameServer
         private void EnterBattle(Client client, int battleType, int instanceId)
         {
             _battles[client.role.PlayerID] = battleType;
+            _kills.Remove(client.role.PlayerID);
             Send(client, new obretix_wwS_ENTER_MAP { MapID = _data.mapId, Line = _data.line, PosX = _data.posX, PosY = _data.posY, InstanceID = instanceId, BattleType = battleType });
         }
 

@@ -50,6 +50,7 @@ namespace GameServer
             AddRoutes();
             AddBossRequests();
             AddDragonRequests();
+            AddInstanceRequests();
         }
 
         public int Port

@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -61,6 +62,55 @@ namespace Game.Tests
         }
 
         private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";
+
+        /// <summary>
+        /// A normal attack from the HUD at whatever is in range.
+        /// </summary>
+        private static void Attack(GameSession s, string monster)
+        {
+            MonsterController mc = null;
+            s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid() && MonsterManager.Instance.MonsterControllers.TryGetValue(monster, out mc) && mc != null && mc.IsValid());
+            NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", true);
+            NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", false);
+        }
+
+        [Fact]
+        public void AMonsterKilledInAnInstanceCountsOnTheGuide()
+        {
+            using (var s = new GameSession("ins_kill"))
+            {
+                CServicesInstance.SendEnterInstance(3001);
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "Battle/Count: label \"0/3\""));
+                Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
+                s.Server.SpawnMonster("k1", 2001, (int)me.x + 50, (int)me.z, 100);
+                Attack(s, "k1");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Battle/Count: label \"1/3\""));
+            }
+        }
+
+        private static string Boss
+        {
+            get { return "jhpd" + PlayerManager.characterInfo.playerid; }
+        }
+
+        [Fact]
+        public void TheBossHuntShowsTheBossHpAndExpAsItIsHitAndEndsWithItsDeath()
+        {
+            using (var s = new GameSession("ev_jhpd"))
+            {
+                CservicesDailyActivity.SendEnterSzhj();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood: label \"野狼 血量:100%\""));
+                Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
+                Attack(s, Boss);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood: label \"野狼 血量:50%\""));
+                Assert.Contains(Guide + "PointGuide/Exp: label \"100\"", NGUIHost.Screen());
+                // The skill's cooldown.
+                s.Frames(40);
+                Attack(s, Boss);
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow());
+                Assert.Equal(0, GUIManager.CopyGuidePanel._endTm);
+            }
+        }
 
         /// <summary>
         /// Enters a daily event through its sender and waits for its guide to show the line.

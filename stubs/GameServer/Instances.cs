@@ -1,0 +1,138 @@
+// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the kills counted in an instance, and the tower's ranking.
+using System.Collections.Generic;
+using Com.Message;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// The ZLDT floor each player is on and its end (server seconds); the HLDZ floor.
+        /// </summary>
+        private class EventFloor
+        {
+            public int id;
+            public int endTime;
+        }
+
+        private readonly Dictionary<int, EventFloor> _zldt = new Dictionary<int, EventFloor>();
+        private readonly Dictionary<int, int> _hldz = new Dictionary<int, int>();
+
+        /// <summary>
+        /// Seconds one ZLDT time purchase adds.
+        /// </summary>
+        private const int ZldtBoughtSeconds = 300;
+
+        /// <summary>
+        /// Monsters killed in the instance each player is in.
+        /// </summary>
+        private readonly Dictionary<int, int> _kills = new Dictionary<int, int>();
+
+        /// <summary>
+        /// The boss hunt's boss (t_base_monster row, hp) by player, put 50 server units east of
+        /// the map's entry point.
+        /// </summary>
+        private readonly Dictionary<int, string> _jhpdBoss = new Dictionary<int, string>();
+        private const int JhpdMonster = 2001;
+        private const int JhpdHp = 200;
+
+        private void AddInstanceRequests()
+        {
+            Route<obretix_wwC_ENTER_ZLDT>((client, data) =>
+            {
+                obretix_wwS_ENTER_ZLDT reply = (obretix_wwS_ENTER_ZLDT)Answer(client, typeof(obretix_wwC_ENTER_ZLDT), typeof(obretix_wwS_ENTER_ZLDT), data);
+                _zldt[client.role.PlayerID] = new EventFloor { id = reply.ZldtID, endTime = reply.EndTime };
+            });
+            Route<obretix_wwC_ENTER_NEXT_ZLDT>((client, data) =>
+            {
+                EventFloor floor;
+                if (_zldt.TryGetValue(client.role.PlayerID, out floor))
+                {
+                    floor.id++;
+                    floor.endTime = (int)(EventEnd() / 1000);
+                    Send(client, new obretix_wwS_ENTER_ZLDT { ZldtID = floor.id, EndTime = floor.endTime });
+                }
+            });
+            Route<obretix_wwC_ZLDT_BUY_TIME>((client, data) =>
+            {
+                EventFloor floor;
+                if (_zldt.TryGetValue(client.role.PlayerID, out floor))
+                {
+                    floor.endTime += ZldtBoughtSeconds;
+                    Send(client, new obretix_wwS_ZLDT_BUY_TIME { ZldtID = floor.id, EndTime = floor.endTime });
+                }
+            });
+            Route<obretix_wwC_ENTER_HLDZ>((client, data) =>
+            {
+                obretix_wwS_ENTER_HLDZ reply = (obretix_wwS_ENTER_HLDZ)Answer(client, typeof(obretix_wwC_ENTER_HLDZ), typeof(obretix_wwS_ENTER_HLDZ), data);
+                _hldz[client.role.PlayerID] = reply.Floor;
+            });
+            Route<obretix_wwC_ENTER_NEXT_HLDZ>((client, data) =>
+            {
+                int floor;
+                if (_hldz.TryGetValue(client.role.PlayerID, out floor))
+                {
+                    _hldz[client.role.PlayerID] = ++floor;
+                    Send(client, new obretix_wwS_ENTER_HLDZ { EndTime = EventEnd(), Floor = floor });
+                }
+            });
+            Route<obretix_wwC_ENTER_JHPD>((client, data) =>
+            {
+                string boss = "jhpd" + client.role.PlayerID;
+                _jhpdBoss[client.role.PlayerID] = boss;
+                Send(client, new obretix_wwS_ENTER_JHPD { FighterID = boss, Name = "野狼", PosX = _data.posX + 50, PosY = _data.posY, Hp = JhpdHp, HpMax = JhpdHp, EndTime = EventEnd(), RoomID = 1 });
+                SpawnMonster(boss, JhpdMonster, _data.posX + 50, _data.posY, JhpdHp);
+            });
+            Route<obretix_wwC_RELEASE_SKILL>((client, data) =>
+            {
+                obretix_wwS_RELEASE_SKILL reply = (obretix_wwS_RELEASE_SKILL)Answer(client, typeof(obretix_wwC_RELEASE_SKILL), typeof(obretix_wwS_RELEASE_SKILL), data);
+                foreach (obretix_wwSkillEffectMsg hit in reply.SkillResult.SkillEffect)
+                {
+                    Hit(client, hit);
+                }
+            });
+            Route<obretix_wwC_GET_JCT_RANK>((client, data) =>
+            {
+                int finished = State(client.role.PlayerID).activities.jctFinished;
+                obretix_wwBaseRankMsg player = new obretix_wwBaseRankMsg { PlayerName = client.role.Name, Rank = 1 };
+                Copy(client.role, player);
+                obretix_wwS_GET_JCT_RANK reply = new obretix_wwS_GET_JCT_RANK { RankNum = 1, PlayerRank = 1, JctID = finished };
+                reply.RankList.Add(new obretix_wwJctRankMsg { BaseMsg = player, JctID = finished });
+                Send(client, reply);
+            });
+        }
+
+        /// <summary>
+        /// A hit on the boss hunt's boss reports its hp and the exp the damage gives; its death
+        /// ends the hunt. A monster killed in an instance counts. The dead leave the fight.
+        /// </summary>
+        private void Hit(Client client, obretix_wwSkillEffectMsg hit)
+        {
+            int playerId = client.role.PlayerID;
+            string boss;
+            if (_jhpdBoss.TryGetValue(playerId, out boss) && boss == hit.TargetFighterID)
+            {
+                Send(client, new obretix_wwS_SYN_JHPD_BOSS_HP { FighterID = boss, Hp = hit.Hp });
+                Send(client, new obretix_wwS_SYN_JHPD_GET_EXP { AddExp = hit.Dmg });
+                if (hit.Hp == 0)
+                {
+                    _jhpdBoss.Remove(playerId);
+                    Send(client, new obretix_wwS_JHPD_ACT_OVER());
+                }
+            }
+            if (hit.Hp > 0)
+            {
+                return;
+            }
+            ViewMonsters.GetOrCreateValue(State(playerId)).Remove(hit.TargetFighterID);
+            int battleType;
+            if (_battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance)
+            {
+                int kills;
+                _kills.TryGetValue(playerId, out kills);
+                _kills[playerId] = ++kills;
+                Send(client, new obretix_wwS_SYN_INS_MONS_SEQ { MonsSeq = kills });
+            }
+        }
+    }
+}
