@@ -1,6 +1,7 @@
-// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the kills counted in an instance, and the tower's ranking.
+// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the kills counted in an instance or on the ZLDT floors, and the tower's ranking.
 using System.Collections.Generic;
 using Com.Message;
+using Google.Protobuf;
 
 namespace GameServer
 {
@@ -42,6 +43,7 @@ namespace GameServer
             {
                 obretix_wwS_ENTER_ZLDT reply = (obretix_wwS_ENTER_ZLDT)Answer(client, typeof(obretix_wwC_ENTER_ZLDT), typeof(obretix_wwS_ENTER_ZLDT), data);
                 _zldt[client.role.PlayerID] = new EventFloor { id = reply.ZldtID, endTime = reply.EndTime };
+                _kills.Remove(client.role.PlayerID);
             });
             Route<obretix_wwC_ENTER_NEXT_ZLDT>((client, data) =>
             {
@@ -104,7 +106,7 @@ namespace GameServer
 
         /// <summary>
         /// A hit on the boss hunt's boss reports its hp and the exp the damage gives; its death
-        /// ends the hunt. A monster killed in an instance counts. The dead leave the fight.
+        /// ends the hunt. A monster killed in an instance or on the ZLDT floors counts. The dead leave the fight.
         /// </summary>
         private void Hit(Client client, obretix_wwSkillEffectMsg hit)
         {
@@ -126,13 +128,25 @@ namespace GameServer
             }
             ViewMonsters.GetOrCreateValue(State(playerId)).Remove(hit.TargetFighterID);
             int battleType;
-            if (_battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance)
+            bool inInstance = _battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance;
+            if (!inInstance && !_zldt.ContainsKey(playerId))
             {
-                int kills;
-                _kills.TryGetValue(playerId, out kills);
-                _kills[playerId] = ++kills;
-                Send(client, new obretix_wwS_SYN_INS_MONS_SEQ { MonsSeq = kills });
+                return;
             }
+            int kills;
+            _kills.TryGetValue(playerId, out kills);
+            _kills[playerId] = ++kills;
+            Send(client, inInstance ? (IMessage)new obretix_wwS_SYN_INS_MONS_SEQ { MonsSeq = kills } : new obretix_wwS_SYN_ZLDT_KILL_NUM { KillNum = kills });
+        }
+
+        /// <summary>
+        /// Leaving the map leaves the events on it.
+        /// </summary>
+        private void LeaveEvents(int playerId)
+        {
+            _zldt.Remove(playerId);
+            _hldz.Remove(playerId);
+            _jhpdBoss.Remove(playerId);
         }
     }
 }

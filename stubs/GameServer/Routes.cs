@@ -48,6 +48,7 @@ namespace GameServer
             Route<obretix_wwC_QUIT_MAP>((client, data) =>
             {
                 _battles.Remove(client.role.PlayerID);
+                LeaveEvents(client.role.PlayerID);
                 Answer(client, typeof(obretix_wwC_QUIT_MAP), typeof(obretix_wwS_QUIT_MAP), data);
             });
             // The floor above the last one cleared, or the same floor again after a loss.

@@ -88,6 +88,20 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void AMonsterKilledOnTheBossFloorsCountsOnTheGuide()
+        {
+            using (var s = new GameSession("ins_zkill"))
+            {
+                CServicesInstance.SendEnterZLDT(1);
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow());
+                Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
+                s.Server.SpawnMonster("k2", 2001, (int)me.x + 50, (int)me.z, 100);
+                Attack(s, "k2");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Battle/Count: label \"1/"));
+            }
+        }
+
         private static string Boss
         {
             get { return "jhpd" + PlayerManager.characterInfo.playerid; }

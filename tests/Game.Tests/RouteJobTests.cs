@@ -4,7 +4,8 @@ namespace Game.Tests
 {
     /// <summary>
     /// The jobs whose reply has another name than the request's: the rebate hall's daily box, the
-    /// tower's next floor, and a battle's end on the end panel.
+    /// tower's, trial floors' and boss floors' next floor, the boss floors' time bought, the tower
+    /// ranking, and a battle's end on the end panel.
     /// </summary>
     public class RouteJobTests
     {
@@ -66,6 +67,53 @@ namespace Game.Tests
                 // The floor cleared (2, above the one cleared before) is the tower's record now.
                 CServicesJct.SendReqJctData();
                 s.RunUntil(() => GameDataManager.copymapData._towerInfo != null && GameDataManager.copymapData._towerInfo.id == 3);
+            }
+        }
+        private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";
+
+        [Fact]
+        public void TheTrialFloorsGoOnToTheNextFloor()
+        {
+            using (var s = new GameSession("rt_hldz"))
+            {
+                CservicesDailyActivity.SendEnterHldz();
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Hldz/Floor: label \"1\""));
+                CservicesDailyActivity.SendEnterNextHldz(1);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Hldz/Floor: label \"2\""));
+                Assert.True(GUIManager.CopyGuidePanel.IsShow());
+            }
+        }
+
+        [Fact]
+        public void TheBossFloorsGoOnToTheNextFloorWithItsOwnClockAndBoughtTimeAddsFiveMinutes()
+        {
+            using (var s = new GameSession("rt_zldt"))
+            {
+                CServicesInstance.SendEnterZLDT(1);
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GUIManager.CopyGuidePanel._endTm > 0);
+                GUIManager.CopyGuidePanel._endTm = 0;
+                CServicesInstance.SendEnterNextZLDT();
+                s.RunUntil(() => GUIManager.CopyGuidePanel._endTm > 0);
+                long end = GUIManager.CopyGuidePanel._endTm;
+                CServicesInstance.SendZldtBuyTime();
+                s.RunUntil(() => GUIManager.CopyGuidePanel._endTm == end + 300);
+            }
+        }
+
+        [Fact]
+        public void TheTowerRankingShowsTheFloorJustCleared()
+        {
+            using (var s = new GameSession("rt_rank"))
+            {
+                CServicesJct.SendEnterJct();
+                s.RunUntil(() => PlayerManager.characterInfo.PlayerBattleType == BattleType.BATTLE_TYPE_JCT && GUIManager.CopyGuidePanel.IsShow());
+                s.Server.FinishInstance(true);
+                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
+                CServicesRank.SendGetJctRank(1, 1);
+                s.RunUntil(() => GameDataManager.rankData.nineRank != null);
+                Assert.Equal(2, GameDataManager.rankData.nineRank.JctID);
+                Assert.Equal(1, GameDataManager.rankData.nineRank.PlayerRank);
+                Assert.Equal("Hero", GameDataManager.rankData.nineRank.RankList[0].BaseMsg.PlayerName);
             }
         }
     }
