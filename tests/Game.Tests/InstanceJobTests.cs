@@ -63,6 +63,19 @@ namespace Game.Tests
 
         private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";
 
+        [Fact]
+        public void TheBossHuntIsLeftThroughItsExitButton()
+        {
+            using (var s = new GameSession("ev_jhpd_exit"))
+            {
+                CservicesDailyActivity.SendEnterSzhj();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood"));
+                Assert.True(NGUIHost.Click(Guide + "PointGuide/ExitBtn"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
+            }
+        }
+
         /// <summary>
         /// A normal attack from the HUD at whatever is in range.
         /// </summary>
