@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the kills counted in an instance or on the ZLDT floors, and the tower's ranking.
+// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the kills counted in an instance, on the ZLDT floors and the practice ground, the daily events' end (EndEvents), and the tower's ranking.
 using System.Collections.Generic;
 using Com.Message;
 using Google.Protobuf;
@@ -37,6 +37,13 @@ namespace GameServer
         private const int JhpdMonster = 2001;
         private const int JhpdHp = 200;
 
+        /// <summary>
+        /// The message that ends the daily event each player is in (EndEvents), and the exp a
+        /// practice ground kill gives.
+        /// </summary>
+        private readonly Dictionary<int, IMessage> _eventOver = new Dictionary<int, IMessage>();
+        private const int XlzdKillExp = 10;
+
         private void AddInstanceRequests()
         {
             Route<obretix_wwC_ENTER_ZLDT>((client, data) =>
@@ -68,6 +75,18 @@ namespace GameServer
             {
                 obretix_wwS_ENTER_HLDZ reply = (obretix_wwS_ENTER_HLDZ)Answer(client, typeof(obretix_wwC_ENTER_HLDZ), typeof(obretix_wwS_ENTER_HLDZ), data);
                 _hldz[client.role.PlayerID] = reply.Floor;
+                _eventOver[client.role.PlayerID] = new obretix_wwS_HLDZ_ACT_OVER();
+            });
+            Route<obretix_wwC_ENTER_QZBG>((client, data) =>
+            {
+                Answer(client, typeof(obretix_wwC_ENTER_QZBG), typeof(obretix_wwS_ENTER_QZBG), data);
+                _eventOver[client.role.PlayerID] = new obretix_wwS_QZBG_ACT_OVER();
+            });
+            Route<obretix_wwC_ENTER_XLZD>((client, data) =>
+            {
+                Answer(client, typeof(obretix_wwC_ENTER_XLZD), typeof(obretix_wwS_ENTER_XLZD), data);
+                _kills.Remove(client.role.PlayerID);
+                _eventOver[client.role.PlayerID] = new obretix_wwS_XLZD_ACT_OVER();
             });
             Route<obretix_wwC_ENTER_NEXT_HLDZ>((client, data) =>
             {
@@ -82,6 +101,7 @@ namespace GameServer
             {
                 string boss = "jhpd" + client.role.PlayerID;
                 _jhpdBoss[client.role.PlayerID] = boss;
+                _eventOver[client.role.PlayerID] = new obretix_wwS_JHPD_ACT_OVER();
                 Send(client, new obretix_wwS_ENTER_JHPD { FighterID = boss, Name = "野狼", PosX = _data.posX + 50, PosY = _data.posY, Hp = JhpdHp, HpMax = JhpdHp, EndTime = EventEnd(), RoomID = 1 });
                 SpawnMonster(boss, JhpdMonster, _data.posX + 50, _data.posY, JhpdHp);
             });
@@ -106,7 +126,7 @@ namespace GameServer
 
         /// <summary>
         /// A hit on the boss hunt's boss reports its hp and the exp the damage gives; its death
-        /// ends the hunt. A monster killed in an instance or on the ZLDT floors counts. The dead leave the fight.
+        /// ends the hunt. A monster killed in an instance, on the ZLDT floors or the practice ground counts. The dead leave the fight.
         /// </summary>
         private void Hit(Client client, obretix_wwSkillEffectMsg hit)
         {
@@ -119,6 +139,7 @@ namespace GameServer
                 if (hit.Hp == 0)
                 {
                     _jhpdBoss.Remove(playerId);
+                    _eventOver.Remove(playerId);
                     Send(client, new obretix_wwS_JHPD_ACT_OVER());
                 }
             }
@@ -129,14 +150,40 @@ namespace GameServer
             ViewMonsters.GetOrCreateValue(State(playerId)).Remove(hit.TargetFighterID);
             int battleType;
             bool inInstance = _battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance;
-            if (!inInstance && !_zldt.ContainsKey(playerId))
+            IMessage over;
+            bool inXlzd = _eventOver.TryGetValue(playerId, out over) && over is obretix_wwS_XLZD_ACT_OVER;
+            if (!inInstance && !inXlzd && !_zldt.ContainsKey(playerId))
             {
                 return;
             }
             int kills;
             _kills.TryGetValue(playerId, out kills);
             _kills[playerId] = ++kills;
+            if (inXlzd)
+            {
+                Send(client, new obretix_wwS_SYN_XLZD_KILL_MONS { KillMonsNum = kills, GetExp = kills * XlzdKillExp });
+                return;
+            }
             Send(client, inInstance ? (IMessage)new obretix_wwS_SYN_INS_MONS_SEQ { MonsSeq = kills } : new obretix_wwS_SYN_ZLDT_KILL_NUM { KillNum = kills });
+        }
+
+        /// <summary>
+        /// The daily events' time is up: every player in one is told it is over.
+        /// </summary>
+        public void EndEvents()
+        {
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values)
+                {
+                    IMessage over;
+                    if (client.role != null && _eventOver.TryGetValue(client.role.PlayerID, out over))
+                    {
+                        LeaveEvents(client.role.PlayerID);
+                        Send(client, over);
+                    }
+                }
+            }
         }
 
         /// <summary>
@@ -147,6 +194,7 @@ namespace GameServer
             _zldt.Remove(playerId);
             _hldz.Remove(playerId);
             _jhpdBoss.Remove(playerId);
+            _eventOver.Remove(playerId);
         }
     }
 }

@@ -152,6 +152,54 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Enters a daily event through its sender; when its time is up its guide goes.
+        /// </summary>
+        private static void EndEvent(string account, Action send, Func<GameObject> guide)
+        {
+            using (var s = new GameSession(account))
+            {
+                send();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && guide().activeSelf);
+                s.Server.EndEvents();
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && !guide().activeSelf);
+                Assert.Equal(0, GUIManager.CopyGuidePanel._endTm);
+            }
+        }
+
+        [Fact]
+        public void TheTreasureBoxEventEndsWhenItsTimeIsUp()
+        {
+            EndEvent("end_qzbg", CservicesDailyActivity.SendEnterQzbg, () => GUIManager.CopyGuidePanel.qzbgGuide);
+        }
+
+        [Fact]
+        public void TheTrialFloorsEventEndsWhenItsTimeIsUp()
+        {
+            EndEvent("end_hldz", CservicesDailyActivity.SendEnterHldz, () => GUIManager.CopyGuidePanel.hldzGuide);
+        }
+
+        [Fact]
+        public void ThePracticeGroundEndsWhenItsTimeIsUp()
+        {
+            EndEvent("end_xlzd", CservicesDailyActivity.SendEnterXlzd, () => GUIManager.CopyGuidePanel.practiceGuide.gameObject);
+        }
+
+        [Fact]
+        public void ThePracticeGroundCountsTheKillsAndTheirExp()
+        {
+            using (var s = new GameSession("ev_xlzd_kill"))
+            {
+                CservicesDailyActivity.SendEnterXlzd();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PracticeGuide/MonsterNum: label \"0\""));
+                Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
+                s.Server.SpawnMonster("k3", 2001, (int)me.x + 50, (int)me.z, 100);
+                Attack(s, "k3");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "PracticeGuide/MonsterNum: label \"1\""));
+                Assert.Contains(Guide + "PracticeGuide/Exp: label \"10\"", NGUIHost.Screen());
+            }
+        }
+
         [Fact]
         public void TheTreasureBoxEventShowsItsGains()
         {
