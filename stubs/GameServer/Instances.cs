@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the kills counted in an instance, on the ZLDT floors and the practice ground, the daily events' end (EndEvents), and the tower's ranking.
+// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the treasure box (QZBG), the kills counted in an instance, on the ZLDT floors and the practice ground, the daily events' end (EndEvents), and the tower's ranking.
 using System.Collections.Generic;
 using Com.Message;
 using Google.Protobuf;
@@ -44,6 +44,14 @@ namespace GameServer
         private readonly Dictionary<int, IMessage> _eventOver = new Dictionary<int, IMessage>();
         private const int XlzdKillExp = 10;
 
+        /// <summary>
+        /// The treasure box event's box, 50 server units west of the map's entry point: it gives
+        /// QzbgBoxValue of money (type 1) and is back a minute after it is opened.
+        /// </summary>
+        private readonly Dictionary<int, obretix_wwQzbgBoxMsg> _qzbgBox = new Dictionary<int, obretix_wwQzbgBoxMsg>();
+        private const int QzbgBoxValue = 50;
+        private const long QzbgBoxMillis = 60 * 1000;
+
         private void AddInstanceRequests()
         {
             Route<obretix_wwC_ENTER_ZLDT>((client, data) =>
@@ -79,8 +87,30 @@ namespace GameServer
             });
             Route<obretix_wwC_ENTER_QZBG>((client, data) =>
             {
-                Answer(client, typeof(obretix_wwC_ENTER_QZBG), typeof(obretix_wwS_ENTER_QZBG), data);
+                obretix_wwQzbgBoxMsg box = new obretix_wwQzbgBoxMsg { Type = 1, FighterID = "qzbg" + client.role.PlayerID, PosX = _data.posX - 50, PosY = _data.posY };
+                _qzbgBox[client.role.PlayerID] = box;
+                obretix_wwS_ENTER_QZBG reply = new obretix_wwS_ENTER_QZBG { QzbgBoxNum = 1, EndTime = EventEnd(), RoomID = 1 };
+                reply.BoxMsg.Add(box);
+                Send(client, reply);
                 _eventOver[client.role.PlayerID] = new obretix_wwS_QZBG_ACT_OVER();
+            });
+            // The player alone in the martial contest wins it (result 1) when its time is up.
+            Route<obretix_wwC_ENTER_WLXZ>((client, data) =>
+            {
+                Answer(client, typeof(obretix_wwC_ENTER_WLXZ), typeof(obretix_wwS_ENTER_WLXZ), data);
+                _eventOver[client.role.PlayerID] = new obretix_wwS_WLXZ_OVER { Result = 1 };
+            });
+            // A box closed (revive time passed) opens; an open one refuses.
+            Route<obretix_wwC_OPEN_QZBG_BOX>((client, data) =>
+            {
+                obretix_wwQzbgBoxMsg box;
+                if (!_qzbgBox.TryGetValue(client.role.PlayerID, out box) || box.FighterID != obretix_wwC_OPEN_QZBG_BOX.Parser.ParseFrom(data).FighterID || box.RevialTime > Now())
+                {
+                    return;
+                }
+                box.RevialTime = Now() + QzbgBoxMillis;
+                Send(client, new obretix_wwS_OPEN_QZBG_BOX { Type = box.Type, AddValue = QzbgBoxValue });
+                Send(client, new obretix_wwS_QZBG_BOX_OPENED { FighterID = box.FighterID, RevialTime = box.RevialTime, PosX = box.PosX, PosY = box.PosY });
             });
             Route<obretix_wwC_ENTER_XLZD>((client, data) =>
             {
@@ -194,6 +224,7 @@ namespace GameServer
             _zldt.Remove(playerId);
             _hldz.Remove(playerId);
             _jhpdBoss.Remove(playerId);
+            _qzbgBox.Remove(playerId);
             _eventOver.Remove(playerId);
         }
     }

@@ -212,7 +212,6 @@ namespace GameServer
             [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
             [typeof(obretix_wwC_ENTER_INSTANCE)] = (state, request, reply) => EnterInstance(state.activities, ((obretix_wwC_ENTER_INSTANCE)request).InstanceID, (obretix_wwS_ENTER_INSTANCE)reply),
             [typeof(obretix_wwC_QUIT_MAP)] = (state, request, reply) => ((obretix_wwS_QUIT_MAP)reply).MapID = state.activities.worldMapId,
-            [typeof(obretix_wwC_ENTER_QZBG)] = (state, request, reply) => ((obretix_wwS_ENTER_QZBG)reply).EndTime = EventEnd(),
             [typeof(obretix_wwC_ENTER_HLDZ)] = (state, request, reply) =>
             {
                 obretix_wwS_ENTER_HLDZ hldz = (obretix_wwS_ENTER_HLDZ)reply;

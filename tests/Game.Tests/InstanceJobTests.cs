@@ -186,6 +186,34 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheMartialContestEndsWonOnTheEndPanel()
+        {
+            using (var s = new GameSession("end_wlxz"))
+            {
+                CservicesDailyActivity.SendEnterWlxz();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GUIManager.CopyGuidePanel.battleGuide.gameObject.activeSelf);
+                s.Server.EndEvents();
+                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
+                Assert.True(GUIManager.CopyEndPanel.SuccessPanel.activeSelf);
+                Assert.False(GUIManager.CopyGuidePanel.IsShow());
+            }
+        }
+
+        [Fact]
+        public void ATreasureBoxOpenedAddsItsGainAndIsMarkedOpenUntilItIsBack()
+        {
+            using (var s = new GameSession("ev_qzbg_box"))
+            {
+                CservicesDailyActivity.SendEnterQzbg();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.QzbgBoxes.Count == 1);
+                string box = new System.Collections.Generic.List<string>(GUIManager.CopyGuidePanel.QzbgBoxes.Keys)[0];
+                CservicesDailyActivity.SendOpenQzbgBox(box);
+                s.RunUntil(() => GUIManager.CopyGuidePanel.QzbgBoxes[box] > 0);
+                Assert.Contains(Guide + "Qzbg/Money: label \"50\"", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void ThePracticeGroundCountsTheKillsAndTheirExp()
         {
             using (var s = new GameSession("ev_xlzd_kill"))
