@@ -8,7 +8,7 @@ namespace GameServer
     public partial class Server
     {
         /// <summary>
-        /// The ZLDT floor each player is on and its end (server seconds); the HLDZ floor.
+        /// The ZLDT floor each player is on and its end (server seconds).
         /// </summary>
         private class EventFloor
         {
@@ -17,6 +17,10 @@ namespace GameServer
         }
 
         private readonly Dictionary<int, EventFloor> _zldt = new Dictionary<int, EventFloor>();
+
+        /// <summary>
+        /// The HLDZ floor each player is on.
+        /// </summary>
         private readonly Dictionary<int, int> _hldz = new Dictionary<int, int>();
 
         /// <summary>
@@ -25,7 +29,7 @@ namespace GameServer
         private const int ZldtBoughtSeconds = 300;
 
         /// <summary>
-        /// Monsters killed in the instance each player is in.
+        /// Monsters killed in the instance, ZLDT floors or practice ground each player is in.
         /// </summary>
         private readonly Dictionary<int, int> _kills = new Dictionary<int, int>();
 
@@ -85,6 +89,15 @@ namespace GameServer
                 _hldz[client.role.PlayerID] = reply.Floor;
                 _eventOver[client.role.PlayerID] = new obretix_wwS_HLDZ_ACT_OVER();
             });
+            Route<obretix_wwC_ENTER_NEXT_HLDZ>((client, data) =>
+            {
+                int floor;
+                if (_hldz.TryGetValue(client.role.PlayerID, out floor))
+                {
+                    _hldz[client.role.PlayerID] = ++floor;
+                    Send(client, new obretix_wwS_ENTER_HLDZ { EndTime = EventEnd(), Floor = floor });
+                }
+            });
             Route<obretix_wwC_ENTER_QZBG>((client, data) =>
             {
                 obretix_wwQzbgBoxMsg box = new obretix_wwQzbgBoxMsg { Type = 1, FighterID = "qzbg" + client.role.PlayerID, PosX = _data.posX - 50, PosY = _data.posY };
@@ -93,12 +106,6 @@ namespace GameServer
                 reply.BoxMsg.Add(box);
                 Send(client, reply);
                 _eventOver[client.role.PlayerID] = new obretix_wwS_QZBG_ACT_OVER();
-            });
-            // The player alone in the martial contest wins it (result 1) when its time is up.
-            Route<obretix_wwC_ENTER_WLXZ>((client, data) =>
-            {
-                Answer(client, typeof(obretix_wwC_ENTER_WLXZ), typeof(obretix_wwS_ENTER_WLXZ), data);
-                _eventOver[client.role.PlayerID] = new obretix_wwS_WLXZ_OVER { Result = 1 };
             });
             // A box closed (revive time passed) opens; an open one refuses.
             Route<obretix_wwC_OPEN_QZBG_BOX>((client, data) =>
@@ -118,14 +125,11 @@ namespace GameServer
                 _kills.Remove(client.role.PlayerID);
                 _eventOver[client.role.PlayerID] = new obretix_wwS_XLZD_ACT_OVER();
             });
-            Route<obretix_wwC_ENTER_NEXT_HLDZ>((client, data) =>
+            // The player alone in the martial contest wins it (result 1) when its time is up.
+            Route<obretix_wwC_ENTER_WLXZ>((client, data) =>
             {
-                int floor;
-                if (_hldz.TryGetValue(client.role.PlayerID, out floor))
-                {
-                    _hldz[client.role.PlayerID] = ++floor;
-                    Send(client, new obretix_wwS_ENTER_HLDZ { EndTime = EventEnd(), Floor = floor });
-                }
+                Answer(client, typeof(obretix_wwC_ENTER_WLXZ), typeof(obretix_wwS_ENTER_WLXZ), data);
+                _eventOver[client.role.PlayerID] = new obretix_wwS_WLXZ_OVER { Result = 1 };
             });
             Route<obretix_wwC_ENTER_JHPD>((client, data) =>
             {
@@ -143,11 +147,14 @@ namespace GameServer
                     Hit(client, hit);
                 }
             });
+            // The tower ranking lists the player alone, first, with the highest floor cleared.
             Route<obretix_wwC_GET_JCT_RANK>((client, data) =>
             {
                 int finished = State(client.role.PlayerID).activities.jctFinished;
-                obretix_wwBaseRankMsg player = new obretix_wwBaseRankMsg { PlayerName = client.role.Name, Rank = 1 };
+                obretix_wwBaseRankMsg player = new obretix_wwBaseRankMsg();
                 Copy(client.role, player);
+                player.PlayerName = client.role.Name;
+                player.Rank = 1;
                 obretix_wwS_GET_JCT_RANK reply = new obretix_wwS_GET_JCT_RANK { RankNum = 1, PlayerRank = 1, JctID = finished };
                 reply.RankList.Add(new obretix_wwJctRankMsg { BaseMsg = player, JctID = finished });
                 Send(client, reply);
@@ -156,7 +163,8 @@ namespace GameServer
 
         /// <summary>
         /// A hit on the boss hunt's boss reports its hp and the exp the damage gives; its death
-        /// ends the hunt. A monster killed in an instance, on the ZLDT floors or the practice ground counts. The dead leave the fight.
+        /// ends the hunt. A monster killed in an instance, on the ZLDT floors or the practice
+        /// ground counts. The dead leave the fight.
         /// </summary>
         private void Hit(Client client, obretix_wwSkillEffectMsg hit)
         {
