@@ -1,5 +1,6 @@
-// Stand-in for the game's server: a player's trade market (listings and log), shop purchases, VIP time, the rebate hall's investments and the boss auction's opening and end.
+// Stand-in for the game's server: a player's trade market (listings and log), shop purchases, VIP time, the rebate hall (investments, top-up rebates) and the boss auction (lots, bids, the sales at its end).
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using Com.Message;
 using com.game.data.bean;
@@ -24,6 +25,15 @@ namespace GameServer
             public readonly Dictionary<int, int> levelClaimed = new Dictionary<int, int>();
             public int weekInvestTime;
             public int weekClaimed;
+            /// <summary>
+            /// Top-ups the billing reported paid (only a test's TopUp): diamonds today and in all,
+            /// the single top-up rebate's claims left by REQUIRE_VALUE, and whether today's
+            /// cumulative rebate was claimed.
+            /// </summary>
+            public int todayPay;
+            public int totalPay;
+            public readonly Dictionary<int, int> singlePay = new Dictionary<int, int>();
+            public bool dayRebateClaimed;
             public readonly List<obretix_wwTradeMarketMsg> listings = new List<obretix_wwTradeMarketMsg>();
             public readonly List<TradeMarketLogMsg> log = new List<TradeMarketLogMsg>();
             /// <summary>
@@ -120,8 +130,25 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A level's share of the level investment (MULTI percent, t_base_level_invest), given once
-        /// (a repeated claim answers what was given); without an investment a claim answers 0.
+        /// The level investment and what each level of t_base_level_invest has given (0 none yet).
+        /// </summary>
+        private static void LevelInvestInfo(PlayerState state, obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO info)
+        {
+            Tables();
+            Market market = MarketOf(state);
+            info.InvestDiamond = market.levelInvest;
+            foreach (T_base_level_invest row in LoadConfigManager.LevelInvestContainer.list)
+            {
+                int given;
+                market.levelClaimed.TryGetValue(row.LEVEL, out given);
+                info.ReceivedReward.Add(new obretix_wwIntIntMapMsg { Key = row.LEVEL, Value = given });
+            }
+        }
+
+        /// <summary>
+        /// A level's share of the level investment (MULTI percent, t_base_level_invest): a claim
+        /// brings what the level has given up to its share of what is invested now, so a raised
+        /// investment pays the rest; the reply tells what the level has given.
         /// </summary>
         private static void LevelInvestReceive(PlayerState state, int level, obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE reply)
         {
@@ -129,15 +156,13 @@ namespace GameServer
             Market market = MarketOf(state);
             T_base_level_invest row = LoadConfigManager.LevelInvestContainer.list.Find(r => r.LEVEL == level);
             reply.Level = level;
+            if (row != null && market.levelInvest > 0)
+            {
+                market.levelClaimed[level] = market.levelInvest * row.MULTI / 100;
+            }
             int given;
-            if (market.levelClaimed.TryGetValue(level, out given))
-            {
-                reply.BindDiamond = given;
-            }
-            else if (row != null && market.levelInvest > 0)
-            {
-                market.levelClaimed[level] = reply.BindDiamond = market.levelInvest * row.MULTI / 100;
-            }
+            market.levelClaimed.TryGetValue(level, out given);
+            reply.BindDiamond = given;
         }
 
         /// <summary>
@@ -155,6 +180,98 @@ namespace GameServer
         }
 
         /// <summary>
+        /// The top-up totals and the claims left of every single top-up rebate amount.
+        /// </summary>
+        private static obretix_wwPlayerWealthExtMsg WealthExt(PlayerState state)
+        {
+            Tables();
+            Market market = MarketOf(state);
+            obretix_wwPlayerWealthExtMsg ext = new obretix_wwPlayerWealthExtMsg { TotalPayDiamond = market.totalPay, TodayPayDiamond = market.todayPay };
+            foreach (int amount in LoadConfigManager.OpenActivityContainer.list.Where(r => r.TYPE == 281 && r.DAYS == 999).Select(r => int.Parse(r.REQUIRE_VALUE)))
+            {
+                int times;
+                market.singlePay.TryGetValue(amount, out times);
+                ext.SinglePay.Add(new obretix_wwIntIntMapMsg { Key = amount, Value = times });
+            }
+            return ext;
+        }
+
+        /// <summary>
+        /// The billing reports a top-up of diamonds paid by every player in the game (a test's own
+        /// call; the billing stand-in never pays): it counts today and in all, and earns one claim
+        /// of the highest single top-up rebate (t_base_open_activity TYPE 281) it reaches.
+        /// </summary>
+        public void TopUp(int diamonds)
+        {
+            Tables();
+            int[] tiers = LoadConfigManager.OpenActivityContainer.list.Where(r => r.TYPE == 281).Select(r => int.Parse(r.REQUIRE_VALUE)).Where(v => v <= diamonds).ToArray();
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values)
+                {
+                    if (client.role == null)
+                    {
+                        continue;
+                    }
+                    PlayerState state = State(client.role.PlayerID);
+                    Market market = MarketOf(state);
+                    market.todayPay += diamonds;
+                    market.totalPay += diamonds;
+                    if (tiers.Length > 0)
+                    {
+                        int times;
+                        market.singlePay.TryGetValue(tiers.Max(), out times);
+                        market.singlePay[tiers.Max()] = times + 1;
+                    }
+                    Send(client, new obretix_wwS_GET_PLAYER_WEALTH_EXT { ExtMsg = WealthExt(state) });
+                }
+            }
+        }
+
+        /// <summary>
+        /// One claim of a single top-up rebate row, while its top-up left one: the reply gives the
+        /// claims left for its amount.
+        /// </summary>
+        private static void SinglePayReceive(PlayerState state, int rewardId, obretix_wwS_REBATE_HALL_SINGLE_PAY_RECEIVE reply)
+        {
+            Tables();
+            T_base_open_activity row = LoadConfigManager.OpenActivityContainer.list.Find(r => r.TYPE == 281 && r.REWARD_ID == rewardId);
+            Market market = MarketOf(state);
+            int times;
+            if (row == null || !market.singlePay.TryGetValue(int.Parse(row.REQUIRE_VALUE), out times))
+            {
+                return;
+            }
+            reply.PayDiamond = int.Parse(row.REQUIRE_VALUE);
+            reply.Times = market.singlePay[reply.PayDiamond] = System.Math.Max(0, times - 1);
+        }
+
+        /// <summary>
+        /// Today's cumulative rebate (t_base_common_reward 100), once today's top-ups reach its
+        /// REQUIREMENT: the daily flag's bit 5 marks it claimed.
+        /// </summary>
+        private static int DaySumPayReceive(PlayerState state)
+        {
+            Tables();
+            Market market = MarketOf(state);
+            market.dayRebateClaimed |= market.todayPay >= LoadConfigManager.CommonRewardContainer.dict["100"].REQUIREMENT;
+            return market.dayRebateClaimed ? 1 << 5 : 0;
+        }
+
+        /// <summary>
+        /// Sent after the login data: the rebate hall's investments, which the client never asks for.
+        /// </summary>
+        private static void SendRebateHall(Client client, PlayerState state)
+        {
+            obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO level = new obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO();
+            StateChanges[typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)](state, null, level);
+            Send(client, level);
+            obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO week = new obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO();
+            StateChanges[typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO)](state, null, week);
+            Send(client, week);
+        }
+
+        /// <summary>
         /// The client's config tables (resources/config), loaded once when the server runs alone.
         /// </summary>
         private static void Tables()
@@ -166,11 +283,65 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A boss auction opens (as a boss kill would open it): every player is told the lots' ids
-        /// and that the auction runs.
+        /// A lot of the boss auction: the item, the boss it dropped from, and the top bid so far.
         /// </summary>
-        public void OpenAuction(params int[] auctionIds)
+        private class Lot
         {
+            public int bossId;
+            public int itemId;
+            public int price;
+            public string bidder = string.Empty;
+            public int bidderId;
+        }
+
+        private readonly Dictionary<int, Lot> _lots = new Dictionary<int, Lot>();
+
+        /// <summary>
+        /// The lots sold at the auctions' ends, the latest first, at most 15.
+        /// </summary>
+        private readonly List<obretix_wwAuctionLogMessage> _auctionLog = new List<obretix_wwAuctionLogMessage>();
+
+        private void AddAuctionRequests()
+        {
+            _requests[NetworkManager.MessageIds["obretix_wwC_GET_AUCTION"]] = (client, data) =>
+            {
+                obretix_wwC_GET_AUCTION request = obretix_wwC_GET_AUCTION.Parser.ParseFrom(data);
+                Lot lot;
+                if (_lots.TryGetValue(request.AuctionID, out lot))
+                {
+                    obretix_wwS_GET_AUCTION reply = new obretix_wwS_GET_AUCTION { AuctionID = request.AuctionID, Consigner = lot.bossId, CurrentPrice = lot.price, PlayerName = lot.bidder, MyPrice = lot.bidderId == client.role.PlayerID ? lot.price : 0 };
+                    reply.Items.Add(new obretix_wwAuctionItemMessage { Id = lot.itemId });
+                    Send(client, reply);
+                }
+            };
+            // A bid above the lot's top one takes the lot; every player is told.
+            _requests[NetworkManager.MessageIds["obretix_wwC_AUCTION_BID"]] = (client, data) =>
+            {
+                obretix_wwC_AUCTION_BID bid = obretix_wwC_AUCTION_BID.Parser.ParseFrom(data);
+                Lot lot;
+                if (_lots.TryGetValue(bid.AuctionID, out lot) && bid.Price > lot.price)
+                {
+                    lot.price = bid.Price;
+                    lot.bidder = client.role.Name;
+                    lot.bidderId = client.role.PlayerID;
+                    SendToView(new obretix_wwS_AUCTION_BID { AuctionID = bid.AuctionID, Price = bid.Price, BiderID = lot.bidderId, BiderName = lot.bidder });
+                }
+            };
+        }
+
+        /// <summary>
+        /// A boss auction opens (as a kill of the scene monster bossId would open it) with one lot of
+        /// itemId by auction id: every player is told the lots' ids and that the auction runs.
+        /// </summary>
+        public void OpenAuction(int bossId, int itemId, params int[] auctionIds)
+        {
+            lock (_clients)
+            {
+                foreach (int id in auctionIds)
+                {
+                    _lots[id] = new Lot { bossId = bossId, itemId = itemId };
+                }
+            }
             obretix_wwS_BOSS_AUCTIONID_LIST list = new obretix_wwS_BOSS_AUCTIONID_LIST();
             list.AuctionID.AddRange(auctionIds);
             SendToView(list);
@@ -178,10 +349,25 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The boss auction ends for every player.
+        /// The boss auction's time is over: each lot with a bid is sold to its top bidder and
+        /// recorded, and the auction ends for every player.
         /// </summary>
         public void CloseAuction()
         {
+            lock (_clients)
+            {
+                foreach (KeyValuePair<int, Lot> p in _lots.Where(p => p.Value.bidderId != 0))
+                {
+                    obretix_wwAuctionLogMessage sold = new obretix_wwAuctionLogMessage { AuctionID = p.Key, Price = p.Value.price, PlayerName = p.Value.bidder, Consigner = p.Value.bossId };
+                    sold.Items.Add(new obretix_wwAuctionItemMessage { Id = p.Value.itemId });
+                    _auctionLog.Insert(0, sold);
+                }
+                if (_auctionLog.Count > 15)
+                {
+                    _auctionLog.RemoveRange(15, _auctionLog.Count - 15);
+                }
+                _lots.Clear();
+            }
             SendToView(new obretix_wwS_AUCTION_STATE { State = 0 });
         }
     }

@@ -8,8 +8,9 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The trade market, the boss auction and top-up through the real senders, handlers and holders
-    /// against the server stand-in; a top-up goes to the billing stand-in and stays unpaid.
+    /// The trade market, the boss auction, the rebate hall's tabs and top-up through the real
+    /// senders, handlers, holders and panels against the server stand-in; a top-up goes to the
+    /// billing stand-in and stays unpaid (only the server's TopUp, a test's own call, pays).
     /// </summary>
     public class ShopJobTests
     {
@@ -118,7 +119,7 @@ namespace Game.Tests
             {
                 Pad_BossData boss = PadDataManager._bossData;
                 ToolPublicSale window = UIToolTipManager.Instance.ToolPublicSale;
-                s.Server.OpenAuction(11, 12);
+                s.Server.OpenAuction(3001, Item, 11, 12);
                 s.RunUntil(() => GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
                 Assert.Equal(new[] { 11, 12 }, boss.BossAuctionInfoList.Select(a => a.AuctionID));
                 Assert.True(window.gameObject.activeSelf);
@@ -133,6 +134,33 @@ namespace Game.Tests
                 s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
                 Assert.Empty(boss.BossAuctionInfo);
                 Assert.False(window.gameObject.activeSelf);
+            }
+        }
+
+        /// <summary>
+        /// At the auction's end the lot with a bid is sold to its bidder: the boss hub's history
+        /// lists it with its item, price, buyer and boss; a lot without a bid is not sold.
+        /// </summary>
+        [Fact]
+        public void AnAuctionsEndSellsTheBidLotAndTheHistoryListsIt()
+        {
+            using (var s = new GameSession("auction2"))
+            {
+                s.Server.OpenAuction(3001, Item, 21, 22);
+                s.RunUntil(() => GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
+                Send("CServicesAuction", "SendBidAuction", 22, 345);
+                s.RunUntil(() => PadDataManager._bossData.BossAuctionInfo[22].MyBid == 345);
+                s.Server.CloseAuction();
+                s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
+
+                UrlTrigger.Linkfun("openui_worldboss");
+                s.RunUntil(() => PadDataManager._bossData.HistoryAuctionBossInfoList.Any(a => a.CurMostBid == 345));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Boss/HisSearchBtn"));
+                SaleItem[] sales = GUIManager.Pad_Boss.HistorySaleGrid.GetComponentsInChildren<SaleItem>();
+                Assert.Equal(new[] { "345" }, sales.Select(i => i.DoneMoney.text));
+                Assert.Equal(Item, sales[0].DropItem.ItemId);
+                Assert.Equal("Hero", sales[0].PlayerName.text);
+                Assert.Equal("狼王", sales[0].BossName.text);
             }
         }
 
@@ -223,29 +251,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void RebateHallLevelInvestmentPaysEachLevelItsShareOnce()
-        {
-            using (var s = new GameSession("invest1"))
-            {
-                Pad_RebateHallData hall = PadDataManager._rebatehallData;
-                Send("CservicesRebateHall", "SendRebateHallLevelInvestInfo");
-                // t_base_level_invest: levels 1, 10 and 20 pay back 50, 100 and 150 percent.
-                s.RunUntil(() => hall.UpgradeInvestData.Count == 3);
-                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 1);
-                Send("CservicesRebateHall", "SendRebateHallLevelInvest", 200);
-                s.RunUntil(() => hall.CurInvest == 200);
-                Assert.Equal(0, hall.UpgradeInvestData[1]);
-
-                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 1);
-                s.RunUntil(() => hall.UpgradeInvestData[1] == 100);
-                Send("CservicesRebateHall", "SendRebateHallLevelInvest", 500);
-                Send("CservicesRebateHall", "SendRebateHallLevelInvestReceive", 10);
-                s.RunUntil(() => hall.UpgradeInvestData[10] == 200);
-                Assert.Equal(200, hall.CurInvest);
-            }
-        }
-
-        [Fact]
         public void RebateHallWeekInvestmentPaysOnlyTheDaysThatHaveCome()
         {
             using (var s = new GameSession("invest2"))
@@ -261,6 +266,158 @@ namespace Game.Tests
                 Send("CservicesRebateHall", "SendRebateHallWeekInvestRecieve", 1);
                 s.RunUntil(() => hall.WeekInvestData[1]);
                 Assert.False(hall.WeekInvestData[2]);
+            }
+        }
+
+        private const string Hall = "UI Root/Camera/Pad_RebateHall/";
+
+        /// <summary>
+        /// The HUD's rebate hall icon opens the hall; a tab click shows that tab's page.
+        /// </summary>
+        private static Pad_RebateHall OpenHall(GameSession s, string tab)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App19"));
+            s.RunUntil(() => GUIManager.Pad_RebateHall != null && GUIManager.Pad_RebateHall.IsShow());
+            Assert.True(NGUIHost.Click(Hall + "Tabs/" + tab));
+            return GUIManager.Pad_RebateHall;
+        }
+
+        /// <summary>
+        /// The single top-up rebate lists the open week's rows (t_base_open_activity TYPE 281), each
+        /// closed until a top-up of its amount; a paid top-up (the test's own billing answer) opens
+        /// the row it reaches, and its claim uses it up.
+        /// </summary>
+        [Fact]
+        public void RebateHallSingleTopUpRebateOpensWithATopUpAndIsClaimedOnce()
+        {
+            using (var s = new GameSession("rebate1"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "SingleCharge");
+                Assert.True(hall.Panels[0].activeSelf);
+                SingleChargeItem[] rows = hall.SingleChargeGrid.GetComponentsInChildren<SingleChargeItem>();
+                Assert.Equal(new[] { "60", "300" }, rows.Select(r => r.Diamond.text));
+                Assert.True(rows.All(r => r.FunBtn.isGray()));
+
+                s.Server.TopUp(100);
+                s.RunUntil(() => !rows[0].FunBtn.isGray());
+                Assert.True(rows[1].FunBtn.isGray());
+                Assert.True(hall.HaveRedMask(hall.ToggleBG[0]));
+                Assert.True(NGUIHost.Click(Hall + "Single/Grid/aa/Btn"));
+                s.RunUntil(() => !hall.HaveRedMask(hall.ToggleBG[0]));
+                Assert.Equal(0, PadDataManager._rebatehallData.SingleChargeReceiveTimeData[60]);
+            }
+        }
+
+        /// <summary>
+        /// Today's cumulative rebate offers a top-up until today's top-ups reach its amount; the hall
+        /// opened again then offers the claim, and the claim marks it taken.
+        /// </summary>
+        [Fact]
+        public void RebateHallDailyCumulativeRebateIsClaimedOnceTodaysTopUpsReachIt()
+        {
+            using (var s = new GameSession("rebate2"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "DailyCharge");
+                Assert.True(hall.Panels[2].activeSelf);
+                Assert.Equal("小充一笔", hall.DailyChargeBtnSprite.spriteName);
+                // t_base_common_reward 100: 3 of item 10705 for 60 diamonds topped up today.
+                Assert.Equal(10705, hall.DailyChargeGrid.GetComponentInChildren<GuiBagItem>().ItemId);
+
+                s.Server.TopUp(60);
+                s.RunUntil(() => PlayerManager.characterInfo.TodayPayDiamond == 60);
+                Assert.True(NGUIHost.Click(Hall + "CloseBtn"));
+                hall = OpenHall(s, "DailyCharge");
+                Assert.Equal("领取", hall.DailyChargeBtnSprite.spriteName);
+                Assert.True(NGUIHost.Click(Hall + "Daily/Btn"));
+                s.RunUntil(() => hall.HaveReceiveSprite.activeSelf);
+                Assert.False(hall.DailyChargeBtnSprite.gameObject.activeSelf);
+            }
+        }
+
+        /// <summary>
+        /// The level investment previews each level's share of the amount offered; invested, a
+        /// level reached gives its share, and a raised investment pays it the rest.
+        /// </summary>
+        [Fact]
+        public void RebateHallLevelInvestmentIsMadeRaisedAndAReachedLevelClaimed()
+        {
+            using (var s = new GameSession("rebate3"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "UpgradeInvest");
+                Assert.True(hall.Panels[1].activeSelf);
+                InvestItem[] rows = hall.UpgradeInvestGrid.GetComponentsInChildren<InvestItem>();
+                // t_base_level_invest: levels 1, 10 and 20 pay back 50, 100 and 150 percent.
+                Assert.Equal(new[] { "500", "1000", "1500" }, rows.Select(r => r.Num.text));
+                Assert.Equal("0", hall.CurInvest.text);
+
+                Assert.True(NGUIHost.Click(Hall + "Upgrade/InvestBtn"));
+                s.RunUntil(() => hall.CurInvest.text == "1000");
+                s.RunUntil(() => rows[0].state == InvestItem.State.CanReceive);
+                Assert.Equal(InvestItem.State.NotReceive, rows[1].state);
+                Assert.True(NGUIHost.Click(Hall + "Upgrade/Grid/" + rows[0].name + "/Btn"));
+                s.RunUntil(() => rows[0].state == InvestItem.State.HaveReceive);
+                Assert.Equal("已领取", rows[0].BtnLab.text);
+                Assert.Equal("500", rows[0].Num.text);
+
+                Assert.Equal("2000", hall.WantInvest.text);
+                Assert.True(NGUIHost.Click(Hall + "Upgrade/InvestBtn"));
+                s.RunUntil(() => hall.CurInvest.text == "3000" && rows[0].state == InvestItem.State.CanReceive);
+                Assert.True(NGUIHost.Click(Hall + "Upgrade/Grid/" + rows[0].name + "/Btn"));
+                s.RunUntil(() => rows[0].Num.text == "1500");
+            }
+        }
+
+        /// <summary>
+        /// The week investment shows its seven days; bought, today is day 1 and its share is claimed.
+        /// </summary>
+        [Fact]
+        public void RebateHallWeekInvestmentIsBoughtAndTodaysShareClaimed()
+        {
+            using (var s = new GameSession("rebate4"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "WeekInvest");
+                Assert.True(hall.Panels[3].activeSelf);
+                WeekInvestItem[] days = hall.WeekInvestGrid.GetComponentsInChildren<WeekInvestItem>();
+                Assert.Equal(new[] { "200", "50", "50", "50", "50", "50", "50" }, days.Select(d => d.Num.text));
+                Assert.Equal("0/7", hall.WeekCurDay.text);
+                Assert.Equal("立即抢购", hall.RushBuyBtnLab.text);
+
+                Assert.True(NGUIHost.Click(Hall + "Week/BuyBtn"));
+                s.RunUntil(() => hall.WeekCurDay.text == "1/7");
+                Assert.Equal("已购买", hall.RushBuyBtnLab.text);
+                Assert.True(days.Skip(1).All(d => d.FunBtn.isGray()));
+                Assert.True(NGUIHost.Click(Hall + "Week/Grid/" + days[0].name + "/Btn"));
+                s.RunUntil(() => days[0].BtnLab.text == "已领取");
+            }
+        }
+
+        /// <summary>
+        /// The daily boxes tab shows the boxes for sale (t_base_common_reward REWARD_TYPE 111), each
+        /// box's rewards on a click; a purchase goes to the billing stand-in and stays unpaid. Today's
+        /// free box is taken once.
+        /// </summary>
+        [Fact]
+        public void RebateHallDailyBoxesShowTheirRewardsAndTheFreeBoxIsTakenOnce()
+        {
+            using (var s = new GameSession("rebate5"))
+            {
+                Pad_RebateHall hall = OpenHall(s, "DailyTehui");
+                Assert.True(hall.Panels[4].activeSelf);
+                TehuiBox[] boxes = hall.DailyTehuiGrid.GetComponentsInChildren<TehuiBox>();
+                Assert.Equal(new[] { "Box1", "Box3", "Box6" }, boxes.Select(b => b.Box.spriteName));
+                Assert.True(NGUIHost.Click(Hall + "Tehui/Scroll/Grid/Tehui(Clone)#1/Box"));
+                Assert.True(hall.TehuiBoxPanel.activeSelf);
+                Assert.Equal(new[] { 10705, 145010 }, hall.TehuiBoxRewardGrid.GetComponentsInChildren<GuiBagItem>().Select(i => i.ItemId));
+                Assert.True(NGUIHost.Click(Hall + "Tehui/BoxPanel/CloseBtn"));
+                Assert.True(NGUIHost.Click(Hall + "Tehui/Scroll/Grid/Tehui(Clone)#1/BuyBtn"));
+                s.Frames(5);
+                Assert.True(boxes[1].FunBtn.activeSelf);
+
+                Assert.Equal("[f3ec98]点击领取", hall.DailyBoxLab.text);
+                Assert.True(NGUIHost.Click(Hall + "Tehui/DailyBox"));
+                s.RunUntil(() => hall.DailyBoxLab.text == "[f96657]今日已领取");
+                Assert.False(hall.DailyBox.activeSelf);
+                Assert.True(hall.DailyBoxClose.activeSelf);
             }
         }
 
