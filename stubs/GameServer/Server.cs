@@ -51,6 +51,7 @@ namespace GameServer
             AddBossRequests();
             AddDragonRequests();
             AddAuctionRequests();
+            AddPanelRequests();
             AddInstanceRequests();
         }
 
