@@ -48,6 +48,7 @@ namespace GameServer
             Route<obretix_wwC_QUIT_MAP>((client, data) =>
             {
                 _battles.Remove(client.role.PlayerID);
+                LeaveEvents(client.role.PlayerID);
                 Answer(client, typeof(obretix_wwC_QUIT_MAP), typeof(obretix_wwS_QUIT_MAP), data);
             });
             // The floor above the last one cleared, or the same floor again after a loss.
@@ -67,6 +68,7 @@ namespace GameServer
         private void EnterBattle(Client client, int battleType, int instanceId)
         {
             _battles[client.role.PlayerID] = battleType;
+            _kills.Remove(client.role.PlayerID);
             Send(client, new obretix_wwS_ENTER_MAP { MapID = _data.mapId, Line = _data.line, PosX = _data.posX, PosY = _data.posY, InstanceID = instanceId, BattleType = battleType });
         }
 

@@ -52,6 +52,7 @@ namespace GameServer
             AddDragonRequests();
             AddAuctionRequests();
             AddPanelRequests();
+            AddInstanceRequests();
         }
 
         public int Port
