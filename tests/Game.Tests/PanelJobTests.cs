@@ -146,5 +146,27 @@ namespace Game.Tests
                 Assert.False(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/UpLevelBtn"));
             }
         }
+    
+
+        [Fact]
+        public void TheSpecialPackPanelBuysTheShownPack()
+        {
+            using (GameSession s = new GameSession("panels8"))
+            {
+                PadDataManager._specialpackageData.HaveReceiveIndex.Clear();
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App18"));
+                s.RunUntil(() => GUIManager.Pad_SpecialPackage != null && GUIManager.Pad_SpecialPackage.IsShow());
+                s.RunUntil(() => GUIManager.Pad_SpecialPackage.CurBuyItemID == 101);
+                Assert.True(NGUIHost.Click(Pads + "Pad_SpecialPackage/Packs/Package2"));
+                Assert.Equal(1, GUIManager.Pad_SpecialPackage.CurrentToggleIndex);
+                Assert.True(NGUIHost.Click(Pads + "Pad_SpecialPackage/ReceiveBtn"));
+                Assert.True(GUIManager.Pad_SpecialPackage.BuyPanel.activeSelf);
+                Assert.True(NGUIHost.Click(Pads + "Pad_SpecialPackage/BuyPanel/BuyBtn"));
+                s.RunUntil(() => PadDataManager._specialpackageData.HaveReceiveIndex.Contains(1));
+                Assert.False(GUIManager.Pad_SpecialPackage.BuyPanel.activeSelf);
+                Assert.True(GUIManager.Pad_SpecialPackage.HaveReceiveBtn.activeSelf);
+                Assert.False(NGUIHost.Click(Pads + "Pad_SpecialPackage/ReceiveBtn"));
+            }
+        }
     }
 }
