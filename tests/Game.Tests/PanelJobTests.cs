@@ -1,3 +1,4 @@
+using System.Linq;
 using Com.Message;
 using Xunit;
 
@@ -166,6 +167,31 @@ namespace Game.Tests
                 Assert.False(GUIManager.Pad_SpecialPackage.BuyPanel.activeSelf);
                 Assert.True(GUIManager.Pad_SpecialPackage.HaveReceiveBtn.activeSelf);
                 Assert.False(NGUIHost.Click(Pads + "Pad_SpecialPackage/ReceiveBtn"));
+            }
+        }
+    
+
+        [Fact]
+        public void TheSevenDayPanelShowsEachDaysGoalsAndClaimsAReachedOne()
+        {
+            using (GameSession s = new GameSession("panels9"))
+            {
+                const string pad = Pads + "Pad_SevenDayTarget/";
+                Pad_SevenDayTargetData seven = PadDataManager._sevendaytarget;
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App17"));
+                s.RunUntil(() => GUIManager.Pad_SevenDayTarget != null && GUIManager.Pad_SevenDayTarget.IsShow()
+                    && seven.SevenDayDynamicData.ContainsKey(101) && seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.CanReceive);
+                SevenDayTarget[] goals = GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>();
+                Assert.Equal(new[] { "等级达到2级", "等级达到5级" }, goals.Select(g => g.Title.text));
+                Assert.Equal("1/5", goals[1].Progress.text);
+                Assert.True(NGUIHost.Click(pad + "Targets/Target(Clone)#0/FunBtn"));
+                s.RunUntil(() => seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.HasReceive);
+                Assert.False(goals[0].Progress.gameObject.activeSelf);
+                // Day 2's goal opens tomorrow.
+                Assert.True(NGUIHost.Click(pad + "Days/Day2"));
+                goals = GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>();
+                Assert.Equal("等级达到10级", Assert.Single(goals).Title.text);
+                Assert.False(goals[0].Progress.gameObject.activeSelf);
             }
         }
     }
