@@ -21,6 +21,22 @@ public class Pad_GuildFreight : PadBase
     private bool isMine;
     private GuildFreightItem selectItem;
 
+    /// <summary>
+    /// Opened before any list came: asks for the player's own list instead; its reply opens the
+    /// panel again (InitMyGuildFreightInfo).
+    /// </summary>
+    public override void ShowPad(bool isShow)
+    {
+        if (isShow && PadDataManager._guildFreightData.obretix_wwGuildCarrySelectItemMsgList == null)
+        {
+            GUIManager._Pad_GuildFreight = null;
+            Destroy(gameObject);
+            CServicesGuild.SendGetMyCarrySelect();
+            return;
+        }
+        base.ShowPad(isShow);
+    }
+
     protected override void OnEnable()
     {
         base.OnEnable();
@@ -69,9 +85,9 @@ public class Pad_GuildFreight : PadBase
         CompleteAllBtn.isEnabled = mine && PadDataManager._guildFreightData.CheckAllComplete();
     }
 
-    public void OnClickFreightItem(int slot)
+    public void OnClickFreightItem()
     {
-        selectItem = FreightItems[slot];
+        selectItem = FreightItems.Find(i => i.FreightItemBtn == UIButton.current);
         RightPanel.SetActive(true);
     }
 

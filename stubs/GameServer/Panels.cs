@@ -1,5 +1,6 @@
-// Stand-in for the game's server: the star-sea hunt (hunts left, the marker's board index, the die thrown).
+// Stand-in for the game's server: the star-sea hunt (hunts left, the marker's board index, the die thrown); the guild delivery's eight slots.
 using System.Collections.Generic;
+using System.Linq;
 using Com.Message;
 
 namespace GameServer
@@ -33,8 +34,107 @@ namespace GameServer
             return hunt;
         }
 
+        /// <summary>
+        /// A delivery slot asks for one of this item (the client's code fixes none); five delivered
+        /// finish the day's delivery (Pad_GuildFreightData.CheckAllComplete).
+        /// </summary>
+        private const int FreightItem = 10705;
+        private const int FreightSlots = 8;
+        private const int FreightToFinish = 5;
+
+        /// <summary>
+        /// Each player's delivery slots (state 0 open, 1 asking for help, 2 delivered) and whether
+        /// the day's delivery is finished.
+        /// </summary>
+        private class Freight
+        {
+            public List<obretix_wwGuildCarrySelectItemMsg> slots = new List<obretix_wwGuildCarrySelectItemMsg>();
+            public int carryAll;
+        }
+
+        private readonly Dictionary<int, Freight> _freights = new Dictionary<int, Freight>();
+
+        private Freight FreightOf(int playerId)
+        {
+            Freight freight;
+            if (!_freights.TryGetValue(playerId, out freight))
+            {
+                freight = _freights[playerId] = new Freight();
+                for (int idx = 1; idx <= FreightSlots; idx++)
+                {
+                    freight.slots.Add(new obretix_wwGuildCarrySelectItemMsg { Idx = idx, AwardID = idx, Item = { FreightItem, 1 } });
+                }
+            }
+            return freight;
+        }
+
+        private void AddFreightRequests()
+        {
+            On<obretix_wwC_GUILD_CARRY_SELECT>((client, state, request) =>
+            {
+                Freight freight = FreightOf(state.playerId);
+                Send(client, new obretix_wwS_GUILD_CARRY_SELECT { SelectItems = { freight.slots }, CarryAll = freight.carryAll });
+            });
+            // Only the player's own slots are kept; another player's list comes back empty.
+            On<obretix_wwC_GUILD_CARRY_GET_SELECT>((client, state, request) =>
+            {
+                obretix_wwS_GUILD_CARRY_GET_SELECT list = new obretix_wwS_GUILD_CARRY_GET_SELECT { ThePlayerID = request.ThePlayerID };
+                if (request.ThePlayerID == state.playerId)
+                {
+                    Freight freight = FreightOf(state.playerId);
+                    list.SelectItems.AddRange(freight.slots);
+                    list.CarryAll = freight.carryAll;
+                }
+                Send(client, list);
+            });
+            On<obretix_wwC_GUILD_CARRY_WANT_HELP>((client, state, request) =>
+            {
+                obretix_wwGuildCarrySelectItemMsg slot = FreightOf(state.playerId).slots.Find(m => m.Idx == request.Idx && m.State == 0);
+                if (slot != null)
+                {
+                    slot.State = 1;
+                    Send(client, new obretix_wwS_GUILD_CARRY_WANT_HELP { Idx = slot.Idx, State = slot.State });
+                }
+            });
+            // Delivering takes the slot's item from the given bag entry; without enough, no answer.
+            On<obretix_wwC_GUILD_CARRY_SUBMIT_ONE>((client, state, request) =>
+            {
+                Freight freight = FreightOf(state.playerId);
+                obretix_wwGuildCarrySelectItemMsg slot = freight.slots.Find(m => m.Idx == request.Idx && m.State != 2);
+                obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == request.CostBackpackID);
+                if (slot == null || item == null || item.ItemID != slot.Item[0] || item.Num < slot.Item[1])
+                {
+                    return;
+                }
+                item.Num -= slot.Item[1];
+                if (item.Num == 0)
+                {
+                    state.bag.Remove(item);
+                    Deleted(client, new[] { item.PlayerBackpackID });
+                }
+                else
+                {
+                    obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART();
+                    part.PbList.Add(new PlayerBackpackPartMsg { PlayerBackpackID = item.PlayerBackpackID, ItemIndex = item.ItemIndex, Num = item.Num });
+                    Send(client, part);
+                }
+                slot.State = 2;
+                Send(client, new obretix_wwS_GUILD_CARRY_SUBMIT_ONE { Idx = slot.Idx, State = slot.State, CarryCount = freight.slots.Count(m => m.State == 2) });
+            });
+            On<obretix_wwC_GUILD_CARRY_SUBMIT_ALL>((client, state, request) =>
+            {
+                Freight freight = FreightOf(state.playerId);
+                if (freight.slots.Count(m => m.State == 2) >= FreightToFinish)
+                {
+                    freight.carryAll = 1;
+                }
+                Send(client, new obretix_wwS_GUILD_CARRY_SUBMIT_ALL { CarryAll = freight.carryAll });
+            });
+        }
+
         private void AddPanelRequests()
         {
+            AddFreightRequests();
             On<obretix_wwC_SHOW_XINGHAI_HUNT_INFO>((client, state, request) =>
             {
                 StarHunt hunt = StarHuntOf(state.playerId);
