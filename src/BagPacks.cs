@@ -43,7 +43,7 @@ public class BagPacks
     /// <summary>
     /// Puts the listed entries into the bag, replacing an entry with the same PlayerBackpackID; without
     /// isAdd the bag is emptied first, so it holds exactly the list. An entry that was worn leaves the
-    /// equipment. Entries whose item is missing from the item table are skipped.
+    /// equipment (a magic element refreshes the open partner panel). Entries whose item is missing from the item table are skipped.
     /// </summary>
     public void GetBagData(IList<obretix_wwPlayerBackpackMsg> list, bool isAdd)
     {
@@ -56,8 +56,13 @@ public class BagPacks
             BagItem item = CreateBagItem(list[i], PositionType.Bag);
             if (item != null)
             {
-                EquipmentPackIndexs.Remove(item.PlayerBackpackID);
+                bool worn = EquipmentPackIndexs.Remove(item.PlayerBackpackID);
                 BagItemPackIndexs[item.PlayerBackpackID] = item;
+                // A magic element taken out of the partner panel's soul array.
+                if (worn && item.ItemConfig.TYPE == (int)AllEnum.ItemType.TYPE_MAGIC_ELEMENT && GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow())
+                {
+                    GUIManager._Pad_Partner.PossessedElementRemoveMsgReturn();
+                }
             }
         }
     }

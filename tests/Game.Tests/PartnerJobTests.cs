@@ -240,6 +240,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ASocketedElementIsTakenOutBackToTheBag()
+        {
+            using (var s = Open("partner14", 1))
+            {
+                int element = SocketAnElement(s);
+                NGUIHost.Click(Panel + "Possessed/Element_0");
+                NGUIHost.Click(Panel + "RemoveElementBtn");
+                s.RunUntil(() => PlayerManager.bagPacks.BagItemPackIndexs.ContainsKey(element));
+                Assert.False(PlayerManager.bagPacks.EquipmentPackIndexs.ContainsKey(element));
+                Assert.Empty(PadDataManager._partnerData.magicArrayList[0].MagicElementDic);
+                Assert.False(Pad.ElementUpgradePanel.activeSelf);
+                Assert.True(Pad.PossessedElement[0].PlusElementBtn.gameObject.activeSelf);
+            }
+        }
+
+        [Fact]
         public void ASoulArrayTakesAnElementOnlyOnce()
         {
             using (var s = Open("partner13", 2))
