@@ -71,6 +71,11 @@ public class Pad_SevenDayTarget : PadBase
     public void UpdateData()
     {
         Pad_SevenDayTargetData data = PadDataManager._sevendaytarget;
+        if (data.CurDay == -1)
+        {
+            // Nothing before the server's data: its handler calls this again.
+            return;
+        }
         List<T_base_sevendayaim> aims;
         if (!data.SevenDayData.TryGetValue(CurSelectDay, out aims))
         {
