@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using com.game.data.bean;
 using UnityEngine;
 
@@ -5,10 +6,19 @@ using UnityEngine;
 /// Runs a link of the game's text ([url=link]...[/url] in labels, link table rows, tip icons):
 /// "openui_Name[_tab]" opens that panel from the HUD, "AutoMis_taskId" tracks that task, a bare
 /// map id (the dungeon rows' links) transfers to that map. The parts are separated by '_'; a tab
-/// part is left to the panel.
+/// part is left to the panel. On a button, a click runs the link of its label.
 /// </summary>
-public static class UrlTrigger
+public class UrlTrigger : MonoBehaviour
 {
+    void OnClick()
+    {
+        Match url = Regex.Match(GetComponentInChildren<UILabel>().text, @"\[url=([^\]]*)\]");
+        if (url.Success)
+        {
+            Linkfun(url.Groups[1].Value);
+        }
+    }
+
     public static void Linkfun(string link)
     {
         if (string.IsNullOrEmpty(link))

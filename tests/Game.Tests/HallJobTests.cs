@@ -46,6 +46,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheDetailsButtonJoinsTheChosenActivityThroughItsLink()
+        {
+            using (var s = new GameSession("hall_join"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/01/Bg: texture \"active_6\", listener"));
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/01/Bg"));
+                Assert.Contains(pad + "Content/Info/JinRu/Label: label \"前往\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                Assert.False(GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.gameObject.activeInHierarchy);
+                s.RunUntil(() => MapManager.Instance.currentId == 1002);
+            }
+        }
+
+        [Fact]
         public void APalaceCardAboveThePlayersLevelIsGreyAndRefusesEntry()
         {
             using (var s = new GameSession("hall_palace"))
