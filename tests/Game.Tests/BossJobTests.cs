@@ -3,8 +3,8 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The boss hub (#19), opened as the game opens it (the "openui_worldboss" link): the bosses'
-    /// dead times, the lucky boss and going to it.
+    /// The boss hub (#19), opened as the game opens it (the "openui_worldboss" link): its tabs'
+    /// bosses, the bosses' dead times, the lucky boss and going to it.
     /// </summary>
     public class BossJobTests
     {
@@ -35,6 +35,31 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void EachTabShowsItsBosses()
+        {
+            using (GameSession s = new GameSession("boss_tabs"))
+            {
+                Open(s);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "World/Grid/WorldBoss(Clone)/Name: label \"炎魔\""));
+                string screen = NGUIHost.Screen();
+                Assert.Contains(Pad + "World/Des: label \"炎魔每天中午出现\"", screen);
+                Assert.DoesNotContain(Pad + "Wild/", screen);
+                Assert.True(NGUIHost.Click(Pad + "Tabs/WildBoss"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Wild/Map: label \"新手村（1级）\""));
+                Assert.Contains(Pad + "Wild/Grid/WildBoss(Clone)/Name: label \"狼王\"", NGUIHost.Screen());
+                Assert.DoesNotContain(Pad + "World/", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Pad + "Tabs/PersonalBoss"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Name: label \"树妖\""));
+                Assert.Contains(Pad + "Personal/Grid/PersonalBoss(Clone)/Name: label \"1级\"", NGUIHost.Screen());
+                Assert.Contains(Pad + "Personal/Drop/Item(Clone)/Icon: sprite \"10705\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Pad + "Tabs/DigongBoss"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Digong/Map: label \"青石镇（10级）\""));
+                Assert.Contains(Pad + "Digong/Name: label \"骨龙（1级）\"", NGUIHost.Screen());
+                Assert.Contains(Pad + "Digong/Drop/Item(Clone)/Num: label \"2\"", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void TheHubShowsTheLuckyBossTheServerNames()
         {
             using (GameSession s = new GameSession())
@@ -52,6 +77,7 @@ namespace Game.Tests
             {
                 Open(s);
                 Pad_Boss pad = GUIManager.Pad_Boss;
+                Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
                 Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
                 s.RunUntil(() => pad == null || !pad.gameObject.activeInHierarchy);
                 Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
@@ -65,6 +91,7 @@ namespace Game.Tests
             {
                 s.Server.LuckBossId = 3002;
                 Open(s);
+                Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
                 Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
                 Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"等级不足\"", NGUIHost.Screen());
                 Assert.True(GUIManager.Pad_Boss.gameObject.activeInHierarchy);

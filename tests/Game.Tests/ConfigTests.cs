@@ -50,7 +50,7 @@ namespace Game.Tests
             Assert.Equal("map_1001", LoadConfigManager.MapContainer.dict[1001].MININAME);
             Assert.Equal("村长", LoadConfigManager.NpcContainer.dict[LoadConfigManager.GameTaskContainer.dict[100001].START_NPC_ID].NAME);
             // A table with no file loads empty.
-            Assert.Empty(LoadConfigManager.WorldBossContainer.list);
+            Assert.Empty(LoadConfigManager.LuckyTreasuryShowContainer.dict);
         }
 
         [Fact]
