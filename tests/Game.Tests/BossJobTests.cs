@@ -60,6 +60,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheWorldBossShowsItsDropsRankRewardsAndRankDetails()
+        {
+            using (GameSession s = new GameSession("boss_world"))
+            {
+                Open(s);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "World/Drop/Item(Clone)/Icon: sprite \"145010\""));
+                Assert.Contains(Pad + "World/Rank/Item(Clone)/Num: label \"5\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Pad + "World/Detail"));
+                string screen = NGUIHost.Screen();
+                Assert.Contains(Pad + "World/RankInfo/Rank1/Icon: sprite \"150001\"", screen);
+                Assert.Contains(Pad + "World/RankInfo/Rank2/Num: label \"3\"", screen);
+                // Taking part needs 0.2% of the boss's 5000000 HP, told in ten thousands.
+                Assert.Contains(Pad + "World/RankInfo/JoinTitle: label \"参与奖励 伤害≥1万：\"", screen);
+                Assert.True(NGUIHost.Click(Pad + "World/RankInfo/Mask"));
+                Assert.DoesNotContain(Pad + "World/RankInfo/", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void TheHubShowsTheLuckyBossTheServerNames()
         {
             using (GameSession s = new GameSession())
