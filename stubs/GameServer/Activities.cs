@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the welfare hall (sign-in, gifts, codes), activity points, the lucky treasury, the discount packs and the instance entries of a player.
+// Stand-in for the game's server: the welfare hall (sign-in, gifts, codes), activity points, the lucky treasury (draws, logs, storage), the discount packs and the instance entries of a player.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -105,6 +105,54 @@ namespace GameServer
                 reply.StorageMsg.Add(item);
                 reply.LogMsg.Add(log);
             }
+        }
+
+        /// <summary>
+        /// Stacks the storage's entries of one item into one, in draw order, and numbers them again.
+        /// </summary>
+        private static void TidyStorage(ActivityState a, obretix_wwS_TIDY_LT_STORAGE reply)
+        {
+            List<obretix_wwLuckyTreasuryStorageMsg> tidy = new List<obretix_wwLuckyTreasuryStorageMsg>();
+            foreach (obretix_wwLuckyTreasuryStorageMsg item in a.treasuryStorage)
+            {
+                obretix_wwLuckyTreasuryStorageMsg same = tidy.Find(t => t.ItemID == item.ItemID);
+                if (same != null)
+                {
+                    same.Num += item.Num;
+                }
+                else
+                {
+                    tidy.Add(new obretix_wwLuckyTreasuryStorageMsg { ItemID = item.ItemID, StorageID = item.StorageID, Num = item.Num, ItemIndex = tidy.Count });
+                }
+            }
+            a.treasuryStorage = tidy;
+            reply.StorageMsg.AddRange(tidy);
+        }
+
+        private void AddTreasuryRequests()
+        {
+            // C_RECEIVE_LT_STORAGE_ITEM: the storage entry (storage id 0: every entry) goes into the
+            // bag, each as a new bag entry; the bag is synced before the storage reply.
+            _requests[NetworkManager.MessageIds["obretix_wwC_RECEIVE_LT_STORAGE_ITEM"]] = (client, data) =>
+            {
+                int storageId = obretix_wwC_RECEIVE_LT_STORAGE_ITEM.Parser.ParseFrom(data).StorageID;
+                PlayerState state = State(client.role.PlayerID);
+                obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
+                foreach (obretix_wwLuckyTreasuryStorageMsg item in state.activities.treasuryStorage.Where(i => storageId == 0 || i.StorageID == storageId).ToList())
+                {
+                    state.activities.treasuryStorage.Remove(item);
+                    int slot = 0;
+                    while (state.bag.Any(i => i.ItemIndex == slot))
+                    {
+                        slot++;
+                    }
+                    obretix_wwPlayerBackpackMsg entry = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = state.bag.Concat(state.equipment).Max(i => i.PlayerBackpackID) + 1, PlayerID = state.playerId, ItemID = item.ItemID, ItemIndex = slot, Num = item.Num, IsBinding = 1 };
+                    state.bag.Add(entry);
+                    sync.BackPackList.Add(entry);
+                }
+                Send(client, sync);
+                Send(client, new obretix_wwS_RECEIVE_LT_STORAGE_ITEM { StorageID = storageId });
+            };
         }
 
         /// <summary>

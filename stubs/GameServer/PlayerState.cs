@@ -427,6 +427,8 @@ namespace GameServer
             [typeof(obretix_wwC_SHOW_XINGXING_INFO)] = (state, request, reply) => RuinsInfo(state, (obretix_wwS_SHOW_XINGXING_INFO)reply),
             [typeof(obretix_wwC_START_XINGXING)] = (state, request, reply) => RuinsThrow(state, (obretix_wwS_START_XINGXING)reply),
             [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = state.ruinsCooldown = 0,
+            // act (Activities.cs): the lucky treasury's storage tidied.
+            [typeof(obretix_wwC_TIDY_LT_STORAGE)] = (state, request, reply) => TidyStorage(state.activities, (obretix_wwS_TIDY_LT_STORAGE)reply),
         };
 
         /// <summary>

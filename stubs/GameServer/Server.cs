@@ -49,6 +49,7 @@ namespace GameServer
             AddHudRequests();
             AddRoutes();
             AddBossRequests();
+            AddTreasuryRequests();
             AddDragonRequests();
         }
 

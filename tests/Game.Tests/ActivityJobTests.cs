@@ -89,9 +89,36 @@ namespace Game.Tests
                 s.RunUntil(() => lottery.StorageCount == 2 && lottery.selfLog.Count == 2);
                 CServicesLuckyTreasury.SendGetLuckyTreasuryLog(1);
                 s.RunUntil(() => lottery.allServerLog.Count == 2);
+                lottery.storageData.Clear();
                 CServicesLuckyTreasury.SendGetTreasuryStorageData();
-                s.Frames(5);
-                Assert.Equal(2, lottery.StorageCount);
+                s.RunUntil(() => lottery.StorageCount == 2);
+            }
+        }
+
+        [Fact]
+        public void TheLuckyTreasuryStorageIsTidiedAndTakenIntoTheBag()
+        {
+            using (var s = new GameSession("act_store"))
+            {
+                LotteryData lottery = GameDataManager.lotteryData;
+                // The pool gives 10705, 200101, 10705: tidying stacks the two 10705.
+                CServicesLuckyTreasury.SendLuckyTreasuryLottery(3, 1);
+                s.RunUntil(() => lottery.StorageCount == 3);
+                CServicesLuckyTreasury.SendTidyLtStorage();
+                s.RunUntil(() => lottery.StorageCount == 2);
+                Assert.Equal(2, lottery.storageData[0].Num);
+                int had = PlayerManager.bagPacks.GetItemNum(10705);
+                int swords = PlayerManager.bagPacks.GetItemNum(200101);
+                CServicesLuckyTreasury.SendLuckyTreasuryLottery(lottery.storageData[0].StorageID);
+                s.RunUntil(() => lottery.StorageCount == 1 && PlayerManager.bagPacks.GetItemNum(10705) == had + 2);
+                // Storage id 0 takes everything left.
+                CServicesLuckyTreasury.SendLuckyTreasuryLottery(0);
+                s.RunUntil(() => lottery.StorageCount == 0 && PlayerManager.bagPacks.GetItemNum(200101) == swords + 1);
+                // The server's storage is empty too: its storage reply, then one more draw.
+                CServicesLuckyTreasury.SendGetTreasuryStorageData();
+                CServicesLuckyTreasury.SendLuckyTreasuryLottery(1, 1);
+                s.RunUntil(() => lottery.selfLog.Count == 4);
+                Assert.Equal(1, lottery.StorageCount);
             }
         }
 
