@@ -62,6 +62,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnActivityAboveThePlayersLevelDoesNotTakeThePlayerThere()
+        {
+            using (var s = new GameSession("hall_join_lvl"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/02/Bg: texture \"active_8\", listener"));
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/02/Bg"));
+                Assert.Contains(pad + "Content/Info/Msg: label \"30级开放的竞技场\"", NGUIHost.Screen());
+                // Not open to the player yet: the button carries the tips link, not the activity's.
+                Assert.Contains("openui_PropTips_1", GUIManager._Pad_ActiveNew.JinRuObj.GetComponentInChildren<UILabel>().text);
+                Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                s.Frames(30);
+                Assert.Equal(1001, MapManager.Instance.currentId);
+            }
+        }
+
+        [Fact]
         public void APalaceCardAboveThePlayersLevelIsGreyAndRefusesEntry()
         {
             using (var s = new GameSession("hall_palace"))
