@@ -230,6 +230,10 @@ namespace GameServer
             obretix_wwS_GET_PLAYER_TASK_LIST tasks = new obretix_wwS_GET_PLAYER_TASK_LIST();
             StateChanges[typeof(obretix_wwC_GET_PLAYER_TASK_LIST)](state, null, tasks);
             Send(client, tasks);
+            // The instance entries too (the boss hub's personal bosses read them before any instance panel asks).
+            obretix_wwS_REQ_INSTANCE_DATA instances = new obretix_wwS_REQ_INSTANCE_DATA();
+            StateChanges[typeof(obretix_wwC_REQ_INSTANCE_DATA)](state, null, instances);
+            Send(client, instances);
         }
 
         private void EnterMap(Client client, obretix_wwC_ENTER_MAP request)

@@ -79,6 +79,33 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ChallengingAPersonalBossEntersItsInstance()
+        {
+            using (GameSession s = new GameSession("boss_personal"))
+            {
+                Open(s);
+                Assert.True(NGUIHost.Click(Pad + "Tabs/PersonalBoss"));
+                // The day's entries of the boss's instance, as the server sent them at login.
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Times: label \"2/2\""));
+                Assert.True(NGUIHost.Click(Pad + "Personal/Challenge"));
+                s.RunUntil(() => GameDataManager.copymapData.CurrentInstanceID == 3001);
+            }
+        }
+
+        [Fact]
+        public void OnlyAVipSweepsAPersonalBoss()
+        {
+            using (GameSession s = new GameSession("boss_sweep"))
+            {
+                Open(s);
+                Assert.True(NGUIHost.Click(Pad + "Tabs/PersonalBoss"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Name: label \"树妖\""));
+                Assert.True(NGUIHost.Click(Pad + "Personal/SaoDang"));
+                Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"VIP可以免费扫荡\"", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void TheHubShowsTheLuckyBossTheServerNames()
         {
             using (GameSession s = new GameSession())
