@@ -23,4 +23,20 @@ public class Pad_XunBao : PadBase
             }
         });
     }
+
+    /// <summary>
+    /// One draw of the first hunt.
+    /// </summary>
+    public void OnClickDraw()
+    {
+        CServicesXunBao.SendStartXunBao(1, 1);
+    }
+
+    /// <summary>
+    /// Takes the first hunt's drawn items.
+    /// </summary>
+    public void OnClickGetReward()
+    {
+        CServicesXunBao.SendGetXunBaoReward(1);
+    }
 }

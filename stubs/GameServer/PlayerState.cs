@@ -212,7 +212,6 @@ namespace GameServer
             [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
             [typeof(obretix_wwC_ENTER_INSTANCE)] = (state, request, reply) => EnterInstance(state.activities, ((obretix_wwC_ENTER_INSTANCE)request).InstanceID, (obretix_wwS_ENTER_INSTANCE)reply),
             [typeof(obretix_wwC_QUIT_MAP)] = (state, request, reply) => ((obretix_wwS_QUIT_MAP)reply).MapID = state.activities.worldMapId,
-            [typeof(obretix_wwC_ENTER_QZBG)] = (state, request, reply) => ((obretix_wwS_ENTER_QZBG)reply).EndTime = EventEnd(),
             [typeof(obretix_wwC_ENTER_HLDZ)] = (state, request, reply) =>
             {
                 obretix_wwS_ENTER_HLDZ hldz = (obretix_wwS_ENTER_HLDZ)reply;
@@ -381,24 +380,17 @@ namespace GameServer
                 ((obretix_wwS_VIP_BUY)reply).VipEndTime = MarketOf(state).vipEndTime;
             },
             [typeof(obretix_wwC_VIP_RECEIVE_FIRST)] = (state, request, reply) => ((obretix_wwS_VIP_RECEIVE_FIRST)reply).Flag = MarketOf(state).vipEndTime > 0 ? 1 : 0,
-            // Nothing is ever paid here (the billing stand-in answers unpaid): no top-up totals.
-            [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = new obretix_wwPlayerWealthExtMsg(),
+            // The top-up totals: nothing unless a test's TopUp reported a payment (the billing stand-in answers unpaid).
+            [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = WealthExt(state),
             // The rebate hall's investments (diamonds, not top-ups).
+            // More can be invested later, up to 10000 in all (Pad_RebateHall.InitRightInvestData).
             [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST)] = (state, request, reply) =>
             {
                 Market market = MarketOf(state);
-                if (market.levelInvest == 0)
-                {
-                    market.levelInvest = System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond);
-                }
+                market.levelInvest = System.Math.Min(10000, market.levelInvest + System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond));
                 ((obretix_wwS_REBATE_HALL_LEVEL_INVEST)reply).Diamond = market.levelInvest;
             },
-            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) =>
-            {
-                obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO info = (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply;
-                info.InvestDiamond = MarketOf(state).levelInvest;
-                info.ReceivedReward.AddRange(MarketOf(state).levelClaimed.Select(p => new obretix_wwIntIntMapMsg { Key = p.Key, Value = p.Value }));
-            },
+            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) => LevelInvestInfo(state, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply),
             [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)] = (state, request, reply) => LevelInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)request).Level, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE)reply),
             [typeof(obretix_wwC_REBATE_HALL_WEEK_INVEST)] = (state, request, reply) =>
             {
@@ -416,7 +408,6 @@ namespace GameServer
                 ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestFlag = MarketOf(state).weekClaimed;
             },
             [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)] = (state, request, reply) => WeekInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)request).Pos, (obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE)reply),
-            [typeof(obretix_wwC_AUCTION_BID)] = (state, request, reply) => ((obretix_wwS_AUCTION_BID)reply).BiderID = state.playerId,
             // combat2: the skill panel's upgrade (an active skill learned or one level up) and a skill put in a slot.
             [typeof(obretix_wwC_ZD_SKILL_UPGRADE)] = (state, request, reply) => UpgradeSkill(state, (obretix_wwC_ZD_SKILL_UPGRADE)request, (obretix_wwS_ZD_SKILL_UPGRADE)reply),
             [typeof(obretix_wwC_PUT_ON_SKILL_POS)] = (state, request, reply) => PutOnSkill(state, (obretix_wwC_PUT_ON_SKILL_POS)request, (obretix_wwS_PUT_ON_SKILL_POS)reply),
@@ -429,6 +420,9 @@ namespace GameServer
             [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = state.ruinsCooldown = 0,
             // act (Activities.cs): the lucky treasury's storage tidied.
             [typeof(obretix_wwC_TIDY_LT_STORAGE)] = (state, request, reply) => TidyStorage(state.activities, (obretix_wwS_TIDY_LT_STORAGE)reply),
+            // shop (Shop.cs): the rebate hall's claims of the top-up rebates.
+            [typeof(obretix_wwC_REBATE_HALL_SINGLE_PAY_RECEIVE)] = (state, request, reply) => SinglePayReceive(state, ((obretix_wwC_REBATE_HALL_SINGLE_PAY_RECEIVE)request).RewardID, (obretix_wwS_REBATE_HALL_SINGLE_PAY_RECEIVE)reply),
+            [typeof(obretix_wwC_REBATE_HALL_DAY_SUM_PAY_RECEIVE)] = (state, request, reply) => ((obretix_wwS_REBATE_HALL_DAY_SUM_PAY_RECEIVE)reply).Flag = DaySumPayReceive(state),
         };
 
         /// <summary>

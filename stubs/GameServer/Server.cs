@@ -51,6 +51,9 @@ namespace GameServer
             AddBossRequests();
             AddTreasuryRequests();
             AddDragonRequests();
+            AddAuctionRequests();
+            AddPanelRequests();
+            AddInstanceRequests();
         }
 
         public int Port

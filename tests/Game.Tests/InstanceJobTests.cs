@@ -1,4 +1,5 @@
 using System;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -62,6 +63,82 @@ namespace Game.Tests
 
         private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";
 
+        [Fact]
+        public void TheBossHuntIsLeftThroughItsExitButton()
+        {
+            using (var s = new GameSession("ev_jhpd_exit"))
+            {
+                CservicesDailyActivity.SendEnterSzhj();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood"));
+                Assert.True(NGUIHost.Click(Guide + "PointGuide/ExitBtn"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
+            }
+        }
+
+        /// <summary>
+        /// A normal attack from the HUD at whatever is in range.
+        /// </summary>
+        private static void Attack(GameSession s, string monster)
+        {
+            MonsterController mc = null;
+            s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid() && MonsterManager.Instance.MonsterControllers.TryGetValue(monster, out mc) && mc != null && mc.IsValid());
+            NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", true);
+            NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", false);
+        }
+
+        [Fact]
+        public void AMonsterKilledInAnInstanceCountsOnTheGuide()
+        {
+            using (var s = new GameSession("ins_kill"))
+            {
+                CServicesInstance.SendEnterInstance(3001);
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "Battle/Count: label \"0/3\""));
+                Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
+                s.Server.SpawnMonster("k1", 2001, (int)me.x + 50, (int)me.z, 100);
+                Attack(s, "k1");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Battle/Count: label \"1/3\""));
+            }
+        }
+
+        [Fact]
+        public void AMonsterKilledOnTheBossFloorsCountsOnTheGuide()
+        {
+            using (var s = new GameSession("ins_zkill"))
+            {
+                CServicesInstance.SendEnterZLDT(1);
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow());
+                Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
+                s.Server.SpawnMonster("k2", 2001, (int)me.x + 50, (int)me.z, 100);
+                Attack(s, "k2");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Battle/Count: label \"1/"));
+            }
+        }
+
+        private static string Boss
+        {
+            get { return "jhpd" + PlayerManager.characterInfo.playerid; }
+        }
+
+        [Fact]
+        public void TheBossHuntShowsTheBossHpAndExpAsItIsHitAndEndsWithItsDeath()
+        {
+            using (var s = new GameSession("ev_jhpd"))
+            {
+                CservicesDailyActivity.SendEnterSzhj();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood: label \"野狼 血量:100%\""));
+                Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
+                Attack(s, Boss);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood: label \"野狼 血量:50%\""));
+                Assert.Contains(Guide + "PointGuide/Exp: label \"100\"", NGUIHost.Screen());
+                // The skill's cooldown.
+                s.Frames(40);
+                Attack(s, Boss);
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow());
+                Assert.Equal(0, GUIManager.CopyGuidePanel._endTm);
+            }
+        }
+
         /// <summary>
         /// Enters a daily event through its sender and waits for its guide to show the line.
         /// </summary>
@@ -72,6 +149,82 @@ namespace Game.Tests
                 send();
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + line));
                 Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
+            }
+        }
+
+        /// <summary>
+        /// Enters a daily event through its sender; when its time is up its guide goes.
+        /// </summary>
+        private static void EndEvent(string account, Action send, Func<GameObject> guide)
+        {
+            using (var s = new GameSession(account))
+            {
+                send();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && guide().activeSelf);
+                s.Server.EndEvents();
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && !guide().activeSelf);
+                Assert.Equal(0, GUIManager.CopyGuidePanel._endTm);
+            }
+        }
+
+        [Fact]
+        public void TheTreasureBoxEventEndsWhenItsTimeIsUp()
+        {
+            EndEvent("end_qzbg", CservicesDailyActivity.SendEnterQzbg, () => GUIManager.CopyGuidePanel.qzbgGuide);
+        }
+
+        [Fact]
+        public void TheTrialFloorsEventEndsWhenItsTimeIsUp()
+        {
+            EndEvent("end_hldz", CservicesDailyActivity.SendEnterHldz, () => GUIManager.CopyGuidePanel.hldzGuide);
+        }
+
+        [Fact]
+        public void ThePracticeGroundEndsWhenItsTimeIsUp()
+        {
+            EndEvent("end_xlzd", CservicesDailyActivity.SendEnterXlzd, () => GUIManager.CopyGuidePanel.practiceGuide.gameObject);
+        }
+
+        [Fact]
+        public void TheMartialContestEndsWonOnTheEndPanel()
+        {
+            using (var s = new GameSession("end_wlxz"))
+            {
+                CservicesDailyActivity.SendEnterWlxz();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GUIManager.CopyGuidePanel.battleGuide.gameObject.activeSelf);
+                s.Server.EndEvents();
+                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
+                Assert.True(GUIManager.CopyEndPanel.SuccessPanel.activeSelf);
+                Assert.False(GUIManager.CopyGuidePanel.IsShow());
+            }
+        }
+
+        [Fact]
+        public void ATreasureBoxOpenedAddsItsGainAndIsMarkedOpenUntilItIsBack()
+        {
+            using (var s = new GameSession("ev_qzbg_box"))
+            {
+                CservicesDailyActivity.SendEnterQzbg();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.QzbgBoxes.Count == 1);
+                string box = new System.Collections.Generic.List<string>(GUIManager.CopyGuidePanel.QzbgBoxes.Keys)[0];
+                CservicesDailyActivity.SendOpenQzbgBox(box);
+                s.RunUntil(() => GUIManager.CopyGuidePanel.QzbgBoxes[box] > 0);
+                Assert.Contains(Guide + "Qzbg/Money: label \"50\"", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
+        public void ThePracticeGroundCountsTheKillsAndTheirExp()
+        {
+            using (var s = new GameSession("ev_xlzd_kill"))
+            {
+                CservicesDailyActivity.SendEnterXlzd();
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PracticeGuide/MonsterNum: label \"0\""));
+                Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
+                s.Server.SpawnMonster("k3", 2001, (int)me.x + 50, (int)me.z, 100);
+                Attack(s, "k3");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "PracticeGuide/MonsterNum: label \"1\""));
+                Assert.Contains(Guide + "PracticeGuide/Exp: label \"10\"", NGUIHost.Screen());
             }
         }
 
