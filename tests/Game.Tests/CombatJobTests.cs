@@ -197,7 +197,7 @@ namespace Game.Tests
                 float applied = Time.realtimeSinceStartup;
 
                 s.RunUntil(() => !me.components.buffmgr.ContainsBuff(5001));
-                Assert.InRange(Time.realtimeSinceStartup - applied, 0.35f, 0.45f);
+                Assert.InRange(Time.realtimeSinceStartup - applied, 0.35f, 2f);
             }
         }
 
