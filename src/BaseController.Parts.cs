@@ -71,7 +71,8 @@ public partial class BaseController
     }
 
     /// <summary>
-    /// Once the model is in place: finds its bind points and animator, and starts idle.
+    /// Once the model is in place: finds its bind points and animator (a mount seats its rider),
+    /// and starts idle.
     /// </summary>
     public void ModelReadyInit()
     {
@@ -82,6 +83,11 @@ public partial class BaseController
             AnimState = CoreModel.AddComponent<Nordarix.AnimStateHelper>();
         }
         AnimState.SetController(this, CoreModel.GetComponentInChildren<Animator>());
+        // A mount's model in place seats its rider on the bind point.
+        if (ObType == ObjectType.Mount && components.master.readyState == eReadyState.Mount)
+        {
+            components.master.ShowMount(false);
+        }
         if (sg != null)
         {
             sg.GoToState("idle", EmptyCommonStateParams.Allocate());

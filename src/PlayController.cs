@@ -54,6 +54,10 @@ public class PlayController : MovCharacterController
         components.equipModelMgr = new Nordarix.EquipModelMgr(this);
         components.mount = new Nordarix.Mount();
         components.mount.CurrentMountStyle = Nordarix.Mount.StyleOf(PlayerManager.bagPacks.EquipmentPackIndexs.Values.Select(e => e.ItemId));
+        if (info.mountState == 1)
+        {
+            ShowMount(false);
+        }
         PlayerManager.Instance.Recipients[FighterID] = this;
         GameManager.assetBundleNew.StartCoroutine(SpawnCoreModel(info.name));
     }

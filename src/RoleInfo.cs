@@ -202,6 +202,11 @@ public class RoleInfo : BaseAttrInfo
     public int ActionState;
 
     /// <summary>
+    /// 1 when the login finds the player riding its mount.
+    /// </summary>
+    public int mountState;
+
+    /// <summary>
     /// Takes the player's properties from the login data.
     /// </summary>
     public void SetValues(Com.Message.obretix_wwPlayerPropertyMsg msg)
@@ -226,6 +231,7 @@ public class RoleInfo : BaseAttrInfo
         bndyb = msg.BindDiamond;
         OpenPlayerShopState = msg.TradeMarketOpen;
         PlayerShopName = msg.TradeMarketName;
+        mountState = msg.MountState;
     }
 
     /// <summary>

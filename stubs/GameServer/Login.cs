@@ -192,6 +192,7 @@ namespace GameServer
                 Money = _data.money,
                 BindDiamond = _data.bindDiamond,
                 MapID = _data.mapId,
+                MountState = _data.mountState,
             };
             login.FighterProperty = new obretix_wwPlayerFighterPropertyMsg
             {

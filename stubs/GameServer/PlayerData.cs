@@ -36,6 +36,10 @@ namespace GameServer
         /// The six armour-splicing tasks' states (PlayerExt.JijiaCollection): 0 not done.
         /// </summary>
         public int[] armorStates;
+        /// <summary>
+        /// 1: the player rides its mount when it logs in.
+        /// </summary>
+        public int mountState;
 
         public static PlayerData Load()
         {

@@ -218,21 +218,22 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ThePlayerGetsOnItsMountAndASkillTakesItOff()
+        public void ThePlayerLogsInOnItsMountAndASkillTakesItOff()
         {
             using (var s = new GameSession("feature16"))
             {
-                s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid());
+                // The login says the player rides (MountState 1): it is seated once the mount's model is in.
                 PlayController me = PlayController.Instance;
-                // Nothing in the game calls this: no button mounts the player.
-                me.ShowMount(true);
-                s.RunUntil(() => me.components.mount.mountInst.IsInitial);
+                s.RunUntil(() => me.components.mount.mountInst != null && me.components.mount.mountInst.IsInitial);
+                MountController mount = me.components.mount.mountInst;
                 Assert.Equal(eReadyState.Mount, me.readyState);
-                Assert.Same(me.components.mount.mountInst, me.GetReadyBc());
+                Assert.Same(mount, me.GetReadyBc());
+                Assert.Same(mount.cacheModelInfo.mountBindTrans, me.CacheTrans.parent);
                 NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", true);
                 NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", false);
                 s.RunUntil(() => me.readyState == eReadyState.HideMount);
-                Assert.False(me.components.mount.mountInst.MainObject.activeSelf);
+                Assert.False(mount.MainObject.activeSelf);
+                Assert.Null(me.CacheTrans.parent);
             }
         }
 
