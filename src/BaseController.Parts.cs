@@ -103,12 +103,13 @@ public partial class BaseController
     }
 
     /// <summary>
-    /// The controller that moves on the ground: its mount while riding, else itself.
+    /// The controller that moves on the ground: its mount while riding (once the mount's model is
+    /// in), else itself.
     /// </summary>
     public BaseController GetReadyBc()
     {
         if (readyState == eReadyState.Mount && components != null && components.mount != null &&
-            components.mount.mountInst != null)
+            components.mount.mountInst != null && components.mount.mountInst.IsInitial)
         {
             return components.mount.mountInst;
         }

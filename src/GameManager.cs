@@ -35,6 +35,7 @@ public class GameManager : MonoBehaviour
         particle = gameObject.AddComponent<ParticleManager>();
         timeScaleController = new TimeScaleController();
         gameObject.AddComponent<MapManager>();
+        gameObject.AddComponent<WorldManager>();
         gameObject.AddComponent<NpcManager>();
         gameObject.AddComponent<APP>();
         gameObject.AddComponent<SystemManager>();

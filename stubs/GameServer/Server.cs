@@ -53,6 +53,7 @@ namespace GameServer
             AddAuctionRequests();
             AddPanelRequests();
             AddInstanceRequests();
+            AddMountRequests();
         }
 
         public int Port

@@ -237,6 +237,26 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void AJumpTakesThePlayerOffItsMountAndItGetsBackOnAfterLanding()
+        {
+            using (var s = new GameSession("feature19"))
+            {
+                PlayController me = PlayController.Instance;
+                s.RunUntil(() => me.components.mount.mountInst != null && me.components.mount.mountInst.IsInitial);
+                MountController mount = me.components.mount.mountInst;
+                CServicesMap.SendJump(1);
+                s.RunUntil(() => me.ObState == ObjectState.Jump);
+                Assert.Equal(eReadyState.HideMount, me.readyState);
+                Assert.False(mount.MainObject.activeSelf);
+                // Jump point 1 lands at (300, 200) after 4 s; the mount comes back 3 s later.
+                s.RunUntil(() => me.readyState == eReadyState.Mount, 10);
+                Assert.True(Util.Get2DDistance(mount.CacheTrans.position, new Vector3(12f, 0f, 8f)) < 0.01f);
+                Assert.Same(mount.cacheModelInfo.mountBindTrans, me.CacheTrans.parent);
+                Assert.Equal(ObjectState.Idel, me.ObState);
+            }
+        }
+
         private static RemotePlayerController Enters(GameSession s, string fighterId, int mountState, params int[] worn)
         {
             obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
