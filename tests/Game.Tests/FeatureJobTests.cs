@@ -257,6 +257,26 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void TheRiderEntersAnotherMapOnItsMountAtTheEntrance()
+        {
+            using (var s = new GameSession("feature20"))
+            {
+                PlayController me = PlayController.Instance;
+                s.RunUntil(() => me.components.mount.mountInst != null && me.components.mount.mountInst.IsInitial);
+                MountController mount = me.components.mount.mountInst;
+                Vector3 away = me.CacheTrans.position + new Vector3(6f, 0f, 0f);
+                me.components.aiMgr.MoveToPt(away.x, away.z);
+                s.RunUntil(() => me.ObState != ObjectState.Run);
+                Assert.True(Util.Get2DDistance(mount.CacheTrans.position, away) < 0.5f);
+                // Map 1002 is entered at the start cell (120, 80): the mount is put there, the rider on it.
+                CServicesMap.SendMapTransfer(1002, 1);
+                s.RunUntil(() => MapManager.Instance.currentId == 1002 && Util.Get2DDistance(mount.CacheTrans.position, new Vector3(4.8f, 0f, 3.2f)) < 0.01f);
+                Assert.Equal(eReadyState.Mount, me.readyState);
+                Assert.True(Util.Get2DDistance(me.CacheTrans.position, mount.CacheTrans.position) < 0.01f);
+            }
+        }
+
         private static RemotePlayerController Enters(GameSession s, string fighterId, int mountState, params int[] worn)
         {
             obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
@@ -276,6 +296,7 @@ namespace Game.Tests
                 s.RunUntil(() => rider.components.mount.mountInst.IsInitial);
                 Assert.Equal(eReadyState.Mount, rider.readyState);
                 MountController mount = rider.components.mount.mountInst;
+                Assert.Same(mount.cacheModelInfo.mountBindTrans, rider.CacheTrans.parent);
                 s.Server.SendToView(new obretix_wwS_MOUNT_OPERATION { FighterID = "p20017", MountState = 0 });
                 s.RunUntil(() => rider.readyState == eReadyState.HideMount);
                 Assert.False(mount.MainObject.activeSelf);
