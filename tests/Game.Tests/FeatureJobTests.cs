@@ -277,6 +277,22 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void AHitTakesTheRiderOffItsMount()
+        {
+            using (var s = new GameSession("feature21"))
+            {
+                PlayController me = PlayController.Instance;
+                s.RunUntil(() => me.components.mount.mountInst != null && me.components.mount.mountInst.IsInitial);
+                obretix_wwS_RELEASE_SKILL hit = new obretix_wwS_RELEASE_SKILL { SkillResult = new obretix_wwSkillResultMsg { AtkFighterID = "m21", SkillID = 100 } };
+                hit.SkillResult.SkillEffect.Add(new obretix_wwSkillEffectMsg { TargetFighterID = me.FighterID, Dmg = 10, Hp = 490 });
+                s.Server.SendToView(hit);
+                s.RunUntil(() => PlayerManager.characterInfo.hp == 490);
+                Assert.Equal(eReadyState.HideMount, me.readyState);
+                Assert.False(me.components.mount.mountInst.MainObject.activeSelf);
+            }
+        }
+
         private static RemotePlayerController Enters(GameSession s, string fighterId, int mountState, params int[] worn)
         {
             obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
