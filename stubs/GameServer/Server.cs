@@ -54,6 +54,7 @@ namespace GameServer
             AddAuctionRequests();
             AddPanelRequests();
             AddInstanceRequests();
+            AddMountRequests();
         }
 
         public int Port
