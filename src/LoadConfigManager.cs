@@ -218,8 +218,9 @@ public class LoadConfigManager
     }
 
     /// <summary>
-    /// Parses one reward entry "id,num[,bind]" (bind "1" marks the item bound). Returns null when
-    /// the entry is not in that form or its item is not in the item table.
+    /// Parses one reward entry "type,itemId[,num[,bind]]" as ClanData.GetBagItem reads it (num 1
+    /// when absent, bind "1" marks the item bound). Returns null when the entry is not in that form
+    /// or its item is not in the item table.
     /// </summary>
     public static ItemInfoData GetItemInfoData(string data_)
     {
@@ -229,8 +230,8 @@ public class LoadConfigManager
         }
         string[] fields = data_.Split(',');
         int id;
-        int num;
-        if (fields.Length < 2 || !int.TryParse(fields[0], out id) || !int.TryParse(fields[1], out num)
+        int num = 1;
+        if (fields.Length < 2 || !int.TryParse(fields[1], out id) || fields.Length > 2 && !int.TryParse(fields[2], out num)
             || !ItemContainer.dict.ContainsKey(id.ToString()))
         {
             return null;
@@ -238,7 +239,7 @@ public class LoadConfigManager
         ItemInfoData info = new ItemInfoData();
         info.Id = id;
         info.Num = num;
-        info.IsBnd = fields.Length > 2 && fields[2].Trim() == "1";
+        info.IsBnd = fields.Length > 3 && fields[3].Trim() == "1";
         return info;
     }
 

@@ -47,6 +47,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Pad + "Tabs/WildBoss"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Wild/Map: label \"新手村（1级）\""));
                 Assert.Contains(Pad + "Wild/Grid/WildBoss(Clone)/Name: label \"狼王\"", NGUIHost.Screen());
+                // HURT_REWARD's first tier, the reward for taking part.
+                Assert.Contains(Pad + "Wild/Join/Item(Clone)/Icon: sprite \"145010\"", NGUIHost.Screen());
                 Assert.DoesNotContain(Pad + "World/", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Pad + "Tabs/PersonalBoss"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Name: label \"树妖\""));

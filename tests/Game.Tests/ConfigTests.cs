@@ -58,7 +58,7 @@ namespace Game.Tests
         {
             LoadConfigManager.Load();
 
-            List<ItemInfoData> items = LoadConfigManager.getFullItems(LoadConfigManager.GameTaskContainer.dict[100002].REWARD_INFO + ";10705,1,0;999999,5");
+            List<ItemInfoData> items = LoadConfigManager.getFullItems(LoadConfigManager.GameTaskContainer.dict[100002].REWARD_INFO + ";1,10705,1,0;1,999999,5");
 
             // 999999 is no item, so it is left out.
             Assert.Equal(new[] { "142101 2000 False", "200101 1 True", "10705 1 False" }, items.Select(i => i.Id + " " + i.Num + " " + i.IsBnd));

@@ -48,7 +48,7 @@ namespace Game.Tests
             info.grid = new[] { new GameObject("Grid0").AddComponent<UIGrid>(), new GameObject("Grid1").AddComponent<UIGrid>() };
 
             // The second entry of the second reward names no item and is left out.
-            info.InitBossJoinInfo(new[] { "142101,500", "142102,20;999999,1;142106,3" });
+            info.InitBossJoinInfo(new[] { "1,142101,500", "1,142102,20;1,999999,1;1,142106,3" });
 
             string[] Shown(UIGrid grid) => grid.GetComponentsInChildren<GuiBagItem>().Select(s => s.iconName + "x" + s.uiNum.text).ToArray();
             Assert.Equal(new[] { "142101x500" }, Shown(info.grid[1]));
