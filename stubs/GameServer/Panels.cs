@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the star-sea hunt (hunts left, the marker's board index, the die thrown); the guild delivery's eight slots.
+// Stand-in for the game's server: the star-sea hunt (hunts left, the marker's board index, the die thrown); the guild delivery's eight slots; the seven-day progress boxes.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Message;
@@ -132,9 +132,35 @@ namespace GameServer
             });
         }
 
+        /// <summary>
+        /// Each player's seven-day boxes taken: bit day - 1 (Pad_SevenDayTargetData.SetBoxState).
+        /// </summary>
+        private readonly Dictionary<int, int> _sevenDayBoxes = new Dictionary<int, int>();
+
+        /// <summary>
+        /// The role's day of the seven days, 1 on the day it was made (counted in calendar days as the client does).
+        /// </summary>
+        private static int RoleDay(obretix_wwRoleMsg role)
+        {
+            System.DateTime made = System.DateTimeOffset.FromUnixTimeSeconds(role.CreateTime).LocalDateTime.Date;
+            return (System.DateTimeOffset.FromUnixTimeMilliseconds(Now()).LocalDateTime.Date - made).Days + 1;
+        }
+
         private void AddPanelRequests()
         {
             AddFreightRequests();
+            // A reached day's box is taken once; the reply is the boxes taken. Any other, no answer.
+            On<obretix_wwC_GET_SEVENDAY_REWARDBOX>((client, state, request) =>
+            {
+                int taken;
+                _sevenDayBoxes.TryGetValue(state.playerId, out taken);
+                int bit = 1 << (request.Day - 1);
+                if (request.Day < 1 || request.Day > RoleDay(client.role) || (taken & bit) != 0)
+                {
+                    return;
+                }
+                Send(client, new obretix_wwS_GET_SEVENDAY_REWARDBOX { Num = _sevenDayBoxes[state.playerId] = taken | bit });
+            });
             On<obretix_wwC_SHOW_XINGHAI_HUNT_INFO>((client, state, request) =>
             {
                 StarHunt hunt = StarHuntOf(state.playerId);

@@ -197,6 +197,22 @@ namespace Game.Tests
     
 
         [Fact]
+        public void TheSevenDayPanelClaimsAReachedDaysBox()
+        {
+            using (GameSession s = new GameSession("panels_sevenbox"))
+            {
+                const string pad = Pads + "Pad_SevenDayTarget/";
+                Pad_SevenDayTargetData seven = PadDataManager._sevendaytarget;
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App17"));
+                s.RunUntil(() => GUIManager.Pad_SevenDayTarget != null && GUIManager.Pad_SevenDayTarget.IsShow() && seven.CurDay == 1 && !seven.BoxState[1]);
+                Assert.True(NGUIHost.Click(pad + "Boxes/Box1"));
+                Assert.True(NGUIHost.Click(pad + "PopWindow/ClaimBtn"));
+                s.RunUntil(() => seven.BoxState[1]);
+                Assert.False(GUIManager.Pad_SevenDayTarget.PopWindow.activeSelf);
+            }
+        }
+
+        [Fact]
         public void TheGuildFreightPanelDeliversASlotsItem()
         {
             using (GameSession s = new GameSession("panels10"))
