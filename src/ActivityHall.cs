@@ -102,31 +102,6 @@ public class ActivityHall : PadBase
         WlxzWinnerLabel.text = msg.PlayerName;
     }
 
-    public void OnClickEnterCampWar()
-    {
-        GUIManager.MainGUIPanel.InitLoadObj(CServicesCampWar.SendEnterCampWar);
-    }
-
-    public void OnClickCampReward()
-    {
-        CServicesCampWar.SendReceiveCampWarReward();
-    }
-
-    public void OnClickEnterGuildBattle()
-    {
-        GUIManager.MainGUIPanel.InitLoadObj(CServicesGuildBattle.SendEnterGuidBattle);
-    }
-
-    public void OnClickClanReward()
-    {
-        CServicesGuildBattle.SendReceiveGuildBattleReward();
-    }
-
-    public void OnClickEnterWlxz()
-    {
-        GUIManager.MainGUIPanel.InitLoadObj(CservicesDailyActivity.SendEnterWlxz);
-    }
-
     public void OnClickClose()
     {
         ShowPad(false);

@@ -4,5 +4,4 @@
 public enum BagItemStartingPoint
 {
     Left,
-    Center,
 }

@@ -8,7 +8,5 @@ public class ElfController : BaseController
     /// </summary>
     public enum ElfType
     {
-        Elf,
-        Magic,
     }
 }

@@ -47,11 +47,6 @@ public class JctSweepPanel : MonoBehaviour
         }
     }
 
-    public void OnClickStop()
-    {
-        CServicesJct.SendStopSweep();
-    }
-
     public void OnClickClose()
     {
         gameObject.SetActive(false);

@@ -5,5 +5,4 @@ using UnityEngine;
 /// </summary>
 public class NPCController : MonoBehaviour
 {
-    public int npcID;
 }

@@ -3,6 +3,5 @@
 /// </summary>
 public class NPCInfo
 {
-    public int npcID;
     public int state;
 }

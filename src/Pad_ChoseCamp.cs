@@ -17,16 +17,6 @@ public class Pad_ChoseCamp : PadBase
         RightEffect.SetActive(false);
     }
 
-    public void OnClickLeftCamp()
-    {
-        CServicesLogin.SendSelectCamp(0, 0);
-    }
-
-    public void OnClickRightCamp()
-    {
-        CServicesLogin.SendSelectCamp(1, 0);
-    }
-
     public void StartLeftEffect()
     {
         LeftEffect.SetActive(true);

@@ -69,39 +69,6 @@ public class Pad_GuildFreight : PadBase
         CompleteAllBtn.isEnabled = mine && PadDataManager._guildFreightData.CheckAllComplete();
     }
 
-    public void OnClickFreightItem(int slot)
-    {
-        selectItem = FreightItems[slot];
-        RightPanel.SetActive(true);
-    }
-
-    /// <summary>
-    /// Submits the selected slot once the guild info has been refreshed.
-    /// </summary>
-    public void OnClickSubmitBtn()
-    {
-        if (selectItem == null)
-        {
-            return;
-        }
-        SendFreightMsgAC = SendSubmitMsg;
-        CServicesGuild.SendGuildGetInfo();
-    }
-
-    public void OnClickWantHelpBtn()
-    {
-        if (selectItem != null)
-        {
-            CServicesGuild.SendWaitHelp(selectItem.index);
-        }
-    }
-
-    public void OnClickCompleteAllBtn()
-    {
-        SubmitAllAC = CServicesGuild.SendSubmitAll;
-        CServicesGuild.SendGuildGetInfo();
-    }
-
     /// <summary>
     /// Sends the selected slot, for the player shown (0 for one's own slots).
     /// </summary>

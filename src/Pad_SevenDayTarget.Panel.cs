@@ -19,7 +19,6 @@ public class Pad_SevenDayTarget : PadBase
 
     public int CurSelectDay = 1;
 
-    private int popBox;
     private TimeData leftTime;
     private float tick;
 
@@ -121,43 +120,6 @@ public class Pad_SevenDayTarget : PadBase
     {
         leftTime = new TimeData(PadDataManager._sevendaytarget.LeftTime);
         TimeLabel.text = leftTime.ToFormatString(4);
-    }
-
-    public void OnClickDayToggle()
-    {
-        UIToggle toggle = UIToggle.current;
-        if (toggle == null || !toggle.value)
-        {
-            return;
-        }
-        int index = System.Array.IndexOf(LeftToggles, toggle);
-        if (index >= 0)
-        {
-            CurSelectDay = index + 1;
-            UpdateData();
-        }
-    }
-
-    /// <summary>
-    /// Opens the reward window of a progress box; its claim button sends ClaimBox.
-    /// </summary>
-    public void OnClickBox(int box)
-    {
-        popBox = box;
-        PopWindow.SetActive(true);
-    }
-
-    public void OnClickClaimBox()
-    {
-        bool claimed;
-        if (PadDataManager._sevendaytarget.BoxState.TryGetValue(popBox, out claimed) && !claimed)
-        {
-            CServicesOpenActivity.SendGetSevenDayRewardBox(popBox);
-        }
-        else
-        {
-            PopWindow.SetActive(false);
-        }
     }
 
     public void OnClickClose()

@@ -21,11 +21,6 @@ public class Pad_Transfer : PadBase
         TransferBtn.isEnabled = canTransfer;
     }
 
-    public void OnClickTransferBtn()
-    {
-        NetworkManager.ClientHandle.Send(new obretix_wwC_TRANSFER_LEVEL());
-    }
-
     public void CloseTransferBtn()
     {
         TransferBtn.gameObject.SetActive(false);

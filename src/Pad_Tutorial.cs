@@ -19,9 +19,4 @@ public class Pad_Tutorial : PadBase
         }
         ShowPad(step >= 0 && step < Steps.Length && show);
     }
-
-    public void OnClickStep()
-    {
-        ShowPad(false);
-    }
 }

@@ -37,9 +37,4 @@ public class TowerTemplate : MonoBehaviour
         GiftBtn.isEnabled = state == 1;
         GiftRed.SetActive(state == 1);
     }
-
-    public void OnClickGiftBtn()
-    {
-        CServicesJct.SendGetGift(1, jct.JCT_ID);
-    }
 }

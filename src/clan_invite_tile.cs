@@ -23,9 +23,4 @@ public class clan_invite_tile : MonoBehaviour
         nameLab.text = data.PlayerMsg.Name;
         levelLab.text = "lv." + data.PlayerMsg.Level;
     }
-
-    public void OnClickInvite()
-    {
-        CServicesGuild.SendInvite(playerId);
-    }
 }

@@ -12,7 +12,6 @@ namespace Common
         public enum EPosDefine
         {
             EPOS_SF = 10,
-            EPOS_ZB = 11,
             EPOS_GD = 12,
         }
     }

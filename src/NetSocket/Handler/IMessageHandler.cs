@@ -8,8 +8,6 @@ namespace NetSocket.Handler
     {
         void buildMessage(byte[] data, int messageId);
 
-        string getMessageString();
-
         void action();
     }
 }

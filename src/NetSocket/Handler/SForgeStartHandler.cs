@@ -17,15 +17,6 @@ namespace NetSocket.Handler
             _msg.MergeFrom(input);
         }
 
-        public string getMessageString()
-        {
-            if (_msg == null)
-            {
-                return string.Empty;
-            }
-            return _msg.ToString();
-        }
-
         public void action()
         {
             PadDataManager._bagData.FurnaceOpenMsgReturn(_msg);

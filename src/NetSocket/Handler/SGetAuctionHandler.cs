@@ -18,15 +18,6 @@ namespace NetSocket.Handler
             _msg.MergeFrom(input);
         }
 
-        public string getMessageString()
-        {
-            if (_msg == null)
-            {
-                return string.Empty;
-            }
-            return _msg.ToString();
-        }
-
         public void action()
         {
             AuctionInfo info = new AuctionInfo(_msg.AuctionID, new System.Collections.Generic.List<obretix_wwAuctionItemMessage>(_msg.Items),
