@@ -34,17 +34,6 @@ public class EventDelegate
         mCallback = call;
     }
 
-    public EventDelegate(MonoBehaviour target, string methodName)
-    {
-        this.target = target;
-        this.methodName = methodName;
-    }
-
-    internal bool isValid
-    {
-        get { return mCallback != null || (target != null && !string.IsNullOrEmpty(methodName)); }
-    }
-
     public bool Execute()
     {
         if (mCallback != null)
@@ -112,22 +101,6 @@ public class EventDelegate
                 list.Remove(del);
             }
         }
-    }
-
-    internal static bool IsValid(List<EventDelegate> list)
-    {
-        if (list == null)
-        {
-            return false;
-        }
-        foreach (EventDelegate del in list)
-        {
-            if (del != null && del.isValid)
-            {
-                return true;
-            }
-        }
-        return false;
     }
 
     /// <summary>Replaces the list's entries with this one.</summary>

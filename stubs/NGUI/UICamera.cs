@@ -190,14 +190,6 @@ public class UIEventListener : MonoBehaviour
         }
     }
 
-    void OnHover(bool isOver)
-    {
-        if (onHover != null)
-        {
-            onHover(gameObject, isOver);
-        }
-    }
-
     void OnDrag(Vector2 delta)
     {
         if (onDrag != null)

@@ -16,7 +16,6 @@ public class UIGrid : UIWidgetContainer
     public enum Arrangement
     {
         Horizontal,
-        Vertical,
     }
 
     public enum Sorting

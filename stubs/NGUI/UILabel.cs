@@ -115,7 +115,6 @@ public static class NGUIText
         Left,
         Center,
         Right,
-        Justified,
     }
 
     /// <summary>Removes NGUI's BBCode: colours [rrggbb]/[rrggbbaa]/[-], [b] [i] [u] [s] [c] [sub] [sup] and [url=...]/[/url].</summary>

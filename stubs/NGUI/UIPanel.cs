@@ -11,8 +11,6 @@ public class UIPanel : UIRect
     /// <summary>Offset of the clip region; a scroll view moves it against its own motion.</summary>
     public Vector2 clipOffset;
 
-    public int depth;
-
     public override float alpha
     {
         get { return mAlpha; }

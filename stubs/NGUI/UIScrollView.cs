@@ -222,11 +222,6 @@ public class UICenterOnChild : MonoBehaviour
 
     GameObject mCenteredObject;
 
-    public GameObject centeredObject
-    {
-        get { return mCenteredObject; }
-    }
-
     void Start()
     {
         UIScrollView sv = NGUITools.FindInParents<UIScrollView>(transform);

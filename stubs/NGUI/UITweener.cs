@@ -46,11 +46,6 @@ public abstract class UITweener : MonoBehaviour
         get { return duration > 0f ? 1f / duration : 1000f; }
     }
 
-    internal bool isPlayingForward
-    {
-        get { return mDirection > 0f; }
-    }
-
     void Update()
     {
         float delta = Time.deltaTime;

@@ -31,11 +31,6 @@ public abstract class UIRect : MonoBehaviour
     {
         get { return gameObject; }
     }
-
-    public Transform cachedTransform
-    {
-        get { return transform; }
-    }
 }
 
 public class UIWidget : UIRect
@@ -76,18 +71,6 @@ public class UIWidget : UIRect
     {
         get { return mDepth; }
         set { mDepth = value; }
-    }
-
-    public virtual Texture mainTexture
-    {
-        get { return null; }
-        set { }
-    }
-
-    public virtual Material material
-    {
-        get { return null; }
-        set { }
     }
 
     /// <summary>Gives the widget the size of its art; without art the size stays.</summary>
@@ -148,13 +131,13 @@ public class UITexture : UIBasicSprite
     [SerializeField] Texture mTexture;
     [SerializeField] Material mMat;
 
-    public override Texture mainTexture
+    public Texture mainTexture
     {
         get { return mTexture; }
         set { mTexture = value; }
     }
 
-    public override Material material
+    public Material material
     {
         get { return mMat; }
         set { mMat = value; }

@@ -45,16 +45,6 @@ namespace SimpleJSON
             }
         }
 
-        public JSONNode this[int index]
-        {
-            get
-            {
-                if (mItems != null && index >= 0 && index < mItems.Count)
-                    return mItems[index];
-                return null;
-            }
-        }
-
         public static implicit operator string(JSONNode node)
         {
             return node == null ? null : node.mValue;

@@ -7,8 +7,6 @@ namespace UnityEngine
     public enum AnimatorCullingMode
     {
         AlwaysAnimate = 0,
-        CullUpdateTransforms = 1,
-        CullCompletely = 2
     }
 
     public struct AnimatorStateInfo

@@ -22,12 +22,6 @@ namespace UnityEngine
         public static bool operator !=(Color x, Color y) { return !x.Equals(y); }
 
         public static implicit operator Color(Color32 c) { return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f); }
-        public static implicit operator Color32(Color c)
-        {
-            return new Color32(ToByte(c.r), ToByte(c.g), ToByte(c.b), ToByte(c.a));
-        }
-
-        static byte ToByte(float f) { return (byte)Mathf.RoundToInt(Mathf.Clamp01(f) * 255f); }
 
         public bool Equals(Color other) { return r == other.r && g == other.g && b == other.b && a == other.a; }
         public override bool Equals(object other) { return other is Color && Equals((Color)other); }

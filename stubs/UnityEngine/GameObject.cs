@@ -18,11 +18,6 @@ namespace UnityEngine
 
         public GameObject(string name) : this(name, true) { }
 
-        public GameObject(string name, params Type[] components) : this(name, true)
-        {
-            foreach (Type t in components) AddComponent(t);
-        }
-
         // An object outside the scene (a loaded asset or a copy being built) runs no messages.
         internal GameObject(string name, bool inScene)
         {

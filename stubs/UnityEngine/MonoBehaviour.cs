@@ -106,16 +106,13 @@ namespace UnityEngine
             return PlayerLoop.StartCoroutine(this, (IEnumerator)m.Invoke(this, args), methodName);
         }
 
-        public void StopCoroutine(Coroutine routine) { if (routine != null) PlayerLoop.StopCoroutines(this, c => c == routine); }
         public void StopCoroutine(IEnumerator routine) { if (routine != null) PlayerLoop.StopCoroutines(this, c => c.routine == routine); }
         public void StopCoroutine(string methodName) { PlayerLoop.StopCoroutines(this, c => c.methodName == methodName); }
         public void StopAllCoroutines() { PlayerLoop.StopCoroutines(this, null); }
 
         public void Invoke(string methodName, float time) { PlayerLoop.AddInvoke(this, methodName, time, -1f); }
         public void InvokeRepeating(string methodName, float time, float repeatRate) { PlayerLoop.AddInvoke(this, methodName, time, repeatRate); }
-        public void CancelInvoke() { PlayerLoop.CancelInvokes(this, null); }
         public void CancelInvoke(string methodName) { PlayerLoop.CancelInvokes(this, methodName); }
-        public bool IsInvoking() { return PlayerLoop.IsInvoking(this, null); }
         public bool IsInvoking(string methodName) { return PlayerLoop.IsInvoking(this, methodName); }
     }
 }

@@ -21,8 +21,6 @@ namespace UnityEngine
         // A component shares its GameObject's name.
         internal virtual Object NameTarget { get { return this; } }
 
-        public int GetInstanceID() { return instanceId; }
-
         public override bool Equals(object other) { return ReferenceEquals(this, other) || (other == null && destroyed); }
         public override int GetHashCode() { return instanceId; }
         public override string ToString() { return objectName + " (" + GetType().FullName + ")"; }
@@ -110,17 +108,9 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
         public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)Instantiate((Object)original, parent); }
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object { return (T)Instantiate((Object)original, parent, worldPositionStays); }
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object { return (T)Instantiate((Object)original, position, rotation); }
 
         public static Object Instantiate(Object original) { return Clone(original, null, false, null); }
         public static Object Instantiate(Object original, Transform parent) { return Clone(original, parent, false, null); }
-        public static Object Instantiate(Object original, Transform parent, bool worldPositionStays) { return Clone(original, parent, worldPositionStays, null); }
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-        {
-            return Clone(original, null, true, t => { t.position = position; t.rotation = rotation; });
-        }
 
         static Object Clone(Object original, Transform parent, bool worldPositionStays, Action<Transform> place)
         {
