@@ -101,9 +101,4 @@ public class ActivityHall : PadBase
     {
         WlxzWinnerLabel.text = msg.PlayerName;
     }
-
-    public void OnClickClose()
-    {
-        ShowPad(false);
-    }
 }

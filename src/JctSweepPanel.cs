@@ -46,9 +46,4 @@ public class JctSweepPanel : MonoBehaviour
             CServicesJct.SendSdJct(info.finishedId, true);
         }
     }
-
-    public void OnClickClose()
-    {
-        gameObject.SetActive(false);
-    }
 }

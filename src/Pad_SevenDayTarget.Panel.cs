@@ -121,9 +121,4 @@ public class Pad_SevenDayTarget : PadBase
         leftTime = new TimeData(PadDataManager._sevendaytarget.LeftTime);
         TimeLabel.text = leftTime.ToFormatString(4);
     }
-
-    public void OnClickClose()
-    {
-        ShowPad(false);
-    }
 }

@@ -25,9 +25,4 @@ public class Pad_Transfer : PadBase
     {
         TransferBtn.gameObject.SetActive(false);
     }
-
-    public void OnClickClose()
-    {
-        ShowPad(false);
-    }
 }

@@ -31,12 +31,4 @@ public class UpgradePacksItem : MonoBehaviour
             FunBtn.SetGray();
         }
     }
-
-    public void OnClickBtn()
-    {
-        if (CanReceive)
-        {
-            CServicesWelfareHall.SendReceiveFcLevelReward(resdata.REWARD_ID);
-        }
-    }
 }

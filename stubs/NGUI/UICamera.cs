@@ -13,12 +13,8 @@ public class UICamera : MonoBehaviour
     {
         /// <summary>Screen position of the touch.</summary>
         public Vector2 pos;
-        /// <summary>Movement since the last event.</summary>
-        public Vector2 delta;
         /// <summary>Object under the touch.</summary>
         public GameObject current;
-        /// <summary>Object the touch went down on.</summary>
-        public GameObject pressed;
     }
 
     /// <summary>The touch being handled, set while its events are delivered.</summary>
@@ -139,11 +135,6 @@ public class UICamera : MonoBehaviour
     {
         MouseOrTouch touch = new MouseOrTouch();
         touch.current = go;
-        touch.pressed = go;
-        if (obj is Vector2)
-        {
-            touch.delta = (Vector2)obj;
-        }
         if (go != null)
         {
             Vector3 p = go.transform.position;

@@ -114,7 +114,6 @@ public static class NGUIText
         Automatic,
         Left,
         Center,
-        Right,
     }
 
     /// <summary>Removes NGUI's BBCode: colours [rrggbb]/[rrggbbaa]/[-], [b] [i] [u] [s] [c] [sub] [sup] and [url=...]/[/url].</summary>
