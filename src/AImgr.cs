@@ -269,8 +269,6 @@ public class AIActCrossMapMove : AIAct
     public int mapId;
     public int x;
     public int y;
-    public int param1;
-    public int param2;
     AIActMoveTo _move;
 
     public AIActCrossMapMove(int type_, int mapId_, int x_, int y_, int param1_, int param2_)
@@ -279,8 +277,6 @@ public class AIActCrossMapMove : AIAct
         mapId = mapId_;
         x = x_;
         y = y_;
-        param1 = param1_;
-        param2 = param2_;
     }
 
     public override void Begin()
@@ -319,20 +315,10 @@ public class AIActCrossMapMove : AIAct
 public class AIActKillTarget : AIAct
 {
     public string targetId;
-    /// <summary>
-    /// Picked by the AI itself (not by the player); it is not shown as selected.
-    /// </summary>
-    public bool byAI;
-    /// <summary>
-    /// Locked by the player.
-    /// </summary>
-    public bool locked;
 
     public AIActKillTarget(string targetId_, bool byAI_, bool locked_)
     {
         targetId = targetId_;
-        byAI = byAI_;
-        locked = locked_;
     }
 
     /// <summary>

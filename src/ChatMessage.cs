@@ -6,19 +6,12 @@ using Com.Message;
 /// </summary>
 public class ChatMessage
 {
-    public int ChatType;
-
-    public int SendPlayerId;
 
     public string Name = string.Empty;
-
-    public bool IsVip;
 
     public bool IsLink;
 
     public string Content;
-
-    public int ReceivePlayerId;
 
     public int Level;
 
@@ -28,13 +21,9 @@ public class ChatMessage
 
     public ChatMessage(obretix_wwS_SEND_CHAT msg)
     {
-        ChatType = msg.ChatType;
-        SendPlayerId = msg.SendPlayerID;
         Name = msg.PlayerName;
-        IsVip = msg.VipLevel > 0;
         IsLink = msg.IsLink == 1;
         Content = msg.Content;
-        ReceivePlayerId = msg.ReceivePlayerID;
         Level = msg.PlayerLevel;
         Carr = msg.Carr;
         Sex = msg.Sex;
@@ -42,7 +31,6 @@ public class ChatMessage
 
     public ChatMessage(string notice)
     {
-        ChatType = 0;
         Content = notice;
     }
 }

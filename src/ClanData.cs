@@ -63,8 +63,6 @@ public class ClanData
     /// </summary>
     public List<obretix_wwGuildMsg> guildList = new List<obretix_wwGuildMsg>();
 
-    public List<obretix_wwGuildLogMsg> logList = new List<obretix_wwGuildLogMsg>();
-
     /// <summary>
     /// Guild skill type -> level.
     /// </summary>
@@ -73,15 +71,9 @@ public class ClanData
     public List<obretix_wwGuildTaskMsg> taskList = new List<obretix_wwGuildTaskMsg>();
 
     /// <summary>
-    /// When the guild tasks are next refreshed (server time).
-    /// </summary>
-    public long guildTaskRefreshTime;
-
-    /// <summary>
     /// Guild shop: what was exchanged (shop id -> count) and the exchange log.
     /// </summary>
     public Dictionary<int, int> exchangeNum = new Dictionary<int, int>();
-    public List<obretix_wwIntIntMapMsg> exchangeLog = new List<obretix_wwIntIntMapMsg>();
 
     /// <summary>
     /// True once today's salary is taken.
@@ -318,7 +310,6 @@ public class ClanData
 
     public void WhenGetLog(obretix_wwS_GUILD_LOG msg)
     {
-        logList = new List<obretix_wwGuildLogMsg>(msg.LogList);
     }
 
     public void GuildSkillResult(obretix_wwS_GUILD_SKILL msg)
@@ -358,12 +349,10 @@ public class ClanData
     public void GetTaskResult(obretix_wwS_GUILD_TASK_GET_LIST msg)
     {
         taskList = new List<obretix_wwGuildTaskMsg>(msg.TaskList);
-        guildTaskRefreshTime = msg.GuildTaskRefreshTime;
     }
 
     public void SetGuildTaskRefreshTime(long time)
     {
-        guildTaskRefreshTime = time;
     }
 
     /// <summary>
@@ -402,7 +391,6 @@ public class ClanData
 
     public void RetureExchangeLog(obretix_wwS_SHOP_GET_EXCHANGE_LOG msg)
     {
-        exchangeLog = new List<obretix_wwIntIntMapMsg>(msg.LogMsg);
     }
 
     public void ExChangeResult(obretix_wwS_SHOP_GUILD_EXCHANGE msg)

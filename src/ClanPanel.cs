@@ -22,14 +22,8 @@ public class ClanPanel : PadBase
     /// </summary>
     public GameObject SalaryRed;
 
-    /// <summary>
-    /// The page shown next time the pad opens.
-    /// </summary>
-    public int pageIndex;
-
     public void SetpageIndex(int index)
     {
-        pageIndex = index;
     }
 
     /// <summary>

@@ -7,10 +7,7 @@ using System;
 [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property)]
 public class ColumnMappingAttribute : Attribute
 {
-    public string[] Names;
-
     public ColumnMappingAttribute(params string[] names)
     {
-        Names = names;
     }
 }

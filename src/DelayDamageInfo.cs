@@ -14,7 +14,6 @@ public class DelayDamageInfo
     public int Hp;
     public int AtkType;
     public int SkillID;
-    public int Word;
     public int HudunDmg;
     public int Hd;
 
@@ -34,7 +33,6 @@ public class DelayDamageInfo
         rins.Hp = hp;
         rins.AtkType = atktype;
         rins.SkillID = skillid;
-        rins.Word = word;
         rins.HudunDmg = hudundmg;
         rins.Hd = hd;
         return rins;
@@ -49,7 +47,6 @@ public class DelayDamageInfo
         rins.Hp = 0;
         rins.AtkType = 0;
         rins.SkillID = 0;
-        rins.Word = 0;
         rins.HudunDmg = 0;
         rins.Hd = 0;
         pools.Release(rins);

@@ -123,27 +123,23 @@ public class FreeLookCam : MonoBehaviour
 
 /// <summary>
 /// Stay-follow during a dash: the camera stays for StayTime seconds, then follows at FollowLerp
-/// a frame. Height and FadeTime are kept as given.
+/// a frame.
 /// </summary>
 public class CamStayFollowParam
 {
     public float StayTime;
-    public int Height;
     public float FollowLerp;
-    public float FadeTime;
 
     public CamStayFollowParam(float stayTime, int height, float followLerp, float fadeTime)
     {
         StayTime = stayTime;
-        Height = height;
         FollowLerp = followLerp;
-        FadeTime = fadeTime;
     }
 }
 
 /// <summary>
 /// A fixed view set by a map trigger: pitch and yaw in degrees, distance (negative: behind the
-/// target), blend time in seconds; Delay and Lock are kept as given.
+/// target), blend time in seconds; Lock is kept as given.
 /// </summary>
 public class CamSmChangeViewParam
 {
@@ -151,7 +147,6 @@ public class CamSmChangeViewParam
     public float Yaw;
     public float Distance;
     public float Time;
-    public float Delay;
     public bool Lock;
 
     public CamSmChangeViewParam(float pitch, float yaw, float distance, float time, float delay, bool lockView)
@@ -160,7 +155,6 @@ public class CamSmChangeViewParam
         Yaw = yaw;
         Distance = distance;
         Time = time;
-        Delay = delay;
         Lock = lockView;
     }
 }

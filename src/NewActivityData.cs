@@ -6,13 +6,11 @@ using Com.Message;
 /// </summary>
 public class NewActivityData
 {
-    public obretix_wwS_GET_OPEN_ACT_DATA actData;
     public obretix_wwS_GET_OPEN_ACT_RANK_DATA rankData;
     public System.Collections.Generic.Dictionary<int, int> killNums = new System.Collections.Generic.Dictionary<int, int>();
 
     public void OnGetOpenActData(obretix_wwS_GET_OPEN_ACT_DATA msg)
     {
-        actData = msg;
     }
 
     public void OnGetOpenActRankData(obretix_wwS_GET_OPEN_ACT_RANK_DATA msg)

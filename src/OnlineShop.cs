@@ -26,7 +26,6 @@ public class OnlineShop : PadBase
     public UILabel BuyName;
     public UILabel BuyPrice;
     public UILabel BuyDesc;
-    public TempShop CurShop;
 
     /// <summary>
     /// VIP days left, monthly-card days left and its claim button (shown while today's diamonds wait).
@@ -132,7 +131,6 @@ public class OnlineShop : PadBase
     /// </summary>
     public void setPriceAndDescShow(bool isShow, TempShop shop)
     {
-        CurShop = shop;
         BuyPanel.SetActive(isShow);
         if (!isShow || shop == null)
         {

@@ -48,11 +48,9 @@ public class Pad_PlayerShop : PadBase
     public List<BuyItem> BuyItems = new List<BuyItem>();
 
     /// <summary>
-    /// The item shown in the sell view and its market price (diamonds per unit).
+    /// The sell view's market price (diamonds per unit).
     /// </summary>
-    public BagItem NowSellItem;
     public UILabel SellPrice;
-    public int NowItemId;
 
     /// <summary>
     /// The sale log, one line a sale.
@@ -184,7 +182,6 @@ public class Pad_PlayerShop : PadBase
     /// </summary>
     public void OnClickSellItem(GuiBagItem item)
     {
-        NowSellItem = item.bagItem;
         OnSellPanel.SetActive(true);
         CservicesTradeMarket.SendGetItemShowPrice(item.bagItem.ItemId);
     }
@@ -194,7 +191,6 @@ public class Pad_PlayerShop : PadBase
     /// </summary>
     public void OnGetItemShowPriceMsgReturn(int itemid, int rate)
     {
-        NowItemId = itemid;
         SellPrice.text = PadDataManager._playerShopData.nowShowPrice.ToString();
     }
 

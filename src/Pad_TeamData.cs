@@ -58,9 +58,8 @@ public class Pad_TeamData : PadData_base
     public obretix_wwS_SOME_BODY_INVITE_JOIN ResInviteJoin;
 
     /// <summary>
-    /// The team target (team_src SRC_ID) and its level range, as the server last set them.
+    /// The team target's level range, as the server last set it.
     /// </summary>
-    public int SrcId;
     public int MinLevel;
     public int MaxLevel;
 
@@ -77,11 +76,6 @@ public class Pad_TeamData : PadData_base
     /// </summary>
     public List<int> ApplyTeamLaderIds = new List<int>();
 
-    /// <summary>
-    /// The team list of the team pad: all teams, or the teams near the player.
-    /// </summary>
-    public obretix_wwS_GET_ALL_TEAM AllTeam;
-    public S_GET_NEAR_TEAM NearTeam;
 
     /// <summary>
     /// The looks of the players asked for with C_SELECT_PLAYER_FACADE, by player id.
@@ -214,17 +208,14 @@ public class Pad_TeamData : PadData_base
 
     public void ResGetAllTeam(obretix_wwS_GET_ALL_TEAM msg)
     {
-        AllTeam = msg;
     }
 
     public void ResGetNearTeam(S_GET_NEAR_TEAM msg)
     {
-        NearTeam = msg;
     }
 
     public void ResMuBiao(int srcId, int minLevel, int maxLevel)
     {
-        SrcId = srcId;
         MinLevel = minLevel;
         MaxLevel = maxLevel;
     }

@@ -9,7 +9,6 @@ public class PartnerController : BaseController
     /// Id in the partner table.
     /// </summary>
     public int partnerID;
-    public PartnerInfo _info;
 
     /// <summary>
     /// Builds it at x, y (server units) for master (null when its owner is not in view).
@@ -18,7 +17,6 @@ public class PartnerController : BaseController
     {
         FighterID = fighterId;
         partnerID = partnerId;
-        _info = info;
         ObType = ObjectType.Partner;
         MainObject = gameObject;
         CacheTrans = transform;

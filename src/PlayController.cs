@@ -15,8 +15,6 @@ public class PlayController : MovCharacterController
     /// </summary>
     public static bool IsJoyStickMoving;
 
-    public eGameAIMode AiMode = eGameAIMode.Hand;
-
     public string Name
     {
         get { return PlayerManager.characterInfo.name; }
@@ -131,7 +129,6 @@ public class PlayController : MovCharacterController
     /// </summary>
     public void SetAiMode(eGameAIMode mode)
     {
-        AiMode = mode;
         if (mode == eGameAIMode.Hand && components != null && components.aiMgr != null)
         {
             components.aiMgr.stop();

@@ -9,10 +9,6 @@ public class RemotePlayerController : MovCharacterController
     public RemotePlayerInfo _info;
     public string Name;
     public int Camp;
-    /// <summary>
-    /// Title worn, or 0.
-    /// </summary>
-    public int TitleId;
 
     /// <summary>
     /// Builds it from its data and player message at the message's position (server units).

@@ -262,7 +262,6 @@ public class RemotePlayerManager
         RemotePlayerController rc;
         if (RemotePlayerControllers.TryGetValue(fighterId, out rc) && rc != null)
         {
-            rc.TitleId = isWear ? titleId : 0;
             if (GUIManager.headsDisplay != null)
             {
                 GUIManager.headsDisplay.UpdateHeadDisplay(rc, false);

@@ -77,11 +77,6 @@ public class RoleInfo : BaseAttrInfo
     public int xunshouId;
 
     /// <summary>
-    /// Soul power (魂力).
-    /// </summary>
-    public int hunli;
-
-    /// <summary>
     /// Guild id (none when not above 0) and the guild diamonds given today.
     /// </summary>
     public int clanid;
@@ -222,7 +217,6 @@ public class RoleInfo : BaseAttrInfo
         wuxunId = msg.WuxunID;
         carrlvl = msg.ZzLevel;
         clanid = msg.GuildID;
-        hunli = msg.Hunli;
         bndyb = msg.BindDiamond;
         OpenPlayerShopState = msg.TradeMarketOpen;
         PlayerShopName = msg.TradeMarketName;
@@ -249,7 +243,6 @@ public class RoleInfo : BaseAttrInfo
 
     public void OnSetHunliValue(int value)
     {
-        hunli = value;
     }
 
     /// <summary>

@@ -11,7 +11,6 @@ public partial class SettingController
     /// </summary>
     public void HideNpc(bool hide)
     {
-        IsHideNpc = hide;
         foreach (BaseController bc in Object.FindObjectsOfType<BaseController>())
         {
             if (bc.ObType == ObjectType.Npc && bc.CoreModel != null)
@@ -26,7 +25,6 @@ public partial class SettingController
     /// </summary>
     public void OnMaxSettingShowChange(int num)
     {
-        MaxShowPlayerNum = num;
         Camera cam = WorldManager.Instance != null ? WorldManager.Instance.MainCamera : null;
         List<BaseController> players = new List<BaseController>();
         foreach (BaseController bc in Object.FindObjectsOfType<BaseController>())

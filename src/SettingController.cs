@@ -15,17 +15,6 @@ public partial class SettingController
 
     private SystemSettingConfig settingConfig;
 
-    /// <summary>
-    /// Whether the NPCs' models are hidden (the settings panel's "hideNPC").
-    /// </summary>
-    public bool IsHideNpc;
-
-    /// <summary>
-    /// How many other players are shown at most, the nearest ones (the settings panel's
-    /// "ShowPlayerNum").
-    /// </summary>
-    public int MaxShowPlayerNum = 25;
-
     public SettingController()
     {
         settingConfig = GetSystemSettingConfig(DefaultSettingLevel);

@@ -14,11 +14,8 @@ public class UpgradePacksItem : MonoBehaviour
 
     public bool CanReceive;
 
-    public T_base_common_reward resdata;
-
     public void SetInfo(T_base_common_reward data, bool alreadyReached)
     {
-        resdata = data;
         CanReceive = alreadyReached;
         LevelLimit.text = data.REQUIREMENT + "级礼包";
         UtilityTools.AddRewardToGrid(TempBagitem, data.REWARD, RewardGrid);

@@ -16,13 +16,6 @@ public class mapPanel : PadBase
     /// </summary>
     public uint choseIndex;
 
-    /// <summary>
-    /// The line the player is on, as the server's enter-map message gives it.
-    /// </summary>
-    public uint curLine;
-
-    public int selectMapId;
-    public int currentMapId;
 
     /// <summary>
     /// A map row was clicked: it becomes the shown map.
@@ -32,7 +25,6 @@ public class mapPanel : PadBase
         T_base_map map;
         if (LoadConfigManager.MapContainer.dict.TryGetValue(mapId, out map))
         {
-            selectMapId = mapId;
             mapName.text = map.NAME;
         }
     }
@@ -42,13 +34,11 @@ public class mapPanel : PadBase
     /// </summary>
     public void SetCurrentMap(int mapId)
     {
-        currentMapId = mapId;
         OnChangeMap(mapId);
     }
 
     public void SetLine(uint line)
     {
-        curLine = line;
         choseIndex = line;
         lineLabel.text = line + "线";
     }

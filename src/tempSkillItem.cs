@@ -9,8 +9,6 @@ public class tempSkillItem : MonoBehaviour
 {
     public UISprite Icon;
 
-    public int SkillId;
-
     private string skillName = string.Empty;
 
     private string skillDesc = string.Empty;
@@ -20,7 +18,6 @@ public class tempSkillItem : MonoBehaviour
     /// </summary>
     public void SetValue(int skillId)
     {
-        SkillId = skillId;
         T_base_zd_skill zs;
         if (LoadConfigManager.ZdSkillContainer != null && LoadConfigManager.ZdSkillContainer.dict.TryGetValue(skillId, out zs))
         {

@@ -1,4 +1,4 @@
-// Stand-in for SimpleJSON: parses JSON text into nodes read by key, index, or as a string/int.
+// Stand-in for SimpleJSON: parses JSON text into nodes read by key or as a string/int.
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
@@ -6,21 +6,19 @@ using System.Text;
 namespace SimpleJSON
 {
     /// <summary>
-    /// One parsed JSON value. Objects and arrays hold child nodes; strings, numbers and true/false
-    /// keep their text in Value. A JSON null, a missing key and an index out of range all read as
-    /// a C# null node.
+    /// One parsed JSON value. Objects hold child nodes (an array's items are parsed, not kept);
+    /// strings, numbers and true/false keep their text in Value. A JSON null and a missing key read
+    /// as a C# null node.
     /// </summary>
     public class JSONNode
     {
         private readonly string mValue;
         private readonly Dictionary<string, JSONNode> mFields;
-        private readonly List<JSONNode> mItems;
 
-        private JSONNode(string value, Dictionary<string, JSONNode> fields, List<JSONNode> items)
+        private JSONNode(string value, Dictionary<string, JSONNode> fields)
         {
             mValue = value;
             mFields = fields;
-            mItems = items;
         }
 
         /// <summary>The text of a string, number or true/false; null for an object or array.</summary>
@@ -90,19 +88,19 @@ namespace SimpleJSON
                 string str;
                 if (!ReadString(s, ref pos, out str))
                     return false;
-                node = new JSONNode(str, null, null);
+                node = new JSONNode(str, null);
                 return true;
             }
             if (ReadWord(s, ref pos, "null"))
                 return true;
             if (ReadWord(s, ref pos, "true"))
             {
-                node = new JSONNode("true", null, null);
+                node = new JSONNode("true", null);
                 return true;
             }
             if (ReadWord(s, ref pos, "false"))
             {
-                node = new JSONNode("false", null, null);
+                node = new JSONNode("false", null);
                 return true;
             }
             return ReadNumber(s, ref pos, out node);
@@ -125,7 +123,7 @@ namespace SimpleJSON
             if (pos < s.Length && s[pos] == '}')
             {
                 pos++;
-                node = new JSONNode(null, fields, null);
+                node = new JSONNode(null, fields);
                 return true;
             }
             while (true)
@@ -148,7 +146,7 @@ namespace SimpleJSON
                 if (s[pos] == '}')
                 {
                     pos++;
-                    node = new JSONNode(null, fields, null);
+                    node = new JSONNode(null, fields);
                     return true;
                 }
                 if (s[pos] != ',')
@@ -160,13 +158,12 @@ namespace SimpleJSON
         private static bool ReadArray(string s, ref int pos, out JSONNode node)
         {
             node = null;
-            List<JSONNode> items = new List<JSONNode>();
             pos++;
             SkipSpace(s, ref pos);
             if (pos < s.Length && s[pos] == ']')
             {
                 pos++;
-                node = new JSONNode(null, null, items);
+                node = new JSONNode(null, null);
                 return true;
             }
             while (true)
@@ -174,14 +171,13 @@ namespace SimpleJSON
                 JSONNode child;
                 if (!ReadValue(s, ref pos, out child))
                     return false;
-                items.Add(child);
                 SkipSpace(s, ref pos);
                 if (pos >= s.Length)
                     return false;
                 if (s[pos] == ']')
                 {
                     pos++;
-                    node = new JSONNode(null, null, items);
+                    node = new JSONNode(null, null);
                     return true;
                 }
                 if (s[pos] != ',')
@@ -259,7 +255,7 @@ namespace SimpleJSON
                 if (!ReadDigits(s, ref pos))
                     return false;
             }
-            node = new JSONNode(s.Substring(start, pos - start), null, null);
+            node = new JSONNode(s.Substring(start, pos - start), null);
             return true;
         }
 
