@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Com.Message;
-using UnityEngine;
 
 /// <summary>
 /// The hall of the timed PvP activities: the camp war (last winner, its top players, the camp

@@ -2,11 +2,10 @@ using Com.Message;
 
 /// <summary>
 /// One line of the chat room (GUIManager.chattingroomPanel): a player's line as the server sends
-/// it (S_SEND_CHAT), or a system notice (channel 0, no sender).
+/// it (S_SEND_CHAT), or a system notice (no sender).
 /// </summary>
 public class ChatMessage
 {
-
     public string Name = string.Empty;
 
     public bool IsLink;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using com.game.data.bean;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using com.game.data.bean;
 using Com.Message;
-using UnityEngine;
 
 /// <summary>
 /// The instance panel: the remaining entries of each instance kind (InstanceTypes[i] shown in

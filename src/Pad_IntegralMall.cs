@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using com.game.data.bean;
-using UnityEngine;
 
 /// <summary>
 /// The points mall (GUIManager.PadIntegralMall): one tab per exchange shop type (1 others, 2 guild,

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using Com.Message;
 using com.game.data.bean;
 
 /// <summary>

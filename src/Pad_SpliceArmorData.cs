@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Com.Message;
 
 /// <summary>
 /// The armour-splicing collection: six tasks whose states come at login (PlayerExt.JijiaCollection)

@@ -76,7 +76,6 @@ public class Pad_TeamData : PadData_base
     /// </summary>
     public List<int> ApplyTeamLaderIds = new List<int>();
 
-
     /// <summary>
     /// The looks of the players asked for with C_SELECT_PLAYER_FACADE, by player id.
     /// </summary>

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// A partner in view; the local player's own partner follows and fights through FollowerAI.
 /// </summary>

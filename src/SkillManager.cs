@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using AssetBundles;
 using com.game.data.bean;
 using UnityEngine;
 

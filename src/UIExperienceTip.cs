@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// The tip that lets the player try a mount when the mount task is reached (MissionData
 /// ShowMountMissionID): it shows the mount item and its level item.

@@ -1,5 +1,4 @@
 using com.game.data.bean;
-using UnityEngine;
 
 /// <summary>
 /// The world map panel: the map list (mapLine rows), the selected map, the map the player is
@@ -15,7 +14,6 @@ public class mapPanel : PadBase
     /// The line picked in the line list, one-based (0: none picked).
     /// </summary>
     public uint choseIndex;
-
 
     /// <summary>
     /// A map row was clicked: it becomes the shown map.

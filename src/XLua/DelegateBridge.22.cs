@@ -1,4 +1,3 @@
-using System;
 using LuaAPI = XLua.LuaDLL.Lua;
 
 namespace XLua

@@ -1,5 +1,3 @@
-using System;
-
 namespace XLua
 {
     // More hotfix delegates that GetDelegateByType names and no generated file defines, on the rule of

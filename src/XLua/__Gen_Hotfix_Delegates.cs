@@ -1,5 +1,3 @@
-using System;
-
 namespace XLua
 {
     // Hotfix delegates that the [Hotfix] slots and DelegateBridge.GetDelegateByType name but the

@@ -1,5 +1,4 @@
 // Stand-in for the Unity engine (UnityEngine.Component, Behaviour): parts attached to a GameObject.
-using System;
 
 namespace UnityEngine
 {

@@ -11,7 +11,6 @@ namespace UnityEngine
 
         internal readonly List<Component> components = new List<Component>();
         internal bool inScene;
-        internal bool keepOnLoad;
         bool active = true;
 
         public GameObject() : this("New Game Object") { }
