@@ -265,7 +265,6 @@ public class AIActMoveTo : AIAct
 /// </summary>
 public class AIActCrossMapMove : AIAct
 {
-    public int type;
     public int mapId;
     public int x;
     public int y;
@@ -273,7 +272,6 @@ public class AIActCrossMapMove : AIAct
 
     public AIActCrossMapMove(int type_, int mapId_, int x_, int y_, int param1_, int param2_)
     {
-        type = type_;
         mapId = mapId_;
         x = x_;
         y = y_;

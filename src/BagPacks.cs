@@ -21,10 +21,6 @@ public class BagPacks
     /// </summary>
     public int BackpackSize;
     /// <summary>
-    /// Time counted toward opening the next cell.
-    /// </summary>
-    public int OpenCellTime;
-    /// <summary>
     /// Set by the main panel the first time it has the items loaded.
     /// </summary>
     public bool HaveLoadItemBuffer;
@@ -32,7 +28,6 @@ public class BagPacks
     public void OnGetBackPackOpenCellTime(int backpackSize, int openCellTime)
     {
         BackpackSize = backpackSize;
-        OpenCellTime = openCellTime;
     }
 
     public void OnOpenBackPackGrid(int backpackSize)

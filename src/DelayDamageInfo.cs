@@ -12,8 +12,6 @@ public class DelayDamageInfo
     public string FromFighterID;
     public int Dmg;
     public int Hp;
-    public int AtkType;
-    public int SkillID;
     public int HudunDmg;
     public int Hd;
 
@@ -31,8 +29,6 @@ public class DelayDamageInfo
         rins.FromFighterID = fromid;
         rins.Dmg = dmg;
         rins.Hp = hp;
-        rins.AtkType = atktype;
-        rins.SkillID = skillid;
         rins.HudunDmg = hudundmg;
         rins.Hd = hd;
         return rins;
@@ -45,8 +41,6 @@ public class DelayDamageInfo
         rins.FromFighterID = null;
         rins.Dmg = 0;
         rins.Hp = 0;
-        rins.AtkType = 0;
-        rins.SkillID = 0;
         rins.HudunDmg = 0;
         rins.Hd = 0;
         pools.Release(rins);

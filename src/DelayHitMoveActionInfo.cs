@@ -9,7 +9,6 @@ using com.ootii.Collections;
 public class DelayHitMoveActionInfo
 {
     public string SrcFighterID;
-    public int MoveType;
     public Vector2 targetPos;
 
     public static ObjectPool<DelayHitMoveActionInfo> pools = new ObjectPool<DelayHitMoveActionInfo>(20, 10);
@@ -22,7 +21,6 @@ public class DelayHitMoveActionInfo
             rins = new DelayHitMoveActionInfo();
         }
         rins.SrcFighterID = srcid;
-        rins.MoveType = movetype;
         rins.targetPos = targetpos;
         return rins;
     }
@@ -30,7 +28,6 @@ public class DelayHitMoveActionInfo
     public static void Release(DelayHitMoveActionInfo rins)
     {
         rins.SrcFighterID = null;
-        rins.MoveType = 0;
         rins.targetPos = Vector2.zero;
         pools.Release(rins);
     }

@@ -147,7 +147,6 @@ public class CamSmChangeViewParam
     public float Yaw;
     public float Distance;
     public float Time;
-    public bool Lock;
 
     public CamSmChangeViewParam(float pitch, float yaw, float distance, float time, float delay, bool lockView)
     {
@@ -155,6 +154,5 @@ public class CamSmChangeViewParam
         Yaw = yaw;
         Distance = distance;
         Time = time;
-        Lock = lockView;
     }
 }

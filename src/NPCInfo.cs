@@ -3,5 +3,4 @@
 /// </summary>
 public class NPCInfo
 {
-    public int state;
 }

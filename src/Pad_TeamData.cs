@@ -58,15 +58,6 @@ public class Pad_TeamData : PadData_base
     public obretix_wwS_SOME_BODY_INVITE_JOIN ResInviteJoin;
 
     /// <summary>
-    /// The team target's level range, as the server last set it.
-    /// </summary>
-    public int MinLevel;
-    public int MaxLevel;
-
-    public int AutoAgreeInvite;
-    public int AutoAgreeApply;
-
-    /// <summary>
     /// For the leader: the players asking to join the team.
     /// </summary>
     public List<obretix_wwApplyjjdg_wwTeamPlayerMsg> ApplyList = new List<obretix_wwApplyjjdg_wwTeamPlayerMsg>();
@@ -112,8 +103,6 @@ public class Pad_TeamData : PadData_base
         }
         TeamId = msg.PlayerMsg[0].TeamID;
         LeaderFighterId = msg.FighterID;
-        AutoAgreeInvite = msg.AutoAgreeInvite;
-        AutoAgreeApply = msg.AutoAgreeApply;
         FollowTeamLeaderState = msg.FollowState;
         FollowState = msg.PlayerFollowState;
         MateState = msg.MateState;
@@ -215,8 +204,6 @@ public class Pad_TeamData : PadData_base
 
     public void ResMuBiao(int srcId, int minLevel, int maxLevel)
     {
-        MinLevel = minLevel;
-        MaxLevel = maxLevel;
     }
 
     /// <summary>

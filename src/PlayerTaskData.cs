@@ -9,23 +9,17 @@ public class PlayerTaskData
 {
     public string CurrentTrack;
     public int PlayerTaskID;
-    public int Star;
     public int SubmitState;
     public int TaskID;
     public int Type;
-    public int WabaoPosX;
-    public int WabaoPosY;
 
     public PlayerTaskData(string track, int playerTaskId, int star, int submitState, int taskId, int type, int wabaoX, int wabaoY)
     {
         CurrentTrack = track;
         PlayerTaskID = playerTaskId;
-        Star = star;
         SubmitState = submitState;
         TaskID = taskId;
         Type = type;
-        WabaoPosX = wabaoX;
-        WabaoPosY = wabaoY;
     }
 
     /// <summary>

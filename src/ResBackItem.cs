@@ -6,10 +6,7 @@ using UnityEngine;
 /// </summary>
 public class ResBackItem : MonoBehaviour
 {
-    public OffLineResConfig config;
-
     public void SetInfo(OffLineResConfig res)
     {
-        config = res;
     }
 }

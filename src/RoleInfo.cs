@@ -262,16 +262,10 @@ public class RoleInfo : BaseAttrInfo
     }
 
     /// <summary>
-    /// Experience in the current level.
-    /// </summary>
-    public long exp;
-
-    /// <summary>
     /// Experience gained (a task reward, a kill): added, and the main screen shows it.
     /// </summary>
     public void OnExpChange(long value)
     {
-        exp += value;
         RefreshMainValues();
     }
 

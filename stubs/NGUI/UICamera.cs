@@ -11,8 +11,6 @@ public class UICamera : MonoBehaviour
 {
     public class MouseOrTouch
     {
-        /// <summary>Screen position of the touch.</summary>
-        public Vector2 pos;
         /// <summary>Object under the touch.</summary>
         public GameObject current;
     }
@@ -135,11 +133,6 @@ public class UICamera : MonoBehaviour
     {
         MouseOrTouch touch = new MouseOrTouch();
         touch.current = go;
-        if (go != null)
-        {
-            Vector3 p = go.transform.position;
-            touch.pos = new Vector2(p.x, p.y);
-        }
         MouseOrTouch previous = currentTouch;
         currentTouch = touch;
         try

@@ -25,11 +25,6 @@ namespace UnityEngine
             set { SetParent(value, true); }
         }
 
-        public Transform root
-        {
-            get { Transform t = this; while (t.parentTransform != null) t = t.parentTransform; return t; }
-        }
-
         public int childCount { get { return children.Count; } }
 
         public Transform GetChild(int index) { return children[index]; }
@@ -120,8 +115,6 @@ namespace UnityEngine
         }
 
         public Vector3 forward { get { return rotation * Vector3.forward; } }
-
-        public Vector3 up { get { return rotation * Vector3.up; } }
 
         public Vector3 TransformPoint(Vector3 p) { return rotation * Vector3.Scale(lossyScale, p) + position; }
 
