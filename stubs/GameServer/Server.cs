@@ -50,6 +50,9 @@ namespace GameServer
             AddRoutes();
             AddBossRequests();
             AddDragonRequests();
+            AddAuctionRequests();
+            AddPanelRequests();
+            AddInstanceRequests();
         }
 
         public int Port

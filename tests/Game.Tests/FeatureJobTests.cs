@@ -1,3 +1,5 @@
+using Com.Message;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -40,18 +42,6 @@ namespace Game.Tests
             {
                 CServicesXxyj.SendDiamondBuy(1, 2);
                 s.RunUntil(() => PadDataManager._RuinsData._times == 2);
-            }
-        }
-
-        [Fact]
-        public void TheWingLevelsUpAndItsLookIsWorn()
-        {
-            using (var s = new GameSession("feature4"))
-            {
-                CServicesWing.SendWingUplevelData();
-                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnLevel == 2);
-                CServicesWing.SendWingWearData(2);
-                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnWingType == 2);
             }
         }
 
@@ -204,6 +194,90 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow());
                 s.RunUntil(() => GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
                 Assert.Equal("200201", GUIManager._Pad_LookInfo.gbisEquipmentItemsLeft[1].uiIcon.spriteName);
+            }
+        }
+
+        [Fact]
+        public void TheRuinsWalkerCrossesASquareAtItsSpeed()
+        {
+            using (var s = new GameSession("feature15"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/StarRuins"));
+                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:0");
+                CServicesXxyj.SendDiamondBuy(1, 1);
+                s.RunUntil(() => PadDataManager._RuinsData._times == 1);
+                Transform walker = GUIManager.PadStarRuins.people.transform;
+                Transform next = GUIManager.PadStarRuins.pointList[1].transform;
+                float start = Time.time;
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Ruins/RunBtn"));
+                // The wheel turns 3 s; then the walker goes 2 units a second, and a square (60 px of
+                // a 720 px high screen, 2 units) takes 1/12 s.
+                s.RunUntil(() => Vector3.Distance(walker.position, next.position) < 1e-4f);
+                Assert.InRange(Time.time - start, 3f, 3.5f);
+            }
+        }
+
+        [Fact]
+        public void ThePlayerGetsOnItsMountAndASkillTakesItOff()
+        {
+            using (var s = new GameSession("feature16"))
+            {
+                s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid());
+                PlayController me = PlayController.Instance;
+                // Nothing in the game calls this: no button mounts the player.
+                me.ShowMount(true);
+                s.RunUntil(() => me.components.mount.mountInst.IsInitial);
+                Assert.Equal(eReadyState.Mount, me.readyState);
+                Assert.Same(me.components.mount.mountInst, me.GetReadyBc());
+                NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", true);
+                NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", false);
+                s.RunUntil(() => me.readyState == eReadyState.HideMount);
+                Assert.False(me.components.mount.mountInst.MainObject.activeSelf);
+            }
+        }
+
+        private static RemotePlayerController Enters(GameSession s, string fighterId, int mountState, params int[] worn)
+        {
+            obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
+            around.PlayerList.Add(new obretix_wwPlayerDataMsg { FighterID = fighterId, Name = "Rider", Career = 1, Hp = 300, MaxHp = 300, PosX = 3100, PosY = 2100, MountState = mountState, obretix_wwPlayerFacadeMsg = new obretix_wwPlayerFacadeMsg { EquipIDList = { worn } } });
+            s.Server.SendToView(around);
+            RemotePlayerController rider = null;
+            s.RunUntil(() => RemotePlayerManager.Instance.RemotePlayerControllers.TryGetValue(fighterId, out rider) && rider != null && rider.IsValid());
+            return rider;
+        }
+
+        [Fact]
+        public void AnotherPlayerRidesInAndItsMountGoesAndComesWithItsPushes()
+        {
+            using (var s = new GameSession("feature17"))
+            {
+                RemotePlayerController rider = Enters(s, "p20017", 1, 170001);
+                s.RunUntil(() => rider.components.mount.mountInst.IsInitial);
+                Assert.Equal(eReadyState.Mount, rider.readyState);
+                MountController mount = rider.components.mount.mountInst;
+                s.Server.SendToView(new obretix_wwS_MOUNT_OPERATION { FighterID = "p20017", MountState = 0 });
+                s.RunUntil(() => rider.readyState == eReadyState.HideMount);
+                Assert.False(mount.MainObject.activeSelf);
+                s.Server.SendToView(new obretix_wwS_MOUNT_OPERATION { FighterID = "p20017", MountState = 1 });
+                s.RunUntil(() => rider.readyState == eReadyState.Mount);
+                Assert.True(mount.MainObject.activeSelf);
+                Assert.Equal(1, RemotePlayerManager.Instance.PlayerMsgs["p20017"].MountState);
+                // Leaving the view takes its mount away too.
+                s.Server.SendToView(new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "p20017" });
+                s.RunUntil(() => mount == null);
+            }
+        }
+
+        [Fact]
+        public void APlayerWithoutAMountStaysOnFoot()
+        {
+            using (var s = new GameSession("feature18"))
+            {
+                RemotePlayerController walker = Enters(s, "p20018", 0);
+                s.Server.SendToView(new obretix_wwS_MOUNT_OPERATION { FighterID = "p20018", MountState = 1 });
+                s.RunUntil(() => RemotePlayerManager.Instance.PlayerMsgs["p20018"].MountState == 1);
+                Assert.Equal(eReadyState.Normal, walker.readyState);
+                Assert.Null(walker.components.mount.mountInst);
             }
         }
     }

@@ -1,0 +1,239 @@
+// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the treasure box (QZBG), the kills counted in an instance, on the ZLDT floors and the practice ground, the daily events' end (EndEvents), and the tower's ranking.
+using System.Collections.Generic;
+using Com.Message;
+using Google.Protobuf;
+
+namespace GameServer
+{
+    public partial class Server
+    {
+        /// <summary>
+        /// The ZLDT floor each player is on and its end (server seconds).
+        /// </summary>
+        private class EventFloor
+        {
+            public int id;
+            public int endTime;
+        }
+
+        private readonly Dictionary<int, EventFloor> _zldt = new Dictionary<int, EventFloor>();
+
+        /// <summary>
+        /// The HLDZ floor each player is on.
+        /// </summary>
+        private readonly Dictionary<int, int> _hldz = new Dictionary<int, int>();
+
+        /// <summary>
+        /// Seconds one ZLDT time purchase adds.
+        /// </summary>
+        private const int ZldtBoughtSeconds = 300;
+
+        /// <summary>
+        /// Monsters killed in the instance, ZLDT floors or practice ground each player is in.
+        /// </summary>
+        private readonly Dictionary<int, int> _kills = new Dictionary<int, int>();
+
+        /// <summary>
+        /// The boss hunt's boss (t_base_monster row, hp) by player, put 50 server units east of
+        /// the map's entry point.
+        /// </summary>
+        private readonly Dictionary<int, string> _jhpdBoss = new Dictionary<int, string>();
+        private const int JhpdMonster = 2001;
+        private const int JhpdHp = 200;
+
+        /// <summary>
+        /// The message that ends the daily event each player is in (EndEvents), and the exp a
+        /// practice ground kill gives.
+        /// </summary>
+        private readonly Dictionary<int, IMessage> _eventOver = new Dictionary<int, IMessage>();
+        private const int XlzdKillExp = 10;
+
+        /// <summary>
+        /// The treasure box event's box, 50 server units west of the map's entry point: it gives
+        /// QzbgBoxValue of money (type 1) and is back a minute after it is opened.
+        /// </summary>
+        private readonly Dictionary<int, obretix_wwQzbgBoxMsg> _qzbgBox = new Dictionary<int, obretix_wwQzbgBoxMsg>();
+        private const int QzbgBoxValue = 50;
+        private const long QzbgBoxMillis = 60 * 1000;
+
+        private void AddInstanceRequests()
+        {
+            Route<obretix_wwC_ENTER_ZLDT>((client, data) =>
+            {
+                obretix_wwS_ENTER_ZLDT reply = (obretix_wwS_ENTER_ZLDT)Answer(client, typeof(obretix_wwC_ENTER_ZLDT), typeof(obretix_wwS_ENTER_ZLDT), data);
+                _zldt[client.role.PlayerID] = new EventFloor { id = reply.ZldtID, endTime = reply.EndTime };
+                _kills.Remove(client.role.PlayerID);
+            });
+            Route<obretix_wwC_ENTER_NEXT_ZLDT>((client, data) =>
+            {
+                EventFloor floor;
+                if (_zldt.TryGetValue(client.role.PlayerID, out floor))
+                {
+                    floor.id++;
+                    floor.endTime = (int)(EventEnd() / 1000);
+                    Send(client, new obretix_wwS_ENTER_ZLDT { ZldtID = floor.id, EndTime = floor.endTime });
+                }
+            });
+            Route<obretix_wwC_ZLDT_BUY_TIME>((client, data) =>
+            {
+                EventFloor floor;
+                if (_zldt.TryGetValue(client.role.PlayerID, out floor))
+                {
+                    floor.endTime += ZldtBoughtSeconds;
+                    Send(client, new obretix_wwS_ZLDT_BUY_TIME { ZldtID = floor.id, EndTime = floor.endTime });
+                }
+            });
+            Route<obretix_wwC_ENTER_HLDZ>((client, data) =>
+            {
+                obretix_wwS_ENTER_HLDZ reply = (obretix_wwS_ENTER_HLDZ)Answer(client, typeof(obretix_wwC_ENTER_HLDZ), typeof(obretix_wwS_ENTER_HLDZ), data);
+                _hldz[client.role.PlayerID] = reply.Floor;
+                _eventOver[client.role.PlayerID] = new obretix_wwS_HLDZ_ACT_OVER();
+            });
+            Route<obretix_wwC_ENTER_NEXT_HLDZ>((client, data) =>
+            {
+                int floor;
+                if (_hldz.TryGetValue(client.role.PlayerID, out floor))
+                {
+                    _hldz[client.role.PlayerID] = ++floor;
+                    Send(client, new obretix_wwS_ENTER_HLDZ { EndTime = EventEnd(), Floor = floor });
+                }
+            });
+            Route<obretix_wwC_ENTER_QZBG>((client, data) =>
+            {
+                obretix_wwQzbgBoxMsg box = new obretix_wwQzbgBoxMsg { Type = 1, FighterID = "qzbg" + client.role.PlayerID, PosX = _data.posX - 50, PosY = _data.posY };
+                _qzbgBox[client.role.PlayerID] = box;
+                obretix_wwS_ENTER_QZBG reply = new obretix_wwS_ENTER_QZBG { QzbgBoxNum = 1, EndTime = EventEnd(), RoomID = 1 };
+                reply.BoxMsg.Add(box);
+                Send(client, reply);
+                _eventOver[client.role.PlayerID] = new obretix_wwS_QZBG_ACT_OVER();
+            });
+            // A box closed (revive time passed) opens; an open one refuses.
+            Route<obretix_wwC_OPEN_QZBG_BOX>((client, data) =>
+            {
+                obretix_wwQzbgBoxMsg box;
+                if (!_qzbgBox.TryGetValue(client.role.PlayerID, out box) || box.FighterID != obretix_wwC_OPEN_QZBG_BOX.Parser.ParseFrom(data).FighterID || box.RevialTime > Now())
+                {
+                    return;
+                }
+                box.RevialTime = Now() + QzbgBoxMillis;
+                Send(client, new obretix_wwS_OPEN_QZBG_BOX { Type = box.Type, AddValue = QzbgBoxValue });
+                Send(client, new obretix_wwS_QZBG_BOX_OPENED { FighterID = box.FighterID, RevialTime = box.RevialTime, PosX = box.PosX, PosY = box.PosY });
+            });
+            Route<obretix_wwC_ENTER_XLZD>((client, data) =>
+            {
+                Answer(client, typeof(obretix_wwC_ENTER_XLZD), typeof(obretix_wwS_ENTER_XLZD), data);
+                _kills.Remove(client.role.PlayerID);
+                _eventOver[client.role.PlayerID] = new obretix_wwS_XLZD_ACT_OVER();
+            });
+            // The player alone in the martial contest wins it (result 1) when its time is up.
+            Route<obretix_wwC_ENTER_WLXZ>((client, data) =>
+            {
+                Answer(client, typeof(obretix_wwC_ENTER_WLXZ), typeof(obretix_wwS_ENTER_WLXZ), data);
+                _eventOver[client.role.PlayerID] = new obretix_wwS_WLXZ_OVER { Result = 1 };
+            });
+            Route<obretix_wwC_ENTER_JHPD>((client, data) =>
+            {
+                string boss = "jhpd" + client.role.PlayerID;
+                _jhpdBoss[client.role.PlayerID] = boss;
+                _eventOver[client.role.PlayerID] = new obretix_wwS_JHPD_ACT_OVER();
+                Send(client, new obretix_wwS_ENTER_JHPD { FighterID = boss, Name = "野狼", PosX = _data.posX + 50, PosY = _data.posY, Hp = JhpdHp, HpMax = JhpdHp, EndTime = EventEnd(), RoomID = 1 });
+                SpawnMonster(boss, JhpdMonster, _data.posX + 50, _data.posY, JhpdHp);
+            });
+            Route<obretix_wwC_RELEASE_SKILL>((client, data) =>
+            {
+                obretix_wwS_RELEASE_SKILL reply = (obretix_wwS_RELEASE_SKILL)Answer(client, typeof(obretix_wwC_RELEASE_SKILL), typeof(obretix_wwS_RELEASE_SKILL), data);
+                foreach (obretix_wwSkillEffectMsg hit in reply.SkillResult.SkillEffect)
+                {
+                    Hit(client, hit);
+                }
+            });
+            // The tower ranking lists the player alone, first, with the highest floor cleared.
+            Route<obretix_wwC_GET_JCT_RANK>((client, data) =>
+            {
+                int finished = State(client.role.PlayerID).activities.jctFinished;
+                obretix_wwBaseRankMsg player = new obretix_wwBaseRankMsg();
+                Copy(client.role, player);
+                player.PlayerName = client.role.Name;
+                player.Rank = 1;
+                obretix_wwS_GET_JCT_RANK reply = new obretix_wwS_GET_JCT_RANK { RankNum = 1, PlayerRank = 1, JctID = finished };
+                reply.RankList.Add(new obretix_wwJctRankMsg { BaseMsg = player, JctID = finished });
+                Send(client, reply);
+            });
+        }
+
+        /// <summary>
+        /// A hit on the boss hunt's boss reports its hp and the exp the damage gives; its death
+        /// ends the hunt. A monster killed in an instance, on the ZLDT floors or the practice
+        /// ground counts. The dead leave the fight.
+        /// </summary>
+        private void Hit(Client client, obretix_wwSkillEffectMsg hit)
+        {
+            int playerId = client.role.PlayerID;
+            string boss;
+            if (_jhpdBoss.TryGetValue(playerId, out boss) && boss == hit.TargetFighterID)
+            {
+                Send(client, new obretix_wwS_SYN_JHPD_BOSS_HP { FighterID = boss, Hp = hit.Hp });
+                Send(client, new obretix_wwS_SYN_JHPD_GET_EXP { AddExp = hit.Dmg });
+                if (hit.Hp == 0)
+                {
+                    _jhpdBoss.Remove(playerId);
+                    _eventOver.Remove(playerId);
+                    Send(client, new obretix_wwS_JHPD_ACT_OVER());
+                }
+            }
+            if (hit.Hp > 0)
+            {
+                return;
+            }
+            ViewMonsters.GetOrCreateValue(State(playerId)).Remove(hit.TargetFighterID);
+            int battleType;
+            bool inInstance = _battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance;
+            IMessage over;
+            bool inXlzd = _eventOver.TryGetValue(playerId, out over) && over is obretix_wwS_XLZD_ACT_OVER;
+            if (!inInstance && !inXlzd && !_zldt.ContainsKey(playerId))
+            {
+                return;
+            }
+            int kills;
+            _kills.TryGetValue(playerId, out kills);
+            _kills[playerId] = ++kills;
+            if (inXlzd)
+            {
+                Send(client, new obretix_wwS_SYN_XLZD_KILL_MONS { KillMonsNum = kills, GetExp = kills * XlzdKillExp });
+                return;
+            }
+            Send(client, inInstance ? (IMessage)new obretix_wwS_SYN_INS_MONS_SEQ { MonsSeq = kills } : new obretix_wwS_SYN_ZLDT_KILL_NUM { KillNum = kills });
+        }
+
+        /// <summary>
+        /// The daily events' time is up: every player in one is told it is over.
+        /// </summary>
+        public void EndEvents()
+        {
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values)
+                {
+                    IMessage over;
+                    if (client.role != null && _eventOver.TryGetValue(client.role.PlayerID, out over))
+                    {
+                        LeaveEvents(client.role.PlayerID);
+                        Send(client, over);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Leaving the map leaves the events on it.
+        /// </summary>
+        private void LeaveEvents(int playerId)
+        {
+            _zldt.Remove(playerId);
+            _hldz.Remove(playerId);
+            _jhpdBoss.Remove(playerId);
+            _qzbgBox.Remove(playerId);
+            _eventOver.Remove(playerId);
+        }
+    }
+}
