@@ -27,14 +27,6 @@ namespace UnityEngine
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction
-    {
-    }
-
-    public sealed class WaitForFixedUpdate : YieldInstruction
-    {
-    }
-
     // A wait that holds while keepWaiting is true; a coroutine runs it like a nested routine.
     public abstract class CustomYieldInstruction : IEnumerator
     {

@@ -55,12 +55,10 @@ namespace UnityEngine
                 Time.Advance(FrameTime);
                 foreach (MonoBehaviour mb in Ready()) { }
                 foreach (MonoBehaviour mb in Ready()) mb.SendMessageToSelf("FixedUpdate");
-                ResumeCoroutines(w => w is WaitForFixedUpdate);
                 foreach (MonoBehaviour mb in Ready()) mb.SendMessageToSelf("Update");
                 RunInvokes();
                 ResumeCoroutines(IsDueInUpdate);
                 foreach (MonoBehaviour mb in Ready()) mb.SendMessageToSelf("LateUpdate");
-                ResumeCoroutines(w => w is WaitForEndOfFrame);
             }
             finally
             {
@@ -87,7 +85,6 @@ namespace UnityEngine
         // In the Update phase: a frame's wait (null), elapsed seconds, a finished coroutine.
         static bool IsDueInUpdate(object wait)
         {
-            if (wait is WaitForEndOfFrame || wait is WaitForFixedUpdate) return false;
             if (wait is Coroutine c) return c.finished;
             return true;
         }
@@ -190,7 +187,7 @@ namespace UnityEngine
                 object w = c.waitingOn;
                 if (!due(w)) continue;
                 if (w is WaitForSeconds && Time.time < c.resumeAt) continue;
-                if (c.yieldedFrame < Time.frameCount || w is WaitForEndOfFrame) Step(c);
+                if (c.yieldedFrame < Time.frameCount) Step(c);
             }
         }
 
