@@ -2,7 +2,7 @@ using com.ootii.Collections;
 
 /// <summary>
 /// One hit to show on one target: the damage and shield damage dealt, the target's hp and shield
-/// after it (server values), the attack type and word code for the floating text, and the skill.
+/// after it (server values).
 /// Pooled: get one with Allocate and hand it back with Release.
 /// </summary>
 public class DelayDamageInfo

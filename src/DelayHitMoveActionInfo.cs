@@ -2,8 +2,8 @@ using UnityEngine;
 using com.ootii.Collections;
 
 /// <summary>
-/// A knockback waiting for its attacker's hit: who hits (SrcFighterID), how (MoveType) and where
-/// the target ends up (targetPos, world x and z). Pooled: get one with Allocate and hand it back
+/// A knockback waiting for its attacker's hit: who hits (SrcFighterID) and where the
+/// target ends up (targetPos, world x and z). Pooled: get one with Allocate and hand it back
 /// with Release.
 /// </summary>
 public class DelayHitMoveActionInfo

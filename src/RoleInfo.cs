@@ -262,7 +262,7 @@ public class RoleInfo : BaseAttrInfo
     }
 
     /// <summary>
-    /// Experience gained (a task reward, a kill): added, and the main screen shows it.
+    /// Experience gained (a task reward, a kill): the main screen refreshes.
     /// </summary>
     public void OnExpChange(long value)
     {
