@@ -15,7 +15,6 @@ public class UIAtlas : MonoBehaviour
     public Material spriteMaterial
     {
         get { return replacement != null ? replacement.spriteMaterial : mMaterial; }
-        set { mMaterial = value; }
     }
 
     /// <summary>Sprite names starting with the prefix, in name order (the frames of a sprite animation).</summary>
@@ -50,19 +49,16 @@ public class UIFont : MonoBehaviour
     public Material material
     {
         get { return replacement != null ? replacement.material : mMaterial; }
-        set { mMaterial = value; }
     }
 
     public BMFont bmFont
     {
         get { return replacement != null ? replacement.bmFont : mFont; }
-        set { mFont = value; }
     }
 
     public Font dynamicFont
     {
         get { return replacement != null ? replacement.dynamicFont : mDynamicFont; }
-        set { mDynamicFont = value; }
     }
 
     /// <summary>A font drawn from a TTF font (<see cref="dynamicFont"/>, loaded later) rather than a bitmap.</summary>

@@ -34,7 +34,6 @@ public class UILabel : UIWidget
     public UIFont bitmapFont
     {
         get { return mFont; }
-        set { mFont = value; }
     }
 
     /// <summary>The text as set, BBCode included ([ff0000]colour[-], [url=...]link[/url]).</summary>
@@ -51,11 +50,6 @@ public class UILabel : UIWidget
     public int fontSize
     {
         get { return mFontSize; }
-        set
-        {
-            mFontSize = Math.Max(1, value);
-            FitToText();
-        }
     }
 
     public Overflow overflowMethod

@@ -32,7 +32,7 @@ namespace UnityEngine
 
         public float speed { get; set; } = 1f;
         public AnimatorCullingMode cullingMode { get; set; }
-        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
+        public RuntimeAnimatorController runtimeAnimatorController { get; }
 
         // No root motion is produced.
         public Vector3 deltaPosition { get { return Vector3.zero; } }

@@ -4,7 +4,7 @@ namespace UnityEngine
     public class AudioClip : Object
     {
         // Seconds; a blank placeholder clip has length 0.
-        public float length { get; internal set; }
+        public float length { get; }
     }
 
     public class AudioSource : Behaviour

@@ -15,7 +15,7 @@ namespace UnityEngine
 
     public class BoxCollider : Collider
     {
-        public Vector3 center { get; set; } = Vector3.zero;
+        public Vector3 center { get; } = Vector3.zero;
         public Vector3 size { get; set; } = Vector3.one;
 
         internal override float Intersect(Vector3 origin, Vector3 direction)
@@ -44,8 +44,8 @@ namespace UnityEngine
 
     public class SphereCollider : Collider
     {
-        public Vector3 center { get; set; } = Vector3.zero;
-        public float radius { get; set; } = 0.5f;
+        public Vector3 center { get; } = Vector3.zero;
+        public float radius { get; } = 0.5f;
 
         internal override float Intersect(Vector3 origin, Vector3 direction)
         {

@@ -18,7 +18,6 @@ namespace UnityEngine
         public Vector3 eulerAngles
         {
             get { return ToEuler(this); }
-            set { this = Euler(value); }
         }
 
         static Quaternion Normalize(Quaternion q)

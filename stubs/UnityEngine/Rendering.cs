@@ -46,7 +46,6 @@ namespace UnityEngine
         public Texture mainTexture
         {
             get { return GetTexture("_MainTex"); }
-            set { SetTexture("_MainTex", value); }
         }
 
         internal override Object CopyAsset()
@@ -119,7 +118,7 @@ namespace UnityEngine
 
     public class Projector : Behaviour
     {
-        public Material material { get; set; }
+        public Material material { get; }
     }
 
     public class Camera : Behaviour
@@ -134,11 +133,11 @@ namespace UnityEngine
 
     public static class RenderSettings
     {
-        public static bool fog { get; set; }
-        public static FogMode fogMode { get; set; } = FogMode.ExponentialSquared;
-        public static Color fogColor { get; set; } = new Color(0.5f, 0.5f, 0.5f, 1f);
-        public static float fogDensity { get; set; } = 0.01f;
-        public static float fogStartDistance { get; set; }
+        public static bool fog { get; }
+        public static FogMode fogMode { get; } = FogMode.ExponentialSquared;
+        public static Color fogColor { get; } = new Color(0.5f, 0.5f, 0.5f, 1f);
+        public static float fogDensity { get; } = 0.01f;
+        public static float fogStartDistance { get; }
         public static float fogEndDistance { get; set; } = 300f;
         public static Material skybox { get; set; }
     }
