@@ -21,6 +21,22 @@ public class Pad_GuildFreight : PadBase
     private bool isMine;
     private GuildFreightItem selectItem;
 
+    /// <summary>
+    /// Opened before any list came: asks for the player's own list instead; its reply opens the
+    /// panel again (InitMyGuildFreightInfo).
+    /// </summary>
+    public override void ShowPad(bool isShow)
+    {
+        if (isShow && PadDataManager._guildFreightData.obretix_wwGuildCarrySelectItemMsgList == null)
+        {
+            GUIManager._Pad_GuildFreight = null;
+            Destroy(gameObject);
+            CServicesGuild.SendGetMyCarrySelect();
+            return;
+        }
+        base.ShowPad(isShow);
+    }
+
     protected override void OnEnable()
     {
         base.OnEnable();
@@ -67,6 +83,39 @@ public class Pad_GuildFreight : PadBase
             item.FreightItemBtn.isEnabled = item.State != 2 && (mine || item.State == 1);
         }
         CompleteAllBtn.isEnabled = mine && PadDataManager._guildFreightData.CheckAllComplete();
+    }
+
+    public void OnClickFreightItem()
+    {
+        selectItem = FreightItems.Find(i => i.FreightItemBtn == UIButton.current);
+        RightPanel.SetActive(true);
+    }
+
+    /// <summary>
+    /// Submits the selected slot once the guild info has been refreshed.
+    /// </summary>
+    public void OnClickSubmitBtn()
+    {
+        if (selectItem == null)
+        {
+            return;
+        }
+        SendFreightMsgAC = SendSubmitMsg;
+        CServicesGuild.SendGuildGetInfo();
+    }
+
+    public void OnClickWantHelpBtn()
+    {
+        if (selectItem != null)
+        {
+            CServicesGuild.SendWaitHelp(selectItem.index);
+        }
+    }
+
+    public void OnClickCompleteAllBtn()
+    {
+        SubmitAllAC = CServicesGuild.SendSubmitAll;
+        CServicesGuild.SendGuildGetInfo();
     }
 
     /// <summary>

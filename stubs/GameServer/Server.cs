@@ -49,10 +49,12 @@ namespace GameServer
             AddHudRequests();
             AddRoutes();
             AddBossRequests();
+            AddTreasuryRequests();
             AddDragonRequests();
             AddAuctionRequests();
             AddPanelRequests();
             AddInstanceRequests();
+            AddMountRequests();
         }
 
         public int Port

@@ -218,20 +218,77 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ThePlayerGetsOnItsMountAndASkillTakesItOff()
+        public void ThePlayerLogsInOnItsMountAndASkillTakesItOff()
         {
             using (var s = new GameSession("feature16"))
             {
-                s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid());
+                // The login says the player rides (MountState 1): it is seated once the mount's model is in.
                 PlayController me = PlayController.Instance;
-                // Nothing in the game calls this: no button mounts the player.
-                me.ShowMount(true);
-                s.RunUntil(() => me.components.mount.mountInst.IsInitial);
+                s.RunUntil(() => me.components.mount.mountInst != null && me.components.mount.mountInst.IsInitial);
+                MountController mount = me.components.mount.mountInst;
                 Assert.Equal(eReadyState.Mount, me.readyState);
-                Assert.Same(me.components.mount.mountInst, me.GetReadyBc());
+                Assert.Same(mount, me.GetReadyBc());
+                Assert.Same(mount.cacheModelInfo.mountBindTrans, me.CacheTrans.parent);
                 NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", true);
                 NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", false);
                 s.RunUntil(() => me.readyState == eReadyState.HideMount);
+                Assert.False(mount.MainObject.activeSelf);
+                Assert.Null(me.CacheTrans.parent);
+            }
+        }
+
+        [Fact]
+        public void AJumpTakesThePlayerOffItsMountAndItGetsBackOnAfterLanding()
+        {
+            using (var s = new GameSession("feature19"))
+            {
+                PlayController me = PlayController.Instance;
+                s.RunUntil(() => me.components.mount.mountInst != null && me.components.mount.mountInst.IsInitial);
+                MountController mount = me.components.mount.mountInst;
+                CServicesMap.SendJump(1);
+                s.RunUntil(() => me.ObState == ObjectState.Jump);
+                Assert.Equal(eReadyState.HideMount, me.readyState);
+                Assert.False(mount.MainObject.activeSelf);
+                // Jump point 1 lands at (300, 200) after 4 s; the mount comes back 3 s later.
+                s.RunUntil(() => me.readyState == eReadyState.Mount, 10);
+                Assert.True(Util.Get2DDistance(mount.CacheTrans.position, new Vector3(12f, 0f, 8f)) < 0.01f);
+                Assert.Same(mount.cacheModelInfo.mountBindTrans, me.CacheTrans.parent);
+                Assert.Equal(ObjectState.Idel, me.ObState);
+            }
+        }
+
+        [Fact]
+        public void TheRiderEntersAnotherMapOnItsMountAtTheEntrance()
+        {
+            using (var s = new GameSession("feature20"))
+            {
+                PlayController me = PlayController.Instance;
+                s.RunUntil(() => me.components.mount.mountInst != null && me.components.mount.mountInst.IsInitial);
+                MountController mount = me.components.mount.mountInst;
+                Vector3 away = me.CacheTrans.position + new Vector3(6f, 0f, 0f);
+                me.components.aiMgr.MoveToPt(away.x, away.z);
+                s.RunUntil(() => me.ObState != ObjectState.Run);
+                Assert.True(Util.Get2DDistance(mount.CacheTrans.position, away) < 0.5f);
+                // Map 1002 is entered at the start cell (120, 80): the mount is put there, the rider on it.
+                CServicesMap.SendMapTransfer(1002, 1);
+                s.RunUntil(() => MapManager.Instance.currentId == 1002 && Util.Get2DDistance(mount.CacheTrans.position, new Vector3(4.8f, 0f, 3.2f)) < 0.01f);
+                Assert.Equal(eReadyState.Mount, me.readyState);
+                Assert.True(Util.Get2DDistance(me.CacheTrans.position, mount.CacheTrans.position) < 0.01f);
+            }
+        }
+
+        [Fact]
+        public void AHitTakesTheRiderOffItsMount()
+        {
+            using (var s = new GameSession("feature21"))
+            {
+                PlayController me = PlayController.Instance;
+                s.RunUntil(() => me.components.mount.mountInst != null && me.components.mount.mountInst.IsInitial);
+                obretix_wwS_RELEASE_SKILL hit = new obretix_wwS_RELEASE_SKILL { SkillResult = new obretix_wwSkillResultMsg { AtkFighterID = "m21", SkillID = 100 } };
+                hit.SkillResult.SkillEffect.Add(new obretix_wwSkillEffectMsg { TargetFighterID = me.FighterID, Dmg = 10, Hp = 490 });
+                s.Server.SendToView(hit);
+                s.RunUntil(() => PlayerManager.characterInfo.hp == 490);
+                Assert.Equal(eReadyState.HideMount, me.readyState);
                 Assert.False(me.components.mount.mountInst.MainObject.activeSelf);
             }
         }
@@ -255,6 +312,7 @@ namespace Game.Tests
                 s.RunUntil(() => rider.components.mount.mountInst.IsInitial);
                 Assert.Equal(eReadyState.Mount, rider.readyState);
                 MountController mount = rider.components.mount.mountInst;
+                Assert.Same(mount.cacheModelInfo.mountBindTrans, rider.CacheTrans.parent);
                 s.Server.SendToView(new obretix_wwS_MOUNT_OPERATION { FighterID = "p20017", MountState = 0 });
                 s.RunUntil(() => rider.readyState == eReadyState.HideMount);
                 Assert.False(mount.MainObject.activeSelf);

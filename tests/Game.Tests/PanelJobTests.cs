@@ -1,3 +1,4 @@
+using System.Linq;
 using Com.Message;
 using Xunit;
 
@@ -144,6 +145,107 @@ namespace Game.Tests
                 Assert.Equal("苍穹之翼", GUIManager._Pad_Wingraising.Topbg_Name.text);
                 Assert.False(GUIManager._Pad_Wingraising.UpLeveBtn.activeSelf);
                 Assert.False(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/UpLevelBtn"));
+            }
+        }
+    
+
+        [Fact]
+        public void TheSpecialPackPanelBuysTheShownPack()
+        {
+            using (GameSession s = new GameSession("panels8"))
+            {
+                PadDataManager._specialpackageData.HaveReceiveIndex.Clear();
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App18"));
+                s.RunUntil(() => GUIManager.Pad_SpecialPackage != null && GUIManager.Pad_SpecialPackage.IsShow());
+                s.RunUntil(() => GUIManager.Pad_SpecialPackage.CurBuyItemID == 101);
+                Assert.True(NGUIHost.Click(Pads + "Pad_SpecialPackage/Packs/Package2"));
+                Assert.Equal(1, GUIManager.Pad_SpecialPackage.CurrentToggleIndex);
+                Assert.True(NGUIHost.Click(Pads + "Pad_SpecialPackage/ReceiveBtn"));
+                Assert.True(GUIManager.Pad_SpecialPackage.BuyPanel.activeSelf);
+                Assert.True(NGUIHost.Click(Pads + "Pad_SpecialPackage/BuyPanel/BuyBtn"));
+                s.RunUntil(() => PadDataManager._specialpackageData.HaveReceiveIndex.Contains(1));
+                Assert.False(GUIManager.Pad_SpecialPackage.BuyPanel.activeSelf);
+                Assert.True(GUIManager.Pad_SpecialPackage.HaveReceiveBtn.activeSelf);
+                Assert.False(NGUIHost.Click(Pads + "Pad_SpecialPackage/ReceiveBtn"));
+            }
+        }
+    
+
+        [Fact]
+        public void TheSevenDayPanelShowsEachDaysGoalsAndClaimsAReachedOne()
+        {
+            using (GameSession s = new GameSession("panels9"))
+            {
+                const string pad = Pads + "Pad_SevenDayTarget/";
+                Pad_SevenDayTargetData seven = PadDataManager._sevendaytarget;
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App17"));
+                s.RunUntil(() => GUIManager.Pad_SevenDayTarget != null && GUIManager.Pad_SevenDayTarget.IsShow()
+                    && seven.SevenDayDynamicData.ContainsKey(101) && seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.CanReceive);
+                SevenDayTarget[] goals = GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>();
+                Assert.Equal(new[] { "等级达到2级", "等级达到5级" }, goals.Select(g => g.Title.text));
+                Assert.Equal("1/5", goals[1].Progress.text);
+                Assert.True(NGUIHost.Click(pad + "Targets/Target(Clone)#0/FunBtn"));
+                s.RunUntil(() => seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.HasReceive);
+                Assert.False(goals[0].Progress.gameObject.activeSelf);
+                // Day 2's goal opens tomorrow.
+                Assert.True(NGUIHost.Click(pad + "Days/Day2"));
+                goals = GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>();
+                Assert.Equal("等级达到10级", Assert.Single(goals).Title.text);
+                Assert.False(goals[0].Progress.gameObject.activeSelf);
+            }
+        }
+    
+
+        [Fact]
+        public void TheGuildFreightPanelDeliversASlotsItem()
+        {
+            using (GameSession s = new GameSession("panels10"))
+            {
+                const string pad = Pads + "Pad_GuildFreight/";
+                Pad_GuildFreightData freight = PadDataManager._guildFreightData;
+                // The holder outlives a session: this player has no list yet.
+                freight.obretix_wwGuildCarrySelectItemMsgList = null;
+                CServicesGuild.SendGuildJoin(1);
+                s.RunUntil(() => GameDataManager.clanData.myGuild != null);
+                // The entry asks for the list; its reply opens the panel.
+                Assert.True(NGUIHost.Click(Hud + "Entries/GuildFreight"));
+                s.RunUntil(() => GUIManager._Pad_GuildFreight != null && GUIManager._Pad_GuildFreight.IsShow());
+                GuildFreightItem first = GUIManager._Pad_GuildFreight.FreightItems[0];
+                Assert.Equal(10705, first.ItemID);
+                Assert.Equal("[00ff00]5[-]/1", first.FreightItem.uiNum.text);
+                Assert.False(GUIManager._Pad_GuildFreight.CompleteAllBtn.isEnabled);
+                Assert.True(NGUIHost.Click(pad + "Slots/Slot1"));
+                Assert.True(NGUIHost.Click(pad + "Right/SubmitBtn"));
+                s.RunUntil(() => first.CompleteMask.activeSelf);
+                Assert.Equal(4, PlayerManager.bagPacks.GetItemNum(10705));
+                Assert.False(NGUIHost.Click(pad + "Slots/Slot1"));
+            }
+        }
+    
+
+        [Fact]
+        public void TheGuildFreightIsFinishedOnlyOnceFiveSlotsAreDelivered()
+        {
+            using (GameSession s = new GameSession("panels11"))
+            {
+                const string pad = Pads + "Pad_GuildFreight/";
+                Pad_GuildFreightData freight = PadDataManager._guildFreightData;
+                freight.obretix_wwGuildCarrySelectItemMsgList = null;
+                CServicesGuild.SendGuildJoin(1);
+                s.RunUntil(() => GameDataManager.clanData.myGuild != null);
+                Assert.True(NGUIHost.Click(Hud + "Entries/GuildFreight"));
+                s.RunUntil(() => GUIManager._Pad_GuildFreight != null && GUIManager._Pad_GuildFreight.IsShow());
+                Pad_GuildFreight panel = GUIManager._Pad_GuildFreight;
+                for (int slot = 1; slot <= 5; slot++)
+                {
+                    Assert.False(panel.CompleteAllBtn.isEnabled);
+                    Assert.True(NGUIHost.Click(pad + "Slots/Slot" + slot));
+                    Assert.True(NGUIHost.Click(pad + "Right/SubmitBtn"));
+                    s.RunUntil(() => freight.CheckAllCompleteNum() == slot);
+                }
+                Assert.True(NGUIHost.Click(pad + "CompleteAllBtn"));
+                s.RunUntil(() => freight.isAllOver == 1);
+                Assert.False(panel.IsShow());
             }
         }
     }
