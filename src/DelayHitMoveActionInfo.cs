@@ -2,14 +2,13 @@ using UnityEngine;
 using com.ootii.Collections;
 
 /// <summary>
-/// A knockback waiting for its attacker's hit: who hits (SrcFighterID), how (MoveType) and where
-/// the target ends up (targetPos, world x and z). Pooled: get one with Allocate and hand it back
+/// A knockback waiting for its attacker's hit: who hits (SrcFighterID) and where the
+/// target ends up (targetPos, world x and z). Pooled: get one with Allocate and hand it back
 /// with Release.
 /// </summary>
 public class DelayHitMoveActionInfo
 {
     public string SrcFighterID;
-    public int MoveType;
     public Vector2 targetPos;
 
     public static ObjectPool<DelayHitMoveActionInfo> pools = new ObjectPool<DelayHitMoveActionInfo>(20, 10);
@@ -22,7 +21,6 @@ public class DelayHitMoveActionInfo
             rins = new DelayHitMoveActionInfo();
         }
         rins.SrcFighterID = srcid;
-        rins.MoveType = movetype;
         rins.targetPos = targetpos;
         return rins;
     }
@@ -30,7 +28,6 @@ public class DelayHitMoveActionInfo
     public static void Release(DelayHitMoveActionInfo rins)
     {
         rins.SrcFighterID = null;
-        rins.MoveType = 0;
         rins.targetPos = Vector2.zero;
         pools.Release(rins);
     }

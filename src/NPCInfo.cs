@@ -3,6 +3,4 @@
 /// </summary>
 public class NPCInfo
 {
-    public int npcID;
-    public int state;
 }

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// A partner in view; the local player's own partner follows and fights through FollowerAI.
 /// </summary>
@@ -9,7 +7,6 @@ public class PartnerController : BaseController
     /// Id in the partner table.
     /// </summary>
     public int partnerID;
-    public PartnerInfo _info;
 
     /// <summary>
     /// Builds it at x, y (server units) for master (null when its owner is not in view).
@@ -18,7 +15,6 @@ public class PartnerController : BaseController
     {
         FighterID = fighterId;
         partnerID = partnerId;
-        _info = info;
         ObType = ObjectType.Partner;
         MainObject = gameObject;
         CacheTrans = transform;

@@ -77,11 +77,6 @@ public class RoleInfo : BaseAttrInfo
     public int xunshouId;
 
     /// <summary>
-    /// Soul power (魂力).
-    /// </summary>
-    public int hunli;
-
-    /// <summary>
     /// Guild id (none when not above 0) and the guild diamonds given today.
     /// </summary>
     public int clanid;
@@ -227,7 +222,6 @@ public class RoleInfo : BaseAttrInfo
         wuxunId = msg.WuxunID;
         carrlvl = msg.ZzLevel;
         clanid = msg.GuildID;
-        hunli = msg.Hunli;
         bndyb = msg.BindDiamond;
         OpenPlayerShopState = msg.TradeMarketOpen;
         PlayerShopName = msg.TradeMarketName;
@@ -255,7 +249,6 @@ public class RoleInfo : BaseAttrInfo
 
     public void OnSetHunliValue(int value)
     {
-        hunli = value;
     }
 
     /// <summary>
@@ -275,16 +268,10 @@ public class RoleInfo : BaseAttrInfo
     }
 
     /// <summary>
-    /// Experience in the current level.
-    /// </summary>
-    public long exp;
-
-    /// <summary>
-    /// Experience gained (a task reward, a kill): added, and the main screen shows it.
+    /// Experience gained (a task reward, a kill): the main screen refreshes.
     /// </summary>
     public void OnExpChange(long value)
     {
-        exp += value;
         RefreshMainValues();
     }
 

@@ -18,7 +18,6 @@ namespace UnityEngine
         public Vector3 eulerAngles
         {
             get { return ToEuler(this); }
-            set { this = Euler(value); }
         }
 
         static Quaternion Normalize(Quaternion q)
@@ -145,9 +144,6 @@ namespace UnityEngine
             Vector3 t = 2f * Vector3.Cross(u, v);
             return v + q.w * t + Vector3.Cross(u, t);
         }
-
-        public static bool operator ==(Quaternion a, Quaternion b) { return Dot(a, b) > 0.999999f; }
-        public static bool operator !=(Quaternion a, Quaternion b) { return !(a == b); }
 
         public bool Equals(Quaternion other) { return x == other.x && y == other.y && z == other.z && w == other.w; }
         public override bool Equals(object other) { return other is Quaternion && Equals((Quaternion)other); }
