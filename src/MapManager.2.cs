@@ -7,14 +7,16 @@ using UnityEngine;
 /// Changing maps, and the points of the map the player reaches while walking: a jump point (jump
 /// table, within STARTAREA of POS_X/POS_Y) on the same map asks for the jump, one leading to
 /// another map (TO_ID) asks for the map change, an instance entrance on the map asks to enter it,
-/// and entering or leaving a safe area is told to the server.
+/// and entering or leaving a safe area is told to the server. The tables' positions and areas are
+/// in server units (world units times Astar.Scale).
 /// </summary>
 public partial class MapManager
 {
     /// <summary>
-    /// Distance from an instance entrance (its POS_X/POS_Y) at which the player enters it.
+    /// Distance from an instance entrance (its POS_X/POS_Y) at which the player enters it, in
+    /// server units.
     /// </summary>
-    public float CopyMapEnterDistance = 3f;
+    public float CopyMapEnterDistance = 75f;
 
     /// <summary>
     /// Loads the maps' scenes; made at the first map change.
@@ -99,9 +101,12 @@ public partial class MapManager
         }
     }
 
+    /// <summary>
+    /// The player's position in server units.
+    /// </summary>
     private static Vector3 PlayerPos()
     {
-        return PlayController.Instance.CacheTrans.position;
+        return APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
     }
 
     /// <summary>

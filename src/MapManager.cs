@@ -14,7 +14,7 @@ public partial class MapManager : MonoBehaviour
     public int MapHeight;
 
     /// <summary>
-    /// A safe area of a map: a circle on the ground, centre x/y and radius in world units, as the
+    /// A safe area of a map: a circle on the ground, centre x/y and radius in server units, as the
     /// map table's PK_AREA lists them ("x,y,radius" entries separated by ';').
     /// </summary>
     public class SafetyArea

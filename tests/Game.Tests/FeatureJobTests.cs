@@ -245,7 +245,8 @@ namespace Game.Tests
                 PlayController me = PlayController.Instance;
                 s.RunUntil(() => me.components.mount.mountInst != null && me.components.mount.mountInst.IsInitial);
                 MountController mount = me.components.mount.mountInst;
-                CServicesMap.SendJump(1);
+                // Jump point 1 is at (120, 30) in server units, 2 world units from the start cell (120, 80).
+                me.components.aiMgr.MoveToPt(4.8f, 1.2f);
                 s.RunUntil(() => me.ObState == ObjectState.Jump);
                 Assert.Equal(eReadyState.HideMount, me.readyState);
                 Assert.False(mount.MainObject.activeSelf);
