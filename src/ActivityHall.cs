@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Com.Message;
-using UnityEngine;
 
 /// <summary>
 /// The hall of the timed PvP activities: the camp war (last winner, its top players, the camp
@@ -100,35 +99,5 @@ public class ActivityHall : PadBase
     public void OnReqWlxzData(obretix_wwS_REQ_WLXZ_DATA msg)
     {
         WlxzWinnerLabel.text = msg.PlayerName;
-    }
-
-    public void OnClickEnterCampWar()
-    {
-        GUIManager.MainGUIPanel.InitLoadObj(CServicesCampWar.SendEnterCampWar);
-    }
-
-    public void OnClickCampReward()
-    {
-        CServicesCampWar.SendReceiveCampWarReward();
-    }
-
-    public void OnClickEnterGuildBattle()
-    {
-        GUIManager.MainGUIPanel.InitLoadObj(CServicesGuildBattle.SendEnterGuidBattle);
-    }
-
-    public void OnClickClanReward()
-    {
-        CServicesGuildBattle.SendReceiveGuildBattleReward();
-    }
-
-    public void OnClickEnterWlxz()
-    {
-        GUIManager.MainGUIPanel.InitLoadObj(CservicesDailyActivity.SendEnterWlxz);
-    }
-
-    public void OnClickClose()
-    {
-        ShowPad(false);
     }
 }

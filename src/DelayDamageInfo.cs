@@ -2,7 +2,7 @@ using com.ootii.Collections;
 
 /// <summary>
 /// One hit to show on one target: the damage and shield damage dealt, the target's hp and shield
-/// after it (server values), the attack type and word code for the floating text, and the skill.
+/// after it (server values).
 /// Pooled: get one with Allocate and hand it back with Release.
 /// </summary>
 public class DelayDamageInfo
@@ -12,9 +12,6 @@ public class DelayDamageInfo
     public string FromFighterID;
     public int Dmg;
     public int Hp;
-    public int AtkType;
-    public int SkillID;
-    public int Word;
     public int HudunDmg;
     public int Hd;
 
@@ -32,9 +29,6 @@ public class DelayDamageInfo
         rins.FromFighterID = fromid;
         rins.Dmg = dmg;
         rins.Hp = hp;
-        rins.AtkType = atktype;
-        rins.SkillID = skillid;
-        rins.Word = word;
         rins.HudunDmg = hudundmg;
         rins.Hd = hd;
         return rins;
@@ -47,9 +41,6 @@ public class DelayDamageInfo
         rins.FromFighterID = null;
         rins.Dmg = 0;
         rins.Hp = 0;
-        rins.AtkType = 0;
-        rins.SkillID = 0;
-        rins.Word = 0;
         rins.HudunDmg = 0;
         rins.Hd = 0;
         pools.Release(rins);

@@ -46,14 +46,4 @@ public class JctSweepPanel : MonoBehaviour
             CServicesJct.SendSdJct(info.finishedId, true);
         }
     }
-
-    public void OnClickStop()
-    {
-        CServicesJct.SendStopSweep();
-    }
-
-    public void OnClickClose()
-    {
-        gameObject.SetActive(false);
-    }
 }

@@ -58,16 +58,6 @@ public class Pad_TeamData : PadData_base
     public obretix_wwS_SOME_BODY_INVITE_JOIN ResInviteJoin;
 
     /// <summary>
-    /// The team target (team_src SRC_ID) and its level range, as the server last set them.
-    /// </summary>
-    public int SrcId;
-    public int MinLevel;
-    public int MaxLevel;
-
-    public int AutoAgreeInvite;
-    public int AutoAgreeApply;
-
-    /// <summary>
     /// For the leader: the players asking to join the team.
     /// </summary>
     public List<obretix_wwApplyjjdg_wwTeamPlayerMsg> ApplyList = new List<obretix_wwApplyjjdg_wwTeamPlayerMsg>();
@@ -76,12 +66,6 @@ public class Pad_TeamData : PadData_base
     /// For the leader: the members asking to become leader.
     /// </summary>
     public List<int> ApplyTeamLaderIds = new List<int>();
-
-    /// <summary>
-    /// The team list of the team pad: all teams, or the teams near the player.
-    /// </summary>
-    public obretix_wwS_GET_ALL_TEAM AllTeam;
-    public S_GET_NEAR_TEAM NearTeam;
 
     /// <summary>
     /// The looks of the players asked for with C_SELECT_PLAYER_FACADE, by player id.
@@ -119,8 +103,6 @@ public class Pad_TeamData : PadData_base
         }
         TeamId = msg.PlayerMsg[0].TeamID;
         LeaderFighterId = msg.FighterID;
-        AutoAgreeInvite = msg.AutoAgreeInvite;
-        AutoAgreeApply = msg.AutoAgreeApply;
         FollowTeamLeaderState = msg.FollowState;
         FollowState = msg.PlayerFollowState;
         MateState = msg.MateState;
@@ -214,19 +196,14 @@ public class Pad_TeamData : PadData_base
 
     public void ResGetAllTeam(obretix_wwS_GET_ALL_TEAM msg)
     {
-        AllTeam = msg;
     }
 
     public void ResGetNearTeam(S_GET_NEAR_TEAM msg)
     {
-        NearTeam = msg;
     }
 
     public void ResMuBiao(int srcId, int minLevel, int maxLevel)
     {
-        SrcId = srcId;
-        MinLevel = minLevel;
-        MaxLevel = maxLevel;
     }
 
     /// <summary>

@@ -16,8 +16,6 @@ public class PlayController : MovCharacterController
     /// </summary>
     public static bool IsJoyStickMoving;
 
-    public eGameAIMode AiMode = eGameAIMode.Hand;
-
     public string Name
     {
         get { return PlayerManager.characterInfo.name; }
@@ -137,7 +135,6 @@ public class PlayController : MovCharacterController
     /// </summary>
     public void SetAiMode(eGameAIMode mode)
     {
-        AiMode = mode;
         if (mode == eGameAIMode.Hand && components != null && components.aiMgr != null)
         {
             components.aiMgr.stop();

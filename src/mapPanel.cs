@@ -1,5 +1,4 @@
 using com.game.data.bean;
-using UnityEngine;
 
 /// <summary>
 /// The world map panel: the map list (mapLine rows), the selected map, the map the player is
@@ -17,14 +16,6 @@ public class mapPanel : PadBase
     public uint choseIndex;
 
     /// <summary>
-    /// The line the player is on, as the server's enter-map message gives it.
-    /// </summary>
-    public uint curLine;
-
-    public int selectMapId;
-    public int currentMapId;
-
-    /// <summary>
     /// A map row was clicked: it becomes the shown map.
     /// </summary>
     public void OnChangeMap(int mapId)
@@ -32,7 +23,6 @@ public class mapPanel : PadBase
         T_base_map map;
         if (LoadConfigManager.MapContainer.dict.TryGetValue(mapId, out map))
         {
-            selectMapId = mapId;
             mapName.text = map.NAME;
         }
     }
@@ -42,13 +32,11 @@ public class mapPanel : PadBase
     /// </summary>
     public void SetCurrentMap(int mapId)
     {
-        currentMapId = mapId;
         OnChangeMap(mapId);
     }
 
     public void SetLine(uint line)
     {
-        curLine = line;
         choseIndex = line;
         lineLabel.text = line + "线";
     }

@@ -11,14 +11,8 @@ public class UICamera : MonoBehaviour
 {
     public class MouseOrTouch
     {
-        /// <summary>Screen position of the touch.</summary>
-        public Vector2 pos;
-        /// <summary>Movement since the last event.</summary>
-        public Vector2 delta;
         /// <summary>Object under the touch.</summary>
         public GameObject current;
-        /// <summary>Object the touch went down on.</summary>
-        public GameObject pressed;
     }
 
     /// <summary>The touch being handled, set while its events are delivered.</summary>
@@ -139,16 +133,6 @@ public class UICamera : MonoBehaviour
     {
         MouseOrTouch touch = new MouseOrTouch();
         touch.current = go;
-        touch.pressed = go;
-        if (obj is Vector2)
-        {
-            touch.delta = (Vector2)obj;
-        }
-        if (go != null)
-        {
-            Vector3 p = go.transform.position;
-            touch.pos = new Vector2(p.x, p.y);
-        }
         MouseOrTouch previous = currentTouch;
         currentTouch = touch;
         try
@@ -187,14 +171,6 @@ public class UIEventListener : MonoBehaviour
         if (onPress != null)
         {
             onPress(gameObject, isPressed);
-        }
-    }
-
-    void OnHover(bool isOver)
-    {
-        if (onHover != null)
-        {
-            onHover(gameObject, isOver);
         }
     }
 

@@ -7,8 +7,6 @@ namespace UnityEngine
     public enum AnimatorCullingMode
     {
         AlwaysAnimate = 0,
-        CullUpdateTransforms = 1,
-        CullCompletely = 2
     }
 
     public struct AnimatorStateInfo
@@ -34,7 +32,7 @@ namespace UnityEngine
 
         public float speed { get; set; } = 1f;
         public AnimatorCullingMode cullingMode { get; set; }
-        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
+        public RuntimeAnimatorController runtimeAnimatorController { get; }
 
         // No root motion is produced.
         public Vector3 deltaPosition { get { return Vector3.zero; } }

@@ -11,17 +11,11 @@ namespace UnityEngine
 
         internal readonly List<Component> components = new List<Component>();
         internal bool inScene;
-        internal bool keepOnLoad;
         bool active = true;
 
         public GameObject() : this("New Game Object") { }
 
         public GameObject(string name) : this(name, true) { }
-
-        public GameObject(string name, params Type[] components) : this(name, true)
-        {
-            foreach (Type t in components) AddComponent(t);
-        }
 
         // An object outside the scene (a loaded asset or a copy being built) runs no messages.
         internal GameObject(string name, bool inScene)
