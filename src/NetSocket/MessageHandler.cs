@@ -39,6 +39,7 @@ namespace NetSocket
             s_portals.Add(1015,typeof(Handler.SUserLoginErrorHandler));
             s_portals.Add(1039,typeof(Handler.SUserRequestDataNew));
             s_portals.Add(1037,typeof(Handler.SUserDeletePlayerHandler));
+            s_portals.Add(4102,typeof(Handler.SUserRegisterPreventHandler));
             s_portals.Add(1004,typeof(Handler.SSelectGenderHandler));
             s_portals.Add(1008,typeof(Handler.SSelectCampHandler));
             s_portals.Add(1006,typeof(Handler.SSelectCareerHandler));
@@ -312,6 +313,7 @@ namespace NetSocket
             s_portals.Add(5046,typeof(Handler.SSynPlayerTaskTrackHandler));
             s_portals.Add(5005,typeof(Handler.SAcceptTaskHandler));
             s_portals.Add(5003,typeof(Handler.SGetAcceptableTaskListHandle));
+            s_portals.Add(5001,typeof(Handler.SGetUpdatePlayerTaskHandle));
             s_portals.Add(5024,typeof(Handler.SAcceptDailyTaskHandler));
             s_portals.Add(5015,typeof(Handler.SSubmitDailyTaskHandler));
             s_portals.Add(5017,typeof(Handler.SRefreshTaskStarHandler));

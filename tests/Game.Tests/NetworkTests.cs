@@ -1,5 +1,6 @@
 using System;
 using Com.Message;
+using Google.Protobuf;
 using NetSocket;
 using Xunit;
 
@@ -41,6 +42,14 @@ namespace Game.Tests
                 CServicesCommon.SendHeartbeat();
                 s.RunUntil(ServerTimeIsNow);
             }
+        }
+
+        [Fact]
+        public void TheTaskUpdateAndAntiAddictionRepliesReachTheirHandlers()
+        {
+            // Both handlers only decode the reply (their action is empty).
+            Assert.NotNull(MessageHandler.Handler(new obretix_wwS_UPDATE_PLAYER_TASK().ToByteArray(), 5001));
+            Assert.NotNull(MessageHandler.Handler(new obretix_wwS_REGISTER_PREVENT_INDULGE().ToByteArray(), 4102));
         }
 
         [Fact]
