@@ -224,7 +224,8 @@ namespace Game.Tests
                 CServicesVip.SendVipBuy(1);
                 s.RunUntil(() => PlayerManager.characterInfo.vipFlag == 1);
                 Assert.True(PlayerManager.characterInfo.isVip);
-                Assert.Equal("30", GUIManager.PadShop.VipEndTime.text);
+                // 30 days, counted from the client's view of the server clock (within a second).
+                Assert.Contains(GUIManager.PadShop.VipEndTime.text, new[] { "30", "31" });
             }
         }
 
