@@ -1443,7 +1443,7 @@ public class MissionData : PadData_base
 
                     if (msg_.Type == MAIN_TASK)
                     {
-                        ArmorTask(msg_.PlayerTaskID, msg_.SubmitState);
+                        ArmorTask(mPlayerTask[i].TaskID, msg_.SubmitState);
                     }
 
                     // Each ';'-separated entry of the main or side track is passed to the AI

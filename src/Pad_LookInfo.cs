@@ -151,8 +151,7 @@ public class Pad_LookInfo : PadBase
     {
         ModelData = msg_;
         FightValue.text = msg_.BattleValue.ToString();
-        // Slots are cleared before new data is filled in. EquipmentPackIndexs is not cleared here,
-        // so a second call on the same instance would throw on a repeated ID.
+        // Slots are cleared before new data is filled in.
         removeData();
         SetEquipmentData(msg_.BackPackList);
         SetInfoMsg(msg_);
@@ -256,6 +255,7 @@ public class Pad_LookInfo : PadBase
     }
     private void removeData()
     {
+        EquipmentPackIndexs.Clear();
         for (int i = 0; i < gbisEquipmentItemsRight.Length; i++)
         {
             if (gbisEquipmentItemsRight[i].bagItem != null)
