@@ -67,6 +67,7 @@ public class PlayController : MovCharacterController
             return;
         }
         UpdateStateGraph();
+        PlayerManager.DamageProcess.Update();
         if (components.buffmgr != null)
         {
             components.buffmgr.UpdateOwnedBuffs();

@@ -131,6 +131,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ASkillWhoseDamageShowsDelayedLandsAfterItsDelay()
+        {
+            using (var s = new GameSession("delayer"))
+            {
+                Monster(s, "m7");
+                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 60 });
+                s.RunUntil(() => PlayerManager.characterInfo.mp == 60);
+                float tapped = Time.time;
+
+                // Base skill 1002 shows its damage 0.5 s late (t_base_delaydamageshow).
+                Tap(Skill1);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m7"].hp == 200);
+                Assert.True(Time.time - tapped >= 0.5f);
+            }
+        }
+
+        [Fact]
         public void TheSkillPanelUpgradesASkillAndPutsItInASlot()
         {
             using (var s = new GameSession("learner"))
