@@ -117,9 +117,8 @@ public class SkillProcess
                 continue;
             }
             float distance = Util.Get2DDistance(inst.CacheTrans.position, ctrl.CacheTrans.position);
-            // Only a strictly shorter 2D distance replaces the current pick. On equal distance,
-            // the earlier target in Recipients is kept.
-            if (distance < shortestDistance || (distance < shortestDistance &&
+            // A shorter 2D distance replaces the current pick; on equal distance, the smaller angle.
+            if (distance < shortestDistance || (distance == shortestDistance &&
                 theAngle < shortestAngle))
             {
                 shortestAngle = theAngle;

@@ -148,6 +148,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void OfTwoMonstersAtTheSameDistanceTheAttackTakesTheOneMoreAhead()
+        {
+            using (var s = new GameSession("chooser"))
+            {
+                // The player faces north; both monsters are 75 server units away, "side" 16 degrees off.
+                Vector3 me = APP.GetRealGamePos(Player(s).CacheTrans.position);
+                s.Server.SpawnMonster("side", 2001, (int)me.x + 21, (int)me.z + 72, 300);
+                s.Server.SpawnMonster("ahead", 2001, (int)me.x, (int)me.z + 75, 300);
+                MonsterController mc = null;
+                s.RunUntil(() => MonsterManager.Instance.MonsterControllers.TryGetValue("ahead", out mc) && mc.IsValid() && MonsterManager.Instance.MonsterControllers["side"].IsValid());
+
+                Tap(NormalAttack);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["ahead"].hp == 200);
+                Assert.Equal(300, MonsterManager.Instance.MonsterInfos["side"].hp);
+            }
+        }
+
+        [Fact]
         public void TheSkillPanelUpgradesASkillAndPutsItInASlot()
         {
             using (var s = new GameSession("learner"))
