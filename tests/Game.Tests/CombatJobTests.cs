@@ -131,6 +131,41 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ASkillWhoseDamageShowsDelayedLandsAfterItsDelay()
+        {
+            using (var s = new GameSession("delayer"))
+            {
+                Monster(s, "m7");
+                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 60 });
+                s.RunUntil(() => PlayerManager.characterInfo.mp == 60);
+                float tapped = Time.time;
+
+                // Base skill 1002 shows its damage 0.5 s late (t_base_delaydamageshow).
+                Tap(Skill1);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m7"].hp == 200);
+                Assert.True(Time.time - tapped >= 0.5f);
+            }
+        }
+
+        [Fact]
+        public void OfTwoMonstersAtTheSameDistanceTheAttackTakesTheOneMoreAhead()
+        {
+            using (var s = new GameSession("chooser"))
+            {
+                // The player faces north; both monsters are 75 server units away, "side" 16 degrees off.
+                Vector3 me = APP.GetRealGamePos(Player(s).CacheTrans.position);
+                s.Server.SpawnMonster("side", 2001, (int)me.x + 21, (int)me.z + 72, 300);
+                s.Server.SpawnMonster("ahead", 2001, (int)me.x, (int)me.z + 75, 300);
+                MonsterController mc = null;
+                s.RunUntil(() => MonsterManager.Instance.MonsterControllers.TryGetValue("ahead", out mc) && mc.IsValid() && MonsterManager.Instance.MonsterControllers["side"].IsValid());
+
+                Tap(NormalAttack);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["ahead"].hp == 200);
+                Assert.Equal(300, MonsterManager.Instance.MonsterInfos["side"].hp);
+            }
+        }
+
+        [Fact]
         public void TheSkillPanelUpgradesASkillAndPutsItInASlot()
         {
             using (var s = new GameSession("learner"))
