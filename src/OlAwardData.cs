@@ -21,6 +21,16 @@ public class OlAwardData
     {
         resInfo = msg;
         HaseGetRes.Clear();
+        ResConfig.Clear();
+        // The reply counts the daily activities missed: one kind of resource to get back.
+        if (msg.DailyActivityTimes > 0)
+        {
+            ResConfig[1] = new OffLineResConfig { type = 1, times = msg.DailyActivityTimes };
+        }
+        if (GUIManager.PadWelFare != null)
+        {
+            GUIManager.PadWelFare.UpdateResBackPanel();
+        }
     }
 
     public void GetResResult(obretix_wwS_WELFARE_HALL_RESOURCE_GETBACK msg)
@@ -39,6 +49,10 @@ public class OlAwardData
     public void OnlineGiftStateRes(obretix_wwS_GET_RECEIVED_ONLINE_TIME msg)
     {
         onlineGiftState = msg;
+        if (GUIManager.PadWelFare != null)
+        {
+            GUIManager.PadWelFare.InitOnlineReward(new List<int>(msg.RewardID));
+        }
     }
 
     public void OnlineGiftRes(obretix_wwS_RECEIVE_ONLINE_TIME_REWARD msg)
@@ -49,6 +63,10 @@ public class OlAwardData
     public void setLvlUpGiftState(obretix_wwS_GET_RECEIVED_FC_LEVEL msg)
     {
         lvlUpGiftState = msg;
+        if (GUIManager.PadWelFare != null)
+        {
+            GUIManager.PadWelFare.InitUpgradePacks(new List<int>(msg.RewardID));
+        }
     }
 
     public void lvlUpGiftRes(obretix_wwS_RECEIVE_FC_LEVEL_REWARD msg)

@@ -14,9 +14,12 @@ public class UpgradePacksItem : MonoBehaviour
 
     public bool CanReceive;
 
+    private int RewardID;
+
     public void SetInfo(T_base_common_reward data, bool alreadyReached)
     {
         CanReceive = alreadyReached;
+        RewardID = data.REWARD_ID;
         LevelLimit.text = data.REQUIREMENT + "级礼包";
         UtilityTools.AddRewardToGrid(TempBagitem, data.REWARD, RewardGrid);
         if (CanReceive)
@@ -26,6 +29,14 @@ public class UpgradePacksItem : MonoBehaviour
         else
         {
             FunBtn.SetGray();
+        }
+    }
+
+    public void OnClickBtn()
+    {
+        if (CanReceive)
+        {
+            CServicesWelfareHall.SendReceiveFcLevelReward(RewardID);
         }
     }
 }

@@ -52,6 +52,10 @@ namespace GameServer
             /// The seven-day goals: progress as (target, current) and whether the reward was taken.
             /// </summary>
             public List<obretix_wwsevenAimMsg> sevenDayAims = new List<obretix_wwsevenAimMsg>();
+            /// <summary>
+            /// Daily activities missed, whose resources the welfare hall gets back.
+            /// </summary>
+            public int missedActivities;
         }
 
         /// <summary>

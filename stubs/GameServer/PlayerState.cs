@@ -423,6 +423,9 @@ namespace GameServer
             // shop (Shop.cs): the rebate hall's claims of the top-up rebates.
             [typeof(obretix_wwC_REBATE_HALL_SINGLE_PAY_RECEIVE)] = (state, request, reply) => SinglePayReceive(state, ((obretix_wwC_REBATE_HALL_SINGLE_PAY_RECEIVE)request).RewardID, (obretix_wwS_REBATE_HALL_SINGLE_PAY_RECEIVE)reply),
             [typeof(obretix_wwC_REBATE_HALL_DAY_SUM_PAY_RECEIVE)] = (state, request, reply) => ((obretix_wwS_REBATE_HALL_DAY_SUM_PAY_RECEIVE)reply).Flag = DaySumPayReceive(state),
+            // welfare: the daily activities missed (belongings' missedActivities), got back at once.
+            [typeof(obretix_wwC_WELFARE_HALL_RESOURCE_INFO)] = (state, request, reply) => ((obretix_wwS_WELFARE_HALL_RESOURCE_INFO)reply).DailyActivityTimes = state.activities.missedActivities,
+            [typeof(obretix_wwC_WELFARE_HALL_RESOURCE_GETBACK)] = (state, request, reply) => ((obretix_wwS_WELFARE_HALL_RESOURCE_GETBACK)reply).DailyActivityTimes = state.activities.missedActivities = 0,
         };
 
         /// <summary>
@@ -454,7 +457,7 @@ namespace GameServer
                     state.xunbaoPrices = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPrices");
                     state.dragonBoard = Entries<obretix_wwdragonItemInfoMsg>(root, "dragonBoard");
                     state.spiritPool = Entries<obretix_wwXingLingItem>(root, "spiritPool");
-                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId, sevenDayAims = SevenDayAims(root), jctFinished = root.GetProperty("jctFinished").GetInt32() };
+                    state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId, sevenDayAims = SevenDayAims(root), jctFinished = root.GetProperty("jctFinished").GetInt32(), missedActivities = root.GetProperty("missedActivities").GetInt32() };
                     state.activities.jctId = state.activities.jctFinished + 1;
                     state.wingSkills = Entries<int>(root, "wingSkills");
                 }

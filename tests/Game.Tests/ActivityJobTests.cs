@@ -30,26 +30,59 @@ namespace Game.Tests
             }
         }
 
+        private const string WelFare = "UI Root/Camera/Pad_WelFare/";
+
+        private static void OpenWelfareTab(GameSession s, string tab)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App9"));
+            s.Frames(2);
+            Assert.True(NGUIHost.Click(WelFare + "Tabs/" + tab));
+        }
+
         [Fact]
-        public void OnlineTimeAndLevelGiftsAreTakenOnce()
+        public void TheLevelGiftTabShowsTheGiftsAndTakesOnlyAReachedOne()
         {
             using (var s = new GameSession("act_gift"))
             {
-                CServicesWelfareHall.SendReceiveOnlineReward(2);
-                s.RunUntil(() => GameDataManager.olAwardData.onlineGiftState != null && GameDataManager.olAwardData.onlineGiftState.RewardID.Contains(2));
-                CServicesWelfareHall.SendReceiveFcLevelReward(3);
-                s.RunUntil(() => GameDataManager.olAwardData.lvlUpGiftState != null && GameDataManager.olAwardData.lvlUpGiftState.RewardID.Contains(3));
+                const string tab = WelFare + "Panels/UpgradePacks/Grid/";
+                OpenWelfareTab(s, "UpgradePacks");
+                s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Level(Clone)#1/Name: label \"10级礼包\""));
+                Assert.Contains(tab + "Level(Clone)/Name: label \"1级礼包\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(tab + "Level(Clone)#1/FunBtn"));
+                Assert.True(NGUIHost.Click(tab + "Level(Clone)/FunBtn"));
+                s.RunUntil(() => !NGUIHost.Screen().Contains("label \"1级礼包\""));
+                Assert.Contains("label \"10级礼包\"", NGUIHost.Screen());
             }
         }
 
         [Fact]
-        public void GettingResourcesBackRefreshesTheResourceInfo()
+        public void TheOnlineRewardTabCountsDownToTheNextAndHidesOneTaken()
+        {
+            using (var s = new GameSession("act_online"))
+            {
+                const string tab = WelFare + "Panels/OnlineReward/Grid/";
+                OpenWelfareTab(s, "OnlineReward");
+                s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Online(Clone)/FunBtn/Label: label \"00:0"));
+                string screen = NGUIHost.Screen();
+                Assert.Contains(tab + "Online(Clone)#1/Name: label \"累计在线 30 分钟\"", screen);
+                Assert.DoesNotContain(tab + "Online(Clone)#1/FunBtn", screen);
+                CServicesWelfareHall.SendReceiveOnlineReward(1401);
+                s.RunUntil(() => !NGUIHost.Screen().Contains("label \"累计在线 1 分钟\""));
+            }
+        }
+
+        [Fact]
+        public void TheResourceTabShowsTheMissedActivitiesUntilTheyAreGotBack()
         {
             using (var s = new GameSession("act_res"))
             {
-                GameDataManager.olAwardData.resInfo = null;
+                const string tab = WelFare + "Panels/ResBack/";
+                OpenWelfareTab(s, "ResBack");
+                s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Grid/Res(Clone)/Times: label \"2\""));
+                Assert.DoesNotContain(tab + "Tip", NGUIHost.Screen());
                 CServicesWelfareHall.SendWelfareHallResourceGetback(1, 1);
-                s.RunUntil(() => GameDataManager.olAwardData.resInfo != null);
+                s.RunUntil(() => !NGUIHost.Screen().Contains(tab + "Grid/Res(Clone)"));
+                Assert.Contains(tab + "Tip", NGUIHost.Screen());
             }
         }
 
