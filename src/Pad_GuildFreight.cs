@@ -22,8 +22,8 @@ public class Pad_GuildFreight : PadBase
     private GuildFreightItem selectItem;
 
     /// <summary>
-    /// Opened before any list came: asks for the player's own list instead; its reply opens the
-    /// panel again (InitMyGuildFreightInfo).
+    /// Opened before any list came: asks for the player's own list instead (InitGuildFreightInfo,
+    /// only while the event is open); its reply opens the panel again.
     /// </summary>
     public override void ShowPad(bool isShow)
     {
@@ -31,7 +31,7 @@ public class Pad_GuildFreight : PadBase
         {
             GUIManager._Pad_GuildFreight = null;
             Destroy(gameObject);
-            CServicesGuild.SendGetMyCarrySelect();
+            PadDataManager._guildFreightData.InitGuildFreightInfo(0);
             return;
         }
         base.ShowPad(isShow);

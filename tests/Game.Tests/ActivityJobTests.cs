@@ -87,6 +87,29 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheGuildFreightOpensOnlyInItsHoursAndClosesTheNpcDialog()
+        {
+            using (var s = new GameSession("act_freight"))
+            {
+                TimerManager timer = APP.Instance.timer;
+                PadDataManager._guildFreightData.obretix_wwGuildCarrySelectItemMsgList = null;
+                CServicesGuild.SendGuildJoin(1);
+                s.RunUntil(() => GameDataManager.clanData.myGuild != null);
+                long now = timer.GetServerMilliseconds();
+                // Row 17 runs until 23:59.
+                timer.SetServerTime(now + (long)(timer.GetServerTime().Date.AddSeconds(86370) - timer.GetServerTime()).TotalMilliseconds);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/GuildFreight"));
+                s.Frames(30);
+                Assert.Null(GUIManager._Pad_GuildFreight);
+                timer.SetServerTime(now);
+                GUIManager.NpcPanel.ShowPad(true, 0);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/GuildFreight"));
+                s.RunUntil(() => GUIManager._Pad_GuildFreight != null && GUIManager._Pad_GuildFreight.IsShow());
+                Assert.False(GUIManager.NpcPanel.IsShow());
+            }
+        }
+
+        [Fact]
         public void AGiftCodeIsTakenOnceAndAWrongOneRefused()
         {
             using (var s = new GameSession("act_code"))
