@@ -3,7 +3,7 @@ using Com.Message;
 
 /// <summary>
 /// Welfare hall sinks (GameDataManager.olAwardData): the server's answers on resource retrieval,
-/// online-time gifts and level-up gifts are kept here for the welfare panel.
+/// online-time gifts and level-up gifts, kept and shown on the welfare panel's tabs when it is open.
 /// </summary>
 public class OlAwardData
 {

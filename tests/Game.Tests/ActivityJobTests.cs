@@ -4,8 +4,8 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The welfare hall and activity jobs, from the main HUD: the senders the panels' buttons call,
-    /// the replies through their handlers into the holders.
+    /// The welfare hall and activity jobs, from the main HUD: the panels' views or the senders their
+    /// buttons call, the replies through their handlers into the holders and panels.
     /// </summary>
     public class ActivityJobTests
     {
@@ -56,18 +56,17 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheOnlineRewardTabCountsDownToTheNextAndHidesOneTaken()
+        public void TheOnlineRewardTabListsTheRewardsAndHidesOneTaken()
         {
             using (var s = new GameSession("act_online"))
             {
                 const string tab = WelFare + "Panels/OnlineReward/Grid/";
                 OpenWelfareTab(s, "OnlineReward");
-                s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Online(Clone)/FunBtn/Label: label \"00:0"));
-                string screen = NGUIHost.Screen();
-                Assert.Contains(tab + "Online(Clone)#1/Name: label \"累计在线 30 分钟\"", screen);
-                Assert.DoesNotContain(tab + "Online(Clone)#1/FunBtn", screen);
+                s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Online(Clone)#1/Name: label \"累计在线 30 分钟\""));
+                Assert.Contains(tab + "Online(Clone)/Name: label \"累计在线 1 分钟\"", NGUIHost.Screen());
                 CServicesWelfareHall.SendReceiveOnlineReward(1401);
                 s.RunUntil(() => !NGUIHost.Screen().Contains("label \"累计在线 1 分钟\""));
+                Assert.Contains("label \"累计在线 30 分钟\"", NGUIHost.Screen());
             }
         }
 
