@@ -947,9 +947,9 @@ public class Pad_ActiveNew : PadBase
             awardId = PadDataManager._activeData.DayActiveBox4;
         }
 
-        // A claim request is sent if any day box is claimable, whichever box was clicked.
-        // Otherwise the preview panel opens for that box number.
-        if (PadDataManager._activeData.day1 == 1 || PadDataManager._activeData.day2 == 1 || PadDataManager._activeData.day3 == 1 || PadDataManager._activeData.day4 == 1)
+        // A claim request is sent if the clicked box is claimable. Otherwise the preview panel
+        // opens for that box number.
+        if (PadDataManager._activeData.day1 == 1 && boxNum == 1 || PadDataManager._activeData.day2 == 1 && boxNum == 2 || PadDataManager._activeData.day3 == 1 && boxNum == 3 || PadDataManager._activeData.day4 == 1 && boxNum == 4)
         {
             CServicesWelfareHall.SendActiveReceive(awardId, 2);
         }

@@ -299,15 +299,6 @@ public partial class Pad_Partner : PadBase
         UIEventListener.Get(partnerIlluMianModel.gameObject).onDrag = OnDragObjectIlluMian;
         UIEventListener.Get(partnerIlluGrowthModel.gameObject).onDrag = OnDragObjectIlluGrowth;
 
-        // A soul array slot's plus opens the element list; a socketed element opens its upgrade.
-        foreach (PossessedElementItem element in PossessedElement)
-        {
-            UIButton plus = element.PlusElementBtn;
-            UIButton item = element.ElementItemBtn;
-            plus.onClick.Add(new EventDelegate(() => OnAddPossessedElementBtnClick(plus)));
-            item.onClick.Add(new EventDelegate(() => OnElementUpgradeBtnClick(item)));
-        }
-
         // Pressing a use button levels up once with that slot; holding it repeats (Update runs
         // UpLevelAction while UpLevelBtnPress is set); releasing it stops.
         for (int i = 0; i < PartnerLevelUpNeeds.Length; i++)

@@ -16,24 +16,12 @@ public class Pad_SevenDayTarget : PadBase
     public UIGrid TargetGrid;
     public SevenDayTarget TempTarget;
     public UILabel TimeLabel;
-    public UIButton[] Boxes;
 
     public int CurSelectDay = 1;
 
     private int popBox;
     private TimeData leftTime;
     private float tick;
-
-    protected override void Awake()
-    {
-        base.Awake();
-        // Box i + 1 is the progress box of day i + 1.
-        for (int i = 0; i < Boxes.Length; i++)
-        {
-            int box = i + 1;
-            Boxes[i].onClick.Add(new EventDelegate(() => OnClickBox(box)));
-        }
-    }
 
     protected override void OnEnable()
     {

@@ -17,8 +17,11 @@ public class EventDelegate
     /// <summary>Target of a by-name entry (set by a view's data).</summary>
     public MonoBehaviour target;
 
-    /// <summary>Method called on <see cref="target"/>; a method without parameters.</summary>
+    /// <summary>Method called on <see cref="target"/>, the one taking as many parameters as <see cref="parameters"/> holds.</summary>
     public string methodName;
+
+    /// <summary>The method's arguments, in order.</summary>
+    public Parameter[] parameters = new Parameter[0];
 
     /// <summary>Removed from its list after it has run once.</summary>
     public bool oneShot;
@@ -58,12 +61,12 @@ public class EventDelegate
             }
             if (method == null)
             {
-                Debug.LogError("EventDelegate: " + target.name + " has no method " + methodName + "()");
+                Debug.LogError("EventDelegate: " + target.name + " has no method " + methodName + " with " + parameters.Length + " parameters");
                 return false;
             }
             try
             {
-                method.Invoke(receiver, null);
+                method.Invoke(receiver, Arguments(method));
             }
             catch (TargetInvocationException e)
             {
@@ -76,8 +79,45 @@ public class EventDelegate
 
     MethodInfo Find(MonoBehaviour mb)
     {
-        return mb.GetType().GetMethod(methodName,
-            BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+        foreach (MethodInfo m in mb.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+        {
+            if (m.Name == methodName && m.GetParameters().Length == parameters.Length)
+            {
+                return m;
+            }
+        }
+        return null;
+    }
+
+    object[] Arguments(MethodInfo method)
+    {
+        ParameterInfo[] infos = method.GetParameters();
+        object[] args = new object[infos.Length];
+        for (int i = 0; i < args.Length; i++)
+        {
+            Parameter p = parameters[i];
+            Type type = infos[i].ParameterType;
+            if (p.obj == null)
+            {
+                args[i] = p.value;
+            }
+            else
+            {
+                args[i] = type.IsInstanceOfType(p.obj) ? p.obj : ((GameObject)p.obj).GetComponent(type);
+            }
+        }
+        return args;
+    }
+
+    /// <summary>
+    /// An argument: an object of the view (passed as the GameObject or its component of the
+    /// parameter's type) or, without one, a number.
+    /// </summary>
+    [Serializable]
+    public class Parameter
+    {
+        public UnityEngine.Object obj;
+        public int value;
     }
 
     /// <summary>Runs every entry of the list in order; one-shot entries leave the list.</summary>

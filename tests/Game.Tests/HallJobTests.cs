@@ -93,5 +93,27 @@ namespace Game.Tests
                 Assert.Equal(1001, MapManager.Instance.currentId);
             }
         }
+
+        [Fact]
+        public void ADayActivityBoxIsClaimedAndAnUnreachedOneShowsItsRewards()
+        {
+            using (var s = new GameSession("hall_daybox"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
+                Assert.True(NGUIHost.Click(pad + "Tabs/DailyActive"));
+                // The new player's 40 points (belongings activeInfo) reach the first box (25), not the second (50).
+                s.RunUntil(() => GUIManager._Pad_ActiveNew.DayEffect_1.activeSelf);
+                Assert.True(NGUIHost.Click(pad + "DailyActive/DayBoxes/2"));
+                Assert.True(GUIManager._Pad_ActiveNew.activeBoxPanel.gameObject.activeSelf);
+                Assert.True(GUIManager._Pad_ActiveNew.activeBoxPanel.Items[1].gameObject.activeSelf);
+                Assert.True(NGUIHost.Click(pad + "ActiveBox/Close"));
+                Assert.True(NGUIHost.Click(pad + "DailyActive/DayBoxes/1"));
+                s.RunUntil(() => GUIManager._Pad_ActiveNew.DayBox_1.GetComponent<UISprite>().spriteName == "1级宝箱开");
+                Assert.Equal(new[] { 25 }, GameDataManager.dmissionData.DayawardData);
+                Assert.False(GUIManager._Pad_ActiveNew.DayEffect_1.activeSelf);
+            }
+        }
     }
 }

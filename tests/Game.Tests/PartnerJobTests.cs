@@ -4,8 +4,7 @@ namespace Game.Tests
 {
     /// <summary>
     /// The partner jobs (issue #17): the partner panel opened from the HUD and driven through its
-    /// buttons, or, where the panel's part is out of reach, the senders its buttons call; the
-    /// replies reach Pad_PartnerData and the panel through their handlers. The new player wears
+    /// buttons; the replies reach Pad_PartnerData and the panel through their handlers. The new player wears
     /// partner 1 (belongings.json: backpack id 30) and exp potions (bag entry 1), which pay for level-ups and aptitude.
     /// Magic elements (t_base_item 620101, the first soul array's) are given by the server (GiveItem).
     /// </summary>
@@ -138,24 +137,37 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Panel + "LearnSkillBtn"));
                 s.RunUntil(() => Partner.PartnerLearnedSkillList.Contains(200101));
                 Assert.Equal("sk_2001", Pad.PartnerLearnedSkills[0].SkillIcon.spriteName);
-                // The ring's skills call their handler with their icon, which a view's click cannot pass: the senders go on.
-                CServicesPartner.SendParnterSkillUpgrade(PartnerId, 200101);
+                // The learned skill's ring slot opens its upgrade panel (its button passes the slot's icon).
+                Assert.True(NGUIHost.Click(Panel + "PartnerSkillsBg/0"));
+                Assert.True(Pad.SkillUpgradePanel.activeSelf);
+                Assert.Equal(200101, Pad.NowSelectUpgradeSkill.PartnerSkillID);
+                Assert.True(NGUIHost.Click(Panel + "UpgradeSkillBtn"));
                 s.RunUntil(() => Partner.PartnerLearnedSkillList.Contains(200102));
                 Assert.DoesNotContain(200101, Partner.PartnerLearnedSkillList);
-                CServicesPartner.SendParnterSkillRemove(PartnerId, 200102);
+                Assert.True(NGUIHost.Click(Panel + "PartnerSkillsBg/0"));
+                Assert.True(NGUIHost.Click(Panel + "SkillUpgradePanel/Remove"));
                 s.RunUntil(() => !Partner.PartnerLearnedSkillList.Contains(200102));
+                Assert.False(Pad.SkillUpgradePanel.activeSelf);
             }
         }
 
         [Fact]
         public void ThePartnerIsBoundToASoulArrayAndUnbound()
         {
-            using (var s = Open("partner8"))
+            using (var s = Open("partner8", 1))
             {
-                CServicesPartner.SendParnterFUTI(PartnerId, 1);
+                SocketAnElement(s);
+                Assert.True(NGUIHost.Click(Panel + "MagicArrays/Array_0"));
+                NGUIHost.Click(Panel + "Buttons/AddPossessed");
+                Assert.True(NGUIHost.Click(Panel + "PossessedScroll/ShowPartnerGrid/0"));
+                Assert.True(Pad.PossessedBtn.isEnabled);
+                NGUIHost.Click(Panel + "PossessedBtn");
                 s.RunUntil(() => Partner.IsPossessed);
                 Assert.Equal(PartnerId, PadDataManager._partnerData.magicArrayList[0].PartnerPlayerBackpackID);
-                CServicesPartner.SendParnterDetach(PartnerId, 1);
+                Assert.False(Pad.PossessedPanel.activeSelf);
+                NGUIHost.Click(Panel + "Buttons/Detach");
+                NGUIHost.Click(Panel + "PossessedScroll/ShowPartnerGrid/0");
+                NGUIHost.Click(Panel + "PossessedBtn");
                 s.RunUntil(() => !Partner.IsPossessed);
             }
         }
