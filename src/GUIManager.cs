@@ -176,10 +176,6 @@ public class GUIManager : MonoBehaviour
             // The title bar (money, sweep items) is part of the main HUD.
             Instance.titleShow = go.GetComponentInChildren<TitleShow>(true);
         }
-        // So are the instance panel and the instance guide and end panels.
-        pad_CopyMap = go.GetComponentInChildren<Pad_CopyMap>(true);
-        CopyGuidePanel = go.GetComponentInChildren<CopyGuidePanel>(true);
-        CopyEndPanel = go.GetComponentInChildren<CopyEndPanel>(true);
         // The guild pad and the chat room stay loaded (hidden) with the HUD: ShowPad_Clan, the
         // guild handlers and the chat senders use them without loading them.
         ClanPanel = uiCamera.transform.LoadPrefeb<ClanPanel>("ClanPanel");

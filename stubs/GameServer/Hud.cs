@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the main screen's armour-splicing tasks (a task done, its reward taken) and the pushes that raise the screen's bottom tips.
+// Stand-in for the game's server: the main screen's armour-splicing tasks (a task done, its reward taken).
 using System.Collections.Generic;
 using Com.Message;
 
