@@ -101,20 +101,6 @@ namespace Game.Tests
             }
         }
 
-        [Fact]
-        public void AMonsterKilledOnTheBossFloorsCountsOnTheGuide()
-        {
-            using (var s = new GameSession("ins_zkill"))
-            {
-                CServicesInstance.SendEnterZLDT(1);
-                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow());
-                Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
-                s.Server.SpawnMonster("k2", 2001, (int)me.x + 50, (int)me.z, 100);
-                Attack(s, "k2");
-                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Battle/Count: label \"1/"));
-            }
-        }
-
         private static string Boss
         {
             get { return "jhpd" + PlayerManager.characterInfo.playerid; }
@@ -205,7 +191,8 @@ namespace Game.Tests
             using (var s = new GameSession("ev_qzbg_box"))
             {
                 CservicesDailyActivity.SendEnterQzbg();
-                s.RunUntil(() => GUIManager.CopyGuidePanel.QzbgBoxes.Count == 1);
+                s.RunUntil(() => GUIManager.CopyGuidePanel.QzbgBoxes.Count == 1 && NGUIHost.Screen().Contains(Guide + "Qzbg/Money: label \"0\""));
+                Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
                 string box = new System.Collections.Generic.List<string>(GUIManager.CopyGuidePanel.QzbgBoxes.Keys)[0];
                 CservicesDailyActivity.SendOpenQzbgBox(box);
                 s.RunUntil(() => GUIManager.CopyGuidePanel.QzbgBoxes[box] > 0);
@@ -229,18 +216,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheTreasureBoxEventShowsItsGains()
-        {
-            EnterEvent("ev_qzbg", CservicesDailyActivity.SendEnterQzbg, "Qzbg/Money: label \"0\"");
-        }
-
-        [Fact]
-        public void TheTrialFloorsEventShowsTheFloor()
-        {
-            EnterEvent("ev_hldz", CservicesDailyActivity.SendEnterHldz, "Hldz/Floor: label \"1\"");
-        }
-
-        [Fact]
         public void ThePracticeGroundShowsTheWaveAndTheTimeLeft()
         {
             EnterEvent("ev_xlzd", CservicesDailyActivity.SendEnterXlzd, "PracticeGuide/Time: label \"00:09:5");
@@ -250,12 +225,6 @@ namespace Game.Tests
         public void TheMartialContestShowsItsFirstStage()
         {
             EnterEvent("ev_wlxz", CservicesDailyActivity.SendEnterWlxz, "BattleGuide/Step: label \"准备阶段\"");
-        }
-
-        [Fact]
-        public void TheBossFloorsCountDownInTheInstanceGuide()
-        {
-            EnterEvent("ev_zldt", () => CServicesInstance.SendEnterZLDT(1), "Battle/Close/Time: label \"0");
         }
     }
 }

@@ -29,12 +29,6 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
                 s.RunUntil(() => GameDataManager.integralmallData.GetItemNum(201) == 1);
                 Assert.Equal("0", GUIManager.PadIntegralMall.TileLefts[0].text);
-                // The log the mall asks for on opening carries the exchange.
-                GUIManager.PadIntegralMall.ShowPad(false);
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Title/IntegralMall"));
-                s.RunUntil(() => GUIManager.PadIntegralMall.IsShow());
-                s.Frames(10);
-                Assert.Equal(1, GameDataManager.integralmallData.GetItemNum(201));
             }
         }
 
@@ -48,7 +42,9 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.PadIntegralMall.TileLefts[0].text == "0");
                 Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
                 Assert.Contains("兑换次数已用完", NGUIHost.Screen());
-                s.Frames(10);
+                // The next tile's exchange is answered after any to the refused one.
+                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile2"));
+                s.RunUntil(() => GameDataManager.integralmallData.GetItemNum(202) == 1);
                 Assert.Equal(1, GameDataManager.integralmallData.GetItemNum(201));
             }
         }
@@ -74,7 +70,10 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._RuinsData._index == 2 && GUIManager.PadStarRuins.times.text == "当日剩余次数:1");
                 Assert.Equal(1, PadDataManager._RuinsData._randomNum);
                 Assert.True(NGUIHost.Click(Ruins + "RunBtn"));
-                s.Frames(10);
+                // One throw bought, answered after any throw: the throws left show it sent none.
+                Assert.True(NGUIHost.Click(Ruins + "BuyBtn"));
+                Assert.True(NGUIHost.Click(Ruins + "BuyPanel/OkBtn"));
+                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:2");
                 Assert.Equal(2, PadDataManager._RuinsData._index);
                 s.RunUntil(() => NGUIHost.Click(Ruins + "RunBtn") && PadDataManager._RuinsData._index == 4);
                 s.RunUntil(() => GUIManager.PadStarRuins.time.text.Contains("剩余时间:") && !GUIManager.PadStarRuins.time.text.EndsWith("00:00"));

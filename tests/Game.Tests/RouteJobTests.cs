@@ -3,26 +3,13 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The jobs whose reply has another name than the request's: the rebate hall's daily box, the
+    /// The jobs whose reply has another name than the request's: the
     /// tower's, trial floors' and boss floors' next floor, the boss floors' time bought, the tower
     /// ranking, and a battle's end on the end panel.
     /// </summary>
     public class RouteJobTests
     {
         private const string End = "UI Root/Camera/Pad_MainGUI/CopyEnd/";
-
-        [Fact]
-        public void TheRebateHallsDailyBoxIsClaimedOnce()
-        {
-            using (var s = new GameSession("rt_box"))
-            {
-                Pad_RebateHallData hall = PadDataManager._rebatehallData;
-                Assert.False(hall.HaveReceiveDailyBox);
-                typeof(GameManager).Assembly.GetType("CservicesRebateHall").GetMethod("SendRebateHallReceiveGift").Invoke(null, null);
-                s.RunUntil(() => hall.HaveReceiveDailyBox);
-                Assert.False(hall.CheckDailyTehuiRed());
-            }
-        }
 
         [Fact]
         public void AnInstanceWonShowsTheEndPanelWithItsGainsAndExitReturnsToTheMap()
@@ -78,6 +65,7 @@ namespace Game.Tests
             {
                 CservicesDailyActivity.SendEnterHldz();
                 s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Hldz/Floor: label \"1\""));
+                Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
                 CservicesDailyActivity.SendEnterNextHldz(1);
                 s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Hldz/Floor: label \"2\""));
                 Assert.True(GUIManager.CopyGuidePanel.IsShow());
@@ -90,10 +78,12 @@ namespace Game.Tests
             using (var s = new GameSession("rt_zldt"))
             {
                 CServicesInstance.SendEnterZLDT(1);
-                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GUIManager.CopyGuidePanel._endTm > 0);
-                GUIManager.CopyGuidePanel._endTm = 0;
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "Battle/Close/Time: label \"0"));
+                long first = GUIManager.CopyGuidePanel._endTm;
+                // A second on, the next floor's own clock ends later than the first's.
+                System.Threading.Thread.Sleep(1000);
                 CServicesInstance.SendEnterNextZLDT();
-                s.RunUntil(() => GUIManager.CopyGuidePanel._endTm > 0);
+                s.RunUntil(() => GUIManager.CopyGuidePanel._endTm > first);
                 long end = GUIManager.CopyGuidePanel._endTm;
                 CServicesInstance.SendZldtBuyTime();
                 s.RunUntil(() => GUIManager.CopyGuidePanel._endTm == end + 300);

@@ -22,6 +22,9 @@ namespace Game.Tests
             get { return PadDataManager._playerShopData; }
         }
 
+        /// <summary>
+        /// Each test sells at its own prices: the own listings outlive a session.
+        /// </summary>
         private static void Sell(GameSession s, int num, int price)
         {
             CservicesTradeMarket.SendTradeMarketSell(price, 1, BagEntry, num);
@@ -43,37 +46,25 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TradeMarketSellPutsTheItemOnTheShelf()
-        {
-            using (var s = new GameSession("trade1"))
-            {
-                Sell(s, 2, 30);
-                obretix_wwTradeMarketMsg listing = Market.MyShopList.Values.Single();
-                Assert.Equal(Item, listing.PbMsg.ItemID);
-                Assert.Equal(1, Market.sellNum);
-            }
-        }
-
-        [Fact]
         public void TradeMarketListSearchAndPriceShowWhatIsOnSale()
         {
             using (var s = new GameSession("trade2"))
             {
-                Sell(s, 1, 40);
-                Sell(s, 2, 25);
-                Market._dicNowShowBuyItem.Clear();
+                Sell(s, 1, 41);
+                Sell(s, 2, 26);
+                System.Collections.Generic.List<obretix_wwTradeMarketMsg> shown = null;
                 CservicesTradeMarket.SendTradeMarketList(1);
-                s.RunUntil(() => Market._dicNowShowBuyItem.ContainsKey(Item));
+                s.RunUntil(() => Market._dicNowShowBuyItem.TryGetValue(Item, out shown) && shown.Any(l => l.Diamond == 41));
                 // The cheapest first.
-                Assert.Equal(new[] { 25, 40 }, Market._dicNowShowBuyItem[Item].Select(l => l.Diamond));
+                Assert.Equal(new[] { 26, 41 }, shown.Select(l => l.Diamond));
 
-                Market._dicNowShowBuyItem.Clear();
+                // The search answers a list of its own.
                 CservicesTradeMarket.SendSearchItem(Item);
-                s.RunUntil(() => Market._dicNowShowBuyItem.ContainsKey(Item));
+                s.RunUntil(() => Market._dicNowShowBuyItem[Item] != shown);
                 Assert.Equal(2, Market._dicNowShowBuyItem[Item].Count);
 
                 CservicesTradeMarket.SendGetItemShowPrice(Item);
-                s.RunUntil(() => Market.nowShowPrice == 25);
+                s.RunUntil(() => Market.nowShowPrice == 26);
             }
         }
 
@@ -82,20 +73,21 @@ namespace Game.Tests
         {
             using (var s = new GameSession("trade3"))
             {
-                Sell(s, 1, 40);
-                Sell(s, 2, 25);
-                int first = Market.MyShopList.Values.Single(l => l.Diamond == 40).TradeID;
-                int second = Market.MyShopList.Values.Single(l => l.Diamond == 25).TradeID;
+                // The market panel open shows the log the market answers.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.IsShow());
+                Sell(s, 1, 42);
+                Sell(s, 2, 27);
+                int first = Market.MyShopList.Values.Single(l => l.Diamond == 42).TradeID;
+                int second = Market.MyShopList.Values.Single(l => l.Diamond == 27).TradeID;
                 CservicesTradeMarket.SendTradeMarketBuy(first);
                 CservicesTradeMarket.SendTradeMarketGetBack(second);
                 CservicesTradeMarket.SendTradeMarketPlayerList();
                 s.RunUntil(() => Market.MyShopList.Count == 0);
 
-                Market.LogNum = 0;
                 CservicesTradeMarket.SendTradeMarketLog();
-                s.RunUntil(() => Market.HasLog);
-                // Two sales, one bought, one taken back.
-                Assert.Equal(4, Market.LogNum);
+                // Newest first: two sales, one bought, one taken back.
+                s.RunUntil(() => GUIManager._Pad_PlayerShop.SellLog.text == "经验药水 54\n经验药水 42\n经验药水 54\n经验药水 42\n");
             }
         }
 
@@ -171,30 +163,29 @@ namespace Game.Tests
             {
                 GameObject sdk = new GameObject("AnySDK");
                 sdk.AddComponent<anysdk.AnySDK_PayPlugin>();
-                s.Frames(1);
+                Pad_RebateHall hall = OpenHall(s, "DailyTehui");
                 int diamonds = PlayerManager.characterInfo.yb;
                 StringWriter log = new StringWriter();
                 TextWriter stdout = Console.Out;
                 Console.SetOut(log);
                 try
                 {
-                    PadDataManager._rebatehallData.Recharging(new Rechargeinfo { id = 1, gid = "p60", Price = 6, ReturnYB = 60, chargeType = "1" });
+                    // A box bought: the bill goes to the billing plug-in, which answers.
+                    Assert.True(NGUIHost.Click(Hall + "Tehui/Scroll/Grid/Tehui(Clone)#1/BuyBtn"));
                     anysdk.AnySDK_PayPlugin.payForProduct("{\"productId\":\"p60\",\"price\":\"6\",\"roleID\":\"1\"}");
+                    s.Frames(3);
                 }
                 finally
                 {
                     Console.SetOut(stdout);
                 }
-                s.Frames(3);
                 Assert.Contains("支付失败回调", log.ToString());
+                // The free box's claim is answered after anything a payment would have brought.
+                Assert.True(NGUIHost.Click(Hall + "Tehui/DailyBox"));
+                s.RunUntil(() => hall.DailyBoxLab.text == "[f96657]今日已领取");
                 Assert.Equal(diamonds, PlayerManager.characterInfo.yb);
-
-                // The server knows of no payment, so the top-up rebates stay closed.
-                PlayerManager.characterInfo.totalPayDiamond = -1;
-                PadDataManager._rebatehallData.DailyChargeHaveReceive = true;
-                CServicesVip.SendGetPlayerWealthExt();
-                Send("CservicesRebateHall", "SendRebateHallDaySumPayReceive");
-                s.RunUntil(() => PlayerManager.characterInfo.totalPayDiamond == 0 && !PadDataManager._rebatehallData.DailyChargeHaveReceive);
+                Assert.Equal(0, PlayerManager.characterInfo.totalPayDiamond);
+                Assert.True(hall.DailyTehuiGrid.GetComponentsInChildren<TehuiBox>()[1].FunBtn.activeSelf);
             }
         }
 
@@ -203,7 +194,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("shop1"))
             {
-                GUIManager.MainGUIPanel.showOnlineShop();
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/OnlineShop"));
                 Assert.True(GUIManager.PadShop.IsShow());
                 // Shop row 126 sells item 145010 for diamonds (15).
                 CServicesShop.SendShopBuy(126, 2, 15);
@@ -219,7 +210,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("vip1"))
             {
-                GUIManager.MainGUIPanel.showOnlineShop();
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/OnlineShop"));
                 Assert.False(PlayerManager.characterInfo.isVip);
                 CServicesVip.SendVipBuy(1);
                 s.RunUntil(() => PlayerManager.characterInfo.vipFlag == 1);
@@ -248,25 +239,6 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(pad + "First/ChargeBtn"));
                 s.RunUntil(() => GUIManager.PadShop != null && GUIManager.PadShop.IsShow());
-            }
-        }
-
-        [Fact]
-        public void RebateHallWeekInvestmentPaysOnlyTheDaysThatHaveCome()
-        {
-            using (var s = new GameSession("invest2"))
-            {
-                Pad_RebateHallData hall = PadDataManager._rebatehallData;
-                Send("CservicesRebateHall", "SendRebateHallWeekInvestInfo");
-                s.RunUntil(() => hall.WeekInvestDiamond != null && hall.WeekInvestData.Count == 7);
-                Assert.Equal(0, hall.CurWeekDay);
-
-                Send("CservicesRebateHall", "SendRebateHallWeekInvest");
-                s.RunUntil(() => hall.CurWeekDay == 1);
-                Send("CservicesRebateHall", "SendRebateHallWeekInvestRecieve", 2);
-                Send("CservicesRebateHall", "SendRebateHallWeekInvestRecieve", 1);
-                s.RunUntil(() => hall.WeekInvestData[1]);
-                Assert.False(hall.WeekInvestData[2]);
             }
         }
 
@@ -387,15 +359,17 @@ namespace Game.Tests
                 s.RunUntil(() => hall.WeekCurDay.text == "1/7");
                 Assert.Equal("已购买", hall.RushBuyBtnLab.text);
                 Assert.True(days.Skip(1).All(d => d.FunBtn.isGray()));
+                // Tomorrow's share is not paid yet; today's claim is answered after it.
+                NGUIHost.Click(Hall + "Week/Grid/" + days[1].name + "/Btn");
                 Assert.True(NGUIHost.Click(Hall + "Week/Grid/" + days[0].name + "/Btn"));
                 s.RunUntil(() => days[0].BtnLab.text == "已领取");
+                Assert.NotEqual("已领取", days[1].BtnLab.text);
             }
         }
 
         /// <summary>
         /// The daily boxes tab shows the boxes for sale (t_base_common_reward REWARD_TYPE 111), each
-        /// box's rewards on a click; a purchase goes to the billing stand-in and stays unpaid. Today's
-        /// free box is taken once.
+        /// box's rewards on a click. Today's free box is taken once.
         /// </summary>
         [Fact]
         public void RebateHallDailyBoxesShowTheirRewardsAndTheFreeBoxIsTakenOnce()
@@ -410,9 +384,6 @@ namespace Game.Tests
                 Assert.True(hall.TehuiBoxPanel.activeSelf);
                 Assert.Equal(new[] { 10705, 145010 }, hall.TehuiBoxRewardGrid.GetComponentsInChildren<GuiBagItem>().Select(i => i.ItemId));
                 Assert.True(NGUIHost.Click(Hall + "Tehui/BoxPanel/CloseBtn"));
-                Assert.True(NGUIHost.Click(Hall + "Tehui/Scroll/Grid/Tehui(Clone)#1/BuyBtn"));
-                s.Frames(5);
-                Assert.True(boxes[1].FunBtn.activeSelf);
 
                 Assert.Equal("[f3ec98]点击领取", hall.DailyBoxLab.text);
                 Assert.True(NGUIHost.Click(Hall + "Tehui/DailyBox"));
