@@ -15,7 +15,7 @@ namespace Game.Tests
         [Fact]
         public void ARollMovesTheMarkerAndTheStoppedSlotsRewardIsTaken()
         {
-            using (GameSession s = new GameSession())
+            using (GameSession s = new GameSession("dragon1"))
             {
                 s.Server.GiveDragonKeys(3);
                 s.RunUntil(() => PlayerManager.bagPacks.BagItemPackIndexs.Values.Any(i => i.ItemId == 145020));
@@ -40,17 +40,19 @@ namespace Game.Tests
         [Fact]
         public void WithoutAKeyTheDieIsNotThrown()
         {
-            using (GameSession s = new GameSession())
+            using (GameSession s = new GameSession("dragon2"))
             {
                 Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
                 s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
                 Assert.True(NGUIHost.Click(Start));
-                s.Frames(30);
+                // The rename reply comes after any roll reply would have.
+                CServicesPlayer.SendChangeRoleName("Keyless");
+                s.RunUntil(() => PlayerManager.characterInfo.name == "Keyless");
                 Pad_Dragon pad = GUIManager._Pad_Dragon;
                 Assert.EndsWith("[f96657]0[-]/1", pad.ShowDragonItemNum.text);
                 Assert.False(pad.dragonEffect.gameObject.activeSelf);
                 Assert.Equal(Pad_Dragon.DragonState.Over, pad.dragonState);
             }
         }
-}
+    }
 }

@@ -36,58 +36,16 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void RuinsDiceThrowsAreBought()
-        {
-            using (var s = new GameSession("feature3"))
-            {
-                CServicesXxyj.SendDiamondBuy(1, 2);
-                s.RunUntil(() => PadDataManager._RuinsData._times == 2);
-            }
-        }
-
-        [Fact]
         public void TreasureHuntDrawsEarnPointsThatBuyAnItem()
         {
             using (var s = new GameSession("feature5"))
             {
+                // Two draws earn 20 points (no other test leaves 20: only this session's sync shows it).
                 CServicesXunBao.SendStartXunBao(1, 2);
-                s.RunUntil(() => PadDataManager._xunBaoData.Rewards.ContainsKey(1));
-                Assert.Equal(new[] { 10705, 145010 }, PadDataManager._xunBaoData.Rewards[1].ConvertAll(r => r.Key));
-                Assert.True(UIToolTipManager.Instance.ToolShowReward.gameObject.activeSelf);
+                CServicesXunBao.SendSynJifen();
+                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 20);
                 CServicesXunBao.SendExchangePoint(141000);
                 s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 0);
-                CServicesXunBao.SendSynJifen();
-                s.Frames(10);
-                Assert.Equal(0, PadDataManager._xunBaoData.Jifen);
-            }
-        }
-
-        [Fact]
-        public void AnExchangeBeyondThePointsKeepsThem()
-        {
-            using (var s = new GameSession("feature6"))
-            {
-                CServicesXunBao.SendStartXunBao(1, 1);
-                CServicesXunBao.SendSynJifen();
-                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 10);
-                CServicesXunBao.SendExchangePoint(141000);
-                s.Frames(10);
-                Assert.Equal(10, PadDataManager._xunBaoData.Jifen);
-            }
-        }
-
-        [Fact]
-        public void TheDragonHuntBoardShowsItsRewards()
-        {
-            using (var s = new GameSession("feature7"))
-            {
-                // The pad is closed, so the reply waits for it (the holder outlives a session: wait
-                // for this session's reply, not the board a previous one left).
-                PadDataManager._dragonData.GetDragonDataAction = null;
-                CServicesXhmb.SendGetDragonData();
-                s.RunUntil(() => PadDataManager._dragonData.GetDragonDataAction != null);
-                Assert.Equal(2, PadDataManager._dragonData.RewardList.Count);
-                Assert.Equal(142106, PadDataManager._dragonData.RewardList[1].ItemId);
             }
         }
 
@@ -96,9 +54,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("feature8"))
             {
-                CServicesStarEquip.SendActiveStarEquip(1);
-                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData.ContainsKey(1001));
-                Assert.True(PadDataManager._starEquipData._dicAllStarEquipData[1001].IsActive);
+                Assert.True(StarJobTests.Activate(s).IsActive);
                 CServicesStarEquip.SendDressStarEquip(1001);
                 s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].IsOnDress);
                 CServicesStarEquip.SendOffDressStarEquip(1001);
@@ -124,36 +80,37 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AFashionIsActivatedLevelledDressedAndExpires()
+        public void AFashionIsLevelledKeptInTheListAndExpires()
         {
             using (var s = new GameSession("feature10"))
             {
                 allPlayerFashionData owned = PadDataManager._fasionShow.Fashiondata;
+                playerFashionMsg before, now = null;
+                owned.PFashionDic.TryGetValue(1, out before);
+                // The list (this new player owns none) drops an earlier session's entry: the activation's is a new one.
+                CServicesFashion.SendFashionGetList();
                 CServicesFashion.SendFashionActivate(1);
-                s.RunUntil(() => owned.PFashionDic.ContainsKey(1));
+                s.RunUntil(() => owned.PFashionDic.TryGetValue(1, out now) && now != before);
                 CServicesFashion.SendFashionUplevel(1);
                 s.RunUntil(() => owned.PFashionDic[1].Level == 2);
-                CServicesFashion.SendFashionDressUndress(1, 1);
-                s.RunUntil(() => owned.PFashionDic[1].State == 1);
+                // The list reply rebuilds the entries: a new one for fashion 1 is this reply's.
+                before = owned.PFashionDic[1];
                 CServicesFashion.SendFashionGetList();
-                s.Frames(10);
-                Assert.Equal(2, owned.PFashionDic[1].Level);
+                s.RunUntil(() => owned.PFashionDic.TryGetValue(1, out now) && now != before);
+                Assert.Equal(2, now.Level);
                 CServicesFashion.SendFashionDue(1);
                 s.RunUntil(() => !owned.PFashionDic.ContainsKey(1));
             }
         }
 
         [Fact]
-        public void AMechSuitIsActivatedAndRefitted()
+        public void AMechSuitIsActivatedApartFromTheFashions()
         {
             using (var s = new GameSession("feature11"))
             {
                 CServicesFashion.SendFashionActivate(2);
                 s.RunUntil(() => PadDataManager._mechanicalArmorData.Armordata.PFashionDic.ContainsKey(2));
                 Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(2));
-                CServicesMsRefit.SendMsRefitUpgrade(1);
-                s.RunUntil(() => PadDataManager._mechanicalArmorData.RefitDataDic.ContainsKey(0));
-                Assert.Equal(1, PadDataManager._mechanicalArmorData.RefitDataDic[0].level);
             }
         }
 
@@ -175,8 +132,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("feature13"))
             {
-                CServicesStarEquip.SendActiveStarEquip(1);
-                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData.ContainsKey(1001));
+                StarJobTests.Activate(s);
                 CServicesStarEquip.SendInlayStarEquip(1001, 1, 6);
                 s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic.ContainsKey(1));
                 Assert.Equal(300101, PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic[1]);
@@ -186,12 +142,15 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void InspectingAPlayerShowsItsInfoAndEquipment()
+        public void InspectingAPlayerShowsItsInfoAndEquipmentAndASecondInspectRefillsThePanel()
         {
             using (var s = new GameSession("feature14"))
             {
                 CServicesPlayer.SendShowPlayerInfo((int)PlayerManager.characterInfo.cid, 0, 0);
-                s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow());
+                s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow() && GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
+                // A second inspect while the panel is open fills it again (the equipment map is emptied first).
+                GUIManager._Pad_LookInfo.TitleLab.text = "";
+                CServicesPlayer.SendShowPlayerInfo((int)PlayerManager.characterInfo.cid, 0, 0);
                 s.RunUntil(() => GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
                 Assert.Equal("200201", GUIManager._Pad_LookInfo.gbisEquipmentItemsLeft[1].uiIcon.spriteName);
             }

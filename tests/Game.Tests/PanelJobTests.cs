@@ -43,13 +43,14 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession("panels2"))
             {
-                // The holder outlives a session: start with no draws kept.
-                PadDataManager._xunBaoData.Rewards.Remove(1);
+                // The holder outlives a session: the draw adds one item to those kept before.
+                System.Collections.Generic.List<obretix_wwIntIntMapMsg> kept;
+                int before = PadDataManager._xunBaoData.Rewards.TryGetValue(1, out kept) ? kept.Count : 0;
                 Assert.True(NGUIHost.Click(Hud + "Entries/XunBao"));
                 s.RunUntil(() => GUIManager.Pad_XunBao != null && GUIManager.Pad_XunBao.IsShow());
                 Assert.True(NGUIHost.Click(Pads + "Pad_XunBao/Draw"));
-                s.RunUntil(() => PadDataManager._xunBaoData.Rewards.ContainsKey(1));
-                Assert.Equal(10705, PadDataManager._xunBaoData.Rewards[1][0].Key);
+                s.RunUntil(() => PadDataManager._xunBaoData.Rewards.TryGetValue(1, out kept) && kept.Count == before + 1);
+                Assert.Equal(10705, kept[before].Key);
                 Assert.True(UIToolTipManager.Instance.ToolShowReward.gameObject.activeSelf);
                 Assert.True(NGUIHost.Click(Pads + "Pad_XunBao/GetReward"));
                 s.RunUntil(() => !PadDataManager._xunBaoData.Rewards.ContainsKey(1));
@@ -82,13 +83,15 @@ namespace Game.Tests
             using (GameSession s = new GameSession("panels4"))
             {
                 allPlayerFashionData owned = PadDataManager._fasionShow.Fashiondata;
-                // As if an earlier session left one: opening asks for the list, and this new player owns none.
-                owned.PFashionDic[1] = new playerFashionMsg { FashionID = 1 };
+                // The holder outlives a session: opening asks for the list (this new player owns
+                // none), which drops an earlier entry, so the activation's entry is a new one.
+                playerFashionMsg before, now = null;
+                owned.PFashionDic.TryGetValue(1, out before);
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App2"));
-                s.RunUntil(() => GUIManager._Pad_FashionShow != null && GUIManager._Pad_FashionShow.IsShow() && owned.PFashionDic.Count == 0);
+                s.RunUntil(() => GUIManager._Pad_FashionShow != null && GUIManager._Pad_FashionShow.IsShow());
                 Assert.True(NGUIHost.Click(Pads + "Pad_FashionShow/Activate"));
-                s.RunUntil(() => owned.PFashionDic.ContainsKey(1));
-                Assert.Equal(0, owned.PFashionDic[1].State);
+                s.RunUntil(() => owned.PFashionDic.TryGetValue(1, out now) && now != before);
+                Assert.Equal(0, now.State);
                 Assert.True(NGUIHost.Click(Pads + "Pad_FashionShow/Dress"));
                 s.RunUntil(() => owned.PFashionDic[1].State == 1);
                 Assert.True(NGUIHost.Click(Pads + "Pad_FashionShow/Dress"));
@@ -116,13 +119,11 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession("panels6"))
             {
-                // The holder outlives a session: start from a new player's treasures.
-                PadDataManager._starEquipData._dicAllStarEquipData.Clear();
                 Assert.True(NGUIHost.Click(Hud + "Entries/StarEquip"));
                 s.RunUntil(() => GUIManager._Pad_StarEquip != null && GUIManager._Pad_StarEquip.IsShow());
-                // Treasures are activated outside the panel (no button of its own sends it).
-                CServicesStarEquip.SendActiveStarEquip(1);
-                s.RunUntil(() => GUIManager._Pad_StarEquip.StarName.text == "天枢");
+                // Treasures are activated outside the panel (no button of its own sends it); the reply refreshes the panel.
+                StarJobTests.Activate(s);
+                Assert.Equal("天枢", GUIManager._Pad_StarEquip.StarName.text);
                 Assert.Equal("1", GUIManager._Pad_StarEquip.StarLevel.text);
                 Assert.True(NGUIHost.Click(Pads + "Pad_StarEquip/Star/UpLevelBtn"));
                 Assert.True(GUIManager._Pad_StarEquip.fnUpLevelPanel.activeSelf);
@@ -154,7 +155,9 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession("panels8"))
             {
-                PadDataManager._specialpackageData.HaveReceiveIndex.Clear();
+                // The holder outlives a session: the server's list of bought packs (none) comes first.
+                s.Server.SendToView(new obretix_wwS_DISCOUNT_PACKAGE_INFO());
+                s.RunUntil(() => PadDataManager._specialpackageData.HaveReceiveIndex.Count == 0);
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App18"));
                 s.RunUntil(() => GUIManager.Pad_SpecialPackage != null && GUIManager.Pad_SpecialPackage.IsShow());
                 s.RunUntil(() => GUIManager.Pad_SpecialPackage.CurBuyItemID == 101);

@@ -41,6 +41,17 @@ namespace Game.Tests
             get { return PadDataManager._partnerData._dicAllPartnerData[PartnerId]; }
         }
 
+        /// <summary>
+        /// Raises the aptitude through its sender and waits for the reply, which comes after those
+        /// of every request sent before it.
+        /// </summary>
+        private static void Later(GameSession s)
+        {
+            int aptitude = Partner.QualificLevel;
+            CServicesPartner.SendPartnerUpZIZHI(PartnerId);
+            s.RunUntil(() => Partner.QualificLevel == aptitude + 1);
+        }
+
         [Fact]
         public void ThePanelListsTheWornPartnerWithItsStats()
         {
@@ -74,8 +85,8 @@ namespace Game.Tests
             {
                 NGUIHost.Click(Panel + "Buttons/ChangeName");
                 NGUIHost.Click(Panel + "ChangeNamePanel/Confirm");
-                s.Frames(30);
                 Assert.True(Pad.ChangeNamePanel.activeSelf);
+                Later(s);
                 Assert.Equal("灵狐", Pad.PartnerName.text);
             }
         }
@@ -89,10 +100,12 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", true));
                 s.RunUntil(() => Partner.PartnerLevel == 3);
                 NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", false);
-                // A request sent just before the release may still be answered.
-                s.Frames(30);
+                // A request sent just before the release may still be answered: its reply comes before the later one's.
+                Later(s);
                 int level = PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].PartnerLevel;
+                // Two seconds of frames, where a held button would repeat; the later reply comes after any.
                 s.Frames(60);
+                Later(s);
                 Assert.Equal(level, PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].PartnerLevel);
                 Assert.Equal(level.ToString(), Pad.PartnerLevel.text);
             }
@@ -199,7 +212,7 @@ namespace Game.Tests
                 Assert.True(Pad.PossessedPanel.activeSelf);
                 Assert.True(Pad.PossessedBtn.isEnabled);
                 NGUIHost.Click(Panel + "PossessedBtn");
-                s.Frames(30);
+                Later(s);
                 Assert.False(Partner.IsPossessed);
             }
         }
@@ -276,7 +289,7 @@ namespace Game.Tests
                 NGUIHost.Click(Panel + "Possessed/Element_1/Plus_1");
                 Assert.False(Pad.MosaicBtn.isEnabled);
                 NGUIHost.Click(Panel + "MosaicBtn");
-                s.Frames(30);
+                Later(s);
                 Assert.Single(PadDataManager._partnerData.magicArrayList[0].MagicElementDic);
                 Assert.Equal(1, PlayerManager.bagPacks.GetItemNum(Element));
             }

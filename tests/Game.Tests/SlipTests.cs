@@ -9,23 +9,6 @@ namespace Game.Tests
     public class SlipTests
     {
         /// <summary>
-        /// A second inspect while the panel is open fills it again (the equipment map is emptied first).
-        /// </summary>
-        [Fact]
-        public void ASecondInspectRefillsTheOpenPanel()
-        {
-            using (var s = new GameSession("slip1"))
-            {
-                CServicesPlayer.SendShowPlayerInfo((int)PlayerManager.characterInfo.cid, 0, 0);
-                s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
-                GUIManager._Pad_LookInfo.TitleLab.text = "";
-                CServicesPlayer.SendShowPlayerInfo((int)PlayerManager.characterInfo.cid, 0, 0);
-                s.RunUntil(() => GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
-                Assert.Equal("200201", GUIManager._Pad_LookInfo.gbisEquipmentItemsLeft[1].uiIcon.spriteName);
-            }
-        }
-
-        /// <summary>
         /// The main task -1 (the armour's) answered with state 0 shows the armour button: the track
         /// sync names the held task by its player task id, the button by the task's id.
         /// </summary>

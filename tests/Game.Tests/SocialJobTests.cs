@@ -181,7 +181,10 @@ namespace Game.Tests
                 Assert.Equal("hello", pad.TalkGrid.transform.GetChild(0).GetComponent<TemplateTalkCtr>().RContentlab.text);
                 social.DeleteChatData(PlayerManager.characterInfo.cid + "_" + Mate);
 
-                social.rmv_buddy(Mate, 1);
+                // The friend's head opens the operate pad; its fourth button removes the friend.
+                NGUIHost.Click(PathOf(pad.FriendsGrid.transform.GetChild(0).Find("Head")));
+                Assert.Equal("删除好友", pad.OperatePad.ParentGrid.transform.GetChild(3).Find("Label").GetComponent<UILabel>().text);
+                Assert.True(NGUIHost.Click(SocialPanel + "OperatePad/Grid/3"));
                 s.RunUntil(() => !social.CheckIsFriend(Mate));
                 Assert.Equal(0, ShownRows(pad.FriendsGrid.transform));
             }
