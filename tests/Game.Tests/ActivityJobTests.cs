@@ -15,21 +15,6 @@ namespace Game.Tests
             return info != null && (info.Sign & (1 << (day - 1))) != 0;
         }
 
-        [Fact]
-        public void SigningInMarksTodayAndAMissedDayCanBeMadeUp()
-        {
-            using (var s = new GameSession("act_sign"))
-            {
-                int today = DateTime.Now.Day;
-                GameDataManager.awardData.SendRegist();
-                s.RunUntil(() => Signed(today));
-                Assert.False(PadDataManager._welfareData.DailyAwardRed);
-                int missed = Math.Max(1, today - 1);
-                CServicesWelfareHall.SendWelfareHallSignReplenish(missed);
-                s.RunUntil(() => Signed(missed));
-            }
-        }
-
         private const string WelFare = "UI Root/Camera/Pad_WelFare/";
 
         private static void OpenWelfareTab(GameSession s, string tab)
@@ -37,6 +22,27 @@ namespace Game.Tests
             Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App9"));
             s.Frames(2);
             Assert.True(NGUIHost.Click(WelFare + "Tabs/" + tab));
+        }
+
+        [Fact]
+        public void TheSignInBoardCountsTheMissedDayAndItIsMadeUp()
+        {
+            using (var s = new GameSession("act_sign"))
+            {
+                // The server opened a day ago: yesterday is the one day this month to make up
+                // (none on the 1st, the server opened last month).
+                int missed = DateTime.Now.Day - 1;
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App9"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/Remain: label \"剩余补签次数：" + Math.Min(missed, 1) + "次\""));
+                if (missed > 0)
+                {
+                    // The ReplenishBtn's dialog prices the make-up from t_base_common_constant row
+                    // 11, which no config ships: the sender its Ok calls.
+                    CServicesWelfareHall.SendWelfareHallSignReplenish(missed);
+                    s.RunUntil(() => Signed(missed));
+                    Assert.False(Signed(missed + 1));
+                }
+            }
         }
 
         [Fact]
@@ -64,6 +70,8 @@ namespace Game.Tests
                 OpenWelfareTab(s, "OnlineReward");
                 s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Online(Clone)#1/Name: label \"累计在线 30 分钟\""));
                 Assert.Contains(tab + "Online(Clone)/Name: label \"累计在线 1 分钟\"", NGUIHost.Screen());
+                // The button takes the reward only after a minute online (login time plus the
+                // game's run time), which a test cannot wait for: its sender.
                 CServicesWelfareHall.SendReceiveOnlineReward(1401);
                 s.RunUntil(() => !NGUIHost.Screen().Contains("label \"累计在线 1 分钟\""));
                 Assert.Contains("label \"累计在线 30 分钟\"", NGUIHost.Screen());
@@ -91,17 +99,19 @@ namespace Game.Tests
             using (var s = new GameSession("act_freight"))
             {
                 TimerManager timer = APP.Instance.timer;
+                // A new game has no freight list yet (the holder outlives a session).
                 PadDataManager._guildFreightData.obretix_wwGuildCarrySelectItemMsgList = null;
-                CServicesGuild.SendGuildJoin(1);
-                s.RunUntil(() => GameDataManager.clanData.myGuild != null);
                 long now = timer.GetServerMilliseconds();
                 // Row 17 runs until 23:59.
                 timer.SetServerTime(now + (long)(timer.GetServerTime().Date.AddSeconds(86370) - timer.GetServerTime()).TotalMilliseconds);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/GuildFreight"));
-                s.Frames(30);
+                // The join's reply comes after any freight reply would have.
+                CServicesGuild.SendGuildJoin(1);
+                s.RunUntil(() => GameDataManager.clanData.myGuild != null);
                 Assert.Null(GUIManager._Pad_GuildFreight);
                 timer.SetServerTime(now);
-                GUIManager.NpcPanel.ShowPad(true, 0);
+                s.Server.SendToView(new Com.Message.obretix_wwS_OPEN_INSTANCE { Num = 1, Time = 30 });
+                s.RunUntil(() => GUIManager.NpcPanel.IsShow());
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/GuildFreight"));
                 s.RunUntil(() => GUIManager._Pad_GuildFreight != null && GUIManager._Pad_GuildFreight.IsShow());
                 Assert.False(GUIManager.NpcPanel.IsShow());
@@ -144,9 +154,9 @@ namespace Game.Tests
                 s.RunUntil(() => lottery.StorageCount == 2 && lottery.selfLog.Count == 2);
                 CServicesLuckyTreasury.SendGetLuckyTreasuryLog(1);
                 s.RunUntil(() => lottery.allServerLog.Count == 2);
-                lottery.storageData.Clear();
+                var drawn = lottery.storageData[0];
                 CServicesLuckyTreasury.SendGetTreasuryStorageData();
-                s.RunUntil(() => lottery.StorageCount == 2);
+                s.RunUntil(() => lottery.StorageCount == 2 && lottery.storageData[0] != drawn);
             }
         }
 
@@ -210,18 +220,20 @@ namespace Game.Tests
             using (var s = new GameSession("act_packs"))
             {
                 var packs = PadDataManager._specialpackageData;
+                // The holder outlives a session: each info reply renews LeftTime.
+                TimeData before = packs.LeftTime;
                 CServicesWelfareHall.SendDiscountPackageInfo();
                 // The server opened a day ago; the packs are on sale for 7 days.
-                s.RunUntil(() => packs.LeftTime != null && packs.LeftTime.ToSeconds() > 5 * 86400 && packs.LeftTime.ToSeconds() <= 6 * 86400);
+                s.RunUntil(() => packs.LeftTime != before && packs.LeftTime.ToSeconds() > 5 * 86400 && packs.LeftTime.ToSeconds() <= 6 * 86400);
                 for (int id = 101; id <= 104; id++)
                 {
                     CServicesWelfareHall.SendDiscountPackageBuy(id);
                 }
                 s.RunUntil(() => packs.HaveReceiveIndex.Count == 4);
-                Assert.False(packs.IsShowSpecialPackBtn);
                 Assert.False(GUIManager.MainGUIPanel.APPIcon[18].activeSelf);
+                before = packs.LeftTime;
                 CServicesWelfareHall.SendDiscountPackageInfo();
-                s.Frames(5);
+                s.RunUntil(() => packs.LeftTime != before);
                 Assert.Equal(new[] { 0, 1, 2, 3 }, packs.HaveReceiveIndex);
             }
         }

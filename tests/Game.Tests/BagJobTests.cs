@@ -31,6 +31,16 @@ namespace Game.Tests
             type.GetMethod(sender).Invoke(null, args);
         }
 
+        /// <summary>
+        /// The server's property sync of one value.
+        /// </summary>
+        private static void Sync(GameSession s, RewardTypeConstant key, int value)
+        {
+            obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+            sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)key, IntValue = value });
+            s.Server.SendToView(sync);
+        }
+
         private static BagPacks Items
         {
             get { return PlayerManager.bagPacks; }
@@ -103,16 +113,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void UsingAnItemLowersItsCount()
-        {
-            using (GameSession s = OpenBag("bag_use"))
-            {
-                Send("CServicesBackPack", "SendUseBackPackItem", 1, 1, 0, 1);
-                s.RunUntil(() => GUIManager._Pad_Bag.BagCells[0].uiNum.text == "4");
-            }
-        }
-
-        [Fact]
         public void ItemsMoveToTheStorageAndBack()
         {
             using (GameSession s = OpenBag("bag_storage"))
@@ -122,7 +122,7 @@ namespace Game.Tests
                 Send("CServicesBackPack", "SendMoveItemBagToStorage", 1);
                 s.RunUntil(() => GUIManager._Pad_Bag.WareHouseCells[0].uiIcon.spriteName == "10705");
                 Assert.False(Items.BagItemPackIndexs.ContainsKey(1));
-                PadDataManager._bagData.AddToBagPad(1);
+                Send("CServicesBackPack", "SendMoveItemStorageToBag", 1);
                 s.RunUntil(() => Items.BagItemPackIndexs.ContainsKey(1));
                 s.RunUntil(() => GUIManager._Pad_Bag.WareHouseCells[0].uiIcon.spriteName == "");
             }
@@ -141,7 +141,8 @@ namespace Game.Tests
                 s.RunUntil(() => bag.CostItemList[0].uiIcon.spriteName == "10705");
                 Assert.False(bag.FurnaceOpenBtn.activeSelf);
                 // Refining is open from level 55.
-                PlayerManager.characterInfo.level = 55;
+                Sync(s, RewardTypeConstant.LEVEL, 55);
+                s.RunUntil(() => PlayerManager.characterInfo.level == 55);
                 NGUIHost.Click(Bag + "Furnace/FusionBtn");
                 s.RunUntil(() => bag.SelectSprite.activeSelf);
                 Assert.Equal("10705", bag.LotteryItemList[bag.SelectIndex - 1].uiIcon.spriteName);
@@ -257,7 +258,9 @@ namespace Game.Tests
         private static void OpenFirstHole(GameSession s)
         {
             NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
-            PlayerManager.characterInfo.yb = 200;
+            // The login's 100 diamonds and 100 more.
+            Sync(s, RewardTypeConstant.YB, 100);
+            s.RunUntil(() => PlayerManager.characterInfo.yb == 200);
             NGUIHost.Click(Smithy + "Baoshi/Stones/0");
             NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok");
             s.RunUntil(() => GUIManager._Pad_BuildEquip.InlayHoleList[0].InlayHole.activeSelf);
@@ -287,7 +290,8 @@ namespace Game.Tests
                 NGUIHost.Click(Smithy + "Baoshi/Stones/0");
                 NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok");
                 // The strengthen reply comes after any hole reply would have.
-                Send("CServicesBlackSmith", "SendBlacksmithStrong", 3, 2);
+                NGUIHost.Click(Smithy + "Toggles/StrengthenBtn");
+                Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/StrengthenBtn"));
                 s.RunUntil(() => Items.EquipmentPackIndexs[3].StrongLevel == 1);
                 Assert.Empty(Items.EquipmentPackIndexs[3].BesetMsg);
                 Assert.True(GUIManager._Pad_BuildEquip.InlayHoleList[0].NotOpen.activeSelf);

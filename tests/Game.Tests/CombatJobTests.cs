@@ -64,7 +64,9 @@ namespace Game.Tests
                 s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m2"].hp == 200);
 
                 Tap(NormalAttack);
-                s.Frames(10);
+                // The gift code's reply comes after any attack reply would have.
+                CServicesWelfareHall.SendActCodeUse("none");
+                s.RunUntil(() => GameDataManager.cardData.lastResult != null);
                 Assert.Equal(200, MonsterManager.Instance.MonsterInfos["m2"].hp);
 
                 // Skill cooldown 0.8 s (SKILL_CD), action cooldown 0.5 s.
@@ -177,6 +179,7 @@ namespace Game.Tests
                 Assert.Equal("横扫千军", pad.ReplaceItems[0].SkillName.text);
                 Assert.Equal("1", pad.SkillSlots[0].SkillLevel.text);
 
+                // No view or code binds a row to its skill: the row's pick as the panel takes it.
                 pad.SelectSkill(1002);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
                 s.RunUntil(() => PadDataManager._skillData._dicNowSkillID[1002].ID == 100202);
@@ -185,7 +188,7 @@ namespace Game.Tests
                 // Level 2 is the last: no upgrade request goes out (its reply would come before the slot's).
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
 
-                pad.OnClickPutOn(2);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Slots/Slot2"));
                 s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId == 100202);
                 Assert.Equal(1002, pad.SkillSlots[1].BaseSkillID);
                 Assert.Equal(100202, PadDataManager._skillData._dicNowSkillID[1002].ID);

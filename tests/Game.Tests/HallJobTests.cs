@@ -74,8 +74,8 @@ namespace Game.Tests
                 // Not open to the player yet: the button carries the tips link, not the activity's.
                 Assert.Contains("openui_PropTips_1", GUIManager._Pad_ActiveNew.JinRuObj.GetComponentInChildren<UILabel>().text);
                 Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
-                s.Frames(30);
-                Assert.Equal(1001, MapManager.Instance.currentId);
+                // A transfer would start its loading step at once.
+                Assert.False(GUIManager.MainGUIPanel.isShowingTransfer);
             }
         }
 
@@ -89,8 +89,8 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/DailyTask/underpalace2/Desc: label \"地宫二层\""));
                 Assert.True(NGUIHost.Click(pad + "Content/DailyTask/underpalace2/FunBtn"));
                 Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"等级不足\"", NGUIHost.Screen());
-                s.Frames(30);
-                Assert.Equal(1001, MapManager.Instance.currentId);
+                // A transfer would start its loading step at once.
+                Assert.False(GUIManager.MainGUIPanel.isShowingTransfer);
             }
         }
 

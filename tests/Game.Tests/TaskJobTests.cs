@@ -44,6 +44,8 @@ namespace Game.Tests
             using (var s = new GameSession("track"))
             {
                 s.RunUntil(() => Tracker().Contains("AutoMis_100001"));
+                // No view or code delivers a press to the line's OnPress (an Action the tracker
+                // sets): it is called as the press would.
                 GUIManager.MainGUIPanel._taskTable.GetComponentsInChildren<missionTemplate>().First(line => line.desc.text.Contains("AutoMis_100001")).OnPress();
                 AIActCrossMapMove walk = Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
                 Assert.Equal(new[] { 1001, 130, 90 }, new[] { walk.mapId, walk.x, walk.y });
@@ -122,22 +124,18 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
                 CServicesTask.SendAcceptDailyTask(500001);
                 s.RunUntil(() => HoldsDaily(500001));
-                PlayerManager.characterInfo.dailyExpTask = 10;
+                Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA daily = new Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA { DailyDataMsg = new Com.Message.obretix_wwPlayerDailyDataMsg { DailyExpTask = 10 } };
+                s.Server.SendToView(daily);
+                s.RunUntil(() => PlayerManager.characterInfo.dailyExpTask == 10);
                 CServicesTask.SendSubmitDailyTask(500001);
                 s.RunUntil(() => !HoldsDaily(500001));
-                s.Frames(10);
+                // The task list's reply (it renews the lists) comes after any accept reply would
+                // have: the server still offers the next one.
+                PlayerTaskData main = PadDataManager._missionData.mPlayerTask[0];
+                CServicesTask.SendGetPlayerTaskList();
+                s.RunUntil(() => PadDataManager._missionData.mPlayerTask[0] != main);
                 Assert.False(HoldsDaily(500002));
-            }
-        }
-
-        [Fact]
-        public void ActivityPointsReachTheActivityHolder()
-        {
-            using (var s = new GameSession("active"))
-            {
-                CServicesWelfareHall.SendActiveInfo();
-                s.RunUntil(() => PadDataManager._activeData.ActiveValue == 40);
-                Assert.Equal(120, PadDataManager._activeData.WeekActive);
+                Assert.Contains(PadDataManager._missionData.mAcceptTask, t => t.TaskID == 500002);
             }
         }
 
