@@ -36,9 +36,8 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(WelFare + "Panels/DailySign/Remain: label \"剩余补签次数：" + Math.Min(missed, 1) + "次\""));
                 if (missed > 0)
                 {
-                    // The ReplenishBtn's dialog prices the make-up from t_base_common_constant row
-                    // 11, which no config ships: the sender its Ok calls.
-                    CServicesWelfareHall.SendWelfareHallSignReplenish(missed);
+                    Assert.True(NGUIHost.Click(WelFare + "Panels/DailySign/ReplenishBtn"));
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                     s.RunUntil(() => Signed(missed));
                     Assert.False(Signed(missed + 1));
                 }
