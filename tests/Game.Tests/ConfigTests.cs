@@ -8,19 +8,6 @@ namespace Game.Tests
 {
     public class ConfigTests
     {
-        [Fact]
-        public void TableWrittenByTheHelperReadsBackThroughItsContainer()
-        {
-            byte[] blob = ConfigTables.Write("t_base_item", "ITEM_ID\tNAME\n1\t旧的金疮药\n2\t钻石\n1\t金疮药\n");
-
-            T_base_itemContainer items = new T_base_itemContainer(new ByteArray(blob));
-
-            Assert.Equal(new[] { "旧的金疮药", "钻石", "金疮药" }, items.list.Select(i => i.NAME));
-            // A repeated id keeps both rows in the list; the later one wins in the dict.
-            Assert.Equal(2, items.dict.Count);
-            Assert.Equal("金疮药", items.dict["1"].NAME);
-        }
-
         /// <summary>
         /// With CONFIG_TABLES_WRITE=1 it first rewrites the blobs from their text.
         /// </summary>

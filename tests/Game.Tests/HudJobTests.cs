@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Com.Message;
-using Google.Protobuf;
 using Xunit;
 
 namespace Game.Tests
@@ -33,15 +32,15 @@ namespace Game.Tests
         [Fact]
         public void AnIconGatedByLevelShowsOnceTheLevelReachesIt()
         {
-            using (GameSession s = new GameSession())
+            using (GameSession s = new GameSession("hud_level"))
             {
                 Assert.DoesNotContain(Hud + "Menu/Line1/App4:", NGUIHost.Screen());
 
                 obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
                 sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LEVEL, IntValue = 10 });
-                NetSocket.MessageHandler.Handler(sync.ToByteArray(), 4002).action();
+                s.Server.SendToView(sync);
 
-                Assert.Contains(Hud + "Head/Level: label \"10\"", NGUIHost.Screen());
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Head/Level: label \"10\""));
                 Assert.Contains(Hud + "Menu/Line1/App4: button", NGUIHost.Screen());
             }
         }
@@ -89,21 +88,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ATeamInvitationRaisesABottomTipWhoseClickAsksToJoin()
-        {
-            using (GameSession s = new GameSession())
-            {
-                s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90001, PlayerName = "Mate" });
-                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Type: sprite \"提醒惊叹\""));
-                Assert.Contains(Hud + "Tips/Tip0/Name: label \"组队邀请\"", NGUIHost.Screen());
-
-                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
-                Assert.DoesNotContain(Hud + "Tips/Tip0", NGUIHost.Screen());
-                Assert.Contains("Mate 邀请你加入队伍", NGUIHost.Screen());
-            }
-        }
-
-        [Fact]
         public void TipsTakeTheSlotsInTheOrderRaisedOneEachAndCloseUpWhenOneIsClicked()
         {
             using (GameSession s = new GameSession())
@@ -114,6 +98,7 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._teamData.ResInviteJoin != null && PadDataManager._teamData.ResInviteJoin.PlayerName == "Other");
                 string screen = NGUIHost.Screen();
                 Assert.Contains(Hud + "Tips/Tip0/Name: label \"组队邀请\"", screen);
+                Assert.Contains(Hud + "Tips/Tip0/Type: sprite \"提醒惊叹\"", screen);
                 Assert.Contains(Hud + "Tips/Tip1/Name: label \"入队申请\"", screen);
                 Assert.DoesNotContain(Hud + "Tips/Tip2", screen);
                 Assert.True(GUIManager.MainGUIPanel.redPoit.activeSelf);

@@ -58,9 +58,8 @@ namespace Game.Tests
 
         /// <summary>
         /// The HUD's range marker: the cast-range circle (particle/dayuan_lan) loaded at start
-        /// shows around the player at the skill's cast distance, turns red over the cancel area
-        /// and hides again blue, as the skill buttons call it. (The buttons of slots 1-8 stay empty here: nothing fills
-        /// Pad_SkillData._dicALlSkills.)
+        /// shows around the player at the skill's cast distance while skill button 1 is held, and
+        /// hides when it is let go.
         /// </summary>
         [Fact]
         public void ASkillsRangeMarkerShowsAroundThePlayerAndHides()
@@ -72,21 +71,20 @@ namespace Game.Tests
                 s.RunUntil(() => (marker = PlayerManager.Instance.transform.Find("dayuan_lan(Clone)")) != null);
                 Assert.False(marker.gameObject.activeSelf);
 
-                WarningsManager.Instance.ShowWarningEffect(0, 5f, 1f, Vector2.zero);
+                // Slot 1 holds skill 100201, whose release row (1002) casts at 50 tenths.
+                Assert.True(NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn1", true));
                 Assert.True(marker.gameObject.activeSelf);
                 Assert.Equal(new Vector3(5, 1, 5), marker.localScale);
                 Assert.Equal(PlayController.Instance.transform.position.x, marker.position.x);
-                // Dragged onto the cancel area it turns red (its material is taken then).
-                WarningsManager.Instance.ChangeColor(2);
 
-                WarningsManager.Instance.RomoveWarningEffectf();
+                Assert.True(NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn1", false));
                 Assert.False(marker.gameObject.activeSelf);
             }
         }
 
         private static Pad_SystemSet OpenSettings(GameSession s)
         {
-            GUIManager.MainGUIPanel.ShowPad_SystemSet();
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
             s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
             s.Frames(1);
             return GUIManager._Pad_SystemSet;

@@ -1,6 +1,5 @@
 using System;
 using Com.Message;
-using Google.Protobuf;
 using NetSocket;
 using Xunit;
 
@@ -34,22 +33,27 @@ namespace Game.Tests
         [Fact]
         public void AReplyWithNoHandlerIsSkippedAndTheNextFrameIsStillDispatched()
         {
-            using (GameSession s = new GameSession())
+            using (GameSession s = new GameSession("net_skip"))
             {
-                APP.Instance.timer.SetServerTime(0);
                 // 4202 (S_BATTLE_ANALYSIS) has no handler registered in MessageHandler.
-                NetworkManager.ClientHandle.Send(new obretix_wwC_BATTLE_ANALYSIS());
-                CServicesCommon.SendHeartbeat();
-                s.RunUntil(ServerTimeIsNow);
+                s.Server.SendToView(new obretix_wwS_BATTLE_ANALYSIS());
+                s.Server.SendToView(new obretix_wwS_SYSTEM_PROMPT_INFO { PromptInfo = "net_skip" });
+                s.RunUntil(() => NGUIHost.Screen().Contains("\"net_skip\""));
             }
         }
 
         [Fact]
         public void TheTaskUpdateAndAntiAddictionRepliesReachTheirHandlers()
         {
-            // Both handlers only decode the reply (their action is empty).
-            Assert.NotNull(MessageHandler.Handler(new obretix_wwS_UPDATE_PLAYER_TASK().ToByteArray(), 5001));
-            Assert.NotNull(MessageHandler.Handler(new obretix_wwS_REGISTER_PREVENT_INDULGE().ToByteArray(), 4102));
+            // Both handlers only decode the reply (their action is empty): the frame after them
+            // is still dispatched.
+            using (GameSession s = new GameSession("net_decode"))
+            {
+                s.Server.SendToView(new obretix_wwS_UPDATE_PLAYER_TASK());
+                s.Server.SendToView(new obretix_wwS_REGISTER_PREVENT_INDULGE());
+                s.Server.SendToView(new obretix_wwS_SYSTEM_PROMPT_INFO { PromptInfo = "net_decode" });
+                s.RunUntil(() => NGUIHost.Screen().Contains("\"net_decode\""));
+            }
         }
 
         [Fact]

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using Com.Message;
-using Google.Protobuf;
-using NetSocket.Handler;
 using UnityEngine;
 using Xunit;
 
@@ -12,11 +10,12 @@ namespace Game.Tests
     /// Panels loaded through LuaPanelManager, on a data folder of the test's own: a panel view
     /// "texture/testpanel" whose atlas and font are placeholders named after the art they wait
     /// for, and that art as "texture/commonatlas" and "texture/commonfont"; the tips layer
-    /// "ui/tooltips" with its floating message and system message box.
+    /// "ui/tooltips" with its floating message and system message box, which the server's
+    /// messages raise in a logged-in game.
     /// </summary>
-    public class UiTests : IDisposable
+    public class UiTests
     {
-        public UiTests()
+        private static void UseTestFolder()
         {
             string root = Path.Combine(Path.GetTempPath(), "uitests-" + Guid.NewGuid().ToString("N"));
             string texture = Path.Combine(root, "Resources", "texture");
@@ -45,7 +44,7 @@ namespace Game.Tests
             PlayerLoop.RunFrames(1);
         }
 
-        public void Dispose()
+        private static void DropTestFolder()
         {
             Application.Quit();
             PlayerLoop.RunFrames(1);
@@ -60,32 +59,40 @@ namespace Game.Tests
         [Fact]
         public void APanelOpensClosesAndReopensWithItsArtCounted()
         {
-            LuaPanelManager.Open("testpanel");
-            PlayerLoop.RunFrames(8);
-            GameObject panel = GameObject.Find("UI Root/Camera/testpanel(Clone)");
-            PadBase pad = panel.GetComponent<PadBase>();
-            UIAtlas art = pad.allAtlas[0].replacement;
-            Assert.Equal("commonatlas", art.name);
-            Assert.Equal("commonfont", pad.allFonts[0].replacement.name);
-            Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
-            Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
+            UseTestFolder();
+            try
+            {
+                LuaPanelManager.Open("testpanel");
+                PlayerLoop.RunFrames(8);
+                GameObject panel = GameObject.Find("UI Root/Camera/testpanel(Clone)");
+                PadBase pad = panel.GetComponent<PadBase>();
+                UIAtlas art = pad.allAtlas[0].replacement;
+                Assert.Equal("commonatlas", art.name);
+                Assert.Equal("commonfont", pad.allFonts[0].replacement.name);
+                Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
+                Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
 
-            LuaPanelManager.Close("testpanel");
-            PlayerLoop.RunFrames(1);
-            Assert.False(panel.activeSelf);
-            Assert.Null(pad.allAtlas[0].replacement);
-            Assert.Null(pad.allFonts[0].replacement);
-            Assert.True(art == null);
-            Assert.Equal(0, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
-            Assert.Equal(0, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
+                LuaPanelManager.Close("testpanel");
+                PlayerLoop.RunFrames(1);
+                Assert.False(panel.activeSelf);
+                Assert.Null(pad.allAtlas[0].replacement);
+                Assert.Null(pad.allFonts[0].replacement);
+                Assert.True(art == null);
+                Assert.Equal(0, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
+                Assert.Equal(0, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
 
-            LuaPanelManager.Open("testpanel");
-            PlayerLoop.RunFrames(8);
-            Assert.True(panel.activeSelf);
-            Assert.True(pad.allAtlas[0].replacement != null);
-            Assert.True(pad.allFonts[0].replacement != null);
-            Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
-            Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
+                LuaPanelManager.Open("testpanel");
+                PlayerLoop.RunFrames(8);
+                Assert.True(panel.activeSelf);
+                Assert.True(pad.allAtlas[0].replacement != null);
+                Assert.True(pad.allFonts[0].replacement != null);
+                Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
+                Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
+            }
+            finally
+            {
+                DropTestFolder();
+            }
         }
 
         /// <summary>
@@ -94,13 +101,14 @@ namespace Game.Tests
         [Fact]
         public void AServerPromptFloatsForTwoSeconds()
         {
-            var handler = new SSystemPromptInfoHandler();
-            handler.buildMessage(new obretix_wwS_SYSTEM_PROMPT_INFO { PromptInfo = "背包已满" }.ToByteArray(), 0);
-            handler.action();
-            Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"背包已满\"", NGUIHost.Screen());
+            using (GameSession s = new GameSession("ui_prompt"))
+            {
+                s.Server.SendToView(new obretix_wwS_SYSTEM_PROMPT_INFO { PromptInfo = "背包已满" });
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/PopTip/Text: label \"背包已满\""));
 
-            PlayerLoop.RunFrames(61);
-            Assert.DoesNotContain("背包已满", NGUIHost.Screen());
+                s.Frames(61);
+                Assert.DoesNotContain("背包已满", NGUIHost.Screen());
+            }
         }
 
         /// <summary>
@@ -110,12 +118,15 @@ namespace Game.Tests
         [Fact]
         public void TheForcedLogoutNoticeQuitsOnConfirm()
         {
-            new SUserLoginErrorHandler().action();
-            Assert.Contains("强制您下线", NGUIHost.Screen());
+            using (GameSession s = new GameSession("ui_logout"))
+            {
+                s.Server.SendToView(new obretix_wwS_LOGIN_ERROR());
+                s.RunUntil(() => NGUIHost.Screen().Contains("强制您下线"));
 
-            Assert.True(NGUIHost.Click("UI Root/Camera/Tips/SystemTip/Ok"));
-            PlayerLoop.RunFrames(1);
-            Assert.Null(GameManager.Instance);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/SystemTip/Ok"));
+                s.Frames(1);
+                Assert.Null(GameManager.Instance);
+            }
         }
     }
 }
