@@ -71,7 +71,8 @@ namespace Game.Tests
                 s.RunUntil(() => (marker = PlayerManager.Instance.transform.Find("dayuan_lan(Clone)")) != null);
                 Assert.False(marker.gameObject.activeSelf);
 
-                // Slot 1 holds skill 100201, whose release row (1002) casts at 50 tenths.
+                // Slot 1 gets skill 100201, whose release row (1002) casts at 50 tenths.
+                s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton1.skillId == 100201);
                 Assert.True(NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn1", true));
                 Assert.True(marker.gameObject.activeSelf);
                 Assert.Equal(new Vector3(5, 1, 5), marker.localScale);
