@@ -216,33 +216,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheGuildFreightPanelDeliversASlotsItem()
-        {
-            using (GameSession s = new GameSession("panels10"))
-            {
-                const string pad = Pads + "Pad_GuildFreight/";
-                Pad_GuildFreightData freight = PadDataManager._guildFreightData;
-                // The holder outlives a session: this player has no list yet.
-                freight.obretix_wwGuildCarrySelectItemMsgList = null;
-                CServicesGuild.SendGuildJoin(1);
-                s.RunUntil(() => GameDataManager.clanData.myGuild != null);
-                // The entry asks for the list; its reply opens the panel.
-                Assert.True(NGUIHost.Click(Hud + "Entries/GuildFreight"));
-                s.RunUntil(() => GUIManager._Pad_GuildFreight != null && GUIManager._Pad_GuildFreight.IsShow());
-                GuildFreightItem first = GUIManager._Pad_GuildFreight.FreightItems[0];
-                Assert.Equal(10705, first.ItemID);
-                Assert.Equal("[00ff00]5[-]/1", first.FreightItem.uiNum.text);
-                Assert.False(GUIManager._Pad_GuildFreight.CompleteAllBtn.isEnabled);
-                Assert.True(NGUIHost.Click(pad + "Slots/Slot1"));
-                Assert.True(NGUIHost.Click(pad + "Right/SubmitBtn"));
-                s.RunUntil(() => first.CompleteMask.activeSelf);
-                Assert.Equal(4, PlayerManager.bagPacks.GetItemNum(10705));
-                Assert.False(NGUIHost.Click(pad + "Slots/Slot1"));
-            }
-        }
-    
-
-        [Fact]
         public void TheGuildFreightIsFinishedOnlyOnceFiveSlotsAreDelivered()
         {
             using (GameSession s = new GameSession("panels11"))
@@ -255,6 +228,9 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Hud + "Entries/GuildFreight"));
                 s.RunUntil(() => GUIManager._Pad_GuildFreight != null && GUIManager._Pad_GuildFreight.IsShow());
                 Pad_GuildFreight panel = GUIManager._Pad_GuildFreight;
+                GuildFreightItem first = panel.FreightItems[0];
+                Assert.Equal(10705, first.ItemID);
+                Assert.Equal("[00ff00]5[-]/1", first.FreightItem.uiNum.text);
                 for (int slot = 1; slot <= 5; slot++)
                 {
                     Assert.False(panel.CompleteAllBtn.isEnabled);
@@ -262,6 +238,10 @@ namespace Game.Tests
                     Assert.True(NGUIHost.Click(pad + "Right/SubmitBtn"));
                     s.RunUntil(() => freight.CheckAllCompleteNum() == slot);
                 }
+                // Each delivery took one item from the bag, and a delivered slot takes no more.
+                Assert.True(first.CompleteMask.activeSelf);
+                Assert.Equal(0, PlayerManager.bagPacks.GetItemNum(10705));
+                Assert.False(NGUIHost.Click(pad + "Slots/Slot1"));
                 Assert.True(NGUIHost.Click(pad + "CompleteAllBtn"));
                 s.RunUntil(() => freight.isAllOver == 1);
                 Assert.False(panel.IsShow());
