@@ -127,7 +127,8 @@ public class OnlineShop : PadBase
     }
 
     /// <summary>
-    /// Opens (or closes) the purchase view on an item.
+    /// Opens (or closes) the purchase view on an item; opened, it brings up the buy tip
+    /// (UIToolTipManager.ShowShopSecondPad), which sends the purchase.
     /// </summary>
     public void setPriceAndDescShow(bool isShow, TempShop shop)
     {
@@ -141,6 +142,7 @@ public class OnlineShop : PadBase
         BuyName.text = config == null ? string.Empty : config.NAME;
         BuyDesc.text = config == null ? string.Empty : config.DESC;
         BuyPrice.text = shop.BASE_SHOP == null ? string.Empty : (shop.BASE_SHOP.DIAMOND > 0 ? shop.BASE_SHOP.DIAMOND : shop.BASE_SHOP.BIND_DIAMOND).ToString();
+        UIToolTipManager.Instance.ShowShopSecondPad(true, shop);
     }
 
     /// <summary>

@@ -189,18 +189,35 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// A shop entry clicked opens the buy tip (one of it) and its buy sends the purchase; the
+        /// bought count greys the entry at its limit, and a purchase beyond it is refused.
+        /// </summary>
         [Fact]
         public void ShopBuyIsConfirmedAndCountsAgainstTheItemsLimit()
         {
             using (var s = new GameSession("shop1"))
             {
+                const string entry = "UI Root/Camera/Pad_OnlineShop/Items/Template(Clone)#", buy = "UI Root/Camera/Tips/ShopPad/Buy";
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/OnlineShop"));
-                Assert.True(GUIManager.PadShop.IsShow());
-                // Shop row 126 sells item 145010 for diamonds (15).
-                CServicesShop.SendShopBuy(126, 2, 15);
-                s.RunUntil(() => NGUIHost.Screen().Contains(" x2"));
+                // Entry 1, shop row 126: item 145010 for diamonds (15), at most one.
+                Assert.True(NGUIHost.Click(entry + "1"));
+                Assert.Equal("1", UIToolTipManager.Instance.ShopPadCount.text);
+                Assert.True(NGUIHost.Click(buy));
+                s.RunUntil(() => NGUIHost.Screen().Contains("复活石 x1"));
                 CServicesShop.SendShopBuyLog();
-                s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15) == 2);
+                s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15) == 1);
+                Assert.Equal(Color.grey, GUIManager.PadShop.Items[1].item.uiIcon.color);
+
+                // A second one is refused; entry 2 (row 304, no limit) bought after it is not.
+                Assert.True(NGUIHost.Click(entry + "1"));
+                Assert.True(NGUIHost.Click(buy));
+                Assert.True(NGUIHost.Click(entry + "2"));
+                Assert.True(NGUIHost.Click(buy));
+                s.RunUntil(() => NGUIHost.Screen().Contains("经验药水 x1"));
+                CServicesShop.SendShopBuyLog();
+                s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(10705, 15) == 1);
+                Assert.Equal(1, GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15));
                 Assert.Equal(-1, GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 14));
             }
         }
