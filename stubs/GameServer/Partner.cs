@@ -20,20 +20,28 @@ namespace GameServer
                     {
                         continue;
                     }
-                    PlayerState state = State(client.role.PlayerID);
-                    int slot = 0;
-                    while (state.bag.Any(i => i.ItemIndex == slot))
-                    {
-                        slot++;
-                    }
-                    int id = state.bag.Concat(state.equipment).Max(i => i.PlayerBackpackID) + 1;
-                    obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = id, PlayerID = state.playerId, ItemID = itemId, ItemIndex = slot, Num = 1, IsBinding = 1 };
-                    state.bag.Add(item);
-                    obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
-                    sync.BackPackList.Add(item);
-                    Send(client, sync);
+                    AddToBag(client, State(client.role.PlayerID), itemId, 1);
                 }
             }
+        }
+
+        /// <summary>
+        /// num of the item go into the player's bag as a new entry in the first free slot under a new
+        /// backpack id, sent as a bag sync.
+        /// </summary>
+        private static void AddToBag(Client client, PlayerState state, int itemId, int num)
+        {
+            int slot = 0;
+            while (state.bag.Any(i => i.ItemIndex == slot))
+            {
+                slot++;
+            }
+            int id = state.bag.Concat(state.equipment).Max(i => i.PlayerBackpackID) + 1;
+            obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = id, PlayerID = state.playerId, ItemID = itemId, ItemIndex = slot, Num = num, IsBinding = 1 };
+            state.bag.Add(item);
+            obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
+            sync.BackPackList.Add(item);
+            Send(client, sync);
         }
 
         private static obretix_wwPlayerBackpackMsg Partner(PlayerState state, int playerBackpackId)

@@ -370,7 +370,6 @@ namespace GameServer
                 List<obretix_wwTradeMarketMsg> same = MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((C_TRADE_MARKET_GET_ITEMPRICE)request).ItemID);
                 ((S_TRADE_MARKET_GET_ITEMPRICE)reply).ItemPrice = same.Count == 0 ? 0 : same.Min(l => l.Diamond);
             },
-            [typeof(obretix_wwC_SHOP_BUY)] = (state, request, reply) => ShopBuy(state, (obretix_wwC_SHOP_BUY)request, (obretix_wwS_SHOP_BUY)reply),
             [typeof(obretix_wwjjdg_wwC_SHOP_BUY_LOG)] = (state, request, reply) => ShopBuyLog(state, (obretix_wwjjdg_wwS_SHOP_BUY_LOG)reply),
             // VIP for num months of 30 days from now or from the end of the running one; the first-VIP gift is given once.
             [typeof(obretix_wwC_VIP_BUY)] = (state, request, reply) =>

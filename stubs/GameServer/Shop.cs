@@ -303,6 +303,17 @@ namespace GameServer
 
         private void AddAuctionRequests()
         {
+            // A shop purchase: the reply, then what was bought goes into the bag.
+            On<obretix_wwC_SHOP_BUY>((client, state, request) =>
+            {
+                obretix_wwS_SHOP_BUY reply = new obretix_wwS_SHOP_BUY();
+                ShopBuy(state, request, reply);
+                Send(client, reply);
+                if (reply.ItemID != 0)
+                {
+                    AddToBag(client, state, reply.ItemID, reply.NewNum);
+                }
+            });
             _requests[NetworkManager.MessageIds["obretix_wwC_GET_AUCTION"]] = (client, data) =>
             {
                 obretix_wwC_GET_AUCTION request = obretix_wwC_GET_AUCTION.Parser.ParseFrom(data);

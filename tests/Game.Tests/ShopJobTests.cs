@@ -201,10 +201,12 @@ namespace Game.Tests
                 const string entry = "UI Root/Camera/Pad_OnlineShop/Items/Template(Clone)#", buy = "UI Root/Camera/Tips/ShopPad/Buy";
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/OnlineShop"));
                 // Entry 1, shop row 126: item 145010 for diamonds (15), at most one.
+                int had = PlayerManager.bagPacks.GetItemNum(145010);
                 Assert.True(NGUIHost.Click(entry + "1"));
                 Assert.Equal("1", UIToolTipManager.Instance.ShopPadCount.text);
                 Assert.True(NGUIHost.Click(buy));
                 s.RunUntil(() => NGUIHost.Screen().Contains("复活石 x1"));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(145010) == had + 1);
                 CServicesShop.SendShopBuyLog();
                 s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15) == 1);
                 Assert.Equal(Color.grey, GUIManager.PadShop.Items[1].item.uiIcon.color);
