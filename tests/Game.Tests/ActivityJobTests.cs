@@ -86,7 +86,7 @@ namespace Game.Tests
                 OpenWelfareTab(s, "ResBack");
                 s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Grid/Res(Clone)/Times: label \"2\""));
                 Assert.DoesNotContain(tab + "Tip", NGUIHost.Screen());
-                CServicesWelfareHall.SendWelfareHallResourceGetback(1, 1);
+                Assert.True(NGUIHost.Click(tab + "Grid/Res(Clone)/GetBack"));
                 s.RunUntil(() => !NGUIHost.Screen().Contains(tab + "Grid/Res(Clone)"));
                 Assert.Contains(tab + "Tip", NGUIHost.Screen());
             }
