@@ -11,6 +11,8 @@ namespace Start
     /// The person's actions come from standard input, one command a line:
     ///   click PATH        click the UI object at that hierarchy path (e.g. UI Root/Camera/...)
     ///   type PATH = TEXT  type TEXT into the input at PATH (a trailing \n submits)
+    ///   press PATH        press the UI object at that path and hold it; release PATH lets it go
+    ///   drag PATH = DX DY drag the UI object at that path by DX, DY pixels
     ///   screen            print the visible UI (texts, sprites, buttons)
     ///   wait SECONDS      let the game run that long before the next command
     ///   quit              end the program (so does the end of input)
@@ -77,6 +79,21 @@ namespace Start
                         if (!NGUIHost.Click(words[1]))
                         {
                             Console.Out.WriteLine("nothing to click at " + words[1]);
+                        }
+                        break;
+                    case "press":
+                    case "release":
+                        if (!NGUIHost.Press(words[1], words[0] == "press"))
+                        {
+                            Console.Out.WriteLine("nothing to press at " + words[1]);
+                        }
+                        break;
+                    case "drag":
+                        string[] drag = words[1].Split(" = ", 2);
+                        string[] delta = drag.Length > 1 ? drag[1].Split(' ') : new[] { "0", "0" };
+                        if (!NGUIHost.Drag(drag[0], float.Parse(delta[0], System.Globalization.CultureInfo.InvariantCulture), float.Parse(delta[1], System.Globalization.CultureInfo.InvariantCulture)))
+                        {
+                            Console.Out.WriteLine("nothing to drag at " + drag[0]);
                         }
                         break;
                     case "type":
