@@ -241,11 +241,11 @@ namespace Game.Tests
             {
                 Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
                 Assert.Equal("200201", smithy.EquipForStrengthen.uiIcon.spriteName);
-                Assert.Equal("0", smithy.EquipLevelNow.text);
+                Assert.Equal("0级", smithy.EquipLevelNow.text);
                 Assert.Equal("[00ff00]5[-]/1", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
                 NGUIHost.Click(Smithy + "Strengthen/Content/StrengthenBtn");
                 s.RunUntil(() => Items.EquipmentPackIndexs[3].StrongLevel == 1);
-                Assert.Equal("1", smithy.EquipLevelNow.text);
+                Assert.Equal("1级", smithy.EquipLevelNow.text);
                 Assert.Equal("+10%", smithy.AllAttributesNow.text);
                 Assert.Equal("[00ff00]5[-]/2", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
             }
