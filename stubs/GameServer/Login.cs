@@ -1,6 +1,7 @@
 // Stand-in for the game's server: accounts, characters, login, map entry, reconnection, heartbeat and the kick switch.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Com.Message;
 
 namespace GameServer
@@ -169,7 +170,8 @@ namespace GameServer
 
         /// <summary>
         /// The chosen player's full data: its character from the account, the rest from player.json;
-        /// then what the client never requests at login: its bag, worn equipment and partners, and tasks.
+        /// then what the client never requests at login: its bag, worn equipment and partners, tasks,
+        /// instance entries, the rebate hall's data and, with unread mail, the new-mail notice.
         /// </summary>
         private void RequestData(Client client, obretix_wwC_USER_REQUEST_DATA_NEW request)
         {
@@ -236,6 +238,11 @@ namespace GameServer
             StateChanges[typeof(obretix_wwC_REQ_INSTANCE_DATA)](state, null, instances);
             Send(client, instances);
             SendRebateHall(client, state);
+            // Unread mail is announced: the client asks for its inbox on that notice alone.
+            if (state.mails.Any(m => m.State == 0))
+            {
+                Send(client, new obretix_wwS_NOTICE_HAVE_NEW_MAIL());
+            }
         }
 
         private void EnterMap(Client client, obretix_wwC_ENTER_MAP request)

@@ -449,7 +449,7 @@ namespace GameServer
                     state.skillPos = Entries<obretix_wwSkillPosMsg>(root, "skillPos");
                     state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
-                    state.mails.ForEach(mail => mail.ReceiverID = playerId);
+                    state.mails.ForEach(mail => { mail.ReceiverID = playerId; mail.SenderTime = Now() / 1000; });
                     state.titles = Entries<obretix_wwPlayerTitleMsg>(root, "titles");
                     state.xunbaoPool = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPool");
                     state.xunbaoPrices = Entries<obretix_wwIntIntMapMsg>(root, "xunbaoPrices");

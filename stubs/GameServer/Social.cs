@@ -104,7 +104,7 @@ namespace GameServer
                     }
                     List<obretix_wwMailInboxMsg> mails = State(client.role.PlayerID).mails;
                     int id = mails.Count == 0 ? 1 : mails.Max(m => m.MailInboxID) + 1;
-                    mails.Add(new obretix_wwMailInboxMsg { MailInboxID = id, ReceiverID = client.role.PlayerID, SenderName = "System", Theme = theme, Content = content, Attachment = attachment, RemainDay = 7 });
+                    mails.Add(new obretix_wwMailInboxMsg { MailInboxID = id, ReceiverID = client.role.PlayerID, SenderName = "System", Theme = theme, Content = content, Attachment = attachment, RemainDay = 7, SenderTime = Now() / 1000 });
                     Send(client, new obretix_wwS_NOTICE_HAVE_NEW_MAIL());
                 }
             }
@@ -116,7 +116,9 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Reading marks an unread mail read; claiming empties its attachment and marks it 1.
+        /// Reading marks an unread mail read; claiming gives what the attachment holds (entries
+        /// "1,gold" or "6,itemId,num,locked" joined by ';', as MailData reads them: gold as a money
+        /// change, items into the bag), empties it and marks it 1.
         /// </summary>
         private void UpdateMail(Client client, int id, bool claim)
         {
@@ -127,6 +129,19 @@ namespace GameServer
             }
             if (claim)
             {
+                foreach (string[] entry in mail.Attachment.Split(';', StringSplitOptions.RemoveEmptyEntries).Select(e => e.Split(',')))
+                {
+                    if (entry[0] == "1")
+                    {
+                        obretix_wwS_SYN_PROPERTY money = new obretix_wwS_SYN_PROPERTY();
+                        money.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = 1, IntValue = int.Parse(entry[1]) });
+                        Send(client, money);
+                    }
+                    else if (entry[0] == "6")
+                    {
+                        AddToBag(client, State(client.role.PlayerID), int.Parse(entry[1]), int.Parse(entry[2]));
+                    }
+                }
                 mail.Attachment = string.Empty;
                 mail.State = 1;
             }

@@ -92,22 +92,23 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession())
             {
+                // The login announced the welcome mail: its tip is Tip0.
                 s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90001, PlayerName = "Mate" });
                 s.Server.SendToView(new obretix_wwS_SOME_BODY_APPLY_JOIN { ApplyPlayerID = 90002 });
                 s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90003, PlayerName = "Other" });
                 s.RunUntil(() => PadDataManager._teamData.ResInviteJoin != null && PadDataManager._teamData.ResInviteJoin.PlayerName == "Other");
                 string screen = NGUIHost.Screen();
-                Assert.Contains(Hud + "Tips/Tip0/Name: label \"组队邀请\"", screen);
-                Assert.Contains(Hud + "Tips/Tip0/Type: sprite \"提醒惊叹\"", screen);
-                Assert.Contains(Hud + "Tips/Tip1/Name: label \"入队申请\"", screen);
-                Assert.DoesNotContain(Hud + "Tips/Tip2", screen);
+                Assert.Contains(Hud + "Tips/Tip1/Name: label \"组队邀请\"", screen);
+                Assert.Contains(Hud + "Tips/Tip1/Type: sprite \"提醒惊叹\"", screen);
+                Assert.Contains(Hud + "Tips/Tip2/Name: label \"入队申请\"", screen);
+                Assert.DoesNotContain(Hud + "Tips/Tip3", screen);
                 Assert.True(GUIManager.MainGUIPanel.redPoit.activeSelf);
 
-                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
+                Assert.True(NGUIHost.Click(Hud + "Tips/Tip1"));
                 screen = NGUIHost.Screen();
                 Assert.Contains("Other 邀请你加入队伍", screen);
-                Assert.Contains(Hud + "Tips/Tip0/Name: label \"入队申请\"", screen);
-                Assert.DoesNotContain(Hud + "Tips/Tip1", screen);
+                Assert.Contains(Hud + "Tips/Tip1/Name: label \"入队申请\"", screen);
+                Assert.DoesNotContain(Hud + "Tips/Tip2", screen);
             }
         }
 
@@ -141,10 +142,10 @@ namespace Game.Tests
                 obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
                 sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LILIAN, IntValue = 10 });
                 s.Server.SendToView(sync);
-                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip0/Name: label \"技能\""));
-                Assert.Contains(Hud + "Tips/Tip0/Type: sprite \"提示箭头\"", NGUIHost.Screen());
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Tips/Tip1/Name: label \"技能\""));
+                Assert.Contains(Hud + "Tips/Tip1/Type: sprite \"提示箭头\"", NGUIHost.Screen());
 
-                Assert.True(NGUIHost.Click(Hud + "Tips/Tip0"));
+                Assert.True(NGUIHost.Click(Hud + "Tips/Tip1"));
                 s.RunUntil(() => GUIManager._Pad_Skill != null && GUIManager._Pad_Skill.IsShow());
             }
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -70,24 +71,30 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void MailIsReadClaimedAndDeletedInTheSocialPanel()
+        public void MailIsListedAtLoginReadClaimedAndDeletedInTheSocialPanel()
         {
             using (var s = new GameSession("mail1"))
             {
                 MailData mail = GameDataManager.mailData;
-                s.Server.SendSystemMail("Gift", "A gift.", "6,1,10705,2");
+                // belongings.json's welcome mail is announced at login and listed.
+                s.RunUntil(() => mail.mailInbox_List.Count == 1);
+                int gold = PlayerManager.characterInfo.gold;
+                int items = PlayerManager.bagPacks.GetItemNum(10705);
+                s.Server.SendSystemMail("Gift", "A gift.", "1,500;6,10705,2,0");
                 s.RunUntil(() => mail.mailInbox_List.Count == 2);
                 NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
                 s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.MailCount.text == "2/100");
                 Pad_SocialInfo pad = GUIManager._Pad_SocialInfo;
                 Assert.True(pad.IsShow());
-                // The newest mail, the gift, is shown first and so read.
+                // The newest mail, the gift, is shown first and so read, with this year's date.
                 s.RunUntil(() => mail.mailState[2] != 0);
                 Assert.Equal(2, pad.CurSlectMail.MailInboxID);
+                Assert.StartsWith(DateTime.Now.Year + "年", pad.TimeInfo.text);
                 Assert.True(pad.GetAwardBtn.activeSelf);
 
                 NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/Right/GetBtn");
-                s.RunUntil(() => !mail.HaveUnreceive());
+                s.RunUntil(() => !mail.HaveUnreceive() && PlayerManager.bagPacks.GetItemNum(10705) == items + 2);
+                Assert.Equal(gold + 500, PlayerManager.characterInfo.gold);
                 Assert.True(pad.DeleteBtn.activeSelf);
                 Assert.False(pad.GetAwardBtn.activeSelf);
 
