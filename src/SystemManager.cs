@@ -133,6 +133,13 @@ public class SystemManager : MonoBehaviour
             Destroy(GUIManager.MainGUIPanel.gameObject);
             GUIManager.MainGUIPanel = null;
         }
+        // The world goes with it: the player's character (and its name tag) enters again with the
+        // next login's first map.
+        if (PlayController.Instance != null)
+        {
+            Destroy(PlayController.Instance.gameObject);
+        }
+        MonsterManager.Instance.RemoveAll();
         GameDataManager.Dispos();
         isLogin = false;
         IsStartOne = true;

@@ -68,5 +68,30 @@ namespace Game.Tests
                 s.RunUntil(() => !NetworkManager.ClientHandle.IsReConencting, 10);
             }
         }
+
+        [Fact]
+        public void AReconnectionTheServerRefusesLeadsBackToTheLoginScreenWithoutTheOldCharacter()
+        {
+            using (GameSession s = new GameSession("net_lost"))
+            {
+                Assert.Contains("UI Root/Camera/Head_", NGUIHost.Screen());
+                // The server restarts with its accounts lost: the reconnection gets 999 code 1.
+                s.Server.Stop();
+                GameServer.Server fresh = new GameServer.Server(s.Server.Port);
+                fresh.Start();
+                try
+                {
+                    s.RunUntil(() => NGUIHost.Screen().Contains("DialogTip/Text: label \"连接已断开，请重新登录\""), 10);
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                    s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/LoginPanel/LoginBtn"));
+                    Assert.DoesNotContain("UI Root/Camera/Head_", NGUIHost.Screen());
+                    Assert.DoesNotContain("Pad_MainGUI", NGUIHost.Screen());
+                }
+                finally
+                {
+                    fresh.Stop();
+                }
+            }
+        }
     }
 }
