@@ -3,7 +3,7 @@ using Com.Message;
 
 /// <summary>
 /// The instance panel: the remaining entries of each instance kind (InstanceTypes[i] shown in
-/// TimesLabels[i]), the tower page (GundamPanel) with its sweep window (sweepPanel), and the
+/// TimesLabels[i]), the dungeon page whose rows enter their instance, the tower page (GundamPanel) with its sweep window (sweepPanel), and the
 /// button that goes to take the next round of the team instance chain. Shown, it asks for the
 /// instance and tower records.
 /// </summary>
@@ -69,6 +69,15 @@ public class Pad_CopyMap : PadBase
                 return;
             }
         }
+    }
+
+    /// <summary>
+    /// A row of the dungeon page enters its instance (the row passes the instance id).
+    /// </summary>
+    public void OnClickEnterInstance(int instanceId)
+    {
+        ShowPad(false);
+        CServicesInstance.SendEnterInstance(instanceId);
     }
 
     public void OnClickClose()

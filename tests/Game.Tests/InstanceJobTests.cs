@@ -51,7 +51,8 @@ namespace Game.Tests
         {
             using (var s = new GameSession("ins_enter"))
             {
-                CServicesInstance.SendEnterInstance(3001);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyMap/Normal/Row1/EnterBtn"));
                 s.RunUntil(() => GameDataManager.copymapData.CurrentInstanceID == 3001);
                 Assert.True(GUIManager.CopyGuidePanel.IsShow());
                 Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"0/3\"", NGUIHost.Screen());
