@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// Runs a link of the game's text ([url=link]...[/url] in labels, link table rows, tip icons):
 /// "openui_Name[_tab]" opens that panel from the HUD, "AutoMis_taskId" tracks that task, a bare
-/// map id (the dungeon rows' links) transfers to that map. The parts are separated by '_'; a tab
+/// map id (the dungeon rows' links) transfers to that map, or enters the daily event it is the map of. The parts are separated by '_'; a tab
 /// part is left to the panel. On a button, a click runs the link of its label.
 /// </summary>
 public class UrlTrigger : MonoBehaviour
@@ -29,7 +29,7 @@ public class UrlTrigger : MonoBehaviour
         T_base_map map;
         if (int.TryParse(link, out mapId))
         {
-            if (LoadConfigManager.MapContainer.dict.TryGetValue(mapId, out map))
+            if (LoadConfigManager.MapContainer.dict.TryGetValue(mapId, out map) && !EnterEvent(map.TYPE))
             {
                 CServicesMap.SendMapTransfer(map.MAP_ID, map.TYPE);
             }
@@ -74,6 +74,23 @@ public class UrlTrigger : MonoBehaviour
         {
             PlayController.Instance.components.aiMgr.doAct(new AIActCrossMapMove(0, npc.MAP_ID, npc.POS_X, npc.POS_Y, 0, 0));
         }
+    }
+
+    /// <summary>
+    /// A daily event's map, named by the event's battle type (5, 6, 7 as SEnterMap's
+    /// ExitBattleHandler enters them, 9 the martial contest), is entered through the event's own
+    /// request.
+    /// </summary>
+    static bool EnterEvent(int battleType)
+    {
+        switch (battleType)
+        {
+            case 5: CservicesDailyActivity.SendEnterQzbg(); return true;
+            case 6: CservicesDailyActivity.SendEnterSzhj(); return true;
+            case 7: CservicesDailyActivity.SendEnterHldz(); return true;
+            case (int)BattleType.BATTLE_TYPE_WLXZ: CservicesDailyActivity.SendEnterWlxz(); return true;
+        }
+        return false;
     }
 
     static void OpenUI(string name)

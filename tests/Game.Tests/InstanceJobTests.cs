@@ -64,12 +64,27 @@ namespace Game.Tests
 
         private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";
 
+        /// <summary>
+        /// Joins a daily event from the activity hall's timed tab: its row, then the join button
+        /// (t_base_link: the event's map).
+        /// </summary>
+        private static void Join(GameSession s, string row)
+        {
+            const string pad = "UI Root/Camera/Pad_ActiveNew/";
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+            s.RunUntil(() => NGUIHost.Click(pad + "Tabs/TimeActive"));
+            // The row takes clicks once its picture is in.
+            s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/03/Name: label \"武林争霸\"") && NGUIHost.Screen().Contains(pad + "Content/Grid/" + row + "/Bg: texture"));
+            Assert.True(NGUIHost.Click(pad + "Content/Grid/" + row + "/Bg"));
+            Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+        }
+
         [Fact]
         public void TheBossHuntIsLeftThroughItsExitButton()
         {
             using (var s = new GameSession("ev_jhpd_exit"))
             {
-                CservicesDailyActivity.SendEnterSzhj();
+                Join(s, "01");
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood"));
                 Assert.True(NGUIHost.Click(Guide + "PointGuide/ExitBtn"));
                 s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
@@ -112,7 +127,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("ev_jhpd"))
             {
-                CservicesDailyActivity.SendEnterSzhj();
+                Join(s, "01");
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood: label \"野狼 血量:100%\""));
                 Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
                 Attack(s, Boss);
@@ -127,26 +142,26 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// Enters a daily event through its sender and waits for its guide to show the line.
+        /// Enters a daily event (from the activity hall where the code offers it) and waits for its guide to show the line.
         /// </summary>
-        private static void EnterEvent(string account, Action send, string line)
+        private static void EnterEvent(string account, Action<GameSession> enter, string line)
         {
             using (var s = new GameSession(account))
             {
-                send();
+                enter(s);
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + line));
                 Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
             }
         }
 
         /// <summary>
-        /// Enters a daily event through its sender; when its time is up its guide goes.
+        /// Enters a daily event (from the activity hall where the code offers it); when its time is up its guide goes.
         /// </summary>
-        private static void EndEvent(string account, Action send, Func<GameObject> guide)
+        private static void EndEvent(string account, Action<GameSession> enter, Func<GameObject> guide)
         {
             using (var s = new GameSession(account))
             {
-                send();
+                enter(s);
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && guide().activeSelf);
                 s.Server.EndEvents();
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && !guide().activeSelf);
@@ -157,19 +172,19 @@ namespace Game.Tests
         [Fact]
         public void TheTreasureBoxEventEndsWhenItsTimeIsUp()
         {
-            EndEvent("end_qzbg", CservicesDailyActivity.SendEnterQzbg, () => GUIManager.CopyGuidePanel.qzbgGuide);
+            EndEvent("end_qzbg", s => Join(s, "00"), () => GUIManager.CopyGuidePanel.qzbgGuide);
         }
 
         [Fact]
         public void TheTrialFloorsEventEndsWhenItsTimeIsUp()
         {
-            EndEvent("end_hldz", CservicesDailyActivity.SendEnterHldz, () => GUIManager.CopyGuidePanel.hldzGuide);
+            EndEvent("end_hldz", s => Join(s, "02"), () => GUIManager.CopyGuidePanel.hldzGuide);
         }
 
         [Fact]
         public void ThePracticeGroundEndsWhenItsTimeIsUp()
         {
-            EndEvent("end_xlzd", CservicesDailyActivity.SendEnterXlzd, () => GUIManager.CopyGuidePanel.practiceGuide.gameObject);
+            EndEvent("end_xlzd", s => CservicesDailyActivity.SendEnterXlzd(), () => GUIManager.CopyGuidePanel.practiceGuide.gameObject);
         }
 
         [Fact]
@@ -177,7 +192,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("end_wlxz"))
             {
-                CservicesDailyActivity.SendEnterWlxz();
+                Join(s, "03");
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GUIManager.CopyGuidePanel.battleGuide.gameObject.activeSelf);
                 s.Server.EndEvents();
                 s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
@@ -191,7 +206,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("ev_qzbg_box"))
             {
-                CservicesDailyActivity.SendEnterQzbg();
+                Join(s, "00");
                 s.RunUntil(() => GUIManager.CopyGuidePanel.QzbgBoxes.Count == 1 && NGUIHost.Screen().Contains(Guide + "Qzbg/Money: label \"0\""));
                 Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
                 string box = new System.Collections.Generic.List<string>(GUIManager.CopyGuidePanel.QzbgBoxes.Keys)[0];
@@ -219,13 +234,13 @@ namespace Game.Tests
         [Fact]
         public void ThePracticeGroundShowsTheWaveAndTheTimeLeft()
         {
-            EnterEvent("ev_xlzd", CservicesDailyActivity.SendEnterXlzd, "PracticeGuide/Time: label \"00:09:5");
+            EnterEvent("ev_xlzd", s => CservicesDailyActivity.SendEnterXlzd(), "PracticeGuide/Time: label \"00:09:5");
         }
 
         [Fact]
         public void TheMartialContestShowsItsFirstStage()
         {
-            EnterEvent("ev_wlxz", CservicesDailyActivity.SendEnterWlxz, "BattleGuide/Step: label \"准备阶段\"");
+            EnterEvent("ev_wlxz", s => Join(s, "03"), "BattleGuide/Step: label \"准备阶段\"");
         }
     }
 }
