@@ -261,13 +261,15 @@ public class AIActMoveTo : AIAct
 
 /// <summary>
 /// Goes to x, y (server units) on map mapId: waits until the player is on that map (the caller
-/// asks for the transfer), then walks there.
+/// asks for the transfer), then walks there. With an NPC id (param1) it opens that NPC's dialog
+/// on arrival.
 /// </summary>
 public class AIActCrossMapMove : AIAct
 {
     public int mapId;
     public int x;
     public int y;
+    public int npcId;
     AIActMoveTo _move;
 
     public AIActCrossMapMove(int type_, int mapId_, int x_, int y_, int param1_, int param2_)
@@ -275,6 +277,7 @@ public class AIActCrossMapMove : AIAct
         mapId = mapId_;
         x = x_;
         y = y_;
+        npcId = param1_;
     }
 
     public override void Begin()
@@ -303,6 +306,15 @@ public class AIActCrossMapMove : AIAct
         {
             _move.OnReachPos();
             done = _move.done;
+        }
+    }
+
+    public override void End()
+    {
+        if (done && npcId != 0)
+        {
+            GUIManager.NpcPanel.ShowPad(true, 0);
+            GUIManager.NpcPanel.Type0.UpdateData(npcId);
         }
     }
 }

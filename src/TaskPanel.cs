@@ -29,6 +29,11 @@ public class TaskPanel : PadBase
         }
     }
 
+    public void OnClickClose()
+    {
+        ShowPad(false);
+    }
+
     public void UpdateData()
     {
         MissionData data = PadDataManager._missionData;

@@ -57,22 +57,41 @@ public class UrlTrigger : MonoBehaviour
     }
 
     /// <summary>
-    /// Tracks a task: a daily task runs as the AI's mission act; a game task walks (across maps if
-    /// needed) to its target NPC.
+    /// Tracks a task: a daily task offered walks to its giver (START_NPC_ID), a talk daily
+    /// (FUN_TYPE 70) to the NPC it is handed in to, any other daily runs as the AI's mission act;
+    /// a game task walks (across maps if needed) to its target NPC, or to its finish NPC once it is
+    /// ready. The NPC's dialog opens on arrival.
     /// </summary>
     static void DoMission(int taskId)
     {
+        MissionData data = PadDataManager._missionData;
         T_base_daily_task daily;
         T_base_game_task task;
         T_base_npc npc;
+        int npcId = 0;
         if (LoadConfigManager.DailyTaskContainer.dict.TryGetValue(taskId, out daily))
         {
-            PlayController.Instance.components.aiMgr.doAct(new AIActDoMission(daily));
+            if (data.GetAcceptMisByID(taskId) != null)
+            {
+                npcId = daily.START_NPC_ID;
+            }
+            else if (daily.FUN_TYPE == MissionData.FUN_TYPE_70)
+            {
+                npcId = daily.FINISH_NPC_ID != 0 ? daily.FINISH_NPC_ID : daily.TARGET_NPC_ID;
+            }
+            else
+            {
+                PlayController.Instance.components.aiMgr.doAct(new AIActDoMission(daily));
+            }
         }
-        else if (LoadConfigManager.GameTaskContainer.dict.TryGetValue(taskId, out task)
-            && LoadConfigManager.NpcContainer.dict.TryGetValue(task.TARGET_NPC_ID, out npc))
+        else if (LoadConfigManager.GameTaskContainer.dict.TryGetValue(taskId, out task))
         {
-            PlayController.Instance.components.aiMgr.doAct(new AIActCrossMapMove(0, npc.MAP_ID, npc.POS_X, npc.POS_Y, 0, 0));
+            PlayerTaskData held = data.GetMisMsgByID(taskId);
+            npcId = held != null && held.SubmitState == 1 && task.FINISH_NPC_ID != 0 ? task.FINISH_NPC_ID : task.TARGET_NPC_ID;
+        }
+        if (LoadConfigManager.NpcContainer.dict.TryGetValue(npcId, out npc))
+        {
+            PlayController.Instance.components.aiMgr.doAct(new AIActCrossMapMove(0, npc.MAP_ID, npc.POS_X, npc.POS_Y, npc.NPC_ID, 0));
         }
     }
 

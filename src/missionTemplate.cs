@@ -27,6 +27,17 @@ public class missionTemplate : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// A click on the line (its button) runs what the tracker set for it.
+	/// </summary>
+	public void OnClickTask()
+	{
+		if (this.OnPress != null)
+		{
+			this.OnPress();
+		}
+	}
+
 	public UISprite bg;
 
 	public UILabel desc;

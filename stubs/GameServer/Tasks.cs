@@ -11,11 +11,12 @@ namespace GameServer
         private partial class PlayerState
         {
             /// <summary>
-            /// The daily tasks held, and the daily tasks offered (null until first asked: then the
-            /// first of the daily chain).
+            /// The daily tasks held, and the daily tasks offered (none until the player joins the
+            /// daily tasks: then the first of the daily chain).
             /// </summary>
             public List<obretix_wwPlayerTaskMsg> daily = new List<obretix_wwPlayerTaskMsg>();
-            public List<obretix_wwPlayerAcceptTaskMsg> offered;
+            public List<obretix_wwPlayerAcceptTaskMsg> offered = new List<obretix_wwPlayerAcceptTaskMsg>();
+            public bool joinedDaily;
             public int lastTaskId = 100;
         }
 
@@ -23,6 +24,27 @@ namespace GameServer
         {
             _requests[NetworkManager.MessageIds["obretix_wwC_MAP_TRANSFER"]] = (client, data) => MapTransfer(client, obretix_wwC_MAP_TRANSFER.Parser.ParseFrom(data));
             _requests[NetworkManager.MessageIds["obretix_wwC_REQ_AROUND_DATA"]] = (client, data) => Around(client);
+            _requests[NetworkManager.MessageIds["obretix_wwC_JOIN_DAILYTASK"]] = (client, data) => JoinDaily(client);
+        }
+
+        /// <summary>
+        /// Joining the daily tasks (once) offers the first of the daily chain, answered as the
+        /// acceptable task list; joining again changes nothing and gets no answer.
+        /// </summary>
+        private void JoinDaily(Client client)
+        {
+            if (client.role == null)
+            {
+                return;
+            }
+            PlayerState state = State(client.role.PlayerID);
+            if (state.joinedDaily)
+            {
+                return;
+            }
+            state.joinedDaily = true;
+            state.offered.Add(Belongings<obretix_wwPlayerAcceptTaskMsg>("dailyChain")[0]);
+            Send(client, new obretix_wwS_GET_ACCEPTABLE_TASK_LIST { TaskMsg = { state.offered[0] } });
         }
 
         /// <summary>
@@ -68,20 +90,11 @@ namespace GameServer
             }
         }
 
-        private static List<obretix_wwPlayerAcceptTaskMsg> Offered(PlayerState state)
-        {
-            if (state.offered == null)
-            {
-                state.offered = Belongings<obretix_wwPlayerAcceptTaskMsg>("dailyChain").GetRange(0, 1);
-            }
-            return state.offered;
-        }
-
         private static void TaskList(PlayerState state, obretix_wwS_GET_PLAYER_TASK_LIST reply)
         {
             reply.PlayerTaskList.AddRange(state.tasks);
             reply.DailyTaskList.AddRange(state.daily);
-            reply.TaskMsg.AddRange(Offered(state));
+            reply.TaskMsg.AddRange(state.offered);
         }
 
         /// <summary>
@@ -111,7 +124,7 @@ namespace GameServer
         /// </summary>
         private static void AcceptDaily(PlayerState state, int taskId, obretix_wwS_ACCEPT_DAILY_TASK reply)
         {
-            obretix_wwPlayerAcceptTaskMsg offer = Offered(state).Find(t => t.TaskID == taskId);
+            obretix_wwPlayerAcceptTaskMsg offer = state.offered.Find(t => t.TaskID == taskId);
             if (offer == null)
             {
                 return;
@@ -127,7 +140,7 @@ namespace GameServer
         /// </summary>
         private static void RefreshStar(PlayerState state, int taskId, obretix_wwS_REFRESH_TASK_STAR reply)
         {
-            obretix_wwPlayerAcceptTaskMsg offer = Offered(state).Find(t => t.TaskID == taskId);
+            obretix_wwPlayerAcceptTaskMsg offer = state.offered.Find(t => t.TaskID == taskId);
             if (offer != null)
             {
                 offer.Star = System.Math.Min(offer.Star + 1, MaxStar);
@@ -151,7 +164,7 @@ namespace GameServer
             int i = chain.FindIndex(t => t.TaskID == taskId);
             if (i >= 0 && i + 1 < chain.Count)
             {
-                Offered(state).Add(chain[i + 1]);
+                state.offered.Add(chain[i + 1]);
                 reply.TaskMsg = chain[i + 1];
             }
         }

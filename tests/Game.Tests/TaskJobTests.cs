@@ -28,6 +28,58 @@ namespace Game.Tests
             return PadDataManager._missionData.mDailyTask.Any(t => t.TaskID == taskId);
         }
 
+        const string Npc = "UI Root/Camera/pad_npc/";
+
+        /// <summary>
+        /// The screen path of the tracker line whose text (with its links) is taken, or null.
+        /// </summary>
+        static string Line(System.Func<string, bool> take)
+        {
+            Transform table = GUIManager.MainGUIPanel._taskTable.transform;
+            for (int i = 0; i < table.childCount; i++)
+            {
+                Transform line = table.GetChild(i);
+                if (line.gameObject.activeSelf && take(line.GetComponent<missionTemplate>().desc.text))
+                {
+                    return "UI Root/Camera/Pad_MainGUI/Task/Table/Template(Clone)" + (i == 0 ? "" : "#" + i);
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// An offered daily task's line: its title alone, without a link.
+        /// </summary>
+        static readonly System.Func<string, bool> OfferedDaily = text => text.StartsWith("@efmc") && !text.Contains("[url=");
+
+        /// <summary>
+        /// Clicks the tracker line with that link (or the line taken) and waits until the player
+        /// has walked to the NPC and its dialog is open.
+        /// </summary>
+        static void TalkThrough(GameSession s, string link, string npcName)
+        {
+            TalkThrough(s, text => text.Contains("[url=" + link + "]"), npcName);
+        }
+
+        static void TalkThrough(GameSession s, System.Func<string, bool> line, string npcName)
+        {
+            s.RunUntil(() => Line(line) != null);
+            Assert.True(NGUIHost.Click(Line(line)));
+            s.RunUntil(() => GUIManager.NpcPanel.gameObject.activeSelf, 15);
+            Assert.Contains(Npc + "Page0/Name: label \"" + npcName + "\"", NGUIHost.Screen());
+        }
+
+        /// <summary>
+        /// Joins the daily tasks in the activity hall (its daily task tab opens first).
+        /// </summary>
+        static void JoinDailyTasks(GameSession s)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+            s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_ActiveNew/Content/DailyTask/Join"));
+            s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_ActiveNew/CloseBtn"));
+        }
+
         [Fact]
         public void TrackerListsTheServersTasks()
         {
@@ -39,16 +91,20 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void PressingATrackerLineWalksToTheTasksNpc()
+        public void ClickingATrackedTaskWalksToItsNpcWhereItIsHandedIn()
         {
             using (var s = new GameSession("track"))
             {
-                s.RunUntil(() => Tracker().Contains("AutoMis_100001"));
-                // No view or code delivers a press to the line's OnPress (an Action the tracker
-                // sets): it is called as the press would.
-                GUIManager.MainGUIPanel._taskTable.GetComponentsInChildren<missionTemplate>().First(line => line.desc.text.Contains("AutoMis_100001")).OnPress();
-                AIActCrossMapMove walk = Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
-                Assert.Equal(new[] { 1001, 130, 90 }, new[] { walk.mapId, walk.x, walk.y });
+                TalkThrough(s, "AutoMis_100001", "铁匠");
+                Vector3 at = PlayController.Instance.CacheTrans.position;
+                Assert.True(Util.Get2DDistance(at, new Vector3(130 / Astar.Scale, 0, 90 / Astar.Scale)) <= Const.MOVESTOP_DISTANCE);
+                Assert.Contains(Npc + "Page0/Words: label \"村长让你去找铁匠。\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Npc + "Page0/Submit"));
+                s.RunUntil(() => Tracker().Contains("铁匠的委托"));
+                Assert.DoesNotContain("初入江湖", Tracker());
+                Assert.False(GUIManager.NpcPanel.gameObject.activeSelf);
+                Assert.True(GUIManager.MainGUIPanel.MisComEffectParent.gameObject.activeSelf);
+                Assert.Equal(new[] { 100002 }, PadDataManager._missionData.mPlayerTask.Select(t => t.TaskID));
             }
         }
 
@@ -64,40 +120,23 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SubmittingATaskGivesTheNext()
-        {
-            using (var s = new GameSession("submit"))
-            {
-                CServicesTask.SendSubmitTask(100001);
-                s.RunUntil(() => Tracker().Contains("铁匠的委托"));
-                Assert.DoesNotContain("初入江湖", Tracker());
-                Assert.True(GUIManager.MainGUIPanel.MisComEffectParent.gameObject.activeSelf);
-                Assert.Equal(new[] { 100002 }, PadDataManager._missionData.mPlayerTask.Select(t => t.TaskID));
-            }
-        }
-
-        [Fact]
-        public void AcceptingADailyTaskTracksIt()
+        public void ADailyTaskIsAcceptedFromItsGiverAndHandedInAtItsNpc()
         {
             using (var s = new GameSession("daily"))
             {
-                s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
-                CServicesTask.SendAcceptDailyTask(500001);
+                JoinDailyTasks(s);
+                TalkThrough(s, OfferedDaily, "村长");
+                Assert.True(NGUIHost.Click(Npc + "Page0/Offer/Accept"));
                 s.RunUntil(() => HoldsDaily(500001));
                 Assert.Contains("对话:[url=AutoMis_500001_1]铁匠[/url]", Tracker());
                 Assert.DoesNotContain(PadDataManager._missionData.mAcceptTask, t => t.TaskID == 500001);
-            }
-        }
-
-        [Fact]
-        public void SubmittingADailyTaskTakesTheNextOfTheChain()
-        {
-            using (var s = new GameSession("daily2"))
-            {
-                s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
-                CServicesTask.SendAcceptDailyTask(500001);
-                s.RunUntil(() => HoldsDaily(500001));
-                CServicesTask.SendSubmitDailyTask(500001);
+                // The main task is handed in to the same NPC: its dialog takes that one first.
+                TalkThrough(s, "AutoMis_500001_1", "铁匠");
+                Assert.True(NGUIHost.Click(Npc + "Page0/Submit"));
+                s.RunUntil(() => Tracker().Contains("铁匠的委托"));
+                TalkThrough(s, "AutoMis_500001_1", "铁匠");
+                Assert.Contains(Npc + "Page0/Words: label \"村长惦记着铁匠。\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Npc + "Page0/Submit"));
                 s.RunUntil(() => HoldsDaily(500002));
                 Assert.False(HoldsDaily(500001));
                 Assert.Contains("对话:[url=AutoMis_500002_1]村长[/url]", Tracker());
@@ -105,14 +144,18 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void RefreshingADailyStarShowsTheOfferInTheTaskPanel()
+        public void RefreshingADailyStarAtItsGiverShowsTheOfferInTheTaskPanel()
         {
             using (var s = new GameSession("star"))
             {
-                s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
-                CServicesTask.SendRefreshTaskStar(500001);
+                JoinDailyTasks(s);
+                TalkThrough(s, OfferedDaily, "村长");
+                Assert.Contains(Npc + "Page0/Offer: label \"替村长问候铁匠。 1★\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Npc + "Page0/Offer/Star"));
                 s.RunUntil(() => GUIManager.TaskPanel.gameObject.activeSelf);
                 Assert.Contains("UI Root/Camera/TaskPanel/Table/Template(Clone): label \"[日常] 2★\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/TaskPanel/Close"));
+                Assert.False(GUIManager.TaskPanel.gameObject.activeSelf);
             }
         }
 
@@ -121,13 +164,18 @@ namespace Game.Tests
         {
             using (var s = new GameSession("daily3"))
             {
-                s.RunUntil(() => PadDataManager._missionData.mAcceptTask.Any(t => t.TaskID == 500001));
-                CServicesTask.SendAcceptDailyTask(500001);
+                JoinDailyTasks(s);
+                TalkThrough(s, OfferedDaily, "村长");
+                Assert.True(NGUIHost.Click(Npc + "Page0/Offer/Accept"));
                 s.RunUntil(() => HoldsDaily(500001));
                 Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA daily = new Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA { DailyDataMsg = new Com.Message.obretix_wwPlayerDailyDataMsg { DailyExpTask = 10 } };
                 s.Server.SendToView(daily);
                 s.RunUntil(() => PlayerManager.characterInfo.dailyExpTask == 10);
-                CServicesTask.SendSubmitDailyTask(500001);
+                TalkThrough(s, "AutoMis_500001_1", "铁匠");
+                Assert.True(NGUIHost.Click(Npc + "Page0/Submit"));
+                s.RunUntil(() => Tracker().Contains("铁匠的委托"));
+                TalkThrough(s, "AutoMis_500001_1", "铁匠");
+                Assert.True(NGUIHost.Click(Npc + "Page0/Submit"));
                 s.RunUntil(() => !HoldsDaily(500001));
                 // The task list's reply (it renews the lists) comes after any accept reply would
                 // have: the server still offers the next one.
@@ -136,6 +184,22 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._missionData.mPlayerTask[0] != main);
                 Assert.False(HoldsDaily(500002));
                 Assert.Contains(PadDataManager._missionData.mAcceptTask, t => t.TaskID == 500002);
+            }
+        }
+
+        [Fact]
+        public void ConfirmingATeamInstanceEntryInTheNpcDialogShowsReady()
+        {
+            using (var s = new GameSession("confirm"))
+            {
+                // The team leader (Mate) opened the instance and is the first to have confirmed: a
+                // push the server sends the team.
+                s.Server.SendToView(new Com.Message.obretix_wwS_OPEN_INSTANCE { Num = 1, PlayerID = { 90001 }, Time = 30, InstanceId = 3001 });
+                s.RunUntil(() => GUIManager.NpcPanel.gameObject.activeSelf);
+                Assert.True(NGUIHost.Click(Npc + "Page6/Ok"));
+                s.RunUntil(() => GUIManager.NpcPanel.Type4.ready.gameObject.activeSelf);
+                Assert.Contains(Npc + "Page6/Ready: label", NGUIHost.Screen());
+                Assert.DoesNotContain(Npc + "Page6/Ok:", NGUIHost.Screen());
             }
         }
 
