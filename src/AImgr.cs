@@ -269,7 +269,7 @@ public class AIActCrossMapMove : AIAct
     public int mapId;
     public int x;
     public int y;
-    public int npcId;
+    int npcId;
     AIActMoveTo _move;
 
     public AIActCrossMapMove(int type_, int mapId_, int x_, int y_, int param1_, int param2_)
