@@ -124,10 +124,13 @@ public class GUIManager : MonoBehaviour
     void Awake()
     {
         Instance = this;
+        // The icon atlas every panel takes as preloaded.
+        PreLoadUIManager.Instance.PreLoad();
     }
 
     /// <summary>
-    /// An atlas already loaded into the panel cache (by a panel that uses it), or null.
+    /// An atlas already loaded into the panel cache (preloaded at start, or by a panel that uses
+    /// it), or null.
     /// </summary>
     public UIAtlas GetPreloadedAtlas(string atlasName)
     {

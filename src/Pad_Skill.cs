@@ -213,6 +213,14 @@ public class Pad_Skill : PadBase
     }
 
     /// <summary>
+    /// A row of the active skills was clicked: its skill is the chosen one.
+    /// </summary>
+    public void OnClickSkillRow(int row)
+    {
+        SelectSkill(ReplaceItems[row].BaseSkillID);
+    }
+
+    /// <summary>
     /// Learns the chosen skill, or raises it one level (the next level's id is the current one
     /// plus one), through the request of its kind (SKILL_TYPE_OLD 1 attack, 2 qi, 3 assist).
     /// </summary>

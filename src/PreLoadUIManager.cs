@@ -7,6 +7,23 @@ public class PreLoadUIManager
     public static readonly PreLoadUIManager Instance = new PreLoadUIManager();
 
     /// <summary>
+    /// The atlases the code takes as preloaded (GetPreloadedAtlas): the icon atlas.
+    /// </summary>
+    private static readonly string[] PreloadAtlases = { "AllIcon_Atlas" };
+
+    /// <summary>
+    /// Loads the preloaded atlases into LuaPanelManager's cache at start; atlasconfig.txt keeps
+    /// them loaded (unload 0).
+    /// </summary>
+    public void PreLoad()
+    {
+        for (int i = 0; i < PreloadAtlases.Length; i++)
+        {
+            LuaPanelManager.Instance.StartCoroutine(LuaPanelManager.Instance.LoadAtlas<UIAtlas>(PreloadAtlases[i]));
+        }
+    }
+
+    /// <summary>
     /// An atlas already loaded into the panel cache, or null.
     /// </summary>
     public UIAtlas GetPreloadedAtlas(string atlasName)

@@ -179,8 +179,8 @@ namespace Game.Tests
                 Assert.Equal("横扫千军", pad.ReplaceItems[0].SkillName.text);
                 Assert.Equal("1", pad.SkillSlots[0].SkillLevel.text);
 
-                // No view or code binds a row to its skill: the row's pick as the panel takes it.
-                pad.SelectSkill(1002);
+                // Clicking the row chooses its skill.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row0"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
                 s.RunUntil(() => PadDataManager._skillData._dicNowSkillID[1002].ID == 100202);
                 Assert.Equal("2", pad.SkillSlots[0].SkillLevel.text);

@@ -141,8 +141,6 @@ namespace Game.Tests
         {
             using (var s = Open("partner7"))
             {
-                // The skill icons' atlas, which the game has loaded with its assets before the panel opens.
-                LuaPanelManager.Instance.SetLoadedAtlasAndFontToCache("AllIcon_Atlas", new UnityEngine.GameObject("AllIcon_Atlas").AddComponent<UIAtlas>());
                 NGUIHost.Click(Panel + "Buttons/Skill");
                 // A ring slot's plus lists partner 1's auto skills (t_base_partner AUTO_SKILLLIST 2001); the first is chosen.
                 Assert.True(NGUIHost.Click(Panel + "PartnerSkillsBg/0/AddSkill"));
