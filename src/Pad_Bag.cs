@@ -12,7 +12,7 @@ public class Pad_Bag : PadBase
 {
     /// <summary>
     /// The bag's cells: cell i shows the item in bag slot i (BagItem.ItemIndex); the open size shows
-    /// in BagSize.
+    /// in BagSize. A click shows the item's tip (use, put on, move to the open storage).
     /// </summary>
     public GuiBagItem[] BagCells = new GuiBagItem[0];
     public UILabel BagSize;
@@ -79,7 +79,41 @@ public class Pad_Bag : PadBase
     protected override void Awake()
     {
         GUIManager._Pad_Bag = this;
+        for (int i = 0; i < BagCells.Length; i++)
+        {
+            BagCells[i].ActionOnClick = OnClickItem;
+        }
+        for (int i = 0; i < EquipSlots.Length; i++)
+        {
+            EquipSlots[i].ActionOnClick = OnClickItem;
+        }
+        for (int i = 0; i < WareHouseCells.Length; i++)
+        {
+            WareHouseCells[i].ActionOnClick = OnClickWareHouseItem;
+        }
         gameObject.SetActive(false);
+    }
+
+    /// <summary>
+    /// A bag cell or a worn slot was clicked: the item's tip, with what can be done with it.
+    /// </summary>
+    private void OnClickItem(GuiBagItem cell)
+    {
+        if (cell.bagItem != null)
+        {
+            UIToolTipManager.Instance.ShowPad(true, cell.bagItem, false);
+        }
+    }
+
+    /// <summary>
+    /// A storage cell was clicked: its item goes back to the bag.
+    /// </summary>
+    private void OnClickWareHouseItem(GuiBagItem cell)
+    {
+        if (cell.bagItem != null)
+        {
+            PadDataManager._bagData.AddToBagPad(cell.bagItem.PlayerBackpackID);
+        }
     }
 
     /// <summary>

@@ -4,7 +4,7 @@ using com.game.data.bean;
 using UnityEngine;
 
 /// <summary>
-/// The tips layer's windows over the game's modules: item details, a newly opened skill, a shop
+/// The tips layer's windows over the game's modules: item details (with the bag's item actions), a newly opened skill, a shop
 /// purchase, the boss auction, another player's partner and the world bosses' return icons.
 /// </summary>
 public partial class UIToolTipManager
@@ -25,6 +25,15 @@ public partial class UIToolTipManager
     public UILabel ItemTipName;
     public UILabel ItemTipDesc;
     public UILabel ItemTipNum;
+    /// <summary>
+    /// The tip's buttons for an entry of the own bag (use it, or put it on when it is equipment;
+    /// move it into the storage while that is open) and for worn equipment (take it off).
+    /// </summary>
+    public GameObject ItemTipUse;
+    public GameObject ItemTipPutOn;
+    public GameObject ItemTipStore;
+    public GameObject ItemTipPutDown;
+    private BagItem itemTipItem;
 
     /// <summary>
     /// A skill the player has just opened: its icon and name, gone after OpenSkillSeconds.
@@ -57,8 +66,55 @@ public partial class UIToolTipManager
             ItemTipName.text = UIUtility.GetItemColorbyQual(item.ItemConfig.QUALITY) + item.ItemConfig.NAME + "[-]";
             ItemTipDesc.text = item.ItemConfig.DESC;
             ItemTipNum.text = isPreview ? string.Empty : item.Num.ToString();
+            itemTipItem = item;
+            BagItem own;
+            EquipmentItem worn;
+            bool inBag = !isPreview && item.posType == PositionType.Bag
+                && PlayerManager.bagPacks.BagItemPackIndexs.TryGetValue(item.PlayerBackpackID, out own) && own == item;
+            bool isEquip = item.ItemConfig.TYPE == (int)ItemType.equip;
+            ItemTipUse.SetActive(inBag && !isEquip);
+            ItemTipPutOn.SetActive(inBag && isEquip);
+            ItemTipStore.SetActive(inBag && GUIManager._Pad_Bag != null && GUIManager._Pad_Bag.WareHousePanel.activeInHierarchy);
+            ItemTipPutDown.SetActive(!isPreview && item.posType == PositionType.Body
+                && PlayerManager.bagPacks.EquipmentPackIndexs.TryGetValue(item.PlayerBackpackID, out worn) && worn == item);
         }
         ItemTip.SetActive(isShow);
+    }
+
+    /// <summary>
+    /// Uses one of the bag entry the tip shows.
+    /// </summary>
+    public void OnClickItemTipUse()
+    {
+        CServicesBackPack.SendUseBackPackItem(itemTipItem.PlayerBackpackID, 1, 0);
+        TooltipBack();
+    }
+
+    /// <summary>
+    /// Puts the equipment the tip shows on, at the position of its kind.
+    /// </summary>
+    public void OnClickItemTipPutOn()
+    {
+        CServicesEquipment.SendEquipmentPutOn(itemTipItem.PlayerBackpackID, EquipConst.GetEquipPos(itemTipItem.GetTotalEquipScore(0), itemTipItem.ItemConfig.SUB_TYPE));
+        TooltipBack();
+    }
+
+    /// <summary>
+    /// Moves the bag entry the tip shows into the storage.
+    /// </summary>
+    public void OnClickItemTipStore()
+    {
+        CServicesBackPack.SendMoveItemBagToStorage(itemTipItem.PlayerBackpackID);
+        TooltipBack();
+    }
+
+    /// <summary>
+    /// Takes the worn equipment the tip shows off.
+    /// </summary>
+    public void OnClickItemTipPutDown()
+    {
+        CServicesEquipment.SendEquipmentPutDown(itemTipItem.PlayerBackpackID);
+        TooltipBack();
     }
 
     /// <summary>

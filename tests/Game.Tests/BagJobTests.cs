@@ -112,17 +112,41 @@ namespace Game.Tests
             }
         }
 
+        private const string ItemTip = "UI Root/Camera/Tips/ItemTip/";
+
+        /// <summary>
+        /// A bag cell's tip uses the item: one of the five 10705 is gone.
+        /// </summary>
+        [Fact]
+        public void AnItemIsUsedFromItsTip()
+        {
+            using (GameSession s = OpenBag("bag_use"))
+            {
+                Assert.True(NGUIHost.Click(Bag + "Cells/Cell0"));
+                Assert.Equal("5", UIToolTipManager.Instance.ItemTipNum.text);
+                Assert.False(UIToolTipManager.Instance.ItemTipPutOn.activeSelf);
+                Assert.True(NGUIHost.Click(ItemTip + "Use"));
+                s.RunUntil(() => GUIManager._Pad_Bag.BagCells[0].uiNum.text == "4");
+                Assert.False(UIToolTipManager.Instance.ItemTip.activeSelf);
+            }
+        }
+
         [Fact]
         public void ItemsMoveToTheStorageAndBack()
         {
             using (GameSession s = OpenBag("bag_storage"))
             {
+                // The tip offers the storage only while it is open.
+                NGUIHost.Click(Bag + "Cells/Cell0");
+                Assert.False(UIToolTipManager.Instance.ItemTipStore.activeSelf);
+                NGUIHost.Click(ItemTip + "Close");
                 NGUIHost.Click(Bag + "WareHouseBtn");
                 s.RunUntil(() => GUIManager._Pad_Bag.WareHousePanel.activeSelf);
-                Send("CServicesBackPack", "SendMoveItemBagToStorage", 1);
+                NGUIHost.Click(Bag + "Cells/Cell0");
+                Assert.True(NGUIHost.Click(ItemTip + "Store"));
                 s.RunUntil(() => GUIManager._Pad_Bag.WareHouseCells[0].uiIcon.spriteName == "10705");
                 Assert.False(Items.BagItemPackIndexs.ContainsKey(1));
-                Send("CServicesBackPack", "SendMoveItemStorageToBag", 1);
+                Assert.True(NGUIHost.Click(Bag + "WareHouse/Cell0"));
                 s.RunUntil(() => Items.BagItemPackIndexs.ContainsKey(1));
                 s.RunUntil(() => GUIManager._Pad_Bag.WareHouseCells[0].uiIcon.spriteName == "");
             }
@@ -190,7 +214,7 @@ namespace Game.Tests
         [Fact]
         public void PuttingOnAndTakingOffEquipmentChangesTheRolePanel()
         {
-            using (GameSession s = new GameSession("bag_equip"))
+            using (GameSession s = OpenBag("bag_equip"))
             {
                 // The role panel (App16) shows the armour worn at position 2.
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App16"));
@@ -198,10 +222,15 @@ namespace Game.Tests
                 Pad_RoleInfo role = GUIManager._Pad_RoleInfo;
                 Assert.Equal("200201", role.EquipSlots[1].uiIcon.spriteName);
                 Assert.Equal("", role.EquipSlots[0].uiIcon.spriteName);
-                CServicesEquipment.SendEquipmentPutOn(2, 1);
+                // The sword's tip puts it on at the weapon's position.
+                Assert.True(NGUIHost.Click(Bag + "Cells/Cell1"));
+                Assert.False(UIToolTipManager.Instance.ItemTipUse.activeSelf);
+                Assert.True(NGUIHost.Click(ItemTip + "PutOn"));
                 s.RunUntil(() => role.EquipSlots[0].uiIcon.spriteName == "200101");
                 Assert.False(Items.BagItemPackIndexs.ContainsKey(2));
-                CServicesEquipment.SendEquipmentPutDown(3);
+                // The worn armour's tip takes it off.
+                Assert.True(NGUIHost.Click(Bag + "Equip/Slot1"));
+                Assert.True(NGUIHost.Click(ItemTip + "PutDown"));
                 s.RunUntil(() => role.EquipSlots[1].uiIcon.spriteName == "");
                 Assert.True(Items.BagItemPackIndexs.ContainsKey(3));
             }
@@ -212,10 +241,15 @@ namespace Game.Tests
         {
             using (GameSession s = OpenBag("bag_swap"))
             {
-                CServicesEquipment.SendEquipmentPutOn(2, 2);
-                s.RunUntil(() => GUIManager._Pad_Bag.BagCells[1].uiIcon.spriteName == "200201");
-                Assert.Equal(2, Items.EquipmentPackIndexs[2].ItemIndex);
-                Assert.False(Items.EquipmentPackIndexs.ContainsKey(3));
+                s.Server.GiveItem(200201);
+                BagItem armour = null;
+                s.RunUntil(() => (armour = Items.BagItemPackIndexs.Values.FirstOrDefault(i => i.ItemId == 200201)) != null);
+                int cell = armour.ItemIndex;
+                NGUIHost.Click(Bag + "Cells/Cell" + cell);
+                NGUIHost.Click(ItemTip + "PutOn");
+                s.RunUntil(() => Items.BagItemPackIndexs.ContainsKey(3));
+                Assert.Equal(cell, Items.BagItemPackIndexs[3].ItemIndex);
+                Assert.Equal(2, Items.EquipmentPackIndexs[armour.PlayerBackpackID].ItemIndex);
             }
         }
 
