@@ -114,16 +114,40 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// The refine tab opens from wing level 21 (20 level-ups from the panel); a refine offers a
+        /// skill, changing takes it, and a skill's icon shows its tip until the tip is clicked.
+        /// </summary>
         [Fact]
         public void AWingRefineOffersASkillThatConfirmingKeeps()
         {
             using (var s = new GameSession("feature12"))
             {
-                CServicesWing.SendWingXilianData();
+                const string Wing = "UI Root/Camera/Pad_WingRaising/";
+                // The holder outlives a session: start from a new player's wing.
+                PadDataManager._wingRaisingData.CurrnLevel = 1;
+                PadDataManager._wingRaisingData.NowSkillId.Clear();
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/WingRaising"));
+                s.RunUntil(() => GUIManager._Pad_Wingraising != null && GUIManager._Pad_Wingraising.IsShow()
+                    && GUIManager._Pad_Wingraising.Topbg_Name.text == "初生之翼");
+                Assert.False(NGUIHost.Click(Wing + "Tabs/xilianTog"));
+                for (int level = 2; level <= 21; level++)
+                {
+                    Assert.True(NGUIHost.Click(Wing + "Wing/UpLevelBtn"));
+                    s.RunUntil(() => PadDataManager._wingRaisingData.CurrnLevel == level);
+                }
+                Assert.True(NGUIHost.Click(Wing + "Tabs/xilianTog"));
+                Assert.True(GUIManager._Pad_Wingraising.XiLianPanle.activeSelf);
+                Assert.True(NGUIHost.Click(Wing + "XiLian/XiLianBtn"));
                 s.RunUntil(() => PadDataManager._wingRaisingData.XiLianExp == 10);
                 Assert.Equal(new[] { 501 }, PadDataManager._wingRaisingData.SkillId);
-                CServicesWing.SendWingConfirmXiLianData();
+                Assert.Equal("10 / 100", GUIManager._Pad_Wingraising.ProgressLab.text);
+                Assert.True(NGUIHost.Click(Wing + "XiLian/ChangeBtn"));
                 s.RunUntil(() => PadDataManager._wingRaisingData.NowSkillId.Contains(501));
+                Assert.True(NGUIHost.Click(Wing + "XiLian/OldSkills/00"));
+                Assert.True(GUIManager._Pad_Wingraising.SkillTipsObj.activeSelf);
+                Assert.True(NGUIHost.Click(Wing + "SkillTips"));
+                Assert.False(GUIManager._Pad_Wingraising.SkillTipsObj.activeSelf);
             }
         }
 
