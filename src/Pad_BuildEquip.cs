@@ -1471,6 +1471,20 @@ public class Pad_BuildEquip : PadBase
     }
 
     /// <summary>
+    /// Enchants the chosen equipment where it is (SendBlackSmithEnchant; the reply sets its
+    /// enchant level).
+    /// </summary>
+    public void OnClickEnchant()
+    {
+        GameManager.audioManager.PlayUIJMTY1();
+        if (EquipForStrengthen.bagItem == null)
+        {
+            return;
+        }
+        CServicesBlackSmith.SendBlackSmithEnchant(EquipForStrengthen.bagItem.PlayerBackpackID, GetLocation(EquipForStrengthen.bagItem.PlayerBackpackID));
+    }
+
+    /// <summary>
     /// 返回位置在包里 1 ， 已装备 2 ， -1 不存在
     /// </summary>
     /// <returns></returns>

@@ -282,6 +282,8 @@ namespace Game.Tests
                 Assert.Equal("1", smithy.EquipLevelNow.text);
                 Assert.Equal("+10%", smithy.AllAttributesNow.text);
                 Assert.Equal("[00ff00]5[-]/2", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
+                Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/AwakingBtn"));
+                Assert.True(smithy.AwakingPanel.activeSelf);
             }
         }
 
@@ -354,14 +356,14 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// No panel sends the enchant request; its reply sets the worn item's enchant level.
+        /// The strengthen tab's enchant button enchants the chosen (worn) armour.
         /// </summary>
         [Fact]
         public void EnchantingSetsTheItemsEnchantLevel()
         {
-            using (GameSession s = new GameSession("smithy_enchant"))
+            using (GameSession s = OpenSmithy("smithy_enchant"))
             {
-                Send("CServicesBlackSmith", "SendBlackSmithEnchant", 3, 2);
+                Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/EnchantBtn"));
                 s.RunUntil(() => Items.EquipmentPackIndexs[3].enchantLevel == 1);
             }
         }
@@ -390,12 +392,15 @@ namespace Game.Tests
                 Assert.EndsWith(washed, smithy.WashItemDetailList1[0].Label.text);
                 Assert.Empty(armour.xilianProPreMsg);
                 Assert.False(smithy.WashRepalceBtn.isEnabled);
+                Assert.True(NGUIHost.Click(Smithy + "WashSecond/Close"));
+                Assert.False(smithy.WashEuqipSecondPanel.activeSelf);
             }
         }
 
         /// <summary>
-        /// On the compose tab, choosing the gem page lists its recipe (the bag's 300101 makes a
-        /// 300102) and selects it; composing tells the result.
+        /// The gem tab's compose button opens the gem page's recipe (the bag's 300101 makes a 300102);
+        /// the number goes up as far as the gems allow and down again, and the preview shows the target's tip;
+        /// composing tells the result.
         /// </summary>
         [Fact]
         public void ComposingInTheSmithyTellsTheResult()
@@ -404,11 +409,23 @@ namespace Game.Tests
             {
                 Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
                 GameObject tip = UIToolTipManager.Instance.ToolPopTip.gameObject;
-                NGUIHost.Click(Smithy + "Toggles/ComposeBtn");
-                NGUIHost.Click(Smithy + "Compose/Page");
-                NGUIHost.Click(Smithy + "Compose/Page/Drop-down List/Item 0");
+                NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
+                Assert.True(NGUIHost.Click(Smithy + "Baoshi/ComposeBtn"));
+                Assert.True(smithy.Panels[1].activeSelf);
                 Assert.Equal("300102", smithy.TargetItem.uiIcon.spriteName);
                 Assert.Equal("[00ff00]1[-]/1", smithy.ComposeNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
+                s.Server.GiveItem(300101);
+                s.RunUntil(() => Items.GetItemNum(300101) == 2);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/NumSelect/Max"));
+                Assert.Equal("2", smithy.ComposeNum.text);
+                // One more than the gems allow is refused.
+                Assert.True(NGUIHost.Click(Smithy + "Compose/NumSelect/Add"));
+                Assert.Equal("2", smithy.ComposeNum.text);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/NumSelect/Minus"));
+                Assert.Equal("1", smithy.ComposeNum.text);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/PreviewBtn"));
+                Assert.True(NGUIHost.Click(Smithy + "Preview/Scroll/Grid/0"));
+                Assert.Equal("300102", UIToolTipManager.Instance.ItemTipIcon.uiIcon.spriteName);
                 s.RunUntil(() => !tip.activeSelf);
                 NGUIHost.Click(Smithy + "Compose/ComposeBtn");
                 s.RunUntil(() => tip.activeSelf);
