@@ -1672,6 +1672,15 @@ public class Pad_BuildEquip : PadBase
     }
 
     /// <summary>
+    /// The details button of the strengthen and wash tabs: the bonus details of the equipment the
+    /// tab has chosen.
+    /// </summary>
+    public void OnClickShowDetails()
+    {
+        OnShowDetailsBtnClick(CurrentSelectToggle == 2 ? WashEuqipShowObj.bagItem : EquipForStrengthen.bagItem);
+    }
+
+    /// <summary>
     /// 显示属性加成详情
     /// </summary>
     /// <param name="bagItem"></param>

@@ -284,6 +284,9 @@ namespace Game.Tests
                 Assert.Equal("[00ff00]5[-]/2", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
                 Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/AwakingBtn"));
                 Assert.True(smithy.AwakingPanel.activeSelf);
+                // The details show the armour's defence now (30 at +10%) and at the next level.
+                Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/DetailsBtn"));
+                Assert.Equal("33", smithy.DetailInfos[0].NowEquipAddtionInfo.text);
             }
         }
 
