@@ -282,8 +282,12 @@ namespace Game.Tests
                 Assert.Equal("1级", smithy.EquipLevelNow.text);
                 Assert.Equal("+10%", smithy.AllAttributesNow.text);
                 Assert.Equal("[00ff00]5[-]/2", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
+                // The awakening panel lists the armour's awakenings: the first (at +1) is reached.
                 Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/AwakingBtn"));
                 Assert.True(smithy.AwakingPanel.activeSelf);
+                Assert.Equal(2, smithy.AwakingItemList.Count);
+                Assert.False(smithy.AwakingItemList[0].LockSprite.gameObject.activeSelf);
+                Assert.True(smithy.AwakingItemList[1].LockSprite.gameObject.activeSelf);
                 // The details show the armour's defence now (30 at +10%) and at the next level.
                 Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/DetailsBtn"));
                 Assert.Equal("33", smithy.DetailInfos[0].NowEquipAddtionInfo.text);
@@ -432,6 +436,7 @@ namespace Game.Tests
                 s.RunUntil(() => !tip.activeSelf);
                 NGUIHost.Click(Smithy + "Compose/ComposeBtn");
                 s.RunUntil(() => tip.activeSelf);
+                Assert.Equal("合成完成：成功1次，失败0次", UIToolTipManager.Instance.ToolPopTip.content.text);
             }
         }
     }
