@@ -158,6 +158,12 @@ public class Pad_Bag : PadBase
         {
             BagSize.text = PlayerManager.bagPacks.BagItemPackIndexs.Count + "/" + PlayerManager.bagPacks.BackpackSize;
         }
+        // So do the worn slots, as equipment is put on and taken off.
+        for (int i = 0; i < EquipSlots.Length; i++)
+        {
+            EquipSlots[i].SetValue(null);
+        }
+        PadDataManager._bagData.SetEquipments();
     }
 
     private static void SetPharmacy(PharmacyItem[] entries, List<com.game.data.bean.T_base_item> items)

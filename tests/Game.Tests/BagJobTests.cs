@@ -228,11 +228,13 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(ItemTip + "PutOn"));
                 s.RunUntil(() => role.EquipSlots[0].uiIcon.spriteName == "200101");
                 Assert.False(Items.BagItemPackIndexs.ContainsKey(2));
+                s.RunUntil(() => GUIManager._Pad_Bag.EquipSlots[0].uiIcon.spriteName == "200101");
                 // The worn armour's tip takes it off.
                 Assert.True(NGUIHost.Click(Bag + "Equip/Slot1"));
                 Assert.True(NGUIHost.Click(ItemTip + "PutDown"));
                 s.RunUntil(() => role.EquipSlots[1].uiIcon.spriteName == "");
                 Assert.True(Items.BagItemPackIndexs.ContainsKey(3));
+                s.RunUntil(() => GUIManager._Pad_Bag.EquipSlots[1].uiIcon.spriteName == "");
             }
         }
 
