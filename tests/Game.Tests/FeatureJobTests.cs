@@ -115,8 +115,8 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The refine tab opens from wing level 21 (20 level-ups from the panel); a refine offers a
-        /// skill, changing takes it, and a skill's icon shows its tip until the tip is clicked.
+        /// The refine tab opens from wing level 21, the top (20 level-ups from the panel, which then
+        /// hides the level-up); a refine offers a skill, changing takes it, and a skill's icon shows its tip until the tip is clicked.
         /// </summary>
         [Fact]
         public void AWingRefineOffersASkillThatConfirmingKeeps()
@@ -136,6 +136,10 @@ namespace Game.Tests
                     Assert.True(NGUIHost.Click(Wing + "Wing/UpLevelBtn"));
                     s.RunUntil(() => PadDataManager._wingRaisingData.CurrnLevel == level);
                 }
+                // The top level hides the level-up.
+                s.RunUntil(() => GUIManager._Pad_Wingraising.MaxLable.activeSelf);
+                Assert.Equal("苍穹之翼+18", GUIManager._Pad_Wingraising.Topbg_Name.text);
+                Assert.False(NGUIHost.Click(Wing + "Wing/UpLevelBtn"));
                 Assert.True(NGUIHost.Click(Wing + "Tabs/xilianTog"));
                 Assert.True(GUIManager._Pad_Wingraising.XiLianPanle.activeSelf);
                 Assert.True(NGUIHost.Click(Wing + "XiLian/XiLianBtn"));

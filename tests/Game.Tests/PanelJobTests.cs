@@ -132,25 +132,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheTopWingLevelHidesTheLevelUp()
-        {
-            using (GameSession s = new GameSession("panels7"))
-            {
-                PadDataManager._wingRaisingData.CurrnLevel = 1;
-                Assert.True(NGUIHost.Click(Hud + "Entries/WingRaising"));
-                s.RunUntil(() => GUIManager._Pad_Wingraising != null && GUIManager._Pad_Wingraising.IsShow());
-                Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/UpLevelBtn"));
-                s.RunUntil(() => PadDataManager._wingRaisingData.CurrnLevel == 2);
-                Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/UpLevelBtn"));
-                s.RunUntil(() => GUIManager._Pad_Wingraising.MaxLable.activeSelf);
-                Assert.Equal("苍穹之翼", GUIManager._Pad_Wingraising.Topbg_Name.text);
-                Assert.False(GUIManager._Pad_Wingraising.UpLeveBtn.activeSelf);
-                Assert.False(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/UpLevelBtn"));
-            }
-        }
-    
-
-        [Fact]
         public void TheSpecialPackPanelBuysTheShownPack()
         {
             using (GameSession s = new GameSession("panels8"))
