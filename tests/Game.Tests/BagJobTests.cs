@@ -112,17 +112,41 @@ namespace Game.Tests
             }
         }
 
+        private const string ItemTip = "UI Root/Camera/Tips/ItemTip/";
+
+        /// <summary>
+        /// A bag cell's tip uses the item: one of the five 10705 is gone.
+        /// </summary>
+        [Fact]
+        public void AnItemIsUsedFromItsTip()
+        {
+            using (GameSession s = OpenBag("bag_use"))
+            {
+                Assert.True(NGUIHost.Click(Bag + "Cells/Cell0"));
+                Assert.Equal("5", UIToolTipManager.Instance.ItemTipNum.text);
+                Assert.False(UIToolTipManager.Instance.ItemTipPutOn.activeSelf);
+                Assert.True(NGUIHost.Click(ItemTip + "Use"));
+                s.RunUntil(() => GUIManager._Pad_Bag.BagCells[0].uiNum.text == "4");
+                Assert.False(UIToolTipManager.Instance.ItemTip.activeSelf);
+            }
+        }
+
         [Fact]
         public void ItemsMoveToTheStorageAndBack()
         {
             using (GameSession s = OpenBag("bag_storage"))
             {
+                // The tip offers the storage only while it is open.
+                NGUIHost.Click(Bag + "Cells/Cell0");
+                Assert.False(UIToolTipManager.Instance.ItemTipStore.activeSelf);
+                NGUIHost.Click(ItemTip + "Close");
                 NGUIHost.Click(Bag + "WareHouseBtn");
                 s.RunUntil(() => GUIManager._Pad_Bag.WareHousePanel.activeSelf);
-                Send("CServicesBackPack", "SendMoveItemBagToStorage", 1);
+                NGUIHost.Click(Bag + "Cells/Cell0");
+                Assert.True(NGUIHost.Click(ItemTip + "Store"));
                 s.RunUntil(() => GUIManager._Pad_Bag.WareHouseCells[0].uiIcon.spriteName == "10705");
                 Assert.False(Items.BagItemPackIndexs.ContainsKey(1));
-                Send("CServicesBackPack", "SendMoveItemStorageToBag", 1);
+                Assert.True(NGUIHost.Click(Bag + "WareHouse/Cell0"));
                 s.RunUntil(() => Items.BagItemPackIndexs.ContainsKey(1));
                 s.RunUntil(() => GUIManager._Pad_Bag.WareHouseCells[0].uiIcon.spriteName == "");
             }
@@ -190,7 +214,7 @@ namespace Game.Tests
         [Fact]
         public void PuttingOnAndTakingOffEquipmentChangesTheRolePanel()
         {
-            using (GameSession s = new GameSession("bag_equip"))
+            using (GameSession s = OpenBag("bag_equip"))
             {
                 // The role panel (App16) shows the armour worn at position 2.
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App16"));
@@ -198,12 +222,19 @@ namespace Game.Tests
                 Pad_RoleInfo role = GUIManager._Pad_RoleInfo;
                 Assert.Equal("200201", role.EquipSlots[1].uiIcon.spriteName);
                 Assert.Equal("", role.EquipSlots[0].uiIcon.spriteName);
-                CServicesEquipment.SendEquipmentPutOn(2, 1);
+                // The sword's tip puts it on at the weapon's position.
+                Assert.True(NGUIHost.Click(Bag + "Cells/Cell1"));
+                Assert.False(UIToolTipManager.Instance.ItemTipUse.activeSelf);
+                Assert.True(NGUIHost.Click(ItemTip + "PutOn"));
                 s.RunUntil(() => role.EquipSlots[0].uiIcon.spriteName == "200101");
                 Assert.False(Items.BagItemPackIndexs.ContainsKey(2));
-                CServicesEquipment.SendEquipmentPutDown(3);
+                s.RunUntil(() => GUIManager._Pad_Bag.EquipSlots[0].uiIcon.spriteName == "200101");
+                // The worn armour's tip takes it off.
+                Assert.True(NGUIHost.Click(Bag + "Equip/Slot1"));
+                Assert.True(NGUIHost.Click(ItemTip + "PutDown"));
                 s.RunUntil(() => role.EquipSlots[1].uiIcon.spriteName == "");
                 Assert.True(Items.BagItemPackIndexs.ContainsKey(3));
+                s.RunUntil(() => GUIManager._Pad_Bag.EquipSlots[1].uiIcon.spriteName == "");
             }
         }
 
@@ -212,10 +243,15 @@ namespace Game.Tests
         {
             using (GameSession s = OpenBag("bag_swap"))
             {
-                CServicesEquipment.SendEquipmentPutOn(2, 2);
-                s.RunUntil(() => GUIManager._Pad_Bag.BagCells[1].uiIcon.spriteName == "200201");
-                Assert.Equal(2, Items.EquipmentPackIndexs[2].ItemIndex);
-                Assert.False(Items.EquipmentPackIndexs.ContainsKey(3));
+                s.Server.GiveItem(200201);
+                BagItem armour = null;
+                s.RunUntil(() => (armour = Items.BagItemPackIndexs.Values.FirstOrDefault(i => i.ItemId == 200201)) != null);
+                int cell = armour.ItemIndex;
+                NGUIHost.Click(Bag + "Cells/Cell" + cell);
+                NGUIHost.Click(ItemTip + "PutOn");
+                s.RunUntil(() => Items.BagItemPackIndexs.ContainsKey(3));
+                Assert.Equal(cell, Items.BagItemPackIndexs[3].ItemIndex);
+                Assert.Equal(2, Items.EquipmentPackIndexs[armour.PlayerBackpackID].ItemIndex);
             }
         }
 
@@ -248,6 +284,15 @@ namespace Game.Tests
                 Assert.Equal("1级", smithy.EquipLevelNow.text);
                 Assert.Equal("+10%", smithy.AllAttributesNow.text);
                 Assert.Equal("[00ff00]5[-]/2", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
+                // The awakening panel lists the armour's awakenings: the first (at +1) is reached.
+                Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/AwakingBtn"));
+                Assert.True(smithy.AwakingPanel.activeSelf);
+                Assert.Equal(2, smithy.AwakingItemList.Count);
+                Assert.False(smithy.AwakingItemList[0].LockSprite.gameObject.activeSelf);
+                Assert.True(smithy.AwakingItemList[1].LockSprite.gameObject.activeSelf);
+                // The details show the armour's defence now (30 at +10%) and at the next level.
+                Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/DetailsBtn"));
+                Assert.Equal("33", smithy.DetailInfos[0].NowEquipAddtionInfo.text);
             }
         }
 
@@ -320,14 +365,14 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// No panel sends the enchant request; its reply sets the worn item's enchant level.
+        /// The strengthen tab's enchant button enchants the chosen (worn) armour.
         /// </summary>
         [Fact]
         public void EnchantingSetsTheItemsEnchantLevel()
         {
-            using (GameSession s = new GameSession("smithy_enchant"))
+            using (GameSession s = OpenSmithy("smithy_enchant"))
             {
-                Send("CServicesBlackSmith", "SendBlackSmithEnchant", 3, 2);
+                Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/EnchantBtn"));
                 s.RunUntil(() => Items.EquipmentPackIndexs[3].enchantLevel == 1);
             }
         }
@@ -356,12 +401,15 @@ namespace Game.Tests
                 Assert.EndsWith(washed, smithy.WashItemDetailList1[0].Label.text);
                 Assert.Empty(armour.xilianProPreMsg);
                 Assert.False(smithy.WashRepalceBtn.isEnabled);
+                Assert.True(NGUIHost.Click(Smithy + "WashSecond/Close"));
+                Assert.False(smithy.WashEuqipSecondPanel.activeSelf);
             }
         }
 
         /// <summary>
-        /// On the compose tab, choosing the gem page lists its recipe (the bag's 300101 makes a
-        /// 300102) and selects it; composing tells the result.
+        /// The gem tab's compose button opens the gem page's recipe (the bag's 300101 makes a 300102);
+        /// the number goes up as far as the gems allow and down again, and the preview shows the target's tip;
+        /// composing tells the result.
         /// </summary>
         [Fact]
         public void ComposingInTheSmithyTellsTheResult()
@@ -370,14 +418,27 @@ namespace Game.Tests
             {
                 Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
                 GameObject tip = UIToolTipManager.Instance.ToolPopTip.gameObject;
-                NGUIHost.Click(Smithy + "Toggles/ComposeBtn");
-                NGUIHost.Click(Smithy + "Compose/Page");
-                NGUIHost.Click(Smithy + "Compose/Page/Drop-down List/Item 0");
+                NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
+                Assert.True(NGUIHost.Click(Smithy + "Baoshi/ComposeBtn"));
+                Assert.True(smithy.Panels[1].activeSelf);
                 Assert.Equal("300102", smithy.TargetItem.uiIcon.spriteName);
                 Assert.Equal("[00ff00]1[-]/1", smithy.ComposeNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
+                s.Server.GiveItem(300101);
+                s.RunUntil(() => Items.GetItemNum(300101) == 2);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/NumSelect/Max"));
+                Assert.Equal("2", smithy.ComposeNum.text);
+                // One more than the gems allow is refused.
+                Assert.True(NGUIHost.Click(Smithy + "Compose/NumSelect/Add"));
+                Assert.Equal("2", smithy.ComposeNum.text);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/NumSelect/Minus"));
+                Assert.Equal("1", smithy.ComposeNum.text);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/PreviewBtn"));
+                Assert.True(NGUIHost.Click(Smithy + "Preview/Scroll/Grid/0"));
+                Assert.Equal("300102", UIToolTipManager.Instance.ItemTipIcon.uiIcon.spriteName);
                 s.RunUntil(() => !tip.activeSelf);
                 NGUIHost.Click(Smithy + "Compose/ComposeBtn");
                 s.RunUntil(() => tip.activeSelf);
+                Assert.Equal("合成完成：成功1次，失败0次", UIToolTipManager.Instance.ToolPopTip.content.text);
             }
         }
     }
