@@ -36,8 +36,15 @@ public class UIProgressBar : MonoBehaviour
     }
 }
 
+/// <summary>A bar the player drags: a drag moves the value by its distance over the bar's width
+/// (its widget's, 100 units without one), left to right.</summary>
 public class UISlider : UIProgressBar
 {
+    void OnDrag(Vector2 delta)
+    {
+        UIWidget widget = GetComponent<UIWidget>();
+        value += delta.x / (widget != null ? widget.width : 100f);
+    }
 }
 
 /// <summary>A bar that shows and sets how far a scroll view is scrolled (0 top/left, 1 bottom/right).</summary>

@@ -91,6 +91,51 @@ namespace Game.Tests
             return GUIManager._Pad_SystemSet;
         }
 
+        [Fact]
+        public void TheMusicToggleAndTheVolumeSliderMuteAndSetTheMusicAndAreStored()
+        {
+            using (var s = new GameSession("settings_audio"))
+            {
+                Pad_SystemSet pad = OpenSettings(s);
+                const string panel = "UI Root/Camera/Pad_SystemSet/PanelSystem/";
+                bool on = pad.music.value;
+                Assert.True(NGUIHost.Click(panel + "music"));
+                Assert.Equal(on, GameManager.audioManager.BlMusicStop);
+                Assert.Equal((!on).ToString().ToLower(), PlayerPrefs.GetString("music"));
+                Assert.Equal(on ? 0 : 1, PlayerPrefs.GetInt("musicMuteInt", -1));
+
+                pad.musicValue.value = 1f;
+                Assert.True(NGUIHost.Drag(panel + "musicValue", -50, 0));
+                Assert.Equal(0.5f, GameManager.audioManager.MusicVolume, 3);
+                Assert.Equal(0.5f, PlayerPrefs.GetFloat("musicVolume", -1f), 3);
+            }
+        }
+
+        [Fact]
+        public void ARenameCardRenamesTheRoleFromTheSettingsAndAnEmptyNameIsRefused()
+        {
+            using (var s = new GameSession("settings_name"))
+            {
+                s.Server.GiveItem(141000);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(141000) > 0);
+                OpenSettings(s);
+                const string panel = "UI Root/Camera/Pad_SystemSet/PanelPersional/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
+                Assert.True(NGUIHost.Click(panel + "RenameBtn"));
+                Assert.True(NGUIHost.Click(panel + "ChangeNamePanel/ChangeNameBtn"));
+                Assert.Contains("label \"请输入新名字\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Type(panel + "ChangeNamePanel/Name", "Sage"));
+                Assert.True(NGUIHost.Click(panel + "ChangeNamePanel/ChangeNameBtn"));
+                s.RunUntil(() => PlayerManager.characterInfo.name == "Sage");
+                Assert.Contains(panel + "characterName: label \"Sage\"", NGUIHost.Screen());
+                Assert.DoesNotContain(panel + "ChangeNamePanel/", NGUIHost.Screen());
+                Assert.Contains("UI Root/Camera/Pad_MainGUI/Head/Name: label \"Sage\"", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click(panel + "ReturnLoginBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/LoginPanel/LoginBtn"));
+            }
+        }
+
         /// <summary>
         /// "Pick up all" on the settings panel switches its four kinds together and is stored in
         /// PlayerPrefs, so the next login's panel shows it again.
