@@ -118,14 +118,21 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AGiftCodeIsTakenOnceAndAWrongOneRefused()
+        public void AGiftCodeTypedInTheWelfareHallIsTakenOnceAndAnEmptyOneRefused()
         {
             using (var s = new GameSession("act_code"))
             {
-                CServicesWelfareHall.SendActCodeUse("WELCOME1");
-                s.RunUntil(() => GameDataManager.cardData.lastResult != null && GameDataManager.cardData.lastResult.Result == 1);
-                CServicesWelfareHall.SendActCodeUse("WELCOME1");
-                s.RunUntil(() => GameDataManager.cardData.lastResult.Result == 0);
+                const string cdk = "UI Root/Camera/Pad_WelFare/Panels/OtherWelFare/CDK/";
+                const string tip = "UI Root/Camera/Tips/PopTip/Text: label ";
+                OpenWelfareTab(s, "OtherWelFare");
+                Assert.True(NGUIHost.Click(cdk + "GetBtn"));
+                Assert.Contains(tip + "\"输入的兑换码位数错误\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Type(cdk + "Input", "WELCOME1"));
+                Assert.True(NGUIHost.Click(cdk + "GetBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(tip + "\"兑换成功\""));
+                Assert.True(NGUIHost.Type(cdk + "Input", "WELCOME1"));
+                Assert.True(NGUIHost.Click(cdk + "GetBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(tip + "\"兑换码无效或已被使用\""));
             }
         }
 
