@@ -106,6 +106,29 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AllAttachmentsAreClaimedAtOnceAndTheClaimedMailsDeletedAtOnce()
+        {
+            using (var s = new GameSession("mail_batch"))
+            {
+                MailData mail = GameDataManager.mailData;
+                s.RunUntil(() => mail.mailInbox_List.Count == 1);
+                int items = PlayerManager.bagPacks.GetItemNum(10705);
+                s.Server.SendSystemMail("Gift", "A gift.", "6,10705,1,0");
+                s.Server.SendSystemMail("Gift", "Another gift.", "6,10705,2,0");
+                s.RunUntil(() => mail.mailInbox_List.Count == 3);
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.MailCount.text == "3/100");
+
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/BatchGetBtn"));
+                s.RunUntil(() => !mail.HaveUnreceive() && PlayerManager.bagPacks.GetItemNum(10705) == items + 3);
+                // The unread welcome mail stays; the two claimed gifts go.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/BatchDeleteBtn"));
+                s.RunUntil(() => mail.mailInbox_List.Count == 1 && GUIManager._Pad_SocialInfo.MailCount.text == "1/100");
+                Assert.Equal(1, mail.mailInbox_List[0].MailInboxID);
+            }
+        }
+
+        [Fact]
         public void EachRankingListLoadsItsRows()
         {
             using (var s = new GameSession("rank1"))
