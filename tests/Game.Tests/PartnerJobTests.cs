@@ -146,6 +146,8 @@ namespace Game.Tests
                 NGUIHost.Click(Panel + "Buttons/Skill");
                 // A ring slot's plus lists partner 1's auto skills (t_base_partner AUTO_SKILLLIST 2001); the first is chosen.
                 Assert.True(NGUIHost.Click(Panel + "PartnerSkillsBg/0/AddSkill"));
+                // The list's entry chosen again shows the same skill.
+                Assert.True(NGUIHost.Click(Panel + "SkillLearnScroll/SkillLearnGrid/PartnerSkill(Clone)"));
                 Assert.Equal("灵狐之力", Pad.SkillLearnName.text);
                 Assert.True(NGUIHost.Click(Panel + "LearnSkillBtn"));
                 s.RunUntil(() => Partner.PartnerLearnedSkillList.Contains(200101));
@@ -178,7 +180,8 @@ namespace Game.Tests
                 s.RunUntil(() => Partner.IsPossessed);
                 Assert.Equal(PartnerId, PadDataManager._partnerData.magicArrayList[0].PartnerPlayerBackpackID);
                 Assert.False(Pad.PossessedPanel.activeSelf);
-                NGUIHost.Click(Panel + "Buttons/Detach");
+                Assert.True(NGUIHost.Click(Panel + "Buttons/Detach"));
+                Assert.Contains(Panel + "PossessedScroll/ShowPartnerGrid/0/StateMask/MaskName: label", NGUIHost.Screen());
                 NGUIHost.Click(Panel + "PossessedScroll/ShowPartnerGrid/0");
                 NGUIHost.Click(Panel + "PossessedBtn");
                 s.RunUntil(() => !Partner.IsPossessed);
@@ -277,6 +280,26 @@ namespace Game.Tests
                 Assert.Empty(PadDataManager._partnerData.magicArrayList[0].MagicElementDic);
                 Assert.False(Pad.ElementUpgradePanel.activeSelf);
                 Assert.True(Pad.PossessedElement[0].PlusElementBtn.gameObject.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void ASecondSlotTakesTheArraysOtherElementAndTheCloseButtonClosesThePanel()
+        {
+            using (var s = Open("partner15", 1))
+            {
+                s.Server.GiveItem(620102);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(620102) == 1);
+                SocketAnElement(s);
+                NGUIHost.Click(Panel + "Possessed/Element_1/Plus_1");
+                // The first element is socketed already: its entry is masked; the second entry is the other element.
+                Assert.False(Pad.MosaicBtn.isEnabled);
+                Assert.True(NGUIHost.Click(Panel + "MosaicScroll/ElementMosaicPanelGrid/1"));
+                Assert.Equal("青龙之鳞", Pad.ElementName.text);
+                NGUIHost.Click(Panel + "MosaicBtn");
+                s.RunUntil(() => PadDataManager._partnerData.magicArrayList[0].MagicElementDic.Count == 2);
+                Assert.True(NGUIHost.Click(Panel + "Close"));
+                Assert.False(Pad.IsShow());
             }
         }
 
