@@ -182,11 +182,15 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The inspected player's role, battle value and worn equipment; an unknown id gets an empty answer.
+        /// The inspected player's role, battle value and worn equipment (Mate, the other player, wears nothing); an unknown id gets an empty answer.
         /// </summary>
         private obretix_wwS_SHOW_PLAYER_INFO PlayerInfo(obretix_wwC_SHOW_PLAYER_INFO request)
         {
             obretix_wwS_SHOW_PLAYER_INFO info = new obretix_wwS_SHOW_PLAYER_INFO { ShowType = request.ShowType, PlayerMsg = new obretix_wwBasePlayerMsg() };
+            if (request.PlayerID == Other.PlayerID)
+            {
+                info.PlayerMsg = Other.Clone();
+            }
             lock (_accounts)
             {
                 foreach (List<obretix_wwRoleMsg> roles in _accounts.Values)

@@ -141,18 +141,37 @@ namespace Game.Tests
             }
         }
 
+        private static string PathOf(Transform t)
+        {
+            return t.parent == null ? t.name : PathOf(t.parent) + "/" + t.name;
+        }
+
         [Fact]
-        public void InspectingAPlayerShowsItsInfoAndEquipmentAndASecondInspectRefillsThePanel()
+        public void TheOtherPlayerIsInspectedFromTheFriendList()
         {
             using (var s = new GameSession("feature14"))
             {
-                CServicesPlayer.SendShowPlayerInfo((int)PlayerManager.characterInfo.cid, 0, 0);
-                s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow() && GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
-                // A second inspect while the panel is open fills it again (the equipment map is emptied first).
-                GUIManager._Pad_LookInfo.TitleLab.text = "";
-                CServicesPlayer.SendShowPlayerInfo((int)PlayerManager.characterInfo.cid, 0, 0);
-                s.RunUntil(() => GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
-                Assert.Equal("200201", GUIManager._Pad_LookInfo.gbisEquipmentItemsLeft[1].uiIcon.spriteName);
+                const string social = "UI Root/Camera/Pad_SocialInfo/";
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
+                s.Frames(1);
+                NGUIHost.Click(social + "Tabs/FriendBtn");
+                s.Frames(1);
+                NGUIHost.Click(social + "Friend/Pages/03");
+                s.Frames(1);
+                NGUIHost.Type(social + "Friend/Add/SearchInput", "Mate");
+                NGUIHost.Click(social + "Friend/Add/SearchBtn");
+                Transform rows = GUIManager._Pad_SocialInfo.SearchGrid.transform;
+                s.RunUntil(() => rows.childCount > 0 && rows.GetChild(0).gameObject.activeSelf);
+                NGUIHost.Click(PathOf(rows.GetChild(0).GetComponent<FriendCtr>().AddBtn.transform));
+                s.RunUntil(() => PadDataManager._socialData.CheckIsFriend(90001));
+                NGUIHost.Click(social + "Friend/Pages/02");
+                s.Frames(1);
+                // The friend's head opens the operate pad; its second button inspects.
+                Assert.True(NGUIHost.Click(PathOf(GUIManager._Pad_SocialInfo.FriendsGrid.transform.GetChild(0).Find("Head"))));
+                Assert.True(NGUIHost.Click(social + "OperatePad/Grid/1"));
+                s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow() && GUIManager._Pad_LookInfo.TitleLab.text == "Mate");
+                Assert.StartsWith("10\n", GUIManager._Pad_LookInfo.ProValueLab.text);
             }
         }
 
