@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -37,6 +38,45 @@ public class Pad_RoleInfo : PadBase
         {
             EquipSlots[i].SetValue(PadDataManager._roleInfoData.GetEquipByPos(i + 1), false);
         }
+    }
+
+    /// <summary>
+    /// The title page: one row (a copy of TitleItem) per owned title, by title id.
+    /// </summary>
+    public GameObject TitlePage;
+    public TemplateTitle TitleItem;
+    public UIGrid TitleGrid;
+
+    /// <summary>
+    /// The title tab shows the page and asks for the owned titles (the reply fills the rows).
+    /// </summary>
+    public void OnClickTitleTab()
+    {
+        TitlePage.SetActive(true);
+        CServicesPlayer.SendGetTitleData();
+    }
+
+    /// <summary>
+    /// Fills the title rows from PadDataManager._roleInfoData.TitleDic; rows beyond the titles are hidden.
+    /// </summary>
+    public void ShowTitles()
+    {
+        RoleTitleData[] titles = PadDataManager._roleInfoData.TitleDic.OrderBy(p => p.Key).Select(p => p.Value).ToArray();
+        while (TitleGrid.transform.childCount < titles.Length)
+        {
+            GameObject row = (GameObject)Instantiate(TitleItem.gameObject);
+            row.transform.SetParent(TitleGrid.transform, false);
+        }
+        for (int i = 0; i < TitleGrid.transform.childCount; i++)
+        {
+            GameObject row = TitleGrid.transform.GetChild(i).gameObject;
+            row.SetActive(i < titles.Length);
+            if (i < titles.Length)
+            {
+                row.GetComponent<TemplateTitle>().InitTitleContent(titles[i]);
+            }
+        }
+        TitleGrid.Reposition();
     }
 
     public void OnClickClose()

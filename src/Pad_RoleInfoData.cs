@@ -165,6 +165,7 @@ public class Pad_RoleInfoData : PadData_base
         {
             SetTitle(msg.TitleMsg[i]);
         }
+        ShowTitles();
     }
 
     /// <summary>
@@ -176,6 +177,7 @@ public class Pad_RoleInfoData : PadData_base
         {
             SetTitle(msg.TitleMsg);
         }
+        ShowTitles();
     }
 
     /// <summary>
@@ -187,11 +189,13 @@ public class Pad_RoleInfoData : PadData_base
         {
             SetTitle(msg.TitleMsg[i]);
         }
+        ShowTitles();
     }
 
     public void OnLoseTitle(int titleId)
     {
         TitleDic.Remove(titleId);
+        ShowTitles();
     }
 
     public void SPutOnTitle(int titleId)
@@ -200,6 +204,7 @@ public class Pad_RoleInfoData : PadData_base
         {
             TitleDic[titleId].isTakeOn = true;
         }
+        ShowTitles();
     }
 
     public void SPutDownTitle(int titleId)
@@ -207,6 +212,18 @@ public class Pad_RoleInfoData : PadData_base
         if (TitleDic.ContainsKey(titleId))
         {
             TitleDic[titleId].isTakeOn = false;
+        }
+        ShowTitles();
+    }
+
+    /// <summary>
+    /// The open role panel's title rows follow the titles.
+    /// </summary>
+    private void ShowTitles()
+    {
+        if (GUIManager._Pad_RoleInfo != null && GUIManager._Pad_RoleInfo.IsShow())
+        {
+            GUIManager._Pad_RoleInfo.ShowTitles();
         }
     }
 

@@ -11,16 +11,22 @@ namespace Game.Tests
     public class FeatureJobTests
     {
         [Fact]
-        public void ATitleIsPutOnAndDown()
+        public void ATitleIsPutOnAndDownOnTheRolePanelsTitlePage()
         {
             using (var s = new GameSession("feature1"))
             {
-                CServicesPlayer.SendGetTitleData();
-                s.RunUntil(() => PadDataManager._roleInfoData.TitleDic.ContainsKey(1001));
-                CServicesPlayer.SendPutOnTitle(1001);
-                s.RunUntil(() => PadDataManager._roleInfoData.TitleDic[1001].isTakeOn);
-                CServicesPlayer.SendPutDownTitle(1001);
+                const string role = "UI Root/Camera/Pad_RoleInfo/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App16"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(role + "TitleTab"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(role + "TitlePage/Grid/Title(Clone)/Button/Label: label \"佩戴\""));
+                Assert.Contains(role + "TitlePage/Grid/Title(Clone)/Name: label \"初出茅庐\"", NGUIHost.Screen());
+                NGUIHost.Click(role + "TitlePage/Grid/Title(Clone)/Button");
+                s.RunUntil(() => NGUIHost.Screen().Contains(role + "TitlePage/Grid/Title(Clone)/Button/Label: label \"脱下\""));
+                Assert.True(PadDataManager._roleInfoData.TitleDic[1001].isTakeOn);
+                NGUIHost.Click(role + "TitlePage/Grid/Title(Clone)/Button");
                 s.RunUntil(() => !PadDataManager._roleInfoData.TitleDic[1001].isTakeOn);
+                Assert.Contains(role + "TitlePage/Grid/Title(Clone)/Button/Label: label \"佩戴\"", NGUIHost.Screen());
             }
         }
 
