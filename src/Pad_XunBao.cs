@@ -3,11 +3,34 @@ using UnityEngine;
 
 /// <summary>
 /// The treasure hunt panel (GUIManager.Pad_XunBao): draws and the points exchange. Its background is
-/// a texture loaded on opening; PadDataManager._xunBaoData keeps the draws and points.
+/// a texture loaded on opening; PadDataManager._xunBaoData keeps the draws and points. The view
+/// holds the exchange entries (Exchange/N, each passing its item id).
 /// </summary>
 public class Pad_XunBao : PadBase
 {
     public UITexture MainBg;
+
+    /// <summary>
+    /// The hunt points.
+    /// </summary>
+    public UILabel JifenLab;
+
+    /// <summary>
+    /// Opening asks for the points.
+    /// </summary>
+    protected override void OnEnable()
+    {
+        base.OnEnable();
+        CServicesXunBao.SendSynJifen();
+    }
+
+    /// <summary>
+    /// The points shown follow the points kept (a draw earns them, the exchange spends them).
+    /// </summary>
+    void Update()
+    {
+        JifenLab.text = PadDataManager._xunBaoData.Jifen.ToString();
+    }
 
     /// <summary>
     /// Loads the panel's background ("MainBg"), then runs done.
@@ -38,5 +61,18 @@ public class Pad_XunBao : PadBase
     public void OnClickGetReward()
     {
         CServicesXunBao.SendGetXunBaoReward(1);
+    }
+
+    /// <summary>
+    /// Buys an item with points (each exchange entry of the view passes its item id).
+    /// </summary>
+    public void OnClickExchange(int itemId)
+    {
+        CServicesXunBao.SendExchangePoint(itemId);
+    }
+
+    public void OnClickClose()
+    {
+        ShowPad(false);
     }
 }

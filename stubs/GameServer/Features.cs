@@ -1,4 +1,4 @@
-// Stand-in for the game's server: another player's info (inspect), wing refines, star equipment sockets, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
+// Stand-in for the game's server: another player's info (inspect), wing refines, star equipment sockets, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw pushed after it, items bought with points put into the bag).
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Com.Message;
@@ -78,6 +78,25 @@ namespace GameServer
         /// </summary>
         private void AddFeatureRequests()
         {
+            // A draw is answered, then the points are pushed (S_SYN_JIFEN); an exchange is answered, and what was bought goes into the bag.
+            On<obretix_wwC_START_XUNBAO>((client, state, request) =>
+            {
+                obretix_wwS_START_XUNBAO reply = new obretix_wwS_START_XUNBAO { Type = request.Type };
+                XunBaoDraw(state, request, reply);
+                Send(client, reply);
+                Send(client, new obretix_wwS_SYN_JIFEN { Jifen = state.xunbaoPoints });
+            });
+            On<obretix_wwC_EXCHANGE_POINT>((client, state, request) =>
+            {
+                int points = state.xunbaoPoints;
+                obretix_wwS_EXCHANGE_POINT reply = new obretix_wwS_EXCHANGE_POINT { ItemID = request.ItemID };
+                XunBaoExchange(state, request, reply);
+                Send(client, reply);
+                if (state.xunbaoPoints < points)
+                {
+                    AddToBag(client, state, request.ItemID, 1);
+                }
+            });
             _requests[8422] = (client, data) => Send(client, PlayerInfo(obretix_wwC_SHOW_PLAYER_INFO.Parser.ParseFrom(data)));
             _requests[6501] = (client, data) =>
             {

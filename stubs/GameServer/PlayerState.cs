@@ -268,8 +268,6 @@ namespace GameServer
             [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
             [typeof(obretix_wwC_WING_XILIAN)] = (state, request, reply) => WingRefine(state, (obretix_wwS_WING_XILIAN)reply),
             [typeof(obretix_wwC_INLAY_STAR_PRECIOUS)] = (state, request, reply) => StarEquipInlay(state, (obretix_wwC_INLAY_STAR_PRECIOUS)request, (obretix_wwS_INLAY_STAR_PRECIOUS)reply),
-            [typeof(obretix_wwC_START_XUNBAO)] = (state, request, reply) => XunBaoDraw(state, (obretix_wwC_START_XUNBAO)request, (obretix_wwS_START_XUNBAO)reply),
-            [typeof(obretix_wwC_EXCHANGE_POINT)] = (state, request, reply) => XunBaoExchange(state, (obretix_wwC_EXCHANGE_POINT)request, (obretix_wwS_EXCHANGE_POINT)reply),
             [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
             [typeof(obretix_wwC_SHOW_DRAGON_HUNT_INFO)] = (state, request, reply) => ((obretix_wwS_SHOW_DRAGON_HUNT_INFO)reply).DragonItemList.AddRange(state.dragonBoard),
             [typeof(obretix_wwC_ACTIVE_STAR_PRECIOUS)] = (state, request, reply) =>

@@ -46,12 +46,22 @@ namespace Game.Tests
         {
             using (var s = new GameSession("feature5"))
             {
-                // Two draws earn 20 points (no other test leaves 20: only this session's sync shows it).
-                CServicesXunBao.SendStartXunBao(1, 2);
-                CServicesXunBao.SendSynJifen();
-                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 20);
-                CServicesXunBao.SendExchangePoint(141000);
-                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 0);
+                const string hunt = "UI Root/Camera/Pad_XunBao/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/XunBao"));
+                s.RunUntil(() => GUIManager.Pad_XunBao != null && GUIManager.Pad_XunBao.IsShow());
+                int cards = PlayerManager.bagPacks.GetItemNum(141000);
+                // Each draw earns 10 points; the rename card costs 20: one draw is not enough.
+                NGUIHost.Click(hunt + "Draw");
+                s.RunUntil(() => NGUIHost.Screen().Contains(hunt + "Jifen/Value: label \"10\""));
+                NGUIHost.Click(hunt + "Exchange/0");
+                NGUIHost.Click(hunt + "Draw");
+                s.RunUntil(() => NGUIHost.Screen().Contains(hunt + "Jifen/Value: label \"20\""));
+                Assert.Equal(cards, PlayerManager.bagPacks.GetItemNum(141000));
+                NGUIHost.Click(hunt + "Exchange/0");
+                s.RunUntil(() => NGUIHost.Screen().Contains(hunt + "Jifen/Value: label \"0\""));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(141000) == cards + 1);
+                Assert.True(NGUIHost.Click(hunt + "Close"));
+                Assert.False(GUIManager.Pad_XunBao.IsShow());
             }
         }
 
