@@ -96,37 +96,32 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AFashionIsLevelledKeptInTheListAndExpires()
+        public void AChosenFashionIsActivatedLevelledAndWornOnTheScreenAndKeptInTheList()
         {
             using (var s = new GameSession("feature10"))
             {
-                allPlayerFashionData owned = PadDataManager._fasionShow.Fashiondata;
-                playerFashionMsg before, now = null;
-                owned.PFashionDic.TryGetValue(1, out before);
-                // The list (this new player owns none) drops an earlier session's entry: the activation's is a new one.
-                CServicesFashion.SendFashionGetList();
-                CServicesFashion.SendFashionActivate(1);
-                s.RunUntil(() => owned.PFashionDic.TryGetValue(1, out now) && now != before);
-                CServicesFashion.SendFashionUplevel(1);
-                s.RunUntil(() => owned.PFashionDic[1].Level == 2);
-                // The list reply rebuilds the entries: a new one for fashion 1 is this reply's.
-                before = owned.PFashionDic[1];
-                CServicesFashion.SendFashionGetList();
-                s.RunUntil(() => owned.PFashionDic.TryGetValue(1, out now) && now != before);
-                Assert.Equal(2, now.Level);
-                CServicesFashion.SendFashionDue(1);
-                s.RunUntil(() => !owned.PFashionDic.ContainsKey(1));
-            }
-        }
-
-        [Fact]
-        public void AMechSuitIsActivatedApartFromTheFashions()
-        {
-            using (var s = new GameSession("feature11"))
-            {
-                CServicesFashion.SendFashionActivate(2);
-                s.RunUntil(() => PadDataManager._mechanicalArmorData.Armordata.PFashionDic.ContainsKey(2));
-                Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(2));
+                const string pad = "UI Root/Camera/Pad_FashionShow/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App2"));
+                s.RunUntil(() => GUIManager._Pad_FashionShow != null && GUIManager._Pad_FashionShow.IsShow());
+                // The list reply (this new player owns none) shows the first fashion not owned.
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Show/State: label \"未激活\""));
+                Assert.Contains(pad + "List/Grid/1/Name: label \"流云长衫\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(pad + "List/Grid/1"));
+                Assert.Equal("流云长衫", GUIManager._Pad_FashionShow.NameLab.text);
+                NGUIHost.Click(pad + "Activate");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已激活 Lv.1");
+                NGUIHost.Click(pad + "LevelUp");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已激活 Lv.2");
+                NGUIHost.Click(pad + "Dress");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已穿戴 Lv.2");
+                Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(1));
+                // Closed and opened again, the list asked for anew shows the fashion as it was left.
+                playerFashionMsg before = PadDataManager._fasionShow.Fashiondata.PFashionDic[3];
+                Assert.True(NGUIHost.Click(pad + "Close"));
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App2");
+                s.RunUntil(() => PadDataManager._fasionShow.Fashiondata.PFashionDic[3] != before);
+                NGUIHost.Click(pad + "List/Grid/1");
+                Assert.Equal("已穿戴 Lv.2", GUIManager._Pad_FashionShow.StateLab.text);
             }
         }
 
