@@ -30,6 +30,15 @@ public class Pad_MechanicalArmor : PadBase
     public UILabel FashionAttributes;
 
     /// <summary>
+    /// The armour tab shows the series ArmorSubType (t_base_fashion TYPE 5 rows of that SUB_TYPE): its
+    /// current step's name and state; its buttons activate the step (the next one once it is owned)
+    /// and send the owned step to fight.
+    /// </summary>
+    public int ArmorSubType = 1;
+    public UILabel ArmorName;
+    public UILabel ArmorState;
+
+    /// <summary>
     /// Set by a refit reply; the next category shown plays the level-up.
     /// </summary>
     public bool IsUplevel;
@@ -54,7 +63,74 @@ public class Pad_MechanicalArmor : PadBase
         LoadConfigManager.FashionContainer.dict.TryGetValue(PadDataManager._mechanicalArmorData.GetFightArmor(), out armor);
         WearArmorName.text = armor == null ? string.Empty : armor.NAME;
         ShowFashionAttributesInfo();
+        ShowArmor();
         CheckRedPoint(-1);
+    }
+
+    /// <summary>
+    /// Opening asks for the fashion list: its reply (FreshArmorData) redraws the suits.
+    /// </summary>
+    protected override void OnEnable()
+    {
+        base.OnEnable();
+        PadDataManager._mechanicalArmorData.InitMechanicalArmorInfo();
+        ShowArmor();
+        CServicesFashion.SendFashionGetList();
+    }
+
+    private void ShowArmor()
+    {
+        int index;
+        com.game.data.bean.T_base_fashion armor = PadDataManager._mechanicalArmorData.GetNowStepArmorInfo(ArmorSubType, out index);
+        playerFashionMsg owned = null;
+        if (armor != null)
+        {
+            PadDataManager._mechanicalArmorData.Armordata.PFashionDic.TryGetValue(armor.ID, out owned);
+        }
+        ArmorName.text = armor == null ? string.Empty : armor.NAME;
+        ArmorState.text = armor == null ? string.Empty : owned == null ? "未激活" : owned.State == 1 ? "出战中" : "已激活";
+    }
+
+    /// <summary>
+    /// Activates the series' current step, or its next step once the current one is owned; the list
+    /// asked for after it redraws the suits.
+    /// </summary>
+    public void OnClickArmorActivate()
+    {
+        int index;
+        Pad_MechanicalArmorData data = PadDataManager._mechanicalArmorData;
+        com.game.data.bean.T_base_fashion armor = data.GetNowStepArmorInfo(ArmorSubType, out index);
+        if (armor != null && data.CheckHasActive(armor.ID))
+        {
+            armor = data.GetNextStepArmorInfo(ArmorSubType, out index);
+        }
+        if (armor == null)
+        {
+            return;
+        }
+        CServicesFashion.SendFashionActivate(armor.ID);
+        CServicesFashion.SendFashionGetList();
+    }
+
+    /// <summary>
+    /// Sends the series' owned step to fight (worn, state 1); its sync asks for the list
+    /// (IsSetFightState), whose reply redraws the suits.
+    /// </summary>
+    public void OnClickArmorFight()
+    {
+        int index;
+        com.game.data.bean.T_base_fashion armor = PadDataManager._mechanicalArmorData.GetNowStepArmorInfo(ArmorSubType, out index);
+        playerFashionMsg owned;
+        if (armor != null && PadDataManager._mechanicalArmorData.Armordata.PFashionDic.TryGetValue(armor.ID, out owned))
+        {
+            PadDataManager._mechanicalArmorData.IsSetFightState = true;
+            CServicesFashion.SendFashionDressUndress(owned.PlayerFashionID, 1);
+        }
+    }
+
+    public void OnClickClose()
+    {
+        ShowPad(false);
     }
 
     /// <summary>

@@ -126,6 +126,30 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AMechSuitIsActivatedAndSentToFightOnTheArmourTabApartFromTheFashions()
+        {
+            using (var s = new GameSession("feature11"))
+            {
+                const string pad = "UI Root/Camera/Pad_MechanicalArmor/";
+                // The mech entry shows from level 10.
+                obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+                sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LEVEL, IntValue = 10 });
+                s.Server.SendToView(sync);
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/Menu/Line1/App4: button"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App4"));
+                s.RunUntil(() => GUIManager._Pad_MechanicalArmor != null && GUIManager._Pad_MechanicalArmor.IsShow());
+                Assert.Contains(pad + "Armor/Name: label \"机甲·赤焰\"", NGUIHost.Screen());
+                Assert.Contains(pad + "Armor/State: label \"未激活\"", NGUIHost.Screen());
+                NGUIHost.Click(pad + "Armor/Activate");
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/State: label \"已激活\""));
+                Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(2));
+                NGUIHost.Click(pad + "Armor/Fight");
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/State: label \"出战中\""));
+                Assert.Equal("机甲·赤焰", GUIManager._Pad_MechanicalArmor.WearArmorName.text);
+            }
+        }
+
+        [Fact]
         public void AWingRefineOffersASkillThatConfirmingKeeps()
         {
             using (var s = new GameSession("feature12"))
