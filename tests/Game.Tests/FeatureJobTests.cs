@@ -146,6 +146,9 @@ namespace Game.Tests
                 NGUIHost.Click(pad + "Armor/Fight");
                 s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/State: label \"出战中\""));
                 Assert.Equal("机甲·赤焰", GUIManager._Pad_MechanicalArmor.WearArmorName.text);
+                // The holder outlives the session and keeps the last worn suit when a list has none (GetFightArmor):
+                // later sessions' players wear none.
+                PadDataManager._mechanicalArmorData.NowWearArmorID = 0;
             }
         }
 
