@@ -152,6 +152,9 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Panel + "LearnSkillBtn"));
                 s.RunUntil(() => Partner.PartnerLearnedSkillList.Contains(200101));
                 Assert.Equal("sk_2001", Pad.PartnerLearnedSkills[0].SkillIcon.spriteName);
+                // One learned skill of level 1 meets the first skill link (t_base_partner_chain: life +100).
+                Assert.True(NGUIHost.Click(Panel + "Buttons/SkillLink"));
+                Assert.StartsWith("[53ff6b]生命", Pad.PartnerSkillLinkShow[1].text);
                 // The learned skill's ring slot opens its upgrade panel (its button passes the slot's icon).
                 Assert.True(NGUIHost.Click(Panel + "PartnerSkillsBg/0"));
                 Assert.True(Pad.SkillUpgradePanel.activeSelf);
