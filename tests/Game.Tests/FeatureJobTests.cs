@@ -185,7 +185,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheOtherPlayerIsInspectedFromTheFriendList()
+        public void TheOtherPlayerIsInspectedFromTheFriendSearch()
         {
             using (var s = new GameSession("feature14"))
             {
@@ -201,15 +201,13 @@ namespace Game.Tests
                 NGUIHost.Click(social + "Friend/Add/SearchBtn");
                 Transform rows = GUIManager._Pad_SocialInfo.SearchGrid.transform;
                 s.RunUntil(() => rows.childCount > 0 && rows.GetChild(0).gameObject.activeSelf);
-                NGUIHost.Click(PathOf(rows.GetChild(0).GetComponent<FriendCtr>().AddBtn.transform));
-                s.RunUntil(() => PadDataManager._socialData.CheckIsFriend(90001));
-                NGUIHost.Click(social + "Friend/Pages/02");
-                s.Frames(1);
-                // The friend's head opens the operate pad; its second button inspects.
-                Assert.True(NGUIHost.Click(PathOf(GUIManager._Pad_SocialInfo.FriendsGrid.transform.GetChild(0).Find("Head"))));
+                // The found player's head opens the operate pad; its second button inspects.
+                Assert.True(NGUIHost.Click(PathOf(rows.GetChild(0).Find("Head"))));
                 Assert.True(NGUIHost.Click(social + "OperatePad/Grid/1"));
                 s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow() && GUIManager._Pad_LookInfo.TitleLab.text == "Mate");
                 Assert.StartsWith("10\n", GUIManager._Pad_LookInfo.ProValueLab.text);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_LookInfo/Close"));
+                Assert.False(GUIManager._Pad_LookInfo.IsShow());
             }
         }
 
