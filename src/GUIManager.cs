@@ -184,6 +184,8 @@ public class GUIManager : MonoBehaviour
         // reply updates it unchecked) and the ruins board (ShowPad_StarRuins and its replies use it unchecked).
         PadIntegralMall = uiCamera.transform.LoadPrefeb<Pad_IntegralMall>("Pad_IntegralMall");
         PadStarRuins = uiCamera.transform.LoadPrefeb<Pad_Ruins>("Pad_Ruins");
+        // So does the ranking pad: its rank entry (ShowRankPanel) shows it unchecked.
+        PadRank = uiCamera.transform.LoadPrefeb<pad_rank>("pad_rank");
     }
 
     /// <summary>

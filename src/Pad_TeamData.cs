@@ -178,6 +178,7 @@ public class Pad_TeamData : PadData_base
     public void ResApplyTeamData(obretix_wwS_GET_APPLY_LIST msg)
     {
         ApplyList = new List<obretix_wwApplyjjdg_wwTeamPlayerMsg>(msg.PlayerMsg);
+        RefreshTeamList();
     }
 
     public void ResApplyTeamLader(obretix_wwS_APPLY_TEAMLEADER msg)
@@ -328,13 +329,17 @@ public class Pad_TeamData : PadData_base
     }
 
     /// <summary>
-    /// The main screen's team list shows the team again.
+    /// The main screen's team list, and the team pad once loaded, show the team again.
     /// </summary>
     private void RefreshTeamList()
     {
         if (GUIManager.MainGUIPanel != null)
         {
             GUIManager.MainGUIPanel.RefreshTeam();
+        }
+        if (GUIManager._Pad_Team != null)
+        {
+            GUIManager._Pad_Team.Refresh();
         }
     }
 

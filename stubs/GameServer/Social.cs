@@ -16,18 +16,45 @@ namespace GameServer
         /// </summary>
         private static readonly obretix_wwBasePlayerMsg Other = new obretix_wwBasePlayerMsg { PlayerID = 90001, Name = "Mate", Level = 10, Career = 2, Gender = 1, Camp = 1 };
 
+        /// <summary>
+        /// The S_EXCEPTION_MSG code for a team invite from a player without a team.
+        /// </summary>
+        private const int NoTeam = 5213;
+
         private void AddSocialRequests()
         {
             AddGuildRequests();
-            // An invited player accepts at once and joins the player's team.
+            // An invited player accepts at once and joins the player's team; a player without a
+            // team is told so (the client creates a team before inviting: ClanMember.OnClickaddTeam).
             _requests[5213] = (client, data) =>
             {
                 PlayerState state = State(client.role.PlayerID);
-                if (state.teamId != 0 && obretix_wwC_INVITE_JOIN_TEAM.Parser.ParseFrom(data).InviteePlayerID == Other.PlayerID && !state.mates.Contains(Other))
+                if (state.teamId == 0)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoTeam });
+                }
+                else if (obretix_wwC_INVITE_JOIN_TEAM.Parser.ParseFrom(data).InviteePlayerID == Other.PlayerID && !state.mates.Contains(Other))
                 {
                     state.mates.Add(Other);
                     Send(client, new obretix_wwS_SOME_BODY_JOIN_MY_TEAM { PlayerMsg = TeamPlayer(state.teamId, Other) });
                 }
+            };
+            // A created team gets the other player's application: the leader is told, and the
+            // application list holds it while the other player is not in the team.
+            _requests[5203] = (client, data) =>
+            {
+                Answer(client, typeof(obretix_wwC_CREATE_TEAM), typeof(obretix_wwS_CREATE_TEAM), data);
+                Send(client, new obretix_wwS_SOME_BODY_APPLY_JOIN { ApplyPlayerID = Other.PlayerID });
+            };
+            _requests[5225] = (client, data) =>
+            {
+                PlayerState state = State(client.role.PlayerID);
+                obretix_wwS_GET_APPLY_LIST list = new obretix_wwS_GET_APPLY_LIST();
+                if (state.teamId != 0 && !state.mates.Contains(Other))
+                {
+                    list.PlayerMsg.Add(new obretix_wwApplyjjdg_wwTeamPlayerMsg { PlayerID = Other.PlayerID, PlayerName = Other.Name, Level = Other.Level, Career = Other.Career, Sex = Other.Gender, Camp = Other.Camp });
+                }
+                Send(client, list);
             };
             _requests[8301] = (client, data) => UpdateMail(client, obretix_wwC_READ_INBOX_MAIL.Parser.ParseFrom(data).MailInboxID, false);
             _requests[8304] = (client, data) =>

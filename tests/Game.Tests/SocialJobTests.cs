@@ -27,49 +27,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ATeamIsCreatedJoinedAndLeftWithTheHudListFollowing()
-        {
-            using (var s = new GameSession("team1"))
-            {
-                Pad_TeamData team = PadDataManager._teamData;
-                Pad_MainGUI hud = GUIManager.MainGUIPanel;
-                CServicesTeam.SendCreateTeam();
-                s.RunUntil(() => team.ListTeamdata.Count == 1);
-                Assert.True(team.IsLeader);
-                Assert.True(hud.hasTeam.activeSelf);
-                Assert.Equal(1, ShownRows(hud.hasTeamList));
-
-                CServicesTeam.SendInviteJoinTeam(Mate);
-                s.RunUntil(() => team.ListTeamdata.Count == 2);
-                Assert.Equal("Mate", team.ListTeamdata[1].name);
-                Assert.Equal(2, ShownRows(hud.hasTeamList));
-
-                CServicesTeam.SendLeaveTeam();
-                s.RunUntil(() => !team.SelfHasTeam);
-                Assert.Empty(team.ListTeamdata);
-                Assert.True(hud.noTeam.activeSelf);
-                Assert.Equal(0, ShownRows(hud.hasTeamList));
-            }
-        }
-
-        [Fact]
-        public void ALeaderAcceptsAnApplicantAndDisbandsTheTeam()
-        {
-            using (var s = new GameSession("team2"))
-            {
-                Pad_TeamData team = PadDataManager._teamData;
-                CServicesTeam.SendCreateTeam();
-                s.RunUntil(() => team.IsLeader);
-                CServicesTeam.SendAgreeApplyTeam(Mate);
-                s.RunUntil(() => team.ListTeamdata.Count == 2);
-
-                CServicesTeam.SendDisbandTeam(team.TeamId);
-                s.RunUntil(() => !team.SelfHasTeam);
-                Assert.Equal(0, ShownRows(GUIManager.MainGUIPanel.hasTeamList));
-            }
-        }
-
-        [Fact]
         public void MailIsReadClaimedAndDeletedInTheSocialPanel()
         {
             using (var s = new GameSession("mail1"))
@@ -97,54 +54,6 @@ namespace Game.Tests
                 Assert.Equal("1/100", pad.MailCount.text);
             }
         }
-
-        [Fact]
-        public void EachRankingListLoadsItsRows()
-        {
-            using (var s = new GameSession("rank1"))
-            {
-                RankData rank = GameDataManager.rankData;
-                CServicesRank.SendGetBattleValueRank(0, 1);
-                CServicesRank.SendGetPlayerLevelRank(0, 1);
-                CServicesRank.SendGetJctRank(0, 1);
-                CServicesRank.SendGetRealmRank(0, 1);
-                CServicesRank.SendGetFashionRank(0, 1);
-                CServicesRank.SendGetMarryRank(0, 1);
-                CServicesRank.SendGetEquipRank(0, 1);
-                CServicesRank.SendGetClanRank(1);
-                CServicesRank.SendGetHuoBanRank(1);
-                CServicesRank.SendGetUpgradeRank(1);
-                s.RunUntil(() => rank.upgradeRank != null);
-                Assert.Equal("Hero", rank.battleRank.RankList.Single().BaseMsg.PlayerName);
-                Assert.Single(rank.levelRank.RankList);
-                Assert.Single(rank.nineRank.RankList);
-                Assert.Single(rank.wuXunRank.RankList);
-                Assert.Single(rank.fashionRank.RankList);
-                Assert.Single(rank.marryRank.RankList);
-                Assert.Single(rank.equipRank.RankList);
-                Assert.Single(rank.clanRank.RankList);
-                Assert.Single(rank.huoBanRank.RankList);
-                Assert.Single(rank.upgradeRank.RankList);
-            }
-        }
-
-        /// <summary>
-        /// Opens the social panel from the HUD and its friend tab's page ("01" recent, "02" mine,
-        /// "03" add); a frame passes after each, as between a person's clicks.
-        /// </summary>
-        private static Pad_SocialInfo OpenFriendPage(GameSession s, string page)
-        {
-            NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
-            s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
-            s.Frames(1);
-            NGUIHost.Click(SocialPanel + "Tabs/FriendBtn");
-            s.Frames(1);
-            NGUIHost.Click(SocialPanel + "Friend/Pages/" + page);
-            s.Frames(1);
-            return GUIManager._Pad_SocialInfo;
-        }
-
-        private const string SocialPanel = "UI Root/Camera/Pad_SocialInfo/";
 
         [Fact]
         public void AFriendIsFoundAddedAndTalkedToInTheSocialPanelAndTheTalkComesBackAfterReopening()

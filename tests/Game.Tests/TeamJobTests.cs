@@ -1,0 +1,171 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    /// <summary>
+    /// Teams and rankings from the HUD by clicks: the team tab's create button (TeamShow), the
+    /// team pad (Pad_Team: applications, disband), the HUD team rows' menu (template_main_team:
+    /// call to follow, leave), the friend pad's team invite, the activity hall's quick team, and
+    /// the ranking pad (pad_rank) from its entry.
+    /// </summary>
+    public class TeamJobTests
+    {
+        private const string Hud = "UI Root/Camera/Pad_MainGUI/";
+        private const string Team = "UI Root/Camera/Pad_Team/";
+        private const string Social = "UI Root/Camera/Pad_SocialInfo/";
+        private const string Row = Hud + "Team/HasTeam/List/RowTemplate(Clone)";
+
+        private static int ShownRows(Transform list)
+        {
+            return Enumerable.Range(0, list.childCount).Count(i => list.GetChild(i).gameObject.activeSelf);
+        }
+
+        /// <summary>
+        /// The team tab's create button: the create dialog's Ok opens the team pad.
+        /// </summary>
+        private static void CreateTeam(GameSession s)
+        {
+            Assert.True(NGUIHost.Click(Hud + "Tabs/Team"));
+            Assert.True(NGUIHost.Click(Hud + "Team/NoTeam/Create"));
+            s.RunUntil(() => PadDataManager._teamData.IsLeader);
+            Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+        }
+
+        /// <summary>
+        /// Finds "Mate" in the social panel's add page and adds it; the friends page then lists it.
+        /// </summary>
+        private static void AddMate(GameSession s)
+        {
+            Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App6"));
+            s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
+            s.Frames(1);
+            NGUIHost.Click(Social + "Tabs/FriendBtn");
+            s.Frames(1);
+            // Holders outlive a session in one test process: Mate may be a friend already.
+            if (!PadDataManager._socialData.CheckIsFriend(90001))
+            {
+                NGUIHost.Click(Social + "Friend/Pages/03");
+                s.Frames(1);
+                NGUIHost.Type(Social + "Friend/Add/SearchInput", "Mate");
+                NGUIHost.Click(Social + "Friend/Add/SearchBtn");
+                Transform found = GUIManager._Pad_SocialInfo.SearchGrid.transform;
+                s.RunUntil(() => ShownRows(found) == 1);
+                Assert.True(NGUIHost.Click(PathOf(found.GetChild(0).GetComponent<FriendCtr>().AddBtn.transform)));
+                s.RunUntil(() => PadDataManager._socialData.CheckIsFriend(90001));
+            }
+            NGUIHost.Click(Social + "Friend/Pages/02");
+            s.Frames(1);
+        }
+
+        /// <summary>
+        /// The friend's head opens the operate pad; its third button invites to the team.
+        /// </summary>
+        private static void InviteMate()
+        {
+            Pad_SocialInfo pad = GUIManager._Pad_SocialInfo;
+            Assert.True(NGUIHost.Click(PathOf(pad.FriendsGrid.transform.GetChild(0).Find("Head"))));
+            Assert.Equal("邀请组队", pad.OperatePad.ParentGrid.transform.GetChild(2).Find("Label").GetComponent<UILabel>().text);
+            Assert.True(NGUIHost.Click(Social + "OperatePad/Grid/2"));
+        }
+
+        private static string PathOf(Transform t)
+        {
+            return t.parent == null ? t.name : PathOf(t.parent) + "/" + t.name;
+        }
+
+        [Fact]
+        public void ALeaderAcceptsAnApplicantInTheTeamPadAndDisbandsTheTeam()
+        {
+            using (var s = new GameSession("tj_apply"))
+            {
+                CreateTeam(s);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Applies/ApplyRow(Clone)/Name: label \"Mate\""));
+                Assert.Equal(1, ShownRows(GUIManager.MainGUIPanel.hasTeamList));
+
+                Assert.True(NGUIHost.Click(Team + "Applies/ApplyRow(Clone)/Agree"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Members/MemberRow(Clone)#1/Name: label \"Mate\""));
+                Assert.DoesNotContain(Team + "Applies/ApplyRow(Clone)/Name", NGUIHost.Screen());
+                Assert.Equal(2, ShownRows(GUIManager.MainGUIPanel.hasTeamList));
+
+                Assert.True(NGUIHost.Click(Team + "Disband"));
+                s.RunUntil(() => !PadDataManager._teamData.SelfHasTeam);
+                string screen = NGUIHost.Screen();
+                Assert.Contains(Team + "NoTeam: label \"暂无队伍\"", screen);
+                Assert.Contains(Hud + "Team/NoTeam/Create/Label", screen);
+                Assert.Equal(0, ShownRows(GUIManager.MainGUIPanel.hasTeamList));
+            }
+        }
+
+        [Fact]
+        public void AFriendInvitedFromTheFriendPadJoinsAndTheHudRowMenuCallsToFollowAndLeaves()
+        {
+            using (var s = new GameSession("tj_invite"))
+            {
+                CreateTeam(s);
+                NGUIHost.Click(Team + "Close");
+                AddMate(s);
+                InviteMate();
+                s.RunUntil(() => NGUIHost.Screen().Contains(Row + "#1/Name: label \"Mate\""));
+
+                Assert.True(NGUIHost.Click(Row + "/Menu"));
+                Assert.True(NGUIHost.Click(Row + "/Arr/CallFlo"));
+                s.RunUntil(() => PadDataManager._teamData.isFollowTeamLeaderState);
+                Assert.False(NGUIHost.Click(Row + "/Arr/Leave"));
+
+                Assert.True(NGUIHost.Click(Row + "/Menu"));
+                Assert.True(NGUIHost.Click(Row + "/Arr/Leave"));
+                s.RunUntil(() => !PadDataManager._teamData.SelfHasTeam);
+                Assert.Contains(Hud + "Team/NoTeam/Create/Label", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
+        public void AnInviteWithoutATeamIsRefusedWithATip()
+        {
+            using (var s = new GameSession("tj_noteam"))
+            {
+                AddMate(s);
+                InviteMate();
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/PopTip/Text: label \"你还没有队伍，请先创建队伍\""));
+                Assert.False(PadDataManager._teamData.SelfHasTeam);
+            }
+        }
+
+        [Fact]
+        public void TheActivityHallsQuickTeamOpensTheTeamPadWhichCreatesATeam()
+        {
+            using (var s = new GameSession("tj_quick"))
+            {
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_ActiveNew/Content/DailyTask/QuickTeam"));
+                Assert.Contains(Team + "NoTeam: label \"暂无队伍\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Team + "NoTeam/Create"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Members/MemberRow(Clone)/Leader: label \"队长\""));
+                Assert.DoesNotContain(Team + "NoTeam:", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
+        public void TheRankEntryShowsEachTabsListAsRankCards()
+        {
+            using (var s = new GameSession("tj_rank"))
+            {
+                const string rank = "UI Root/Camera/pad_rank/";
+                Assert.True(NGUIHost.Click(Hud + "Entries/Rank"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(rank + "List/Row(Clone)/Name: label \"Hero\""));
+                Assert.NotNull(GameDataManager.rankData.battleRank);
+
+                Assert.True(NGUIHost.Click(rank + "Tabs/Guild"));
+                s.RunUntil(() => GameDataManager.rankData.clanRank != null);
+                Assert.Contains(rank + "List/Row(Clone)/Value: label \"暂无\"", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click(rank + "Tabs/Level"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(rank + "List/Row(Clone)/Name: label \"Hero\""));
+                Assert.NotNull(GameDataManager.rankData.levelRank);
+                Assert.Equal(1, ShownRows(GUIManager.PadRank.grid.transform));
+            }
+        }
+    }
+}
