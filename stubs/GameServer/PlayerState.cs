@@ -108,16 +108,6 @@ namespace GameServer
                 state.teamId = state.playerId;
                 ((obretix_wwS_CREATE_TEAM)reply).TeamID = state.teamId;
             },
-            [typeof(obretix_wwC_REQ_TEAM_DATA)] = (state, request, reply) =>
-            {
-                if (state.teamId != 0)
-                {
-                    obretix_wwS_REQ_TEAM_DATA team = (obretix_wwS_REQ_TEAM_DATA)reply;
-                    team.FighterID = state.playerId.ToString();
-                    team.PlayerMsg.Add(new obretix_wwTeamPlayerMsg { TeamID = state.teamId, FighterID = state.playerId.ToString() });
-                    state.mates.ForEach(mate => team.PlayerMsg.Add(TeamPlayer(state.teamId, mate)));
-                }
-            },
             [typeof(obretix_wwC_LEAVE_TEAM)] = (state, request, reply) =>
             {
                 state.teamId = 0;

@@ -39,6 +39,21 @@ namespace GameServer
                     Send(client, new obretix_wwS_SOME_BODY_JOIN_MY_TEAM { PlayerMsg = TeamPlayer(state.teamId, Other) });
                 }
             };
+            // The team's data: the player, its leader, first (with its name and looks), then the mates.
+            _requests[5201] = (client, data) =>
+            {
+                PlayerState state = State(client.role.PlayerID);
+                obretix_wwS_REQ_TEAM_DATA team = new obretix_wwS_REQ_TEAM_DATA();
+                if (state.teamId != 0)
+                {
+                    obretix_wwBasePlayerMsg self = new obretix_wwBasePlayerMsg();
+                    Copy(client.role, self);
+                    team.FighterID = self.PlayerID.ToString();
+                    team.PlayerMsg.Add(TeamPlayer(state.teamId, self));
+                    state.mates.ForEach(mate => team.PlayerMsg.Add(TeamPlayer(state.teamId, mate)));
+                }
+                Send(client, team);
+            };
             // A created team gets the other player's application: the leader is told, and the
             // application list holds it while the other player is not in the team.
             _requests[5203] = (client, data) =>

@@ -55,6 +55,24 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Opens the social panel from the HUD and its friend tab's page ("01" recent, "02" mine,
+        /// "03" add); a frame passes after each, as between a person's clicks.
+        /// </summary>
+        private static Pad_SocialInfo OpenFriendPage(GameSession s, string page)
+        {
+            NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
+            s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
+            s.Frames(1);
+            NGUIHost.Click(SocialPanel + "Tabs/FriendBtn");
+            s.Frames(1);
+            NGUIHost.Click(SocialPanel + "Friend/Pages/" + page);
+            s.Frames(1);
+            return GUIManager._Pad_SocialInfo;
+        }
+
+        private const string SocialPanel = "UI Root/Camera/Pad_SocialInfo/";
+
         [Fact]
         public void AFriendIsFoundAddedAndTalkedToInTheSocialPanelAndTheTalkComesBackAfterReopening()
         {

@@ -143,6 +143,7 @@ namespace Game.Tests
                 Assert.Contains(Team + "NoTeam: label \"暂无队伍\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Team + "NoTeam/Create"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Members/MemberRow(Clone)/Leader: label \"队长\""));
+                Assert.Contains(Team + "Members/MemberRow(Clone)/Name: label \"Hero\"", NGUIHost.Screen());
                 Assert.DoesNotContain(Team + "NoTeam:", NGUIHost.Screen());
             }
         }
