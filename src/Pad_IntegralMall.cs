@@ -63,6 +63,17 @@ public class Pad_IntegralMall : PadBase
         }
     }
 
+    /// <summary>
+    /// A tab turned on (tabs in the order of their shop types) shows its tiles.
+    /// </summary>
+    public void OnToggleChange()
+    {
+        if (UIToggle.current.value)
+        {
+            SetCurrentToggle(System.Array.IndexOf(toggles, UIToggle.current) + 1);
+        }
+    }
+
     public void SetCurrentToggle(int typeid)
     {
         CurrentToggle = typeid;

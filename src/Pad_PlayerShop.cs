@@ -53,6 +53,24 @@ public class Pad_PlayerShop : PadBase
     public UILabel SellPrice;
 
     /// <summary>
+    /// The open-shop panel's name input; the sell view's item, count and unit price inputs; the
+    /// take-back view's item; the filter's item name input and its search history entries.
+    /// </summary>
+    public UIInput ShopNameInput;
+    public GuiBagItem SellItem;
+    public UIInput SellNumInput;
+    public UIInput SellPriceInput;
+    public GuiBagItem OffSellItem;
+    public UIInput SearchInput;
+    public List<SearchItem> SearchItems = new List<SearchItem>();
+
+    /// <summary>
+    /// The bag item the sell view puts on sale, the shelf listing the take-back view takes back.
+    /// </summary>
+    private BagItem sellBagItem;
+    private int offSellTradeID;
+
+    /// <summary>
     /// The sale log, one line a sale.
     /// </summary>
     public UILabel SellLog;
@@ -143,6 +161,7 @@ public class Pad_PlayerShop : PadBase
             go.SetActive(true);
             MyShelfItem cell = new MyShelfItem();
             cell.ShelfItem = go.GetComponent<GuiBagItem>();
+            cell.ShelfItem.ActionOnClick = OnClickShelfItem;
             cell.SellItemName = go.transform.Find("Name").GetComponent<UILabel>();
             cell.SellPrice = go.transform.Find("Price").GetComponent<UILabel>();
             cell.SubScript = go.transform.Find("SubScript").GetComponent<UISprite>();
@@ -183,7 +202,119 @@ public class Pad_PlayerShop : PadBase
     public void OnClickSellItem(GuiBagItem item)
     {
         OnSellPanel.SetActive(true);
+        sellBagItem = item.bagItem;
+        SellItem.SetValue(sellBagItem);
+        SellNumInput.value = sellBagItem.Num.ToString();
+        SellPriceInput.value = string.Empty;
         CservicesTradeMarket.SendGetItemShowPrice(item.bagItem.ItemId);
+    }
+
+    /// <summary>
+    /// Opens the shop with the name typed (the server refuses a blank one).
+    /// </summary>
+    public void OnClickOpenShop()
+    {
+        CservicesTradeMarket.SendTradeMarketOpen(ShopNameInput.value);
+    }
+
+    /// <summary>
+    /// Puts the count typed of the sell view's item on sale at the unit price typed.
+    /// </summary>
+    public void OnClickSell()
+    {
+        CservicesTradeMarket.SendTradeMarketSell(SellPriceInput.value.ToInt(), 1, sellBagItem.PlayerBackpackID, SellNumInput.value.ToInt());
+    }
+
+    /// <summary>
+    /// A shelf cell with a listing opens the take-back view on it.
+    /// </summary>
+    public void OnClickShelfItem(GuiBagItem item)
+    {
+        MyShelfItem cell = MyShelfItems.Find(c => c.ShelfItem == item);
+        if (cell == null || cell.TradeID == 0)
+        {
+            return;
+        }
+        offSellTradeID = cell.TradeID;
+        OffSellItem.SetValue(item.bagItem);
+        OffSellPanel.SetActive(true);
+    }
+
+    public void OnClickGetBack()
+    {
+        CservicesTradeMarket.SendTradeMarketGetBack(offSellTradeID);
+    }
+
+    /// <summary>
+    /// Lists the market's items of a kind (t_base_trade_market ID).
+    /// </summary>
+    public void OnClickList(int baseTradeID)
+    {
+        CservicesTradeMarket.SendTradeMarketList(baseTradeID);
+    }
+
+    /// <summary>
+    /// Buys the listing of buy row index.
+    /// </summary>
+    public void OnClickBuy(int index)
+    {
+        CservicesTradeMarket.SendTradeMarketBuy(BuyItems[index].TradeID);
+    }
+
+    /// <summary>
+    /// Opens the filter with the items searched before.
+    /// </summary>
+    public void OnClickFilter()
+    {
+        FilterPanel.SetActive(true);
+        PadDataManager._playerShopData.GetSearchHistroyItemID();
+        List<int> history = PadDataManager._playerShopData.SearchHistoryItemID;
+        for (int i = 0; i < SearchItems.Count; i++)
+        {
+            SearchItems[i].SearchItemBtn.gameObject.SetActive(i < history.Count);
+            if (i < history.Count)
+            {
+                SearchItems[i].SetSearchItemInfo(i, history[i]);
+                SearchItems[i].NowSearchItem.SetValue(history[i]);
+                SearchItems[i].SearchItemName.text = SearchItems[i].NowSearchItem.nameStr;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Searches the market for the item of the name typed, kept in the search history.
+    /// </summary>
+    public void OnClickSearch()
+    {
+        com.game.data.bean.T_base_item item = LoadConfigManager.ItemContainer.list.Find(i => i.NAME == SearchInput.value.Trim());
+        if (item == null)
+        {
+            UIToolTipManager.Instance.ShowPopTipMessage(SystemManager.database.GetLanguagePark("playershop", "noitem"), PopTipMsgType.SYSMSG_TYPE_RB1, 0);
+            return;
+        }
+        PadDataManager._playerShopData.SetSearchHistroyItemID(item.ITEM_ID);
+        CservicesTradeMarket.SendSearchItem(item.ITEM_ID);
+    }
+
+    /// <summary>
+    /// Searches again for the item of search history entry index.
+    /// </summary>
+    public void OnClickSearchHistory(int index)
+    {
+        CservicesTradeMarket.SendSearchItem(SearchItems[index].ItemID);
+    }
+
+    /// <summary>
+    /// Closes one of the panel's views (sell, take back, filter, nothing found).
+    /// </summary>
+    public void OnClickClose(GameObject view)
+    {
+        view.SetActive(false);
+    }
+
+    public void OnClickCloseBtn()
+    {
+        ShowPad(false);
     }
 
     /// <summary>

@@ -9,6 +9,11 @@ using UnityEngine;
 public class ToolPublicSale : MonoBehaviour
 {
     public UILabel content;
+    /// <summary>
+    /// The bid typed, and one bid button a line (button i bids on line i's lot).
+    /// </summary>
+    public UIInput BidPrice;
+    public List<GameObject> BidBtns = new List<GameObject>();
 
     /// <summary>
     /// The names of AuctionInfo.State: 0 bidding, 1 sold, 2 dealt, 3 unsold.
@@ -30,6 +35,18 @@ public class ToolPublicSale : MonoBehaviour
             text.AppendLine(string.Format("{0}{1} {2} {3}({4}) {5} {6}", items, auction.MonsterKiller, auction.CurMostBid, auction.MostBidPlayerName, auction.MyBid, state, auction.BidCountDown));
         }
         content.text = text.ToString();
+        for (int i = 0; i < BidBtns.Count; i++)
+        {
+            BidBtns[i].SetActive(i < auctions.Count);
+        }
+    }
+
+    /// <summary>
+    /// Bids the price typed on the lot of line index (the server takes only a bid above the top one).
+    /// </summary>
+    public void OnClickBid(int index)
+    {
+        CServicesAuction.SendBidAuction(PadDataManager._bossData.BossAuctionInfoList[index].AuctionID, BidPrice.value.ToInt());
     }
 
     public void ShowPanel(bool isShow)

@@ -50,6 +50,30 @@ namespace GameServer
             return state.exchanges[shopId] = made + num;
         }
 
+        /// <summary>
+        /// A guild tab exchange (TYPE 2) is paid in the player's guild contribution, NEED_NUM each:
+        /// without a guild or enough of it, it is refused (the count made so far, unchanged).
+        /// </summary>
+        private void AddMallRequests()
+        {
+            On<obretix_wwC_SHOP_GUILD_EXCHANGE>((client, state, request) =>
+            {
+                Tables();
+                T_base_exchange_shop row = LoadConfigManager.ExchangeShopContainer.list.Find(r => r.SHOP_ID == request.ShopID);
+                GuildState g = GuildOf(client);
+                obretix_wwGuildPlayerMsg me = g == null ? null : g.members.Find(m => m.PlayerID == client.role.PlayerID);
+                int made;
+                state.exchanges.TryGetValue(request.ShopID, out made);
+                if (row != null && me != null && request.Num > 0 && me.Contribution >= row.NEED_NUM * request.Num)
+                {
+                    int before = made;
+                    made = Exchange(state, request.ShopID, request.Num);
+                    me.Contribution -= made > before ? row.NEED_NUM * request.Num : 0;
+                }
+                Send(client, new obretix_wwS_SHOP_GUILD_EXCHANGE { ShopID = request.ShopID, NewNum = made });
+            });
+        }
+
         private static int NowSeconds()
         {
             return (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds();

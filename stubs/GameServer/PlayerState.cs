@@ -337,7 +337,6 @@ namespace GameServer
             },
             // shop: the trade market and the shop's purchases (Shop.cs), VIP, the rebate hall, the boss auction
             [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
-            [typeof(obretix_wwC_TRADE_MARKET_SELL)] = (state, request, reply) => MarketSell(state, (obretix_wwC_TRADE_MARKET_SELL)request),
             [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
             [typeof(obretix_wwC_TRADE_MARKET_LIST)] = (state, request, reply) =>
             {
@@ -348,21 +347,8 @@ namespace GameServer
             [typeof(obretix_wwC_TRADE_MARKET_SEARCH)] = (state, request, reply) =>
             {
                 obretix_wwS_TRADE_MARKET_SEARCH found = (obretix_wwS_TRADE_MARKET_SEARCH)reply;
-                found.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((obretix_wwC_TRADE_MARKET_SEARCH)request).ItemID));
+                found.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((obretix_wwC_TRADE_MARKET_SEARCH)request).ItemID).OrderBy(l => l.Diamond));
                 found.Size = found.obretix_wwTradeMarketMsg.Count;
-            },
-            [typeof(obretix_wwC_TRADE_MARKET_BUY)] = (state, request, reply) =>
-            {
-                obretix_wwTradeMarketMsg bought = MarketTake(state, ((obretix_wwC_TRADE_MARKET_BUY)request).TradeID, LogBuy);
-                ((obretix_wwS_TRADE_MARKET_BUY)reply).TradeID = bought == null ? 0 : bought.TradeID;
-            },
-            [typeof(obretix_wwC_TRADE_MARKET_GET_BACK)] = (state, request, reply) =>
-            {
-                obretix_wwTradeMarketMsg back = MarketTake(state, ((obretix_wwC_TRADE_MARKET_GET_BACK)request).TradeID, LogGetBack);
-                if (back != null)
-                {
-                    state.bag.Add(back.PbMsg);
-                }
             },
             [typeof(obretix_wwC_TRADE_MARKET_LOG)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_LOG)reply).LogList.AddRange(MarketOf(state).log),
             [typeof(C_TRADE_MARKET_GET_ITEMPRICE)] = (state, request, reply) =>
@@ -413,7 +399,6 @@ namespace GameServer
             // mall (Mall.cs): the points mall's exchanges and their log; the ruins board's info, throws and cooldown reset.
             [typeof(obretix_wwC_SHOP_GET_EXCHANGE_LOG)] = (state, request, reply) => ((obretix_wwS_SHOP_GET_EXCHANGE_LOG)reply).LogMsg.AddRange(state.exchanges.Select(e => new obretix_wwIntIntMapMsg { Key = e.Key, Value = e.Value })),
             [typeof(obretix_wwC_SHOP_EXCHANGE)] = (state, request, reply) => ((obretix_wwS_SHOP_EXCHANGE)reply).NewNum = Exchange(state, ((obretix_wwC_SHOP_EXCHANGE)request).ShopID, ((obretix_wwC_SHOP_EXCHANGE)request).Num),
-            [typeof(obretix_wwC_SHOP_GUILD_EXCHANGE)] = (state, request, reply) => ((obretix_wwS_SHOP_GUILD_EXCHANGE)reply).NewNum = Exchange(state, ((obretix_wwC_SHOP_GUILD_EXCHANGE)request).ShopID, ((obretix_wwC_SHOP_GUILD_EXCHANGE)request).Num),
             [typeof(obretix_wwC_SHOW_XINGXING_INFO)] = (state, request, reply) => RuinsInfo(state, (obretix_wwS_SHOW_XINGXING_INFO)reply),
             [typeof(obretix_wwC_START_XINGXING)] = (state, request, reply) => RuinsThrow(state, (obretix_wwS_START_XINGXING)reply),
             [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = state.ruinsCooldown = 0,

@@ -34,6 +34,10 @@ namespace GameServer
             public int totalPay;
             public readonly Dictionary<int, int> singlePay = new Dictionary<int, int>();
             public bool dayRebateClaimed;
+            /// <summary>
+            /// The first top-up's gift taken (the login's and the claim's flag bit 0).
+            /// </summary>
+            public bool firstPayTaken;
             public readonly List<obretix_wwTradeMarketMsg> listings = new List<obretix_wwTradeMarketMsg>();
             public readonly List<TradeMarketLogMsg> log = new List<TradeMarketLogMsg>();
             /// <summary>
@@ -57,12 +61,12 @@ namespace GameServer
         /// <summary>
         /// Puts num of a bag entry on sale at a price; the bag keeps what is left.
         /// </summary>
-        private static void MarketSell(PlayerState state, obretix_wwC_TRADE_MARKET_SELL sell)
+        private static obretix_wwTradeMarketMsg MarketSell(PlayerState state, obretix_wwC_TRADE_MARKET_SELL sell)
         {
             obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == sell.PlayerBackpackID);
             if (item == null || sell.Num <= 0 || sell.Num > item.Num || sell.Diamond <= 0)
             {
-                return;
+                return null;
             }
             Market market = MarketOf(state);
             obretix_wwPlayerBackpackMsg onSale = item.Clone();
@@ -72,8 +76,25 @@ namespace GameServer
             {
                 state.bag.Remove(item);
             }
-            market.listings.Add(new obretix_wwTradeMarketMsg { TradeID = market.nextTradeId++, RewardType = sell.RewardType, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Num = sell.Num, PbMsg = onSale });
+            obretix_wwTradeMarketMsg listing = new obretix_wwTradeMarketMsg { TradeID = market.nextTradeId++, RewardType = sell.RewardType, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Num = sell.Num, PbMsg = onSale };
+            market.listings.Add(listing);
             market.log.Add(new TradeMarketLogMsg { CreateTime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), RewardType = sell.RewardType, ItemID = onSale.ItemID, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Operation = LogSell });
+            return listing;
+        }
+
+        /// <summary>
+        /// The bag entry's new count (or its removal) to the client.
+        /// </summary>
+        private static void BagEntryChanged(Client client, PlayerState state, obretix_wwPlayerBackpackMsg item)
+        {
+            if (!state.bag.Contains(item))
+            {
+                Deleted(client, new[] { item.PlayerBackpackID });
+                return;
+            }
+            obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART();
+            part.PbList.Add(new PlayerBackpackPartMsg { PlayerBackpackID = item.PlayerBackpackID, ItemIndex = item.ItemIndex, Num = item.Num });
+            Send(client, part);
         }
 
         /// <summary>
@@ -303,6 +324,66 @@ namespace GameServer
 
         private void AddAuctionRequests()
         {
+            AddMallRequests();
+            // The trade market's sale, purchase and take-back change the bag: the bag sync goes
+            // before the reply, which rebuilds the sellable list from the bag. What is bought goes
+            // into the bag; what is taken back returns to its entry (or as it was, when that is gone).
+            On<obretix_wwC_TRADE_MARKET_SELL>((client, state, request) =>
+            {
+                obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == request.PlayerBackpackID);
+                obretix_wwTradeMarketMsg listing = MarketSell(state, request);
+                if (listing != null)
+                {
+                    BagEntryChanged(client, state, item);
+                }
+                Send(client, new obretix_wwS_TRADE_MARKET_SELL { obretix_wwTradeMarketMsg = listing });
+            });
+            On<obretix_wwC_TRADE_MARKET_BUY>((client, state, request) =>
+            {
+                obretix_wwTradeMarketMsg bought = MarketTake(state, request.TradeID, LogBuy);
+                if (bought != null)
+                {
+                    AddToBag(client, state, bought.PbMsg.ItemID, bought.Num);
+                }
+                Send(client, new obretix_wwS_TRADE_MARKET_BUY { TradeID = bought == null ? 0 : bought.TradeID });
+            });
+            On<obretix_wwC_TRADE_MARKET_GET_BACK>((client, state, request) =>
+            {
+                obretix_wwTradeMarketMsg back = MarketTake(state, request.TradeID, LogGetBack);
+                if (back != null)
+                {
+                    obretix_wwPlayerBackpackMsg entry = state.bag.Find(i => i.PlayerBackpackID == back.PbMsg.PlayerBackpackID);
+                    if (entry != null)
+                    {
+                        entry.Num += back.Num;
+                        BagEntryChanged(client, state, entry);
+                    }
+                    else
+                    {
+                        state.bag.Add(back.PbMsg);
+                        obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
+                        sync.BackPackList.Add(back.PbMsg);
+                        Send(client, sync);
+                    }
+                }
+                Send(client, new obretix_wwS_TRADE_MARKET_GET_BACK { TradeID = request.TradeID });
+            });
+            // The first top-up's gift (t_base_common_reward 3), once something was paid: into the bag,
+            // and flag bit 0 tells the client it is taken.
+            On<obretix_wwC_RECEIVE_FIRST_PAY>((client, state, request) =>
+            {
+                Tables();
+                Market market = MarketOf(state);
+                if (market.totalPay > 0 && !market.firstPayTaken)
+                {
+                    market.firstPayTaken = true;
+                    foreach (string[] entry in LoadConfigManager.CommonRewardContainer.dict["3"].REWARD.Split(';').Select(e => e.Split(',')))
+                    {
+                        AddToBag(client, state, int.Parse(entry[1]), entry.Length > 2 ? int.Parse(entry[2]) : 1);
+                    }
+                }
+                Send(client, new obretix_wwS_RECEIVE_FIRST_PAY { Flag = market.firstPayTaken ? 1 : 0 });
+            });
             // A shop purchase: the reply, then what was bought goes into the bag.
             On<obretix_wwC_SHOP_BUY>((client, state, request) =>
             {

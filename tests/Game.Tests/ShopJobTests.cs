@@ -22,72 +22,102 @@ namespace Game.Tests
             get { return PadDataManager._playerShopData; }
         }
 
+        private const string Shop = "UI Root/Camera/Pad_PlayerShop/";
+
         /// <summary>
-        /// Each test sells at its own prices: the own listings outlive a session.
+        /// The HUD's trade market icon opens the panel; a shop is opened with the name typed.
+        /// </summary>
+        private static Pad_PlayerShop OpenShop(GameSession s)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+            s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.OpenShopPanel.activeSelf);
+            Assert.True(NGUIHost.Type(Shop + "Open/Name", "Stall"));
+            Assert.True(NGUIHost.Click(Shop + "Open/OpenBtn"));
+            s.RunUntil(() => GUIManager._Pad_PlayerShop.MyShopPanel.activeSelf);
+            return GUIManager._Pad_PlayerShop;
+        }
+
+        /// <summary>
+        /// The sellable bag item (slot 0) clicked opens the sell view; the count and unit price typed
+        /// go on sale, and the shelf shows the listing.
         /// </summary>
         private static void Sell(GameSession s, int num, int price)
         {
-            CservicesTradeMarket.SendTradeMarketSell(price, 1, BagEntry, num);
-            s.RunUntil(() => Market.MyShopList.Values.Any(l => l.Num == num && l.Diamond == price));
+            int listed = Market.MyShopList.Count;
+            Assert.True(NGUIHost.Click(Shop + "MyShop/Items/0"));
+            Assert.True(NGUIHost.Type(Shop + "OnSell/Num", "\b" + num));
+            Assert.True(NGUIHost.Type(Shop + "OnSell/PriceInput", price.ToString()));
+            Assert.True(NGUIHost.Click(Shop + "OnSell/SellBtn"));
+            s.RunUntil(() => Market.MyShopList.Count == listed + 1);
         }
 
+        /// <summary>
+        /// A blank shop name is refused; a named shop puts a bag item on sale (the bag keeps the
+        /// rest), shows it on the shelf, and a shelf listing is taken back into the bag; the log
+        /// lists both.
+        /// </summary>
         [Fact]
-        public void TradeMarketOpensAShopOnlyWithAName()
+        public void TradeMarketShopIsOpenedSellsAndTakesBack()
         {
             using (var s = new GameSession("trade0"))
             {
-                CservicesTradeMarket.SendTradeMarketOpen("  ");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.OpenShopPanel.activeSelf);
+                Assert.True(NGUIHost.Type(Shop + "Open/Name", "  "));
+                Assert.True(NGUIHost.Click(Shop + "Open/OpenBtn"));
                 s.RunUntil(() => PlayerManager.characterInfo.PlayerShopName == "  ");
                 Assert.Equal(0, PlayerManager.characterInfo.OpenPlayerShopState);
-                CservicesTradeMarket.SendTradeMarketOpen("Stall");
-                s.RunUntil(() => PlayerManager.characterInfo.PlayerShopName == "Stall");
-                Assert.Equal(1, PlayerManager.characterInfo.OpenPlayerShopState);
+                Pad_PlayerShop pad = GUIManager._Pad_PlayerShop;
+                Assert.True(pad.OpenShopPanel.activeSelf);
+                Assert.True(NGUIHost.Type(Shop + "Open/Name", "\b\bStall"));
+                Assert.True(NGUIHost.Click(Shop + "Open/OpenBtn"));
+                s.RunUntil(() => pad.MyShopPanel.activeSelf);
+                Assert.Equal("Stall", pad.ShopName.text);
+                Sell(s, 2, 30);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Item) == 3 && pad.MyShelfItems[0].SellPrice.text == "30");
+                Assert.Equal("经验药水", pad.MyShelfItems[0].SellItemName.text);
+                Assert.Equal("1/9", pad.ShelfNum.text);
+
+                Assert.True(NGUIHost.Click(Shop + "MyShop/Shelf/Shelf(Clone)"));
+                Assert.True(NGUIHost.Click(Shop + "OffSell/GetBackBtn"));
+                s.RunUntil(() => pad.ShelfNum.text == "0/9" && PlayerManager.bagPacks.GetItemNum(Item) == 5);
+                Assert.Equal("", pad.MyShelfItems[0].SellPrice.text);
+                Assert.False(pad.OffSellPanel.activeSelf);
+                // The log is asked for as the panel opens.
+                Assert.True(NGUIHost.Click(Shop + "Close"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => pad.SellLog.text == "经验药水 60\n经验药水 60\n");
             }
         }
 
+        /// <summary>
+        /// The market's listing is cheapest first; the filter's search by name finds the item's
+        /// listings and keeps it in the history; a listing bought leaves the rows and goes into the bag.
+        /// </summary>
         [Fact]
-        public void TradeMarketListSearchAndPriceShowWhatIsOnSale()
+        public void TradeMarketListsSearchesAndBuys()
         {
             using (var s = new GameSession("trade2"))
             {
+                Pad_PlayerShop pad = OpenShop(s);
                 Sell(s, 1, 41);
                 Sell(s, 2, 26);
-                System.Collections.Generic.List<obretix_wwTradeMarketMsg> shown = null;
-                CservicesTradeMarket.SendTradeMarketList(1);
-                s.RunUntil(() => Market._dicNowShowBuyItem.TryGetValue(Item, out shown) && shown.Any(l => l.Diamond == 41));
-                // The cheapest first.
-                Assert.Equal(new[] { 26, 41 }, shown.Select(l => l.Diamond));
+                Assert.True(NGUIHost.Click(Shop + "Buy/ListBtn"));
+                s.RunUntil(() => pad.BuyItems[1].NowBuyItem.transform.parent.gameObject.activeSelf);
+                Assert.Equal(new[] { "52", "41" }, pad.BuyItems.Take(2).Select(r => r.BuyAllPrice.text));
 
-                // The search answers a list of its own.
-                CservicesTradeMarket.SendSearchItem(Item);
-                s.RunUntil(() => Market._dicNowShowBuyItem[Item] != shown);
-                Assert.Equal(2, Market._dicNowShowBuyItem[Item].Count);
+                Assert.True(NGUIHost.Click(Shop + "Buy/FilterBtn"));
+                Assert.True(NGUIHost.Type(Shop + "Filter/Input", "经验药水"));
+                Assert.True(NGUIHost.Click(Shop + "Filter/SearchBtn"));
+                s.RunUntil(() => !pad.FilterPanel.activeSelf);
+                Assert.Equal(new[] { "2", "1" }, pad.BuyItems.Take(2).Select(r => r.BuyItemNum.text));
+                Assert.True(NGUIHost.Click(Shop + "Buy/FilterBtn"));
+                Assert.Contains(Shop + "Filter/History/0/Name: label \"经验药水\"", NGUIHost.Screen());
 
-                CservicesTradeMarket.SendGetItemShowPrice(Item);
-                s.RunUntil(() => Market.nowShowPrice == 26);
-            }
-        }
-
-        [Fact]
-        public void TradeMarketBuyTakeBackAndLog()
-        {
-            using (var s = new GameSession("trade3"))
-            {
-                // The market panel open shows the log the market answers.
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
-                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.IsShow());
-                Sell(s, 1, 42);
-                Sell(s, 2, 27);
-                int first = Market.MyShopList.Values.Single(l => l.Diamond == 42).TradeID;
-                int second = Market.MyShopList.Values.Single(l => l.Diamond == 27).TradeID;
-                CservicesTradeMarket.SendTradeMarketBuy(first);
-                CservicesTradeMarket.SendTradeMarketGetBack(second);
-                CservicesTradeMarket.SendTradeMarketPlayerList();
-                s.RunUntil(() => Market.MyShopList.Count == 0);
-
-                CservicesTradeMarket.SendTradeMarketLog();
-                // Newest first: two sales, one bought, one taken back.
-                s.RunUntil(() => GUIManager._Pad_PlayerShop.SellLog.text == "经验药水 54\n经验药水 42\n经验药水 54\n经验药水 42\n");
+                int had = PlayerManager.bagPacks.GetItemNum(Item);
+                Assert.True(NGUIHost.Click(Shop + "Buy/Row0/BuyBtn"));
+                s.RunUntil(() => !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Item) == had + 2);
             }
         }
 
@@ -409,41 +439,6 @@ namespace Game.Tests
                 s.RunUntil(() => hall.DailyBoxLab.text == "[f96657]今日已领取");
                 Assert.False(hall.DailyBox.activeSelf);
                 Assert.True(hall.DailyBoxClose.activeSelf);
-            }
-        }
-
-        /// <summary>
-        /// The HUD's trade market icon opens the panel: no shop yet until one is opened with a name;
-        /// then the shelf shows what is on sale, the market's listings can be bought, and the log
-        /// lists the sales.
-        /// </summary>
-        [Fact]
-        public void TradeMarketPanelShowsTheShelfTheListingsAndTheLog()
-        {
-            using (var s = new GameSession("trade4"))
-            {
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
-                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.IsShow());
-                Pad_PlayerShop pad = GUIManager._Pad_PlayerShop;
-                s.RunUntil(() => pad.OpenShopPanel.activeSelf);
-
-                CservicesTradeMarket.SendTradeMarketOpen("Stall");
-                s.RunUntil(() => pad.MyShopPanel.activeSelf);
-                Assert.Equal("Stall", pad.ShopName.text);
-
-                Sell(s, 2, 30);
-                s.RunUntil(() => pad.MyShelfItems.Count > 0 && pad.MyShelfItems[0].SellPrice.text == "30");
-                Assert.Equal("经验药水", pad.MyShelfItems[0].SellItemName.text);
-                Assert.Equal("1/9", pad.ShelfNum.text);
-
-                CservicesTradeMarket.SendTradeMarketList(1);
-                s.RunUntil(() => pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
-                Assert.Equal("2", pad.BuyItems[0].BuyItemNum.text);
-                CservicesTradeMarket.SendTradeMarketBuy(pad.BuyItems[0].TradeID);
-                s.RunUntil(() => !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
-
-                CservicesTradeMarket.SendTradeMarketLog();
-                s.RunUntil(() => pad.SellLog.text == "经验药水 60\n经验药水 60\n");
             }
         }
 
