@@ -111,7 +111,8 @@ public class Pad_IntegralMall : PadBase
     }
 
     /// <summary>
-    /// The guild tab shows the guild contribution; the others the bag count of the first tile's cost item.
+    /// The guild tab shows the guild contribution; the others the bag count of the first tile's cost
+    /// item, or the gold when it costs none (NEED_ITEM_ID 0: priced in gold, as CheckMoney reads it).
     /// </summary>
     public void UpdateCoin()
     {
@@ -121,6 +122,11 @@ public class Pad_IntegralMall : PadBase
             return;
         }
         List<T_base_exchange_shop> tiles = GameDataManager.integralmallData.Getmalltiles(CurrentToggle);
+        if (tiles != null && tiles.Count > 0 && tiles[0].NEED_ITEM_ID == 0)
+        {
+            Coin.text = PlayerManager.characterInfo.gold.ToString();
+            return;
+        }
         Coin.text = tiles == null || tiles.Count == 0 ? "0" : PlayerManager.bagPacks.GetItemNum(tiles[0].NEED_ITEM_ID).ToString();
     }
 }

@@ -19,33 +19,64 @@ namespace Game.Tests
             s.RunUntil(() => GUIManager.PadIntegralMall.IsShow() && GUIManager.PadIntegralMall.TileLefts[0].text == "1");
         }
 
+        /// <summary>
+        /// The guild tab's exchanges are paid in guild contribution (tile 1 costs 10, tile 2 20):
+        /// each is bought and logged while the contribution lasts; a tile at its limit is refused on
+        /// the screen, one the contribution can't pay by the server. The other tabs switch the tiles.
+        /// </summary>
         [Fact]
-        public void AnExchangeFromTheTitleBarsMallIsBoughtAndLogged()
+        public void GuildTabExchangesArePaidInContributionAndLogged()
         {
             using (var s = new GameSession("mall1"))
             {
+                // The guild panel's join and donation (not this area's screens): 30 contribution.
+                CServicesGuild.SendGuildJoin(1);
+                CServicesGuild.SendGuildDonate(1, 30);
+                s.RunUntil(() => GameDataManager.clanData.GetSelfInfoInGuild().currentContribution == 30);
                 OpenMall(s);
                 Assert.Equal(2, GUIManager.PadIntegralMall.CurrentToggle);
+                Assert.Equal("30", GUIManager.PadIntegralMall.Coin.text);
                 Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
                 s.RunUntil(() => GameDataManager.integralmallData.GetItemNum(201) == 1);
                 Assert.Equal("0", GUIManager.PadIntegralMall.TileLefts[0].text);
+                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
+                Assert.Contains("兑换次数已用完", NGUIHost.Screen());
+                // 20 left: one tile 2, then none.
+                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile2"));
+                s.RunUntil(() => GameDataManager.integralmallData.GetItemNum(202) == 1);
+                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile2"));
+                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
+                s.RunUntil(() => GameDataManager.clanData.exchangeNum[202] == 1 && NGUIHost.Screen().Contains("兑换次数已用完"));
+                Assert.Equal(1, GameDataManager.integralmallData.GetItemNum(202));
+
+                Assert.True(NGUIHost.Click(Mall + "Tabs/Wins"));
+                Assert.Equal(3, GUIManager.PadIntegralMall.CurrentToggle);
+                Assert.False(NGUIHost.Click(Mall + "Tiles/Tile1"));
+                Assert.True(NGUIHost.Click(Mall + "Tabs/Others"));
+                Assert.Equal(1, GUIManager.PadIntegralMall.CurrentToggle);
+                // Row 101: the red potion for 1 gold.
+                Assert.Equal(110001, GUIManager.PadIntegralMall.TileItems[0].bagItem.ItemId);
+                Assert.Equal(PlayerManager.characterInfo.gold.ToString(), GUIManager.PadIntegralMall.Coin.text);
+                Assert.True(NGUIHost.Click(Mall + "Tabs/Guild"));
+                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile2"));
             }
         }
 
+        /// <summary>
+        /// Without guild contribution (a new player's 0) an exchange costing 10 is refused: the count
+        /// made stays 0.
+        /// </summary>
         [Fact]
-        public void AnExchangeAtItsLimitIsRefused()
+        public void AnExchangeTheContributionCantPayIsRefused()
         {
             using (var s = new GameSession("mall2"))
             {
                 OpenMall(s);
+                Assert.Equal("0", GUIManager.PadIntegralMall.Coin.text);
                 Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
-                s.RunUntil(() => GUIManager.PadIntegralMall.TileLefts[0].text == "0");
-                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
-                Assert.Contains("兑换次数已用完", NGUIHost.Screen());
-                // The next tile's exchange is answered after any to the refused one.
-                Assert.True(NGUIHost.Click(Mall + "Tiles/Tile2"));
-                s.RunUntil(() => GameDataManager.integralmallData.GetItemNum(202) == 1);
-                Assert.Equal(1, GameDataManager.integralmallData.GetItemNum(201));
+                s.RunUntil(() => GameDataManager.clanData.exchangeNum.ContainsKey(201));
+                Assert.Equal(0, GameDataManager.integralmallData.GetItemNum(201));
+                Assert.Equal("1", GUIManager.PadIntegralMall.TileLefts[0].text);
             }
         }
 

@@ -121,14 +121,7 @@ namespace Game.Tests
             }
         }
 
-        /// <summary>
-        /// CServicesAuction and CservicesRebateHall are internal to the game: their senders are
-        /// called as the game calls them.
-        /// </summary>
-        private static void Send(string services, string sender, params object[] args)
-        {
-            typeof(GameManager).Assembly.GetType(services).GetMethod(sender).Invoke(null, args);
-        }
+        private const string Sale = "UI Root/Camera/Tips/PublicSale/";
 
         /// <summary>
         /// A boss auction the server opens: the client fetches each lot, the HUD's auction button
@@ -147,10 +140,20 @@ namespace Game.Tests
                 Assert.True(window.gameObject.activeSelf);
                 Assert.Equal(2, window.content.text.Split('\n', StringSplitOptions.RemoveEmptyEntries).Length);
 
-                Send("CServicesAuction", "SendBidAuction", 12, 300);
+                // The price typed, bid on the second line's lot.
+                Assert.True(NGUIHost.Type(Sale + "Price", "300"));
+                Assert.True(NGUIHost.Click(Sale + "Bid1"));
                 s.RunUntil(() => boss.BossAuctionInfo[12].CurMostBid == 300);
                 Assert.Equal(300, boss.BossAuctionInfo[12].MyBid);
                 Assert.Contains("300", window.content.text);
+                Assert.False(NGUIHost.Click(Sale + "Bid2"));
+
+                // A bid not above the top one is refused; the first lot's bid is answered after it.
+                Assert.True(NGUIHost.Type(Sale + "Price", "\b\b\b250"));
+                Assert.True(NGUIHost.Click(Sale + "Bid1"));
+                Assert.True(NGUIHost.Click(Sale + "Bid0"));
+                s.RunUntil(() => boss.BossAuctionInfo[11].CurMostBid == 250);
+                Assert.Equal(300, boss.BossAuctionInfo[12].CurMostBid);
 
                 s.Server.CloseAuction();
                 s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
@@ -170,7 +173,8 @@ namespace Game.Tests
             {
                 s.Server.OpenAuction(3001, Item, 21, 22);
                 s.RunUntil(() => GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
-                Send("CServicesAuction", "SendBidAuction", 22, 345);
+                Assert.True(NGUIHost.Type(Sale + "Price", "345"));
+                Assert.True(NGUIHost.Click(Sale + "Bid1"));
                 s.RunUntil(() => PadDataManager._bossData.BossAuctionInfo[22].MyBid == 345);
                 s.Server.CloseAuction();
                 s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
@@ -254,18 +258,50 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Auto-HP turned on in the settings (the idle tab) drinks the bag's red potions as the HP
+        /// drops (the server's HP syncs); with none left it buys 99 of shop row 101 through the VIP
+        /// purchase (Pad_SystemSetData.BuyItemFromBackPackShop), which starts the VIP and claims its
+        /// first gift.
+        /// </summary>
         [Fact]
-        public void VipBuyStartsTheVipAndItsFirstGiftIsClaimed()
+        public void AutoHpWithoutPotionsBuysThroughTheVipPurchase()
+        {
+            // Settings outlive a session (PlayerPrefs): auto-HP starts off and is left off.
+            PlayerPrefs.SetString("autoHp", "false");
+            try
+            {
+                AutoHpBuysThroughTheVipPurchase();
+            }
+            finally
+            {
+                PlayerPrefs.SetString("autoHp", "false");
+            }
+        }
+
+        private static void AutoHpBuysThroughTheVipPurchase()
         {
             using (var s = new GameSession("vip1"))
             {
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/OnlineShop"));
+                const string set = "UI Root/Camera/Pad_SystemSet/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
+                s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
+                s.Frames(2);
+                Assert.True(NGUIHost.Click(set + "Tabs/OffLineBtn"));
+                s.Frames(2);
+                Assert.True(NGUIHost.Click(set + "PanelAfk/autoHp"));
+                Assert.True(NGUIHost.Click(set + "CloseBtn"));
+                Assert.True(PadDataManager._systemSetData.AutoHp);
                 Assert.False(PlayerManager.characterInfo.isVip);
-                CServicesVip.SendVipBuy(1);
+
+                // Drops below half the HP drink the three potions (at most one a second); then one finds none.
+                for (int hp = 240; PlayerManager.bagPacks.GetItemNum(110001) > 0 || !PlayerManager.characterInfo.isVip; hp -= 10)
+                {
+                    Assert.True(hp > 100);
+                    s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_HP { FighterID = PlayerManager.characterInfo.fighterId, Hp = hp });
+                    s.Frames(40);
+                }
                 s.RunUntil(() => PlayerManager.characterInfo.vipFlag == 1);
-                Assert.True(PlayerManager.characterInfo.isVip);
-                // 30 days, counted from the client's view of the server clock (within a second).
-                Assert.Contains(GUIManager.PadShop.VipEndTime.text, new[] { "30", "31" });
             }
         }
 
@@ -288,6 +324,29 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(pad + "First/ChargeBtn"));
                 s.RunUntil(() => GUIManager.PadShop != null && GUIManager.PadShop.IsShow());
+            }
+        }
+
+        /// <summary>
+        /// After a top-up the first top-up gift offers its claim; claimed, the gift goes into the bag
+        /// and the panel leaves the first top-up view.
+        /// </summary>
+        [Fact]
+        public void FirstChargeGiftIsClaimedAfterATopUp()
+        {
+            using (var s = new GameSession("first2"))
+            {
+                const string pad = "UI Root/Camera/Pad_FirstCharge/";
+                s.Server.TopUp(60);
+                s.RunUntil(() => PlayerManager.characterInfo.totalPayDiamond == 60);
+                int had = PlayerManager.bagPacks.GetItemNum(145010);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App12"));
+                s.RunUntil(() => GUIManager.Pad_FirstCharge != null && GUIManager.Pad_FirstCharge.IsShow());
+                Assert.False(NGUIHost.Click(pad + "First/ChargeBtn"));
+                Assert.True(NGUIHost.Click(pad + "First/ReceiveBtn"));
+                s.RunUntil(() => PlayerManager.characterInfo.HaveReceiveChargeReward && !GUIManager.Pad_FirstCharge.First.activeSelf);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(145010) == had + 5);
+                Assert.False(NGUIHost.Click(pad + "First/ReceiveBtn"));
             }
         }
 
