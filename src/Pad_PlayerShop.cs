@@ -204,7 +204,7 @@ public class Pad_PlayerShop : PadBase
         OnSellPanel.SetActive(true);
         sellBagItem = item.bagItem;
         SellItem.SetValue(sellBagItem);
-        SellNumInput.value = sellBagItem.Num.ToString();
+        SellNumInput.value = string.Empty;
         SellPriceInput.value = string.Empty;
         CservicesTradeMarket.SendGetItemShowPrice(item.bagItem.ItemId);
     }

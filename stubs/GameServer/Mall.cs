@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the points mall's exchanges (counted per shop id, the log of them) and the ruins dice board (throws, the walk along the squares, the cooldown, bought throws).
+// Stand-in for the game's server: the points mall's exchanges (counted per shop id, the log of them; the guild tab's paid in guild contribution) and the ruins dice board (throws, the walk along the squares, the cooldown, bought throws).
 using System;
 using System.Collections.Generic;
 using System.Linq;

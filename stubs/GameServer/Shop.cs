@@ -1,4 +1,4 @@
-// Stand-in for the game's server: a player's trade market (listings and log), shop purchases, VIP time, the rebate hall (investments, top-up rebates) and the boss auction (lots, bids, the sales at its end).
+// Stand-in for the game's server: a player's trade market (listings and log, the bag synced), shop purchases, VIP time, the first top-up gift, the rebate hall (investments, top-up rebates) and the boss auction (lots, bids, the sales at its end).
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;

@@ -45,7 +45,7 @@ namespace Game.Tests
         {
             int listed = Market.MyShopList.Count;
             Assert.True(NGUIHost.Click(Shop + "MyShop/Items/0"));
-            Assert.True(NGUIHost.Type(Shop + "OnSell/Num", "\b" + num));
+            Assert.True(NGUIHost.Type(Shop + "OnSell/Num", num.ToString()));
             Assert.True(NGUIHost.Type(Shop + "OnSell/PriceInput", price.ToString()));
             Assert.True(NGUIHost.Click(Shop + "OnSell/SellBtn"));
             s.RunUntil(() => Market.MyShopList.Count == listed + 1);
@@ -294,12 +294,14 @@ namespace Game.Tests
                 Assert.True(PadDataManager._systemSetData.AutoHp);
                 Assert.False(PlayerManager.characterInfo.isVip);
 
-                // Drops below half the HP drink the three potions (at most one a second); then one finds none.
-                for (int hp = 240; PlayerManager.bagPacks.GetItemNum(110001) > 0 || !PlayerManager.characterInfo.isVip; hp -= 10)
+                // HP below half, changing each second: auto-HP drinks the three potions (at most one a
+                // second, counted from an earlier session's last check on the server clock); then one
+                // finds none.
+                for (int i = 0; PlayerManager.bagPacks.GetItemNum(110001) > 0 || !PlayerManager.characterInfo.isVip; i++)
                 {
-                    Assert.True(hp > 100);
-                    s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_HP { FighterID = PlayerManager.characterInfo.fighterId, Hp = hp });
-                    s.Frames(40);
+                    Assert.True(i < 600);
+                    s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_HP { FighterID = PlayerManager.characterInfo.fighterId, Hp = 240 - i % 2 * 10 });
+                    s.Frames(30);
                 }
                 s.RunUntil(() => PlayerManager.characterInfo.vipFlag == 1);
             }
