@@ -693,7 +693,8 @@ public class Pad_PlayerShopData : PadData_base
         {
             return;
         }
-        string[] idArray = ids.Split(new char[] { '_' });
+        // The saved ids end with "_": the empty piece after it is no item.
+        string[] idArray = ids.Split(new char[] { '_' }, StringSplitOptions.RemoveEmptyEntries);
         for (int i = 0; i < idArray.Length; i++)
         {
             if (!SearchHistoryItemID.Contains(ExtensionMethods.ToInt(idArray[i])))

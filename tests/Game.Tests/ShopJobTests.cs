@@ -113,6 +113,8 @@ namespace Game.Tests
                 Assert.Equal(new[] { "2", "1" }, pad.BuyItems.Take(2).Select(r => r.BuyItemNum.text));
                 Assert.True(NGUIHost.Click(Shop + "Buy/FilterBtn"));
                 Assert.Contains(Shop + "Filter/History/0/Name: label \"经验药水\"", NGUIHost.Screen());
+                // The saved history ("10705_") holds that one item.
+                Assert.DoesNotContain(Shop + "Filter/History/1", NGUIHost.Screen());
 
                 int had = PlayerManager.bagPacks.GetItemNum(Item);
                 Assert.True(NGUIHost.Click(Shop + "Buy/Row0/BuyBtn"));
