@@ -8,8 +8,8 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The trade market, the boss auction, the rebate hall's tabs and top-up through the real
-    /// senders, handlers, holders and panels against the server stand-in; a top-up goes to the
+    /// The trade market, the boss auction, the shop, VIP, the first top-up, the rebate hall's tabs
+    /// and top-up driven by clicks on their panels against the server stand-in; a top-up goes to the
     /// billing stand-in and stays unpaid (only the server's TopUp, a test's own call, pays).
     /// </summary>
     public class ShopJobTests
