@@ -16,9 +16,13 @@ public partial class NetworkManager
             if (handler != null)
             {
                 handler.action();
-                // The server refused the reconnection (it knows the player no more): the HUD's
-                // dialog leads back to the login screen.
-                if (IsReConencting && msg.id == MessageIds["obretix_wwS_EXCEPTION_MSG"] && GUIManager.MainGUIPanel != null)
+            }
+            // The first reply to a reconnection answers it: an error means the server refused it
+            // (it knows the player no more), and the HUD's dialog leads back to the login screen.
+            if (_reconnectSent)
+            {
+                _reconnectSent = false;
+                if (msg.id == MessageIds["obretix_wwS_EXCEPTION_MSG"] && GUIManager.MainGUIPanel != null)
                 {
                     IsReConencting = false;
                     GUIManager.MainGUIPanel.ShowTips();

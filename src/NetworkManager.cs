@@ -36,6 +36,12 @@ public partial class NetworkManager : Session
     public bool IsReConencting;
 
     private DateTime _nextReconnect;
+
+    /// <summary>
+    /// Set when a reconnection request went out on a new connection: the first reply on it
+    /// answers that request.
+    /// </summary>
+    private bool _reconnectSent;
     private DateTime _nextHeartbeat;
 
     /// <summary>
@@ -183,6 +189,7 @@ public partial class NetworkManager : Session
             if (Connect() && _userName != null)
             {
                 CServicesPlayer.SendReConnection(_userName, _playerId, _site);
+                _reconnectSent = true;
             }
             return;
         }

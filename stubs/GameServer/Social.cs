@@ -42,9 +42,10 @@ namespace GameServer
             // The team's data: the player, its leader, first (with its name and looks), then the mates.
             _requests[5201] = (client, data) =>
             {
-                PlayerState state = State(client.role.PlayerID);
+                // Asked before a player is chosen again (a reconnection), it is answered empty.
+                PlayerState state = client.role == null ? null : State(client.role.PlayerID);
                 obretix_wwS_REQ_TEAM_DATA team = new obretix_wwS_REQ_TEAM_DATA();
-                if (state.teamId != 0)
+                if (state != null && state.teamId != 0)
                 {
                     obretix_wwBasePlayerMsg self = new obretix_wwBasePlayerMsg();
                     Copy(client.role, self);

@@ -147,8 +147,9 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/State: label \"出战中\""));
                 Assert.Equal("机甲·赤焰", GUIManager._Pad_MechanicalArmor.WearArmorName.text);
                 // The holder outlives the session and keeps the last worn suit when a list has none (GetFightArmor):
-                // later sessions' players wear none.
+                // later sessions' players wear none; the HUD outlives it too, with its armour button.
                 PadDataManager._mechanicalArmorData.NowWearArmorID = 0;
+                GUIManager.MainGUIPanel.playerskillusec.ArmorBtn.gameObject.SetActive(false);
             }
         }
 

@@ -56,6 +56,11 @@ namespace Game.Tests
 
         public void Dispose()
         {
+            // A session that went back to the login screen leaves it: the next game makes its own.
+            if (LoginPanel.Instance != null)
+            {
+                UnityEngine.Object.Destroy(LoginPanel.Instance.gameObject);
+            }
             Application.Quit();
             PlayerLoop.RunFrames(1);
             Server.Stop();

@@ -292,6 +292,11 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(set + "Tabs/OffLineBtn"));
                 s.Frames(2);
                 Assert.True(NGUIHost.Click(set + "PanelAfk/autoHp"));
+                // The panel outlives a session: its toggle may show what an earlier one left on.
+                if (!GUIManager._Pad_SystemSet.autoHp.value)
+                {
+                    Assert.True(NGUIHost.Click(set + "PanelAfk/autoHp"));
+                }
                 Assert.True(NGUIHost.Click(set + "CloseBtn"));
                 Assert.True(PadDataManager._systemSetData.AutoHp);
                 Assert.False(PlayerManager.characterInfo.isVip);
