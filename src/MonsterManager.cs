@@ -89,7 +89,8 @@ public class MonsterManager
     }
 
     /// <summary>
-    /// A monster leaves view: a dead one is removed, a living one is hidden until it comes back.
+    /// A monster leaves view: a dead one is removed (its HP bar hidden, as a living one's is when
+    /// it hides), a living one is hidden until it comes back.
     /// </summary>
     public void LeaveHide(string fighterId)
     {
@@ -103,6 +104,10 @@ public class MonsterManager
             MonsterControllers.Remove(fighterId);
             MonsterInfos.Remove(fighterId);
             PlayerManager.Instance.Recipients.Remove(fighterId);
+            if (HeadTextEffectManager.Instance != null)
+            {
+                HeadTextEffectManager.Instance.SetHpShowState(fighterId, false);
+            }
             mc.OnLeave();
             return;
         }

@@ -36,7 +36,8 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A monster (t_base_monster row monsterId) appears at x, y (server units) in every player's view.
+        /// A monster (t_base_monster row monsterId) appears at x, y (server units) in every player's
+        /// view with hp (the client takes the row's HP as its maximum; the message has none).
         /// </summary>
         public void SpawnMonster(string fighterId, int monsterId, int x, int y, int hp)
         {
@@ -53,6 +54,22 @@ namespace GameServer
             obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
             around.MonsterList.Add(new obretix_wwMonsterDataMsg { FighterID = fighterId, MonsterID = monsterId, ObjectID = monsterId, PosX = x, PosY = y, Hp = hp });
             SendToView(around);
+        }
+
+        /// <summary>
+        /// The monster died by killerId's hand: every player who has it in view is told it died
+        /// (S_MONSTER_DEAD), then that it left the view (S_SOME_BODY_LEAVE_VIEM).
+        /// </summary>
+        private void MonsterDies(string fighterId, string killerId)
+        {
+            foreach (Client client in _clients.Values)
+            {
+                if (client.role != null && ViewMonsters.GetOrCreateValue(State(client.role.PlayerID)).Remove(fighterId))
+                {
+                    Send(client, new obretix_wwS_MONSTER_DEAD { FigherID = fighterId, KillerID = killerId });
+                    Send(client, new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = fighterId });
+                }
+            }
         }
 
         /// <summary>

@@ -35,10 +35,10 @@ namespace GameServer
 
         /// <summary>
         /// The boss hunt's boss (t_base_monster row, hp) by player, put 50 server units east of
-        /// the map's entry point.
+        /// the map's entry point; it appears unhurt (its row's HP, the client's bar maximum).
         /// </summary>
         private readonly Dictionary<int, string> _jhpdBoss = new Dictionary<int, string>();
-        private const int JhpdMonster = 2001;
+        private const int JhpdMonster = 2003;
         private const int JhpdHp = 200;
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace GameServer
             {
                 return;
             }
-            ViewMonsters.GetOrCreateValue(State(playerId)).Remove(hit.TargetFighterID);
+            MonsterDies(hit.TargetFighterID, client.role.PlayerID.ToString());
             int battleType;
             bool inInstance = _battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance;
             IMessage over;

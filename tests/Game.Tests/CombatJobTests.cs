@@ -77,18 +77,26 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AMonsterDiesAndLeavesTheView()
+        public void AMonsterHitToNoHpDiesAndLeavesTheView()
         {
             using (var s = new GameSession("slayer"))
             {
                 MonsterController mc = Monster(s, "m3");
-
-                s.Server.SendToView(new obretix_wwS_MONSTER_DEAD { FigherID = "m3", KillerID = Player(s).FighterID });
-                s.RunUntil(() => mc.IsDead);
-                s.Server.SendToView(new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "m3" });
+                for (int hp = 200; hp > 0; hp -= 100)
+                {
+                    Tap(NormalAttack);
+                    s.RunUntil(() => NGUIHost.Screen().Contains("Hp_m3: label \"" + hp + "/300\""));
+                    // The skill's cooldown.
+                    s.Frames(30);
+                }
+                Tap(NormalAttack);
 
                 s.RunUntil(() => !MonsterManager.Instance.MonsterControllers.ContainsKey("m3"));
+                Assert.True(mc.IsDead);
                 Assert.False(PlayerManager.Instance.Recipients.ContainsKey("m3"));
+                s.Frames(2);
+                Assert.DoesNotContain("Hp_m3", NGUIHost.Screen());
+                Assert.DoesNotContain("野狼", NGUIHost.Screen());
             }
         }
 
