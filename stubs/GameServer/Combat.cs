@@ -1,7 +1,9 @@
 // Stand-in for the game's server: the monsters in the player's view, the damage a released skill deals them, the pushes of what happens in view (a monster appears, dies, leaves; a buff lands), and the player's active skills and skill slots.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 using Com.Message;
+using com.game.data.bean;
 using Google.Protobuf;
 
 namespace GameServer
@@ -91,6 +93,32 @@ namespace GameServer
                 hp = System.Math.Max(0, hp - BaseDamage);
                 monsters[target] = hp;
                 result.SkillEffect.Add(new obretix_wwSkillEffectMsg { TargetFighterID = target, Dmg = BaseDamage, Hp = hp });
+            }
+        }
+
+        /// <summary>
+        /// The buffs a released skill puts on its caster (its base skill's t_base_skill_release
+        /// BUFFER_ID: t_base_skill_buff ids joined by ','): every player is told (S_SKILL_BUFF),
+        /// and again when its DURATION has passed that it is gone (S_REMOVE_BUFF).
+        /// </summary>
+        private void GiveSkillBuffs(obretix_wwSkillResultMsg release)
+        {
+            T_base_zd_skill skill;
+            T_base_skill_release row;
+            if (!LoadConfigManager.ZdSkillContainer.dict.TryGetValue(release.SkillID, out skill) ||
+                !LoadConfigManager.SkillReleaseContainer.Dict.TryGetValue(skill.BASE_SKILL_ID, out row) || string.IsNullOrEmpty(row.BUFFER_ID))
+            {
+                return;
+            }
+            foreach (string id in row.BUFFER_ID.Split(','))
+            {
+                T_base_skill_buff buff = LoadConfigManager.SkillBuffContainer.dict[int.Parse(id)];
+                obretix_wwS_SKILL_BUFF on = new obretix_wwS_SKILL_BUFF();
+                on.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = release.AtkFighterID, FighterID = release.AtkFighterID, BuffID = buff.BUFF_ID, Times = 1, Duration = buff.DURATION });
+                SendToView(on);
+                obretix_wwS_REMOVE_BUFF off = new obretix_wwS_REMOVE_BUFF { TargetID = release.AtkFighterID };
+                off.BuffID.Add(buff.BUFF_ID);
+                Task.Delay(buff.DURATION).ContinueWith(t => SendToView(off));
             }
         }
 

@@ -142,6 +142,7 @@ namespace GameServer
             Route<obretix_wwC_RELEASE_SKILL>((client, data) =>
             {
                 obretix_wwS_RELEASE_SKILL reply = (obretix_wwS_RELEASE_SKILL)Answer(client, typeof(obretix_wwC_RELEASE_SKILL), typeof(obretix_wwS_RELEASE_SKILL), data);
+                GiveSkillBuffs(reply.SkillResult);
                 foreach (obretix_wwSkillEffectMsg hit in reply.SkillResult.SkillEffect)
                 {
                     Hit(client, hit);

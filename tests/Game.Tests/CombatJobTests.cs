@@ -101,21 +101,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ABuffOnThePlayerShowsUntilTheServerRemovesIt()
+        public void ASkillWithABuffPutsItOnTheHudUntilItEnds()
         {
             using (var s = new GameSession("buffed"))
             {
-                string me = Player(s).FighterID;
-                obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
-                buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me, FighterID = me, BuffID = 5001, Times = 1, Duration = 3000 });
+                const string count = "UI Root/Camera/Pad_MainGUI/Buff/Count: label ";
+                Monster(s, "m8");
+                // Slot 1's skill 1002 gives its caster buff 5001 for 3 s (t_base_skill_release BUFFER_ID).
+                Tap(Skill1);
+                s.RunUntil(() => NGUIHost.Screen().Contains(count + "\"X1\""));
+                Assert.Contains(GUIManager.MainGUIPanel.BuffSkillList, b => b.BuffId == 5001);
 
-                s.Server.SendToView(buff);
-                s.RunUntil(() => GUIManager.MainGUIPanel.BuffSkillList.Exists(b => b.BuffId == 5001));
-
-                obretix_wwS_REMOVE_BUFF remove = new obretix_wwS_REMOVE_BUFF { TargetID = me };
-                remove.BuffID.Add(5001);
-                s.Server.SendToView(remove);
-                s.RunUntil(() => !GUIManager.MainGUIPanel.BuffSkillList.Exists(b => b.BuffId == 5001));
+                s.RunUntil(() => NGUIHost.Screen().Contains(count + "\"X0\""), 6);
+                Assert.DoesNotContain(GUIManager.MainGUIPanel.BuffSkillList, b => b.BuffId == 5001);
             }
         }
 
