@@ -42,12 +42,14 @@ public partial class MapManager
     }
 
     /// <summary>
-    /// Goes to another map: the old scene goes, then the map's walk grid and scene load, its
-    /// effects are added and the main screen is set up again.
+    /// Goes to another map: the old scene goes (its music fades), then the map's walk grid and
+    /// scene load, its effects are added, the main screen is set up again and its music plays.
     /// </summary>
     public void processMapChange(int mapId)
     {
         currentId = mapId;
+        // The old map's music fades out while the new one loads.
+        GameManager.audioManager.ChangeMapCallBack();
         MonsterManager.Instance.RemoveAll();
         curJumpId = curCrossId = curCopyId = 0;
         inSafeArea = false;
@@ -93,6 +95,7 @@ public partial class MapManager
         // and what is in view may arrive.
         SystemManager.IsChangingMap = false;
         SystemManager.Loading.UpadteStep(30, 30, false);
+        GameManager.audioManager.LoadMapMusics(mapId);
         // The first map after a login: the holders build their lists from the login data.
         if (!SystemManager.instance.IsGameDataInit)
         {

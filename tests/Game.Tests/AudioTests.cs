@@ -40,18 +40,6 @@ namespace Game.Tests
             return GameObject.Find("Music").GetComponent<AudioSource>().clip.name;
         }
 
-        [Fact]
-        public void MapMusicFollowsTheMap()
-        {
-            GameManager.audioManager.LoadMapMusics(1001);
-            PlayerLoop.RunFrames(3);
-            Assert.Equal("7001", MusicPlaying());
-
-            GameManager.audioManager.LoadMapMusics(1002);
-            PlayerLoop.RunFrames(3);
-            Assert.Equal("7002", MusicPlaying());
-        }
-
         /// <summary>
         /// A played source goes back to the cache (switched off) the frame after its blank clip
         /// ends, and the next accepted play takes it out again within one frame.
@@ -89,6 +77,37 @@ namespace Game.Tests
             Assert.Equal(0.25f, GameManager.audioManager.MusicVolume);
             Assert.True(GameManager.audioManager.BlMusicStop);
             Assert.True(GameManager.audioManager.BlSoundStop);
+        }
+    }
+
+    /// <summary>
+    /// The map's music as a player hears it: the entry map's track once it is in, the next map's
+    /// after a move there through the activity hall's link (t_base_map SOUND_ID).
+    /// </summary>
+    public class MapMusicTests
+    {
+        private static string MusicPlaying()
+        {
+            GameObject music = GameObject.Find("Music");
+            AudioSource source = music == null ? null : music.GetComponent<AudioSource>();
+            return source == null || source.clip == null ? null : source.clip.name;
+        }
+
+        [Fact]
+        public void TheMapsMusicPlaysAndChangesWithTheMap()
+        {
+            using (var s = new GameSession("music"))
+            {
+                s.RunUntil(() => MusicPlaying() == "7001");
+
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/01/Bg: texture \"active_6\", listener"));
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/01/Bg"));
+                Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                s.RunUntil(() => MapManager.Instance.currentId == 1002);
+                s.RunUntil(() => MusicPlaying() == "7002");
+            }
         }
     }
 }
