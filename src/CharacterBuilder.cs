@@ -46,6 +46,12 @@ public class CharacterBuilder : MonoBehaviour
     /// </summary>
     public UILabel tipsLabel;
 
+    /// <summary>
+    /// The screen's scene: one model per career and gender (char_career_gender, gender 1 male,
+    /// 2 female) and each career's surroundings.
+    /// </summary>
+    public CharBuildSceneBinds sceneBinds;
+
     private readonly List<obretix_wwRoleMsg> roles = new List<obretix_wwRoleMsg>();
 
     public static CharacterBuilder instance
@@ -94,6 +100,7 @@ public class CharacterBuilder : MonoBehaviour
             roleSlots[i].Set(i == selected);
         }
         newRoleBtn.SetActive(roles.Count < roleSlots.Length);
+        ShowChosenModel();
     }
 
     /// <summary>
@@ -127,6 +134,24 @@ public class CharacterBuilder : MonoBehaviour
     {
         selectRoot.SetActive(false);
         createRoot.SetActive(true);
+        ShowChosenModel();
+    }
+
+    /// <summary>
+    /// Shows the model (and surroundings) of the chosen role's career and gender, or in the
+    /// creation part of the chosen career and gender; the other models hide.
+    /// </summary>
+    public void ShowChosenModel()
+    {
+        obretix_wwRoleMsg role = createRoot.activeSelf ? null : SelectedRole();
+        int career = role != null ? role.Career : Chosen(careerToggles) + 1;
+        int gender = role != null ? role.Gender : Chosen(genderToggles);
+        GameObject[] models = { sceneBinds.char_1_1, sceneBinds.char_1_2, sceneBinds.char_2_1, sceneBinds.char_2_2, sceneBinds.char_3_1, sceneBinds.char_3_2 };
+        for (int i = 0; i < models.Length; i++)
+        {
+            models[i].SetActive(i == (career - 1) * 2 + gender);
+        }
+        sceneBinds.SetEnvironmet(career);
     }
 
     /// <summary>

@@ -445,8 +445,10 @@ namespace GameServer
                     {
                         item.PlayerID = playerId;
                     }
-                    state.skills = Entries<PlayerZdSkillMsg>(root, "skills");
-                    state.skillPos = Entries<obretix_wwSkillPosMsg>(root, "skillPos");
+                    // A career-2 or -3 player's skills are skills2/skillPos2 or skills3/skillPos3.
+                    string career = Career(playerId) > 1 ? Career(playerId).ToString() : string.Empty;
+                    state.skills = Entries<PlayerZdSkillMsg>(root, "skills" + career);
+                    state.skillPos = Entries<obretix_wwSkillPosMsg>(root, "skillPos" + career);
                     state.tasks = Entries<obretix_wwPlayerTaskMsg>(root, "tasks");
                     state.mails = Entries<obretix_wwMailInboxMsg>(root, "mails");
                     state.mails.ForEach(mail => mail.ReceiverID = playerId);
@@ -462,6 +464,15 @@ namespace GameServer
                 _states[playerId] = state;
             }
             return state;
+        }
+
+        /// <summary>
+        /// The career of the player with this id (1 when no account holds it).
+        /// </summary>
+        private int Career(int playerId)
+        {
+            obretix_wwRoleMsg role = _accounts.Values.SelectMany(roles => roles).FirstOrDefault(r => r.PlayerID == playerId);
+            return role != null ? role.Career : 1;
         }
 
         private static List<T> Entries<T>(JsonElement root, string name)

@@ -118,6 +118,26 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ACareerThreeRoleEntersWithItsModelAndFightsWithItsSkills()
+        {
+            using (var s = new GameSession("staff", 3))
+            {
+                PlayController me = Player(s);
+                s.RunUntil(() => me.CoreModel != null);
+                // Career 3's normal attack (base skill 1201) and slot 1's skill 120201 (base 1202).
+                s.RunUntil(() => NGUIHost.Screen().Contains("Skills/Btn1/Icon: sprite \"sk_1202\""));
+                Assert.Contains("Skills/Btn0/Icon: sprite \"sk_1201\"", NGUIHost.Screen());
+                Monster(s, "m9");
+
+                Tap(Skill1);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m9"].hp == 200);
+                s.Frames(30);
+                Tap(NormalAttack);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m9"].hp == 100);
+            }
+        }
+
+        [Fact]
         public void ASkillWithoutEnoughMpIsRefused()
         {
             using (var s = new GameSession("drained"))

@@ -88,5 +88,41 @@ namespace Game.Tests
                 Assert.Contains("UI Root/Camera/CharacterBuilder/Create/CreateBtn: button", NGUIHost.Screen());
             }
         }
+
+        /// <summary>
+        /// The models of the role screen's scene (CharBuildSceneBinds) that show.
+        /// </summary>
+        private static string ModelsShown()
+        {
+            CharBuildSceneBinds binds = CharacterBuilder.instance.sceneBinds;
+            string shown = string.Empty;
+            foreach (GameObject model in new[] { binds.char_1_1, binds.char_1_2, binds.char_2_1, binds.char_2_2, binds.char_3_1, binds.char_3_2 })
+            {
+                shown += model.activeInHierarchy ? model.name + " " : string.Empty;
+            }
+            return shown.Trim();
+        }
+
+        [Fact]
+        public void TheRoleScreenShowsTheModelOfTheChosenCareerAndGender()
+        {
+            using (LoginScreen game = new LoginScreen())
+            {
+                NGUIHost.Type("UI Root/Camera/LoginPanel/Account", "modeller\n");
+                game.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career3"));
+                Assert.Equal("char_3_1", ModelsShown());
+                NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Female");
+                Assert.Equal("char_3_2", ModelsShown());
+
+                NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Monk");
+                NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn");
+                game.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/CharacterBuilder/Select/Role0/Label: label \"Monk Lv.1\""));
+                Assert.Equal("char_3_2", ModelsShown());
+                // A new role's creation part starts from what was chosen last.
+                NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/NewRoleBtn");
+                NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career2");
+                Assert.Equal("char_2_2", ModelsShown());
+            }
+        }
     }
 }
