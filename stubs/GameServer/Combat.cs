@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the monsters in the player's view, the damage a released skill deals them, the pushes of what happens in view (a monster appears, dies, leaves; a buff lands), and the player's active skills and skill slots.
+// Stand-in for the game's server: the monsters in the player's view, the damage a released skill deals them, the pushes of what happens in view (a monster appears, dies, leaves; a buff lands and ends; the other players and the fighting partner on entering a map; a partner sent to fight or recalled), and the player's active skills and skill slots.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
@@ -72,6 +72,70 @@ namespace GameServer
                     Send(client, new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = fighterId });
                 }
             }
+        }
+
+        private void AddViewRequests()
+        {
+            // A partner sent to fight enters the view of every player; one recalled leaves it.
+            Route<obretix_wwC_PARTNER_CALL>((client, data) =>
+            {
+                Answer(client, typeof(obretix_wwC_PARTNER_CALL), typeof(obretix_wwS_PARTNER_CALL), data);
+                obretix_wwC_PARTNER_CALL call = obretix_wwC_PARTNER_CALL.Parser.ParseFrom(data);
+                obretix_wwPartnerDataMsg partner = FightingPartner(client);
+                if (partner != null)
+                {
+                    obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
+                    around.PartnerList.Add(partner);
+                    SendToView(around);
+                }
+                else
+                {
+                    SendToView(new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = client.role.PlayerID + "_" + call.PlayerBackpackID });
+                }
+            });
+        }
+
+        /// <summary>
+        /// The player's partner fighting beside it (PartnerFightStatus 1; its fighter id is the
+        /// player id and the partner's backpack id), at the map's entry point, or null.
+        /// </summary>
+        private obretix_wwPartnerDataMsg FightingPartner(Client client)
+        {
+            obretix_wwPlayerBackpackMsg worn = State(client.role.PlayerID).equipment.Find(item => item.PartnerFightStatus == 1);
+            T_base_partner row = worn == null ? null : LoadConfigManager.PartnerContainer.list.Find(r => r.ITEMID == worn.ItemID);
+            if (row == null)
+            {
+                return null;
+            }
+            string fighterId = client.role.PlayerID + "_" + worn.PlayerBackpackID;
+            return new obretix_wwPartnerDataMsg { FighterID = fighterId, ObjectID = row.PARTNER_ID, OwnerID = client.role.PlayerID.ToString(), PosX = _data.posX, PosY = _data.posY, Hp = _data.hp, MaxHp = _data.hp };
+        }
+
+        /// <summary>
+        /// What a player entering mapId sees: the other players of belongings.json aroundPlayers,
+        /// who stand on the world map (player.json mapId; on another map they leave its view),
+        /// and its fighting partner.
+        /// </summary>
+        private void EnterView(Client client, int mapId)
+        {
+            obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA { MapID = mapId };
+            foreach (obretix_wwPlayerDataMsg other in Belongings<obretix_wwPlayerDataMsg>("aroundPlayers"))
+            {
+                if (mapId == _data.mapId)
+                {
+                    around.PlayerList.Add(other);
+                }
+                else
+                {
+                    Send(client, new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = other.FighterID });
+                }
+            }
+            obretix_wwPartnerDataMsg partner = FightingPartner(client);
+            if (partner != null)
+            {
+                around.PartnerList.Add(partner);
+            }
+            Send(client, around);
         }
 
         /// <summary>

@@ -55,6 +55,7 @@ namespace GameServer
             AddPanelRequests();
             AddInstanceRequests();
             AddMountRequests();
+            AddViewRequests();
         }
 
         public int Port

@@ -38,6 +38,7 @@ namespace GameServer
             if (request.Type == 1)
             {
                 Send(client, new obretix_wwS_ENTER_MAP { MapID = request.ObjID, Line = _data.line, PosX = _data.posX, PosY = _data.posY, BattleType = _data.battleType });
+                EnterView(client, request.ObjID);
             }
             else
             {

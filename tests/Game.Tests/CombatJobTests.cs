@@ -222,17 +222,18 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ThePartnerFollowsThePlayerAndFightsItsTarget()
+        public void ThePartnerSentToFightEntersTheViewFollowsFightsAndLeavesWhenRecalled()
         {
             using (var s = new GameSession("master"))
             {
                 PlayController me = Player(s);
-                Vector3 at = APP.GetRealGamePos(me.CacheTrans.position);
-                obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
-                around.PartnerList.Add(new obretix_wwPartnerDataMsg { FighterID = "p1", ObjectID = 1, OwnerID = me.FighterID, PosX = (int)at.x, PosY = (int)at.z, Hp = 100, MaxHp = 100 });
-                s.Server.SendToView(around);
+                // Partner 1 (backpack id 30) is sent to fight from the partner panel.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
+                s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
                 s.RunUntil(() => me.components.partner != null && me.components.partner.IsValid());
                 PartnerController partner = me.components.partner;
+                Assert.Equal("partner_" + me.FighterID + "_30", partner.name);
 
                 // The player walks 8 units away; the partner follows to within 3.
                 Vector3 target = me.CacheTrans.position + new Vector3(8f, 0f, 0f);
@@ -244,6 +245,29 @@ namespace Game.Tests
                 Monster(s, "m6");
                 Tap(NormalAttack);
                 s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m6"].hp <= 100);
+
+                // Recalled, it leaves the view.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                s.RunUntil(() => me.components.partner == null && PartnerManager.Instance.PartnerControllers.Count == 0);
+            }
+        }
+
+        [Fact]
+        public void TheOtherPlayerOnTheWorldMapIsInViewThereAndLeavesItOnAnotherMap()
+        {
+            using (var s = new GameSession("onlooker"))
+            {
+                // "Wanderer" (belongings.json aroundPlayers) stands on map 1001, the entry map.
+                s.RunUntil(() => NGUIHost.Screen().Contains("label \"Wanderer\""));
+                Assert.True(RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
+
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/01/Bg: texture \"active_6\", listener"));
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/01/Bg"));
+                Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                s.RunUntil(() => MapManager.Instance.currentId == 1002 && !NGUIHost.Screen().Contains("Wanderer"));
+                Assert.False(RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
             }
         }
 
