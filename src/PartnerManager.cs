@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using Com.Message;
 using UnityEngine;
@@ -30,6 +31,13 @@ public class PartnerManager
     /// </summary>
     public void AddPartner(obretix_wwPartnerDataMsg msg)
     {
+        // The player's own partner can come with the map entry, in the frame the player's
+        // character is made and before it has started: it is added once the character has.
+        if (msg.OwnerID == PlayerManager.characterInfo.fighterId && (PlayController.Instance == null || !PlayController.Instance.IsCompInitialed))
+        {
+            GameManager.assetBundleNew.StartCoroutine(AddWhenPlayerStarted(msg));
+            return;
+        }
         PartnerInfo info;
         if (!PartnerInfos.TryGetValue(msg.FighterID, out info))
         {
@@ -61,6 +69,15 @@ public class PartnerManager
         PartnerControllers[msg.FighterID] = pc;
         PlayerManager.Instance.Recipients[msg.FighterID] = pc;
         pc.Spawn(msg.FighterID, msg.ObjectID, info, master, msg.PosX, msg.PosY);
+    }
+
+    private IEnumerator AddWhenPlayerStarted(obretix_wwPartnerDataMsg msg)
+    {
+        while (PlayController.Instance == null || !PlayController.Instance.IsCompInitialed)
+        {
+            yield return null;
+        }
+        AddPartner(msg);
     }
 
     /// <summary>

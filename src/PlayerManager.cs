@@ -391,7 +391,9 @@ public class PlayerManager : MonoBehaviour
     /// </summary>
     public void WaitPlayAction()
     {
-        if (PlayController.Instance != null && PlayController.Instance.components.aiMgr.running)
+        // The view can be synced in the frame the player's character is made, before it has
+        // started (and has its parts).
+        if (PlayController.Instance != null && PlayController.Instance.components != null && PlayController.Instance.components.aiMgr.running)
         {
             PlayController.Instance.components.aiMgr.doAct();
         }

@@ -252,6 +252,35 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// The partner still fighting when the player comes back comes with the map entry, in the
+        /// frame the player's character is made: it follows the player once the character is in.
+        /// </summary>
+        [Fact]
+        public void APartnerFightingAtTheNextLoginFollowsThePlayer()
+        {
+            using (var s = new GameSession("returner"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
+                s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                s.RunUntil(() => PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == 30);
+
+                // The game is started again and the same role entered.
+                Application.Quit();
+                s.Frames(1);
+                GameDataManager.Dispos();
+                new GameObject("GameManager").AddComponent<GameManager>();
+                s.Frames(1);
+                NGUIHost.Type("UI Root/Camera/LoginPanel/Account", "returner\n");
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
+
+                PlayController me = Player(s);
+                s.RunUntil(() => me.components.partner != null && me.components.partner.IsValid());
+                Assert.NotNull(me.components.partner.components.followAI);
+            }
+        }
+
         [Fact]
         public void TheOtherPlayerOnTheWorldMapIsInViewThereAndLeavesItOnAnotherMap()
         {
