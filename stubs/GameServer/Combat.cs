@@ -112,13 +112,27 @@ namespace GameServer
         }
 
         /// <summary>
-        /// What a player entering mapId sees: the other players of belongings.json aroundPlayers,
-        /// who stand on the world map (player.json mapId; on another map they leave its view),
-        /// and its fighting partner.
+        /// What a player entering mapId sees: the other players and the monsters (at full hp) of
+        /// belongings.json aroundPlayers and aroundMonsters, who stand on the world map (player.json
+        /// mapId; on another map the players leave its view, the monsters are out of reach), and its
+        /// fighting partner.
         /// </summary>
         private void EnterView(Client client, int mapId)
         {
             obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA { MapID = mapId };
+            Dictionary<string, int> monsters = ViewMonsters.GetOrCreateValue(State(client.role.PlayerID));
+            foreach (obretix_wwMonsterDataMsg monster in Belongings<obretix_wwMonsterDataMsg>("aroundMonsters"))
+            {
+                if (mapId == _data.mapId)
+                {
+                    monsters[monster.FighterID] = monster.Hp;
+                    around.MonsterList.Add(monster);
+                }
+                else
+                {
+                    monsters.Remove(monster.FighterID);
+                }
+            }
             foreach (obretix_wwPlayerDataMsg other in Belongings<obretix_wwPlayerDataMsg>("aroundPlayers"))
             {
                 if (mapId == _data.mapId)

@@ -96,7 +96,7 @@ namespace Game.Tests
                 Assert.False(PlayerManager.Instance.Recipients.ContainsKey("m3"));
                 s.Frames(2);
                 Assert.DoesNotContain("Hp_m3", NGUIHost.Screen());
-                Assert.DoesNotContain("野狼", NGUIHost.Screen());
+                Assert.True(mc == null);
             }
         }
 
@@ -278,6 +278,12 @@ namespace Game.Tests
                 PlayController me = Player(s);
                 s.RunUntil(() => me.components.partner != null && me.components.partner.IsValid());
                 Assert.NotNull(me.components.partner.components.followAI);
+
+                // Recalled from the panel, it leaves (the partner holder outlives the game).
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
+                s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                s.RunUntil(() => me.components.partner == null && PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == 0);
             }
         }
 

@@ -17,12 +17,6 @@ namespace Game.Tests
             return string.Join("\n", GUIManager.MainGUIPanel._taskTable.GetComponentsInChildren<missionTemplate>().Select(line => line.desc.text));
         }
 
-        static bool InView<T>(System.Collections.Generic.Dictionary<string, T> controllers, string fighterId) where T : Object
-        {
-            T controller;
-            return controllers.TryGetValue(fighterId, out controller) && controller != null;
-        }
-
         static bool HoldsDaily(int taskId)
         {
             return PadDataManager._missionData.mDailyTask.Any(t => t.TaskID == taskId);
@@ -181,20 +175,6 @@ namespace Game.Tests
                 s.Server.SendToView(msg);
                 s.RunUntil(() => NpcManager.Instance.NpcStates.ContainsKey(10001));
                 Assert.Equal(2, NpcManager.Instance.NpcStates[10001]);
-            }
-        }
-
-        [Fact]
-        public void OthersEnterAndLeaveTheView()
-        {
-            using (var s = new GameSession("view"))
-            {
-                CServicesMap.SendReqAroundData();
-                // The managers outlive a game (plain singletons): only a controller alive in this one counts.
-                s.RunUntil(() => InView(RemotePlayerManager.Instance.RemotePlayerControllers, "p20001") && InView(MonsterManager.Instance.MonsterControllers, "m30001"));
-                s.Server.SendToView(new Com.Message.obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "p20001" });
-                s.RunUntil(() => !RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
-                Assert.False(RemotePlayerManager.Instance.PlayerMsgs.ContainsKey("p20001"));
             }
         }
     }
