@@ -77,37 +77,63 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AMonsterDiesAndLeavesTheView()
+        public void AMonsterHitToNoHpDiesAndLeavesTheView()
         {
             using (var s = new GameSession("slayer"))
             {
                 MonsterController mc = Monster(s, "m3");
-
-                s.Server.SendToView(new obretix_wwS_MONSTER_DEAD { FigherID = "m3", KillerID = Player(s).FighterID });
-                s.RunUntil(() => mc.IsDead);
-                s.Server.SendToView(new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = "m3" });
+                for (int hp = 200; hp > 0; hp -= 100)
+                {
+                    Tap(NormalAttack);
+                    s.RunUntil(() => NGUIHost.Screen().Contains("Hp_m3: label \"" + hp + "/300\""));
+                    // The skill's cooldown.
+                    s.Frames(30);
+                }
+                Tap(NormalAttack);
 
                 s.RunUntil(() => !MonsterManager.Instance.MonsterControllers.ContainsKey("m3"));
+                Assert.True(mc.IsDead);
                 Assert.False(PlayerManager.Instance.Recipients.ContainsKey("m3"));
+                s.Frames(2);
+                Assert.DoesNotContain("Hp_m3", NGUIHost.Screen());
+                Assert.True(mc == null);
             }
         }
 
         [Fact]
-        public void ABuffOnThePlayerShowsUntilTheServerRemovesIt()
+        public void ASkillWithABuffPutsItOnTheHudUntilItEnds()
         {
             using (var s = new GameSession("buffed"))
             {
-                string me = Player(s).FighterID;
-                obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
-                buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me, FighterID = me, BuffID = 5001, Times = 1, Duration = 3000 });
+                const string count = "UI Root/Camera/Pad_MainGUI/Buff/Count: label ";
+                Monster(s, "m8");
+                // Slot 1's skill 1002 gives its caster buff 5001 for 3 s (t_base_skill_release BUFFER_ID).
+                Tap(Skill1);
+                s.RunUntil(() => NGUIHost.Screen().Contains(count + "\"X1\""));
+                Assert.Contains(GUIManager.MainGUIPanel.BuffSkillList, b => b.BuffId == 5001);
 
-                s.Server.SendToView(buff);
-                s.RunUntil(() => GUIManager.MainGUIPanel.BuffSkillList.Exists(b => b.BuffId == 5001));
+                s.RunUntil(() => NGUIHost.Screen().Contains(count + "\"X0\""), 6);
+                Assert.DoesNotContain(GUIManager.MainGUIPanel.BuffSkillList, b => b.BuffId == 5001);
+            }
+        }
 
-                obretix_wwS_REMOVE_BUFF remove = new obretix_wwS_REMOVE_BUFF { TargetID = me };
-                remove.BuffID.Add(5001);
-                s.Server.SendToView(remove);
-                s.RunUntil(() => !GUIManager.MainGUIPanel.BuffSkillList.Exists(b => b.BuffId == 5001));
+        [Fact]
+        public void ACareerThreeRoleEntersWithItsModelAndFightsWithItsSkills()
+        {
+            using (var s = new GameSession("staff", 3))
+            {
+                PlayController me = Player(s);
+                s.RunUntil(() => me.CoreModel != null);
+                // Career 3's normal attack (base skill 1201) and slot 1's skill 120201 (base 1202).
+                s.RunUntil(() => NGUIHost.Screen().Contains("Skills/Btn1/Icon: sprite \"sk_1202\""));
+                Assert.Contains("Skills/Btn0/Icon: sprite \"sk_1201\"", NGUIHost.Screen());
+                Monster(s, "m9");
+
+                Tap(Skill1);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m9"].hp == 200);
+                s.Frames(30);
+                Tap(NormalAttack);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m9"].hp == 100);
             }
         }
 
@@ -196,17 +222,18 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ThePartnerFollowsThePlayerAndFightsItsTarget()
+        public void ThePartnerSentToFightEntersTheViewFollowsFightsAndLeavesWhenRecalled()
         {
             using (var s = new GameSession("master"))
             {
                 PlayController me = Player(s);
-                Vector3 at = APP.GetRealGamePos(me.CacheTrans.position);
-                obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
-                around.PartnerList.Add(new obretix_wwPartnerDataMsg { FighterID = "p1", ObjectID = 1, OwnerID = me.FighterID, PosX = (int)at.x, PosY = (int)at.z, Hp = 100, MaxHp = 100 });
-                s.Server.SendToView(around);
+                // Partner 1 (backpack id 30) is sent to fight from the partner panel.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
+                s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
                 s.RunUntil(() => me.components.partner != null && me.components.partner.IsValid());
                 PartnerController partner = me.components.partner;
+                Assert.Equal("partner_" + me.FighterID + "_30", partner.name);
 
                 // The player walks 8 units away; the partner follows to within 3.
                 Vector3 target = me.CacheTrans.position + new Vector3(8f, 0f, 0f);
@@ -218,6 +245,64 @@ namespace Game.Tests
                 Monster(s, "m6");
                 Tap(NormalAttack);
                 s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m6"].hp <= 100);
+
+                // Recalled, it leaves the view.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                s.RunUntil(() => me.components.partner == null && PartnerManager.Instance.PartnerControllers.Count == 0);
+            }
+        }
+
+        /// <summary>
+        /// The partner still fighting when the player comes back comes with the map entry, in the
+        /// frame the player's character is made: it follows the player once the character is in.
+        /// </summary>
+        [Fact]
+        public void APartnerFightingAtTheNextLoginFollowsThePlayer()
+        {
+            using (var s = new GameSession("returner"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
+                s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                s.RunUntil(() => PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == 30);
+
+                // The game is started again and the same role entered.
+                Application.Quit();
+                s.Frames(1);
+                GameDataManager.Dispos();
+                new GameObject("GameManager").AddComponent<GameManager>();
+                s.Frames(1);
+                NGUIHost.Type("UI Root/Camera/LoginPanel/Account", "returner\n");
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
+
+                PlayController me = Player(s);
+                s.RunUntil(() => me.components.partner != null && me.components.partner.IsValid());
+                Assert.NotNull(me.components.partner.components.followAI);
+
+                // Recalled from the panel, it leaves (the partner holder outlives the game).
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
+                s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                s.RunUntil(() => me.components.partner == null && PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == 0);
+            }
+        }
+
+        [Fact]
+        public void TheOtherPlayerOnTheWorldMapIsInViewThereAndLeavesItOnAnotherMap()
+        {
+            using (var s = new GameSession("onlooker"))
+            {
+                // "Wanderer" (belongings.json aroundPlayers) stands on map 1001, the entry map.
+                s.RunUntil(() => NGUIHost.Screen().Contains("label \"Wanderer\""));
+                Assert.True(RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
+
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/01/Bg: texture \"active_6\", listener"));
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/01/Bg"));
+                Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                s.RunUntil(() => MapManager.Instance.currentId == 1002 && !NGUIHost.Screen().Contains("Wanderer"));
+                Assert.False(RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
             }
         }
 
