@@ -194,6 +194,8 @@ public class PadBase : MonoBehaviour
             }
             mask = new GameObject("RedMask").transform;
             mask.SetParent(target, false);
+            // The dot itself: the red-dot sprite the views' own RedMask children draw.
+            mask.gameObject.AddComponent<UISprite>().spriteName = "红点";
         }
         mask.gameObject.SetActive(show);
     }

@@ -4,6 +4,7 @@ using UnityEngine.Events;
 /// <summary>
 /// A skill button that is held and dragged to aim: pressing raises OnBtnPressed, dragging raises
 /// onMove with the aim direction (the drag from the press point, normalised), lifting raises OnBtnUp.
+/// While the slot's lock (cover) shows, it lies over the button and takes the touch.
 /// </summary>
 public class SkillUIButton : MonoBehaviour
 {
@@ -13,10 +14,16 @@ public class SkillUIButton : MonoBehaviour
 
     public UnityEvent<Vector2> onMove = new UnityEvent<Vector2>();
 
+    public GameObject cover;
+
     private Vector2 dragOffset;
 
     void OnPress(bool pressed)
     {
+        if (cover != null && cover.activeInHierarchy)
+        {
+            return;
+        }
         if (pressed)
         {
             dragOffset = Vector2.zero;
@@ -30,6 +37,10 @@ public class SkillUIButton : MonoBehaviour
 
     void OnDrag(Vector2 delta)
     {
+        if (cover != null && cover.activeInHierarchy)
+        {
+            return;
+        }
         dragOffset += delta;
         float length = dragOffset.magnitude;
         if (length > 0f)

@@ -12,6 +12,7 @@ namespace Game.Tests
     {
         private const string NormalAttack = "UI Root/Camera/Pad_MainGUI/Skills/Btn0";
         private const string Skill1 = "UI Root/Camera/Pad_MainGUI/Skills/Btn1";
+        private const string Skill2 = "UI Root/Camera/Pad_MainGUI/Skills/Btn2";
 
         private static PlayController Player(GameSession s)
         {
@@ -20,12 +21,12 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// A monster (300 hp) the server puts 50 server units (2 world units) east of the player.
+        /// A monster (300 hp unless given) the server puts 50 server units (2 world units) east of the player.
         /// </summary>
-        private static MonsterController Monster(GameSession s, string id)
+        private static MonsterController Monster(GameSession s, string id, int hp = 300)
         {
             Vector3 me = APP.GetRealGamePos(Player(s).CacheTrans.position);
-            s.Server.SpawnMonster(id, 2001, (int)me.x + 50, (int)me.z, 300);
+            s.Server.SpawnMonster(id, 2001, (int)me.x + 50, (int)me.z, hp);
             MonsterController mc = null;
             s.RunUntil(() => MonsterManager.Instance.MonsterControllers.TryGetValue(id, out mc) && mc != null && mc.IsValid());
             return mc;
@@ -54,25 +55,82 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Whether a tap on the button sent a skill: the gift code's reply comes after any attack
+        /// reply would have.
+        /// </summary>
+        private static bool Hits(GameSession s, string button, string monster)
+        {
+            int hp = MonsterManager.Instance.MonsterInfos[monster].hp;
+            GameDataManager.cardData.lastResult = null;
+            Tap(button);
+            CServicesWelfareHall.SendActCodeUse("none");
+            s.RunUntil(() => GameDataManager.cardData.lastResult != null);
+            s.Frames(1);
+            return MonsterManager.Instance.MonsterInfos[monster].hp < hp;
+        }
+
+        private static void Hit(GameSession s, string button, string monster)
+        {
+            int hp = MonsterManager.Instance.MonsterInfos[monster].hp;
+            Tap(button);
+            s.RunUntil(() => MonsterManager.Instance.MonsterInfos[monster].hp < hp);
+        }
+
+        private static void Wait(GameSession s, float since, float seconds)
+        {
+            s.RunUntil(() => Time.realtimeSinceStartup - since >= seconds, 10);
+        }
+
         [Fact]
-        public void ASkillOnCooldownIsRefusedUntilTheCooldownEnds()
+        public void ASkillOnCooldownIsRefusedUntilTheCooldownEndsWhileItsButtonCountsDown()
         {
             using (var s = new GameSession("cooler"))
             {
-                Monster(s, "m2");
-                Tap(NormalAttack);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m2"].hp == 200);
+                Monster(s, "m2", 1000);
+                // The normal attack's cooldown is 0.8 s (SKILL_CD), longer than its action's 0.5 s.
+                float attack = Time.realtimeSinceStartup;
+                Hit(s, NormalAttack, "m2");
+                Wait(s, attack, 0.7f);
+                Assert.False(Hits(s, NormalAttack, "m2"));
+                Wait(s, attack, 0.85f);
+                attack = Time.realtimeSinceStartup;
+                Hit(s, NormalAttack, "m2");
 
-                Tap(NormalAttack);
-                // The gift code's reply comes after any attack reply would have.
-                CServicesWelfareHall.SendActCodeUse("none");
-                s.RunUntil(() => GameDataManager.cardData.lastResult != null);
-                Assert.Equal(200, MonsterManager.Instance.MonsterInfos["m2"].hp);
+                // Skill 1 (after the attack's action): 5 s, counted down in whole seconds on its button.
+                Wait(s, attack, 0.55f);
+                float skill = Time.realtimeSinceStartup;
+                Hit(s, Skill1, "m2");
+                Assert.Contains(Skill1 + "/CdLabel: label \"5\"", NGUIHost.Screen());
+                Wait(s, skill, 1.5f);
+                Assert.False(Hits(s, Skill1, "m2"));
+                Assert.Contains(Skill1 + "/CdLabel: label \"4\"", NGUIHost.Screen());
+                Wait(s, skill, 5.05f);
+                Assert.Contains(Skill1 + "/CdLabel: label \"\"", NGUIHost.Screen());
+                Hit(s, Skill1, "m2");
+            }
+        }
 
-                // Skill cooldown 0.8 s (SKILL_CD), action cooldown 0.5 s.
-                s.Frames(30);
-                Tap(NormalAttack);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m2"].hp == 100);
+        [Fact]
+        public void ALockedSlotTakesNoPress()
+        {
+            using (var s = new GameSession("locked"))
+            {
+                Monster(s, "m6");
+                // Slot 2 opens at level 7: its lock lies over it.
+                Assert.Contains(Skill2 + "/Lock/Label: label \"7级解锁\"", NGUIHost.Screen());
+                System.IO.StringWriter log = new System.IO.StringWriter();
+                System.IO.TextWriter stderr = System.Console.Error;
+                System.Console.SetError(log);
+                try
+                {
+                    Assert.False(Hits(s, Skill2, "m6"));
+                }
+                finally
+                {
+                    System.Console.SetError(stderr);
+                }
+                Assert.DoesNotContain("Exception", log.ToString());
             }
         }
 

@@ -75,15 +75,15 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession())
             {
-                Pad_MainGUI hud = GUIManager.MainGUIPanel;
                 obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
                 sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LILIAN, IntValue = 10 });
                 s.Server.SendToView(sync);
 
                 // The seven-day icon always carries its dot; the skill icon's holder now has a skill
-                // the points can raise.
-                Assert.False(hud.HaveRedMask(hud.APPIcon[0].transform));
-                s.RunUntil(() => hud.HaveRedMask(hud.APPIcon[17].transform) && hud.HaveRedMask(hud.APPIcon[0].transform));
+                // the points can raise. The dots show on the screen.
+                Assert.DoesNotContain(Hud + "Menu/Line1/App0/RedMask: sprite", NGUIHost.Screen());
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Menu/Line1/App0/RedMask: sprite \"红点\""));
+                Assert.Contains(Hud + "Menu/Line2/App17/RedMask: sprite \"红点\"", NGUIHost.Screen());
             }
         }
 
