@@ -35,7 +35,10 @@ public static class NGUIHost
         return true;
     }
 
-    /// <summary>Drags on the object by (dx, dy) screen units: OnPress(true), OnDrag(delta), OnPress(false), no click.</summary>
+    /// <summary>
+    /// Drags on the object by (dx, dy) screen units: OnPress(true), OnDrag(delta), OnPress(false), no click;
+    /// on an object held down by Press(path, true), the held finger moves (OnDrag) and stays down.
+    /// </summary>
     public static bool Drag(string path, float dx, float dy)
     {
         GameObject go = Target(path);

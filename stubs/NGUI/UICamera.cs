@@ -109,6 +109,9 @@ public class UICamera : MonoBehaviour
         Deliver(go, "OnClick", null);
     }
 
+    /// <summary>The object a finger is held down on (Press true without its Press false yet).</summary>
+    static GameObject mHeld;
+
     /// <summary>A touch going down (or up) on the object; going down gives it the focus.</summary>
     internal static void Press(GameObject go, bool pressed)
     {
@@ -116,12 +119,21 @@ public class UICamera : MonoBehaviour
         {
             selectedObject = go;
         }
+        mHeld = pressed ? go : (mHeld == go ? null : mHeld);
         Deliver(go, "OnPress", pressed);
     }
 
-    /// <summary>A touch going down on the object, moving by delta, and going up: no click.</summary>
+    /// <summary>
+    /// A touch going down on the object, moving by delta, and going up: no click. On an object a
+    /// finger is already held down on, that finger moves by delta (OnDrag) and stays down.
+    /// </summary>
     internal static void Drag(GameObject go, Vector2 delta)
     {
+        if (go == mHeld)
+        {
+            Deliver(go, "OnDrag", delta);
+            return;
+        }
         Press(go, true);
         Deliver(go, "OnDragStart", null);
         Deliver(go, "OnDrag", delta);

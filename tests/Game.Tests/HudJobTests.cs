@@ -163,5 +163,56 @@ namespace Game.Tests
                 Assert.Equal("", string.Join(" ", entries.Where(m => !wired.Contains(m))));
             }
         }
+        private const string Stick = Hud + "Joystick";
+
+        private static PlayController Walker(GameSession s)
+        {
+            s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid());
+            return PlayController.Instance;
+        }
+
+        [Fact]
+        public void TheJoystickWalksThePlayerWhileHeldAndOntoAJumpPoint()
+        {
+            using (GameSession s = new GameSession("stick_jump"))
+            {
+                PlayController me = Walker(s);
+                UnityEngine.Vector3 start = me.CacheTrans.position;
+                // The map's jump point lies 50 server units (2 world units) south of the start.
+                Assert.True(NGUIHost.Press(Stick, true));
+                Assert.True(NGUIHost.Drag(Stick, 0, -60));
+                s.Frames(5);
+                Assert.Equal(ObjectState.Run, me.ObState);
+                Assert.True(PlayController.IsJoyStickMoving);
+                Assert.True(me.CacheTrans.position.z < start.z);
+
+                s.RunUntil(() => me.ObState == ObjectState.Jump);
+                // The jump hides the joystick, which lets the player go.
+                Assert.DoesNotContain(Stick + ":", NGUIHost.Screen());
+                Assert.False(PlayController.IsJoyStickMoving);
+            }
+        }
+
+        [Fact]
+        public void TheJoystickStopsWhenLetGoAndWalksIntoAnInstanceEntrance()
+        {
+            using (GameSession s = new GameSession("stick_copy"))
+            {
+                PlayController me = Walker(s);
+                Assert.True(NGUIHost.Press(Stick, true));
+                Assert.True(NGUIHost.Drag(Stick, 0, 60));
+                s.Frames(10);
+                Assert.True(NGUIHost.Press(Stick, false));
+                UnityEngine.Vector3 stopped = me.CacheTrans.position;
+                s.Frames(10);
+                Assert.Equal(ObjectState.Idel, me.ObState);
+                Assert.Equal(stopped, me.CacheTrans.position);
+
+                // Instance 3001's entrance lies 200 server units north of the start.
+                Assert.True(NGUIHost.Press(Stick, true));
+                Assert.True(NGUIHost.Drag(Stick, 0, 60));
+                s.RunUntil(() => GameDataManager.levelData.InLevel, 15);
+            }
+        }
     }
 }
