@@ -4,7 +4,8 @@ using UnityEngine;
 /// <summary>
 /// The chat room pad (GUIManager.chattingroomPanel): sends a line on a channel and keeps the lines
 /// received, newest last. NoticeHorn is the horn notice the main screen hides when NoticeLeftTime
-/// runs out.
+/// runs out. The main screen opens it (Pad_MainGUI.OnClickOpenChat); the line typed into input
+/// goes to the world channel with Send, and lines shows the lines received.
 /// </summary>
 public class ChatRoom : PadBase
 {
@@ -21,6 +22,9 @@ public class ChatRoom : PadBase
     public float NoticeLeftTime;
 
     public List<ChatMessage> Messages = new List<ChatMessage>();
+
+    public UIInput input;
+    public UILabel lines;
 
     /// <summary>
     /// Sends a line on a channel; an empty line is not sent. With shield, the word filter of the
@@ -46,5 +50,20 @@ public class ChatRoom : PadBase
         {
             Messages.RemoveAt(0);
         }
+        if (lines != null)
+        {
+            lines.text = string.Join("\n", Messages.ConvertAll(m => string.IsNullOrEmpty(m.Name) ? m.Content : m.Name + ": " + m.Content));
+        }
+    }
+
+    public void OnClickSend()
+    {
+        SendChatMessage(1, input.value);
+        input.value = string.Empty;
+    }
+
+    public void OnClickClose()
+    {
+        ShowPad(false);
     }
 }

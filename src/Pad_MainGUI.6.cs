@@ -26,6 +26,7 @@ public partial class Pad_MainGUI : PadBase
 		// the one and a star refresh opens the other unchecked.
 		GUIManager.NpcPanel = LoadPrefeb<pad_npc>("pad_npc");
 		GUIManager.TaskPanel = LoadPrefeb<TaskPanel>("TaskPanel");
+		ChatChannelSet();
 	}
 
 	/// <summary>

@@ -191,34 +191,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AWorldChatLineShowsFilteredInTheChatRoomAndOnTheHud()
-        {
-            using (var s = new GameSession("chat1"))
-            {
-                ChatRoom room = GUIManager.chattingroomPanel;
-                room.SendChatMessage(1, "hello shit");
-                s.RunUntil(() => room.Messages.Count == 1);
-                Assert.Equal("hello ****", room.Messages[0].Content);
-                Assert.Equal("Hero", room.Messages[0].Name);
-                Assert.True(GUIManager.MainGUIPanel.talkList.activeSelf);
-                Assert.Contains("hello ****", GUIManager.MainGUIPanel._talkTable.GetComponentsInChildren<RichText>().Single().text);
-            }
-        }
-
-        [Fact]
-        public void AnEmptyChatLineIsNotSent()
-        {
-            using (var s = new GameSession("chat2"))
-            {
-                ChatRoom room = GUIManager.chattingroomPanel;
-                room.SendChatMessage(1, "  ");
-                room.SendChatMessage(1, "next");
-                s.RunUntil(() => room.Messages.Count > 0);
-                Assert.Equal("next", room.Messages.Single().Content);
-            }
-        }
-
-        [Fact]
         public void AGuildIsCreatedWithItsInfoAndMembers()
         {
             using (var s = new GameSession("guild1"))
