@@ -1,10 +1,13 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
 
 /// <summary>
 /// A skill button that is held and dragged to aim: pressing raises OnBtnPressed, dragging raises
 /// onMove with the aim direction (the drag from the press point, normalised), lifting raises OnBtnUp.
-/// While the slot's lock (cover) shows, it lies over the button and takes the touch.
+/// While the slot's lock (cover) shows, it lies over the button and takes the touch. A drag that
+/// ends mostly sideways, at least swipeLength long, is a swipe: onSwipeLeft or onSwipeRight runs
+/// as the finger lifts, before OnBtnUp.
 /// </summary>
 public class SkillUIButton : MonoBehaviour
 {
@@ -15,6 +18,10 @@ public class SkillUIButton : MonoBehaviour
     public UnityEvent<Vector2> onMove = new UnityEvent<Vector2>();
 
     public GameObject cover;
+
+    public List<EventDelegate> onSwipeLeft = new List<EventDelegate>();
+    public List<EventDelegate> onSwipeRight = new List<EventDelegate>();
+    public float swipeLength = 40f;
 
     private Vector2 dragOffset;
 
@@ -31,6 +38,10 @@ public class SkillUIButton : MonoBehaviour
         }
         else
         {
+            if (Mathf.Abs(dragOffset.x) >= swipeLength && Mathf.Abs(dragOffset.x) > Mathf.Abs(dragOffset.y))
+            {
+                EventDelegate.Execute(dragOffset.x < 0f ? onSwipeLeft : onSwipeRight);
+            }
             OnBtnUp.Invoke();
         }
     }

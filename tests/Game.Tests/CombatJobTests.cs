@@ -135,6 +135,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheSwitchButtonAndASwipeOnTheAttackLockANearMonsterAndFightItDown()
+        {
+            using (var s = new GameSession("switcher"))
+            {
+                Monster(s, "m7");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m7"].hp <= 0, 10);
+            }
+            using (var s = new GameSession("swiper"))
+            {
+                Monster(s, "m8");
+                // A tap hits once; a swipe right locks the monster, and the fight goes on.
+                Assert.True(NGUIHost.Drag(NormalAttack, 80, 0));
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m8"].hp <= 0, 10);
+            }
+        }
+
+        [Fact]
         public void AMonsterDiesAndLeavesTheView()
         {
             using (var s = new GameSession("slayer"))
