@@ -214,5 +214,27 @@ namespace Game.Tests
                 s.RunUntil(() => GameDataManager.levelData.InLevel, 15);
             }
         }
+        [Fact]
+        public void TheBuffButtonListsThePlayersBuffsAndARowShowsItsDetails()
+        {
+            using (GameSession s = new GameSession("hud_buff"))
+            {
+                string me = Walker(s).FighterID;
+                obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
+                buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me, FighterID = me, BuffID = 5001, Times = 1, Duration = 60000 });
+                s.Server.SendToView(buff);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Buff/Count: label \"X1\""));
+
+                Assert.True(NGUIHost.Click(Hud + "Buff"));
+                string row = Hud + "Buff/Window/Template(Clone)#2";
+                Assert.Contains(row + "/Icon: sprite \"buff_5001\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(row));
+                Assert.Contains("UI Root/Camera/Tips/BuffPad/Desc: label \"疾风\\n移动速度提高\"", NGUIHost.Screen());
+                Assert.Contains("UI Root/Camera/Tips/BuffPad/Time: label \"00:0", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click(Hud + "Buff"));
+                Assert.DoesNotContain(row, NGUIHost.Screen());
+            }
+        }
     }
 }
