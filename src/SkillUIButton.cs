@@ -6,7 +6,7 @@ using UnityEngine.Events;
 /// A skill button that is held and dragged to aim: pressing raises OnBtnPressed, dragging raises
 /// onMove with the aim direction (the drag from the press point, normalised), lifting raises OnBtnUp.
 /// While the slot's lock (cover) shows, it lies over the button and takes the touch. A drag that
-/// ends mostly sideways, at least swipeLength long, is a swipe: onSwipeLeft or onSwipeRight runs
+/// ends mostly sideways, at least SwipeLength long, is a swipe: onSwipeLeft or onSwipeRight runs
 /// as the finger lifts, before OnBtnUp.
 /// </summary>
 public class SkillUIButton : MonoBehaviour
@@ -21,7 +21,8 @@ public class SkillUIButton : MonoBehaviour
 
     public List<EventDelegate> onSwipeLeft = new List<EventDelegate>();
     public List<EventDelegate> onSwipeRight = new List<EventDelegate>();
-    public float swipeLength = 40f;
+
+    private const float SwipeLength = 40f;
 
     private Vector2 dragOffset;
 
@@ -38,7 +39,7 @@ public class SkillUIButton : MonoBehaviour
         }
         else
         {
-            if (Mathf.Abs(dragOffset.x) >= swipeLength && Mathf.Abs(dragOffset.x) > Mathf.Abs(dragOffset.y))
+            if (Mathf.Abs(dragOffset.x) >= SwipeLength && Mathf.Abs(dragOffset.x) > Mathf.Abs(dragOffset.y))
             {
                 EventDelegate.Execute(dragOffset.x < 0f ? onSwipeLeft : onSwipeRight);
             }
