@@ -75,15 +75,15 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession())
             {
-                Pad_MainGUI hud = GUIManager.MainGUIPanel;
                 obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
                 sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LILIAN, IntValue = 10 });
                 s.Server.SendToView(sync);
 
                 // The seven-day icon always carries its dot; the skill icon's holder now has a skill
-                // the points can raise.
-                Assert.False(hud.HaveRedMask(hud.APPIcon[0].transform));
-                s.RunUntil(() => hud.HaveRedMask(hud.APPIcon[17].transform) && hud.HaveRedMask(hud.APPIcon[0].transform));
+                // the points can raise. The dots show on the screen.
+                Assert.DoesNotContain(Hud + "Menu/Line1/App0/RedMask: sprite", NGUIHost.Screen());
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Menu/Line1/App0/RedMask: sprite \"红点\""));
+                Assert.Contains(Hud + "Menu/Line2/App17/RedMask: sprite \"红点\"", NGUIHost.Screen());
             }
         }
 
@@ -162,6 +162,79 @@ namespace Game.Tests
                     .Select(m => m.Name)
                     .Concat(new[] { "showOnlineShop", "ShowPlayerShop", "OnClickCopyMap", "ShowStarEquip", "ShowRankPanel", "ShowSpliceArmor", "ShowDragon", "ShowGuildFreight" });
                 Assert.Equal("", string.Join(" ", entries.Where(m => !wired.Contains(m))));
+            }
+        }
+        private const string Stick = Hud + "Joystick";
+
+        private static PlayController Walker(GameSession s)
+        {
+            s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid());
+            return PlayController.Instance;
+        }
+
+        [Fact]
+        public void TheJoystickWalksThePlayerWhileHeldAndOntoAJumpPoint()
+        {
+            using (GameSession s = new GameSession("stick_jump"))
+            {
+                PlayController me = Walker(s);
+                UnityEngine.Vector3 start = me.CacheTrans.position;
+                // The map's jump point lies 50 server units (2 world units) south of the start.
+                Assert.True(NGUIHost.Press(Stick, true));
+                Assert.True(NGUIHost.Drag(Stick, 0, -60));
+                s.Frames(5);
+                Assert.Equal(ObjectState.Run, me.ObState);
+                Assert.True(PlayController.IsJoyStickMoving);
+                Assert.True(me.CacheTrans.position.z < start.z);
+
+                s.RunUntil(() => me.ObState == ObjectState.Jump);
+                // The jump hides the joystick, which lets the player go.
+                Assert.DoesNotContain(Stick + ":", NGUIHost.Screen());
+                Assert.False(PlayController.IsJoyStickMoving);
+            }
+        }
+
+        [Fact]
+        public void TheJoystickStopsWhenLetGoAndWalksIntoAnInstanceEntrance()
+        {
+            using (GameSession s = new GameSession("stick_copy"))
+            {
+                PlayController me = Walker(s);
+                Assert.True(NGUIHost.Press(Stick, true));
+                Assert.True(NGUIHost.Drag(Stick, 0, 60));
+                s.Frames(10);
+                Assert.True(NGUIHost.Press(Stick, false));
+                UnityEngine.Vector3 stopped = me.CacheTrans.position;
+                s.Frames(10);
+                Assert.Equal(ObjectState.Idel, me.ObState);
+                Assert.Equal(stopped, me.CacheTrans.position);
+
+                // Instance 3001's entrance lies 200 server units north of the start.
+                Assert.True(NGUIHost.Press(Stick, true));
+                Assert.True(NGUIHost.Drag(Stick, 0, 60));
+                s.RunUntil(() => GameDataManager.levelData.InLevel, 15);
+            }
+        }
+        [Fact]
+        public void TheBuffButtonListsThePlayersBuffsAndARowShowsItsDetails()
+        {
+            using (GameSession s = new GameSession("hud_buff"))
+            {
+                string me = Walker(s).FighterID;
+                obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
+                buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me, FighterID = me, BuffID = 5001, Times = 1, Duration = 60000 });
+                s.Server.SendToView(buff);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Buff/Count: label \"X1\""));
+
+                Assert.True(NGUIHost.Click(Hud + "Buff"));
+                string row = Hud + "Buff/Window/Template(Clone)#2";
+                Assert.Contains(row + "/Icon: sprite \"buff_5001\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(row));
+                Assert.Contains("UI Root/Camera/Tips/BuffPad/Desc: label \"疾风\\n移动速度提高\"", NGUIHost.Screen());
+                Assert.Contains("UI Root/Camera/Tips/BuffPad/Time: label \"00:0", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click(Hud + "Buff"));
+                Assert.DoesNotContain(row, NGUIHost.Screen());
             }
         }
     }
