@@ -134,12 +134,20 @@ public class SystemManager : MonoBehaviour
             GUIManager.MainGUIPanel = null;
         }
         // The world goes with it: the player's character (and its name tag) enters again with the
-        // next login's first map.
+        // next login's first map; the monsters, players and partners in view leave.
         if (PlayController.Instance != null)
         {
             Destroy(PlayController.Instance.gameObject);
         }
         MonsterManager.Instance.RemoveAll();
+        foreach (string fighterId in new List<string>(RemotePlayerManager.Instance.RemotePlayerControllers.Keys))
+        {
+            RemotePlayerManager.Instance.OnRemotePlayerLeave(fighterId);
+        }
+        foreach (string fighterId in new List<string>(PartnerManager.Instance.PartnerControllers.Keys))
+        {
+            PartnerManager.Instance.OnPartnerLeave(fighterId);
+        }
         GameDataManager.Dispos();
         isLogin = false;
         IsStartOne = true;

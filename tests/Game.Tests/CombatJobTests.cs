@@ -141,14 +141,16 @@ namespace Game.Tests
             {
                 Monster(s, "m7");
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m7"].hp <= 0, 10);
+                // Fought down, it dies and leaves the view.
+                s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("m7"), 10);
             }
             using (var s = new GameSession("swiper"))
             {
                 Monster(s, "m8");
                 // A tap hits once; a swipe right locks the monster, and the fight goes on.
                 Assert.True(NGUIHost.Drag(NormalAttack, 80, 0));
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m8"].hp <= 0, 10);
+                // Fought down, it dies and leaves the view.
+                s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("m8"), 10);
             }
         }
 

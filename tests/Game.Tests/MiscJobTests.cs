@@ -108,6 +108,9 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Drag(panel + "musicValue", -50, 0));
                 Assert.Equal(0.5f, GameManager.audioManager.MusicVolume, 3);
                 Assert.Equal(0.5f, PlayerPrefs.GetFloat("musicVolume", -1f), 3);
+                // Settings outlive the session: the music is left as it was found.
+                Assert.True(NGUIHost.Click(panel + "music"));
+                Assert.Equal(!on, GameManager.audioManager.BlMusicStop);
             }
         }
 
