@@ -729,6 +729,8 @@ public class Pad_Boss : PadBase
             CServicesInstance.SendEnterInstance(instanceCon.INSTANCE_ID, 0);
             AIActCrossMapMove act = new AIActCrossMapMove(0, instanceCon.MAP_ID, vec[0].ToInt(), vec[1].ToInt(),0,0);
             PlayController.Instance.components.aiMgr.doAct(act);
+            // Like the other challenges, the pad closes (it stayed open over the instance).
+            ShowPad(false);
         }
     }
 

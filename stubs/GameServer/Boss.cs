@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the boss hub's requests (bosses' dead times, the current lucky boss, the last auctions' sales).
+// Stand-in for the game's server: the boss hub's requests (bosses' dead times, the current lucky boss, the last auctions' sales), and the entries left after an instance entry.
 using Com.Message;
 
 namespace GameServer
@@ -14,6 +14,20 @@ namespace GameServer
         /// Dead time (server seconds) by scene monster id; a boss not listed is up.
         /// </summary>
         public readonly System.Collections.Generic.Dictionary<int, int> BossDeadTimes = new System.Collections.Generic.Dictionary<int, int>();
+
+        /// <summary>
+        /// An instance entered has used one of its kind's entries: the kind's entries left go out as S_SYN_INS_TIMES (the boss hub's personal boss times).
+        /// </summary>
+        private void SendInstanceTimes(Client client, int instanceId)
+        {
+            PlayerState state = State(client.role.PlayerID);
+            InstanceDef def = state.activities.instances.Find(i => i.instanceID == instanceId);
+            obretix_wwPlayerInsTimesMsg times = def == null ? null : state.activities.instanceTimes.Find(t => t.Type == def.type);
+            if (times != null)
+            {
+                Send(client, new obretix_wwS_SYN_INS_TIMES { PitMsg = times.Clone() });
+            }
+        }
 
         private void AddBossRequests()
         {

@@ -38,6 +38,7 @@ namespace GameServer
                 if (reply.InstanceID != 0)
                 {
                     EnterBattle(client, SingleInstance, reply.InstanceID);
+                    SendInstanceTimes(client, reply.InstanceID);
                 }
             });
             Route<obretix_wwC_ENTER_JCT>((client, data) =>

@@ -272,5 +272,19 @@ namespace Game.Tests
                 Assert.False(NGUIHost.Click(pad + "Tabs/GetInte"));
             }
         }
+
+        [Fact]
+        public void AGetStrongerTipsGoButtonOpensWhereItIsDone()
+        {
+            using (var s = new GameSession("act_strong_go"))
+            {
+                const string pad = "UI Root/Camera/Pad_Stronger/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/StrongerBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "List/Content/StrongerItem(Clone)/Name: label \"强化装备\""));
+                // Its link (t_base_link 7, openui_BuildEquip_0) opens the smithy.
+                Assert.True(NGUIHost.Click(pad + "List/Content/StrongerItem(Clone)/GotoBtn"));
+                s.RunUntil(() => GUIManager._Pad_BuildEquip != null && GUIManager._Pad_BuildEquip.gameObject.activeInHierarchy);
+            }
+        }
     }
 }

@@ -3,16 +3,25 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The boss hub (#19), opened as the game opens it (the "openui_worldboss" link): its tabs'
-    /// bosses, the bosses' dead times, the lucky boss and going to it.
+    /// The boss hub (#19, #30), opened from the activity hall's world boss row (its "openui_worldboss"
+    /// link): its tabs' bosses, the bosses' dead times, the lucky boss, going to a boss.
     /// </summary>
     public class BossJobTests
     {
         private const string Pad = "UI Root/Camera/Pad_Boss/";
 
+        /// <summary>
+        /// Opens the hub from the activity hall's timed tab: the world boss row (t_base_daily_activity
+        /// 25), then its join button (t_base_link 11, "openui_worldboss_0").
+        /// </summary>
         private static void Open(GameSession s)
         {
-            UrlTrigger.Linkfun("openui_worldboss");
+            const string hall = "UI Root/Camera/Pad_ActiveNew/";
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+            s.RunUntil(() => NGUIHost.Click(hall + "Tabs/TimeActive"));
+            s.RunUntil(() => NGUIHost.Screen().Contains(hall + "Content/Grid/04/Name: label \"世界BOSS\"") && NGUIHost.Screen().Contains(hall + "Content/Grid/04/Bg: texture"));
+            Assert.True(NGUIHost.Click(hall + "Content/Grid/04/Bg"));
+            Assert.True(NGUIHost.Click(hall + "Content/Info/JinRu"));
             s.RunUntil(() => GUIManager.Pad_Boss != null && GUIManager.Pad_Boss.gameObject.activeInHierarchy
                 && GUIManager.Pad_Boss.CurLuckBoss != null);
         }
@@ -89,8 +98,14 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Pad + "Tabs/PersonalBoss"));
                 // The day's entries of the boss's instance, as the server sent them at login.
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Times: label \"2/2\""));
+                Pad_Boss pad = GUIManager.Pad_Boss;
                 Assert.True(NGUIHost.Click(Pad + "Personal/Challenge"));
                 s.RunUntil(() => GameDataManager.copymapData.CurrentInstanceID == 3001);
+                // The hub closes, and the entry used is counted down (the server's S_SYN_INS_TIMES).
+                s.RunUntil(() => (pad == null || !pad.gameObject.activeInHierarchy) && GameDataManager.copymapData.GetTimesToType(1) == 1);
+                Open(s);
+                Assert.True(NGUIHost.Click(Pad + "Tabs/PersonalBoss"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Times: label \"1/2\""));
             }
         }
 
@@ -127,6 +142,24 @@ namespace Game.Tests
                 Pad_Boss pad = GUIManager.Pad_Boss;
                 Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
                 Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
+                s.RunUntil(() => pad == null || !pad.gameObject.activeInHierarchy);
+                Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
+            }
+        }
+
+        [Fact]
+        public void ChallengingAWildBossClosesTheHubAndWalksToIt()
+        {
+            using (GameSession s = new GameSession("boss_wild_go"))
+            {
+                Open(s);
+                Pad_Boss pad = GUIManager.Pad_Boss;
+                Assert.True(NGUIHost.Click(Pad + "Tabs/WildBoss"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Wild/Map: label \"新手村（1级）\""));
+                // Only a VIP is carried there.
+                Assert.True(NGUIHost.Click(Pad + "Wild/Transfer"));
+                Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"VIP可以免费传送\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Pad + "Wild/Challenge"));
                 s.RunUntil(() => pad == null || !pad.gameObject.activeInHierarchy);
                 Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
             }

@@ -183,7 +183,8 @@ namespace Game.Tests
                 Pad_SevenDayTargetData seven = PadDataManager._sevendaytarget;
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App17"));
                 s.RunUntil(() => GUIManager.Pad_SevenDayTarget != null && GUIManager.Pad_SevenDayTarget.IsShow()
-                    && seven.SevenDayDynamicData.ContainsKey(101) && seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.CanReceive);
+                    && seven.SevenDayDynamicData.ContainsKey(101) && seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.CanReceive
+                    && GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>().Length == 2);
                 SevenDayTarget[] goals = GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>();
                 Assert.Equal(new[] { "等级达到2级", "等级达到5级" }, goals.Select(g => g.Title.text));
                 Assert.Equal("1/5", goals[1].Progress.text);
@@ -198,6 +199,23 @@ namespace Game.Tests
             }
         }
     
+
+        [Fact]
+        public void AnUnreachedSevenDayGoalGoesWhereItIsWorkedOn()
+        {
+            using (GameSession s = new GameSession("panels_sevengo"))
+            {
+                const string pad = Pads + "Pad_SevenDayTarget/";
+                Pad_SevenDayTargetData seven = PadDataManager._sevendaytarget;
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App17"));
+                s.RunUntil(() => GUIManager.Pad_SevenDayTarget != null && GUIManager.Pad_SevenDayTarget.IsShow()
+                    && seven.SevenDayDynamicData.ContainsKey(102) && seven.SevenDayDynamicData[102].State == (int)SevenDayAimState.NotReceive
+                    && GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>().Length == 2);
+                // Level 5 is not reached: the goal's link (t_base_link 6, openui_CopyMap) opens the instance panel.
+                Assert.True(NGUIHost.Click(pad + "Targets/Target(Clone)#1/FunBtn"));
+                Assert.True(GUIManager.pad_CopyMap.IsShow());
+            }
+        }
 
         [Fact]
         public void TheSevenDayPanelClaimsAReachedDaysBox()
