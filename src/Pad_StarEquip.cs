@@ -48,8 +48,16 @@ public class Pad_StarEquip : PadBase
     public List<GuiBagItem> RewardItemList = new List<GuiBagItem>();
 
     /// <summary>
-    /// Opening asks the server for the treasures (its reply selects the first); the ones held are shown
-    /// meanwhile.
+    /// The activate button (shown on a treasure not activated), the wear button (on an activated one not
+    /// worn), and the socket whose compose view is open.
+    /// </summary>
+    public GameObject ActiveBtn;
+    public GameObject DressBtn;
+    public int NowSelectAttachPos;
+
+    /// <summary>
+    /// Opening shows the treasures held (the server sends the owned ones after the login, before the
+    /// holder adds the ones not activated: a later full list would drop those) and asks for the spirits.
     /// </summary>
     public override void ShowPad(bool isShow)
     {
@@ -57,7 +65,126 @@ public class Pad_StarEquip : PadBase
         if (isShow)
         {
             InitStarEquipPanel(nowSelectStarEquipIndex);
-            CServicesStarEquip.SendShowStarEquipInfo();
+            CServicesStarEquip.SendGetStarSpirit();
+        }
+    }
+
+    public void OnClickActiveBtn()
+    {
+        StarEquipData data = SelectedStarEquip();
+        if (data != null && !data.IsActive)
+        {
+            CServicesStarEquip.SendActiveStarEquip(data.StarId);
+        }
+    }
+
+    public void OnClickDressBtn()
+    {
+        StarEquipData data = SelectedStarEquip();
+        if (data != null && data.IsActive)
+        {
+            CServicesStarEquip.SendDressStarEquip(data.PlayerStarId);
+        }
+    }
+
+    /// <summary>
+    /// Levels the selected treasure up on one of its exp item (EXP_ITEM) from the bag.
+    /// </summary>
+    public void OnClickUpLevelConfirm()
+    {
+        StarEquipData data = SelectedStarEquip();
+        if (data == null || !data.IsActive || data.StarEquipConfig == null)
+        {
+            return;
+        }
+        int bagId = PlayerManager.bagPacks.GetPlayerBackPackId(data.StarEquipConfig.EXP_ITEM.ToInt());
+        if (bagId != 0)
+        {
+            CServicesStarEquip.SendUpLevelStarEquip(data.PlayerStarId, bagId);
+        }
+    }
+
+    /// <summary>
+    /// An empty socket takes the first bag item of its kind (the socket's SubType) up to the treasure's
+    /// step; a filled one opens its compose view.
+    /// </summary>
+    public void OnClickAttachItem(int pos)
+    {
+        StarEquipData data = SelectedStarEquip();
+        if (data == null || !data.IsActive || pos < 1 || pos > StarAttachItemList.Count)
+        {
+            return;
+        }
+        int itemId;
+        if (data.StarAttachItemDic.TryGetValue(pos, out itemId) && itemId != 0)
+        {
+            NowSelectAttachPos = pos;
+            StarAttackItemComposePanel.SetActive(true);
+            return;
+        }
+        PadDataManager._starEquipData.InitCanInlayStarItems(StarAttachItemList[pos - 1].SubType, data.StarStepNum);
+        if (PadDataManager._starEquipData.CanInlayStarItems.Count > 0)
+        {
+            CServicesStarEquip.SendInlayStarEquip(data.PlayerStarId, pos, PadDataManager._starEquipData.CanInlayStarItems[0]);
+        }
+    }
+
+    /// <summary>
+    /// Composes the item in the open socket into the next one (t_base_compose: the row whose cost is that
+    /// item), with the bag's items of the cost.
+    /// </summary>
+    public void OnClickComposeBtn()
+    {
+        StarEquipData data = SelectedStarEquip();
+        int itemId;
+        if (data == null || !data.StarAttachItemDic.TryGetValue(NowSelectAttachPos, out itemId))
+        {
+            return;
+        }
+        foreach (com.game.data.bean.T_base_compose compose in LoadConfigManager.ComposeContainer.list)
+        {
+            string[] cost = compose.COST_ITEM.Split(',');
+            if (cost[0].ToInt() == itemId)
+            {
+                PadDataManager._starEquipData.InitCanComposeStarItems(new List<int> { itemId });
+                if (PadDataManager._starEquipData.CanInlayStarItems.Count >= cost[1].ToInt())
+                {
+                    CServicesStarEquip.SendComposeStarEquipItem(data.PlayerStarId, compose.TARGET_ITEM.Split(',')[0].ToInt(), NowSelectAttachPos, PadDataManager._starEquipData.CanInlayStarItems.Take(cost[1].ToInt()).ToList());
+                }
+                return;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Selects the spirit map of that type (the server confirms the choice).
+    /// </summary>
+    public void OnClickSpiritMap(int type)
+    {
+        PadDataManager._starEquipData.AddSpiritData(type);
+        CServicesStarEquip.SendChangeStarSpirit(type);
+    }
+
+    public void OnClickDrawSpirit()
+    {
+        CServicesStarEquip.SendDrawStarSpirit(1);
+    }
+
+    /// <summary>
+    /// An empty spirit socket of the selected map takes the first free spirit the map accepts.
+    /// </summary>
+    public void OnClickSpiritAttach(int pos)
+    {
+        Pad_StarEquipData star = PadDataManager._starEquipData;
+        StarSpiritMapData map;
+        if (!star._dicAllStarSpiritMapData.TryGetValue(star.NowSelectStarSpiritMapID, out map) || map.SpiritAttachItemList.ContainsKey(pos))
+        {
+            return;
+        }
+        star.InitCanInlayStarSpiritItems(star.NowSelectStarSpiritMapID);
+        if (star.CanInlayStarItems.Count > 0)
+        {
+            CServicesStarEquip.SendInlayStarSpirit(star.CanInlayStarItems[0], pos);
         }
     }
 
@@ -83,6 +210,8 @@ public class Pad_StarEquip : PadBase
             return;
         }
         PadDataManager._starEquipData.NowSelectStarEquipPlayerStarId = data.PlayerStarId;
+        ActiveBtn.SetActive(!data.IsActive);
+        DressBtn.SetActive(data.IsActive && !data.IsOnDress);
         StarName.text = data.StarName;
         StarLevel.text = data.StarLevel.ToString();
         StarFightPoint.text = data.StarFightPoint.ToString();

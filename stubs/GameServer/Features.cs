@@ -1,4 +1,4 @@
-// Stand-in for the game's server: another player's info (inspect), wing refines, star equipment sockets, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star equipment ids, star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
+// Stand-in for the game's server: another player's info (inspect), wing refines, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw, items bought with points).
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Com.Message;
@@ -8,11 +8,6 @@ namespace GameServer
 {
     public partial class Server
     {
-        /// <summary>
-        /// An activated star equipment's own id is this plus its table id.
-        /// </summary>
-        private const int StarEquipPlayerId = 1000;
-
         /// <summary>
         /// Points each draw earns.
         /// </summary>
@@ -162,23 +157,6 @@ namespace GameServer
             reply.XilianLevel = 1;
             reply.XilianExp = state.wingRefineExp;
             reply.SkillId.Add(state.wingSkills[(refines - 1) % state.wingSkills.Count]);
-        }
-
-        /// <summary>
-        /// Socketing takes one of the bag entry's items into the slot.
-        /// </summary>
-        private static void StarEquipInlay(PlayerState state, obretix_wwC_INLAY_STAR_PRECIOUS request, obretix_wwS_INLAY_STAR_PRECIOUS reply)
-        {
-            obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == request.PalyerBackBagID);
-            if (item == null)
-            {
-                return;
-            }
-            reply.ItemID = item.ItemID;
-            if (--item.Num == 0)
-            {
-                state.bag.Remove(item);
-            }
         }
 
         /// <summary>

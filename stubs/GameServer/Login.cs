@@ -237,6 +237,7 @@ namespace GameServer
             obretix_wwS_REQ_INSTANCE_DATA instances = new obretix_wwS_REQ_INSTANCE_DATA();
             StateChanges[typeof(obretix_wwC_REQ_INSTANCE_DATA)](state, null, instances);
             Send(client, instances);
+            SendStarEquips(client, state);
             SendRebateHall(client, state);
             // Unread mail is announced: the client asks for its inbox on that notice alone.
             if (state.mails.Any(m => m.State == 0))

@@ -259,7 +259,7 @@ namespace GameServer
             [typeof(obretix_wwC_SUBMIT_DAILY_TASK)] = (state, request, reply) => SubmitDaily(state, ((obretix_wwC_SUBMIT_DAILY_TASK)request).TaskID, (obretix_wwS_SUBMIT_DAILY_TASK)reply),
             [typeof(obretix_wwC_REFRESH_TASK_STAR)] = (state, request, reply) => RefreshStar(state, ((obretix_wwC_REFRESH_TASK_STAR)request).TaskID, (obretix_wwS_REFRESH_TASK_STAR)reply),
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) => ((obretix_wwS_ACTIVE_INFO)reply).MergeFrom(Belongings<obretix_wwS_ACTIVE_INFO>("activeInfo")[0]),
-            // partner (titles, ruins dice bought, wing, treasure hunt, dragon hunt board, star equipment and spirits, mech refits, partners)
+            // partner (titles, ruins dice bought, wing, treasure hunt, dragon hunt board, star spirits (star equipment: Star.cs), mech refits, partners)
             [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
             [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
             [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
@@ -267,17 +267,10 @@ namespace GameServer
             [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = ++state.wingLevel,
             [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
             [typeof(obretix_wwC_WING_XILIAN)] = (state, request, reply) => WingRefine(state, (obretix_wwS_WING_XILIAN)reply),
-            [typeof(obretix_wwC_INLAY_STAR_PRECIOUS)] = (state, request, reply) => StarEquipInlay(state, (obretix_wwC_INLAY_STAR_PRECIOUS)request, (obretix_wwS_INLAY_STAR_PRECIOUS)reply),
             [typeof(obretix_wwC_START_XUNBAO)] = (state, request, reply) => XunBaoDraw(state, (obretix_wwC_START_XUNBAO)request, (obretix_wwS_START_XUNBAO)reply),
             [typeof(obretix_wwC_EXCHANGE_POINT)] = (state, request, reply) => XunBaoExchange(state, (obretix_wwC_EXCHANGE_POINT)request, (obretix_wwS_EXCHANGE_POINT)reply),
             [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
             [typeof(obretix_wwC_SHOW_DRAGON_HUNT_INFO)] = (state, request, reply) => ((obretix_wwS_SHOW_DRAGON_HUNT_INFO)reply).DragonItemList.AddRange(state.dragonBoard),
-            [typeof(obretix_wwC_ACTIVE_STAR_PRECIOUS)] = (state, request, reply) =>
-            {
-                int id = ((obretix_wwC_ACTIVE_STAR_PRECIOUS)request).StarpreciousID;
-                ((obretix_wwS_ACTIVE_STAR_PRECIOUS)reply).SpInfo = new obretix_wwStarPreciousInfo { PlayerStarpreciousID = StarEquipPlayerId + id, StarpreciousID = id, StarpreciousStep = 1, StarpreciousLevel = 1 };
-            },
-            [typeof(obretix_wwC_DRESS_STAR_PRECIOUS)] = (state, request, reply) => ((obretix_wwS_DRESS_STAR_PRECIOUS)reply).DressState = 1,
             [typeof(obretix_wwC_JIJIA_MODIFY)] = (state, request, reply) => RefitUp(state, (obretix_wwC_JIJIA_MODIFY)request, (obretix_wwS_JIJIA_MODIFY)reply),
             [typeof(obretix_wwC_GET_XING_LING)] = (state, request, reply) => ((obretix_wwS_GET_XING_LING)reply).List.AddRange(state.spirits),
             [typeof(obretix_wwC_DRAW_XING_LING)] = (state, request, reply) => DrawSpirit(state, (obretix_wwS_DRAW_XING_LING)reply),

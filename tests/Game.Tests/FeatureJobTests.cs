@@ -54,9 +54,10 @@ namespace Game.Tests
         {
             using (var s = new GameSession("feature8"))
             {
-                Assert.True(StarJobTests.Activate(s).IsActive);
-                CServicesStarEquip.SendDressStarEquip(1001);
+                StarJobTests.Activate(s);
+                Assert.True(NGUIHost.Click(StarJobTests.Pad + "Star/DressBtn"));
                 s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].IsOnDress);
+                Assert.DoesNotContain(StarJobTests.Pad + "Star/DressBtn", NGUIHost.Screen());
                 CServicesStarEquip.SendOffDressStarEquip(1001);
                 s.RunUntil(() => !PadDataManager._starEquipData._dicAllStarEquipData[1001].IsOnDress);
             }
@@ -67,13 +68,15 @@ namespace Game.Tests
         {
             using (var s = new GameSession("feature9"))
             {
-                CServicesStarEquip.SendDrawStarSpirit(1);
-                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarSpiritData.ContainsKey(1));
-                CServicesStarEquip.SendChangeStarSpirit(1);
+                const string pad = StarJobTests.Pad;
+                StarJobTests.Open(s);
+                Assert.True(NGUIHost.Click(pad + "Spirit/DrawBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Reward/Item1/Icon: sprite \"10705\""));
+                Assert.True(NGUIHost.Click(pad + "Spirit/Map1"));
                 s.RunUntil(() => PadDataManager._starEquipData.NowSelectStarSpiritMapID == 1);
-                CServicesStarEquip.SendInlayStarSpirit(1, 3);
-                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
-                Assert.Equal(3, PadDataManager._starEquipData._dicAllStarSpiritData[1].Pos);
+                Assert.True(NGUIHost.Click(pad + "Spirit/Attach1"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Spirit/Attach1/Icon: sprite \"10705\""));
+                Assert.True(PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
                 CServicesStarEquip.SendOffInlayStarSpirit(1);
                 s.RunUntil(() => !PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
             }
@@ -133,9 +136,10 @@ namespace Game.Tests
             using (var s = new GameSession("feature13"))
             {
                 StarJobTests.Activate(s);
-                CServicesStarEquip.SendInlayStarEquip(1001, 1, 6);
-                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic.ContainsKey(1));
-                Assert.Equal(300101, PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic[1]);
+                // An empty socket takes the bag's gem of its kind.
+                Assert.True(NGUIHost.Click(StarJobTests.Pad + "Star/Attach1"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(StarJobTests.Pad + "Star/Attach1/Icon: sprite \"300101\""));
+                Assert.Equal(0, PlayerManager.bagPacks.GetPlayerBackPackId(300101));
                 CServicesStarEquip.SendInlayStarEquipClear(1001, 1);
                 s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic[1] == 0);
             }

@@ -115,23 +115,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheStarEquipmentPanelShowsAnActivatedTreasureAndItsLevel()
-        {
-            using (GameSession s = new GameSession("panels6"))
-            {
-                Assert.True(NGUIHost.Click(Hud + "Entries/StarEquip"));
-                s.RunUntil(() => GUIManager._Pad_StarEquip != null && GUIManager._Pad_StarEquip.IsShow());
-                // Treasures are activated outside the panel (no button of its own sends it); the reply refreshes the panel.
-                StarJobTests.Activate(s);
-                Assert.Equal("天枢", GUIManager._Pad_StarEquip.StarName.text);
-                Assert.Equal("1", GUIManager._Pad_StarEquip.StarLevel.text);
-                Assert.True(NGUIHost.Click(Pads + "Pad_StarEquip/Star/UpLevelBtn"));
-                Assert.True(GUIManager._Pad_StarEquip.fnUpLevelPanel.activeSelf);
-                Assert.StartsWith("1 (", GUIManager._Pad_StarEquip.UpLevelValue.text);
-            }
-        }
-
-        [Fact]
         public void TheTopWingLevelHidesTheLevelUp()
         {
             using (GameSession s = new GameSession("panels7"))

@@ -1,35 +1,44 @@
-using System.Collections.Generic;
 using Xunit;
 
 namespace Game.Tests
 {
     /// <summary>
-    /// Star equipment level-up, skill upgrade and compose (issue #18) through their senders, the
-    /// replies' handlers and the star equipment holder, against the server stand-in.
+    /// Star equipment and star spirits (issues #18, #30) by clicks on Pad_StarEquip (HUD
+    /// Entries/StarEquip), against the server stand-in's state of the player's star equipment.
     /// </summary>
     public class StarJobTests
     {
-        /// <summary>
-        /// Activates treasure 1 (player id 1001). The holder outlives a session: the reply puts a
-        /// new entry in, so waiting for an entry other than the one there before waits for it.
-        /// </summary>
-        internal static StarEquipData Activate(GameSession s)
+        internal const string Pad = "UI Root/Camera/Pad_StarEquip/";
+
+        internal static void Open(GameSession s)
         {
-            StarEquipData before, now = null;
-            PadDataManager._starEquipData._dicAllStarEquipData.TryGetValue(1001, out before);
-            CServicesStarEquip.SendActiveStarEquip(1);
-            s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData.TryGetValue(1001, out now) && now != before);
-            return now;
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/StarEquip"));
+            s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Star/Name: label \"天枢\""));
+        }
+
+        /// <summary>
+        /// Activates treasure 1 (table id 1; its own id 1001) by its button.
+        /// </summary>
+        internal static void Activate(GameSession s)
+        {
+            Open(s);
+            Assert.True(NGUIHost.Click(Pad + "Star/ActiveBtn"));
+            s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Star/DressBtn: button"));
         }
 
         [Fact]
-        public void AStarEquipmentLevelsUpOnABagItem()
+        public void AStarEquipmentIsActivatedAndLevelledUpOnABagItem()
         {
             using (var s = new GameSession("star1"))
             {
                 Activate(s);
-                CServicesStarEquip.SendUpLevelStarEquip(1001, 1);
-                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].StarLevel == 2);
+                Assert.DoesNotContain(Pad + "Star/ActiveBtn", NGUIHost.Screen());
+                // A level-up takes one of its EXP_ITEM (10705) from the bag.
+                Assert.True(NGUIHost.Click(Pad + "Star/UpLevelBtn"));
+                Assert.Contains(Pad + "UpLevel/Value: label \"1 (0/0)\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Pad + "UpLevel/Confirm"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "UpLevel/Value: label \"2 (0/0)\""));
+                Assert.Equal(4, PlayerManager.bagPacks.GetBagItemByItemId(10705).Num);
             }
         }
 
@@ -46,14 +55,21 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AComposedItemFillsTheSocket()
+        public void AFilledSocketsGemIsComposedIntoTheNextOne()
         {
             using (var s = new GameSession("star4"))
             {
                 Activate(s);
-                CServicesStarEquip.SendComposeStarEquipItem(1001, 300102, 2, new List<int> { 6 });
-                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic.ContainsKey(2));
-                Assert.Equal(300102, PadDataManager._starEquipData._dicAllStarEquipData[1001].StarAttachItemDic[2]);
+                Assert.True(NGUIHost.Click(Pad + "Star/Attach1"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Star/Attach1/Icon: sprite \"300101\""));
+                // The compose (t_base_compose 1: one 300101 into 300102) takes another from the bag.
+                s.Server.GiveItem(300101);
+                s.RunUntil(() => PlayerManager.bagPacks.GetPlayerBackPackId(300101) != 0);
+                Assert.True(NGUIHost.Click(Pad + "Star/Attach1"));
+                Assert.True(NGUIHost.Click(Pad + "Compose/ComposeBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Star/Attach1/Icon: sprite \"300102\""));
+                Assert.DoesNotContain(Pad + "Compose/", NGUIHost.Screen());
+                Assert.Equal(0, PlayerManager.bagPacks.GetPlayerBackPackId(300101));
             }
         }
     }
