@@ -683,12 +683,12 @@ public class Pad_Boss : PadBase
         {
             //剩余次数
             int times = 0;
-            // A type missing from _copyTimes is shown as 0 used.
+            // A type missing from _copyTimes is shown as 0 left.
             if (GameDataManager.copymapData._copyTimes.ContainsKey(instanceCon.TYPE))
             {
                 times = GameDataManager.copymapData._copyTimes[instanceCon.TYPE].Times;
             }
-            // Displayed as used count over the configured limit, for example "1/3".
+            // Displayed as the entries left (剩余次数) over the configured limit, for example "1/3".
             PersonalBossTimes.text = times + "/" + instanceCon.TIMES;
         }
 
