@@ -63,6 +63,17 @@ public class Pad_IntegralMall : PadBase
         }
     }
 
+    /// <summary>
+    /// A tab turned on (tabs in the order of their shop types) shows its tiles.
+    /// </summary>
+    public void OnToggleChange()
+    {
+        if (UIToggle.current.value)
+        {
+            SetCurrentToggle(System.Array.IndexOf(toggles, UIToggle.current) + 1);
+        }
+    }
+
     public void SetCurrentToggle(int typeid)
     {
         CurrentToggle = typeid;
@@ -100,7 +111,8 @@ public class Pad_IntegralMall : PadBase
     }
 
     /// <summary>
-    /// The guild tab shows the guild contribution; the others the bag count of the first tile's cost item.
+    /// The guild tab shows the guild contribution; the others the bag count of the first tile's cost
+    /// item, or the gold when it costs none (NEED_ITEM_ID 0: priced in gold, as CheckMoney reads it).
     /// </summary>
     public void UpdateCoin()
     {
@@ -110,6 +122,11 @@ public class Pad_IntegralMall : PadBase
             return;
         }
         List<T_base_exchange_shop> tiles = GameDataManager.integralmallData.Getmalltiles(CurrentToggle);
+        if (tiles != null && tiles.Count > 0 && tiles[0].NEED_ITEM_ID == 0)
+        {
+            Coin.text = PlayerManager.characterInfo.gold.ToString();
+            return;
+        }
         Coin.text = tiles == null || tiles.Count == 0 ? "0" : PlayerManager.bagPacks.GetItemNum(tiles[0].NEED_ITEM_ID).ToString();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the points mall's exchanges (counted per shop id, the log of them) and the ruins dice board (throws, the walk along the squares, the cooldown, bought throws).
+// Stand-in for the game's server: the points mall's exchanges (counted per shop id, the log of them; the guild tab's paid in guild contribution) and the ruins dice board (throws, the walk along the squares, the cooldown, bought throws).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -48,6 +48,30 @@ namespace GameServer
                 return made;
             }
             return state.exchanges[shopId] = made + num;
+        }
+
+        /// <summary>
+        /// A guild tab exchange (TYPE 2) is paid in the player's guild contribution, NEED_NUM each:
+        /// without a guild or enough of it, it is refused (the count made so far, unchanged).
+        /// </summary>
+        private void AddMallRequests()
+        {
+            On<obretix_wwC_SHOP_GUILD_EXCHANGE>((client, state, request) =>
+            {
+                Tables();
+                T_base_exchange_shop row = LoadConfigManager.ExchangeShopContainer.list.Find(r => r.SHOP_ID == request.ShopID);
+                GuildState g = GuildOf(client);
+                obretix_wwGuildPlayerMsg me = g == null ? null : g.members.Find(m => m.PlayerID == client.role.PlayerID);
+                int made;
+                state.exchanges.TryGetValue(request.ShopID, out made);
+                if (row != null && me != null && request.Num > 0 && me.Contribution >= row.NEED_NUM * request.Num)
+                {
+                    int before = made;
+                    made = Exchange(state, request.ShopID, request.Num);
+                    me.Contribution -= made > before ? row.NEED_NUM * request.Num : 0;
+                }
+                Send(client, new obretix_wwS_SHOP_GUILD_EXCHANGE { ShopID = request.ShopID, NewNum = made });
+            });
         }
 
         private static int NowSeconds()

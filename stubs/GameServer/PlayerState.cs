@@ -108,16 +108,6 @@ namespace GameServer
                 state.teamId = state.playerId;
                 ((obretix_wwS_CREATE_TEAM)reply).TeamID = state.teamId;
             },
-            [typeof(obretix_wwC_REQ_TEAM_DATA)] = (state, request, reply) =>
-            {
-                if (state.teamId != 0)
-                {
-                    obretix_wwS_REQ_TEAM_DATA team = (obretix_wwS_REQ_TEAM_DATA)reply;
-                    team.FighterID = state.playerId.ToString();
-                    team.PlayerMsg.Add(new obretix_wwTeamPlayerMsg { TeamID = state.teamId, FighterID = state.playerId.ToString() });
-                    state.mates.ForEach(mate => team.PlayerMsg.Add(TeamPlayer(state.teamId, mate)));
-                }
-            },
             [typeof(obretix_wwC_LEAVE_TEAM)] = (state, request, reply) =>
             {
                 state.teamId = 0;
@@ -267,8 +257,6 @@ namespace GameServer
             [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = ++state.wingLevel,
             [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
             [typeof(obretix_wwC_WING_XILIAN)] = (state, request, reply) => WingRefine(state, (obretix_wwS_WING_XILIAN)reply),
-            [typeof(obretix_wwC_START_XUNBAO)] = (state, request, reply) => XunBaoDraw(state, (obretix_wwC_START_XUNBAO)request, (obretix_wwS_START_XUNBAO)reply),
-            [typeof(obretix_wwC_EXCHANGE_POINT)] = (state, request, reply) => XunBaoExchange(state, (obretix_wwC_EXCHANGE_POINT)request, (obretix_wwS_EXCHANGE_POINT)reply),
             [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
             [typeof(obretix_wwC_SHOW_DRAGON_HUNT_INFO)] = (state, request, reply) => ((obretix_wwS_SHOW_DRAGON_HUNT_INFO)reply).DragonItemList.AddRange(state.dragonBoard),
             [typeof(obretix_wwC_JIJIA_MODIFY)] = (state, request, reply) => RefitUp(state, (obretix_wwC_JIJIA_MODIFY)request, (obretix_wwS_JIJIA_MODIFY)reply),
@@ -330,7 +318,6 @@ namespace GameServer
             },
             // shop: the trade market and the shop's purchases (Shop.cs), VIP, the rebate hall, the boss auction
             [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
-            [typeof(obretix_wwC_TRADE_MARKET_SELL)] = (state, request, reply) => MarketSell(state, (obretix_wwC_TRADE_MARKET_SELL)request),
             [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
             [typeof(obretix_wwC_TRADE_MARKET_LIST)] = (state, request, reply) =>
             {
@@ -341,21 +328,8 @@ namespace GameServer
             [typeof(obretix_wwC_TRADE_MARKET_SEARCH)] = (state, request, reply) =>
             {
                 obretix_wwS_TRADE_MARKET_SEARCH found = (obretix_wwS_TRADE_MARKET_SEARCH)reply;
-                found.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((obretix_wwC_TRADE_MARKET_SEARCH)request).ItemID));
+                found.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((obretix_wwC_TRADE_MARKET_SEARCH)request).ItemID).OrderBy(l => l.Diamond));
                 found.Size = found.obretix_wwTradeMarketMsg.Count;
-            },
-            [typeof(obretix_wwC_TRADE_MARKET_BUY)] = (state, request, reply) =>
-            {
-                obretix_wwTradeMarketMsg bought = MarketTake(state, ((obretix_wwC_TRADE_MARKET_BUY)request).TradeID, LogBuy);
-                ((obretix_wwS_TRADE_MARKET_BUY)reply).TradeID = bought == null ? 0 : bought.TradeID;
-            },
-            [typeof(obretix_wwC_TRADE_MARKET_GET_BACK)] = (state, request, reply) =>
-            {
-                obretix_wwTradeMarketMsg back = MarketTake(state, ((obretix_wwC_TRADE_MARKET_GET_BACK)request).TradeID, LogGetBack);
-                if (back != null)
-                {
-                    state.bag.Add(back.PbMsg);
-                }
             },
             [typeof(obretix_wwC_TRADE_MARKET_LOG)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_LOG)reply).LogList.AddRange(MarketOf(state).log),
             [typeof(C_TRADE_MARKET_GET_ITEMPRICE)] = (state, request, reply) =>
@@ -406,7 +380,6 @@ namespace GameServer
             // mall (Mall.cs): the points mall's exchanges and their log; the ruins board's info, throws and cooldown reset.
             [typeof(obretix_wwC_SHOP_GET_EXCHANGE_LOG)] = (state, request, reply) => ((obretix_wwS_SHOP_GET_EXCHANGE_LOG)reply).LogMsg.AddRange(state.exchanges.Select(e => new obretix_wwIntIntMapMsg { Key = e.Key, Value = e.Value })),
             [typeof(obretix_wwC_SHOP_EXCHANGE)] = (state, request, reply) => ((obretix_wwS_SHOP_EXCHANGE)reply).NewNum = Exchange(state, ((obretix_wwC_SHOP_EXCHANGE)request).ShopID, ((obretix_wwC_SHOP_EXCHANGE)request).Num),
-            [typeof(obretix_wwC_SHOP_GUILD_EXCHANGE)] = (state, request, reply) => ((obretix_wwS_SHOP_GUILD_EXCHANGE)reply).NewNum = Exchange(state, ((obretix_wwC_SHOP_GUILD_EXCHANGE)request).ShopID, ((obretix_wwC_SHOP_GUILD_EXCHANGE)request).Num),
             [typeof(obretix_wwC_SHOW_XINGXING_INFO)] = (state, request, reply) => RuinsInfo(state, (obretix_wwS_SHOW_XINGXING_INFO)reply),
             [typeof(obretix_wwC_START_XINGXING)] = (state, request, reply) => RuinsThrow(state, (obretix_wwS_START_XINGXING)reply),
             [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = state.ruinsCooldown = 0,

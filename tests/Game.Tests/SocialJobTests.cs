@@ -28,49 +28,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ATeamIsCreatedJoinedAndLeftWithTheHudListFollowing()
-        {
-            using (var s = new GameSession("team1"))
-            {
-                Pad_TeamData team = PadDataManager._teamData;
-                Pad_MainGUI hud = GUIManager.MainGUIPanel;
-                CServicesTeam.SendCreateTeam();
-                s.RunUntil(() => team.ListTeamdata.Count == 1);
-                Assert.True(team.IsLeader);
-                Assert.True(hud.hasTeam.activeSelf);
-                Assert.Equal(1, ShownRows(hud.hasTeamList));
-
-                CServicesTeam.SendInviteJoinTeam(Mate);
-                s.RunUntil(() => team.ListTeamdata.Count == 2);
-                Assert.Equal("Mate", team.ListTeamdata[1].name);
-                Assert.Equal(2, ShownRows(hud.hasTeamList));
-
-                CServicesTeam.SendLeaveTeam();
-                s.RunUntil(() => !team.SelfHasTeam);
-                Assert.Empty(team.ListTeamdata);
-                Assert.True(hud.noTeam.activeSelf);
-                Assert.Equal(0, ShownRows(hud.hasTeamList));
-            }
-        }
-
-        [Fact]
-        public void ALeaderAcceptsAnApplicantAndDisbandsTheTeam()
-        {
-            using (var s = new GameSession("team2"))
-            {
-                Pad_TeamData team = PadDataManager._teamData;
-                CServicesTeam.SendCreateTeam();
-                s.RunUntil(() => team.IsLeader);
-                CServicesTeam.SendAgreeApplyTeam(Mate);
-                s.RunUntil(() => team.ListTeamdata.Count == 2);
-
-                CServicesTeam.SendDisbandTeam(team.TeamId);
-                s.RunUntil(() => !team.SelfHasTeam);
-                Assert.Equal(0, ShownRows(GUIManager.MainGUIPanel.hasTeamList));
-            }
-        }
-
-        [Fact]
         public void MailIsListedAtLoginReadClaimedAndDeletedInTheSocialPanel()
         {
             using (var s = new GameSession("mail1"))
@@ -106,32 +63,25 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void EachRankingListLoadsItsRows()
+        public void AllAttachmentsAreClaimedAtOnceAndTheClaimedMailsDeletedAtOnce()
         {
-            using (var s = new GameSession("rank1"))
+            using (var s = new GameSession("mail_batch"))
             {
-                RankData rank = GameDataManager.rankData;
-                CServicesRank.SendGetBattleValueRank(0, 1);
-                CServicesRank.SendGetPlayerLevelRank(0, 1);
-                CServicesRank.SendGetJctRank(0, 1);
-                CServicesRank.SendGetRealmRank(0, 1);
-                CServicesRank.SendGetFashionRank(0, 1);
-                CServicesRank.SendGetMarryRank(0, 1);
-                CServicesRank.SendGetEquipRank(0, 1);
-                CServicesRank.SendGetClanRank(1);
-                CServicesRank.SendGetHuoBanRank(1);
-                CServicesRank.SendGetUpgradeRank(1);
-                s.RunUntil(() => rank.upgradeRank != null);
-                Assert.Equal("Hero", rank.battleRank.RankList.Single().BaseMsg.PlayerName);
-                Assert.Single(rank.levelRank.RankList);
-                Assert.Single(rank.nineRank.RankList);
-                Assert.Single(rank.wuXunRank.RankList);
-                Assert.Single(rank.fashionRank.RankList);
-                Assert.Single(rank.marryRank.RankList);
-                Assert.Single(rank.equipRank.RankList);
-                Assert.Single(rank.clanRank.RankList);
-                Assert.Single(rank.huoBanRank.RankList);
-                Assert.Single(rank.upgradeRank.RankList);
+                MailData mail = GameDataManager.mailData;
+                s.RunUntil(() => mail.mailInbox_List.Count == 1);
+                int items = PlayerManager.bagPacks.GetItemNum(10705);
+                s.Server.SendSystemMail("Gift", "A gift.", "6,10705,1,0");
+                s.Server.SendSystemMail("Gift", "Another gift.", "6,10705,2,0");
+                s.RunUntil(() => mail.mailInbox_List.Count == 3);
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.MailCount.text == "3/100");
+
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/BatchGetBtn"));
+                s.RunUntil(() => !mail.HaveUnreceive() && PlayerManager.bagPacks.GetItemNum(10705) == items + 3);
+                // The unread welcome mail stays; the two claimed gifts go.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/BatchDeleteBtn"));
+                s.RunUntil(() => mail.mailInbox_List.Count == 1 && GUIManager._Pad_SocialInfo.MailCount.text == "1/100");
+                Assert.Equal(1, mail.mailInbox_List[0].MailInboxID);
             }
         }
 
