@@ -683,12 +683,12 @@ public class Pad_Boss : PadBase
         {
             //剩余次数
             int times = 0;
-            // A type missing from _copyTimes is shown as 0 used.
+            // A type missing from _copyTimes is shown as 0 left.
             if (GameDataManager.copymapData._copyTimes.ContainsKey(instanceCon.TYPE))
             {
                 times = GameDataManager.copymapData._copyTimes[instanceCon.TYPE].Times;
             }
-            // Displayed as used count over the configured limit, for example "1/3".
+            // Displayed as the entries left (剩余次数) over the configured limit, for example "1/3".
             PersonalBossTimes.text = times + "/" + instanceCon.TIMES;
         }
 
@@ -729,6 +729,8 @@ public class Pad_Boss : PadBase
             CServicesInstance.SendEnterInstance(instanceCon.INSTANCE_ID, 0);
             AIActCrossMapMove act = new AIActCrossMapMove(0, instanceCon.MAP_ID, vec[0].ToInt(), vec[1].ToInt(),0,0);
             PlayController.Instance.components.aiMgr.doAct(act);
+            // Like the other challenges, the pad closes (it stayed open over the instance).
+            ShowPad(false);
         }
     }
 
