@@ -5,7 +5,8 @@ using Com.Message;
 /// The hall of the timed PvP activities: the camp war (last winner, its top players, the camp
 /// points and the player's rank with its reward), the guild battle (winning guild, its players,
 /// the player's reward) and the martial contest (last winner). Shown, it asks for the three
-/// records; the handlers hand the answers to the On* methods.
+/// records; the handlers hand the answers to the On* methods. Its enter buttons take the player into
+/// the camp war (through the camp fight's entry, Pad_CampFightData.GoToWar) or the guild war.
 /// </summary>
 public class ActivityHall : PadBase
 {
@@ -99,5 +100,49 @@ public class ActivityHall : PadBase
     public void OnReqWlxzData(obretix_wwS_REQ_WLXZ_DATA msg)
     {
         WlxzWinnerLabel.text = msg.PlayerName;
+    }
+
+    /// <summary>
+    /// Opens the hall (the activity hall's war rows link here: openui_ActivityHall), loading it the
+    /// first time.
+    /// </summary>
+    public static void Open()
+    {
+        if (GUIManager.ActivityHallPanel == null)
+        {
+            GUIManager.ActivityHallPanel = GUIManager.MainGUIPanel.LoadPrefeb<ActivityHall>("ActivityHall");
+        }
+        GUIManager.ActivityHallPanel.ShowPad(true);
+    }
+
+    /// <summary>
+    /// The camp war is the camp fight's daily task (CampFight_Shaguai): the camp fight data asks
+    /// once and checks the team before it enters.
+    /// </summary>
+    public void OnClickEnterCampWar()
+    {
+        ShowPad(false);
+        PadDataManager._campfightData.GoToWar(PadDataManager._campfightData.CampFight_Shaguai);
+    }
+
+    public void OnClickCampReward()
+    {
+        CServicesCampWar.SendReceiveCampWarReward();
+    }
+
+    public void OnClickEnterGuildBattle()
+    {
+        ShowPad(false);
+        GUIManager.MainGUIPanel.InitLoadObj(CServicesGuildBattle.SendEnterGuidBattle);
+    }
+
+    public void OnClickClanReward()
+    {
+        CServicesGuildBattle.SendReceiveGuildBattleReward();
+    }
+
+    public void OnClickClose()
+    {
+        ShowPad(false);
     }
 }

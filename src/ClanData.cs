@@ -154,6 +154,7 @@ public class ClanData
     public void WhenGetGuildList(obretix_wwS_GUILD_GET_GUILD_LIST msg)
     {
         guildList = new List<obretix_wwGuildMsg>(msg.GuildList);
+        RefreshPanel();
     }
 
     public void WhenGetGuildMember(obretix_wwS_GUILD_GET_MEMEBER_LIST msg)
@@ -315,12 +316,14 @@ public class ClanData
     public void GuildSkillResult(obretix_wwS_GUILD_SKILL msg)
     {
         skillInfo = new List<obretix_wwIntIntMapMsg>(msg.SkillMsg);
+        RefreshPanel();
     }
 
     public void UpgradeSkillResult(obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL msg)
     {
         SetLevel(skillInfo, msg.Type, msg.Level);
         selfInfo.currentContribution = msg.Contribution;
+        RefreshPanel();
     }
 
     /// <summary>
@@ -349,6 +352,7 @@ public class ClanData
     public void GetTaskResult(obretix_wwS_GUILD_TASK_GET_LIST msg)
     {
         taskList = new List<obretix_wwGuildTaskMsg>(msg.TaskList);
+        RefreshPanel();
     }
 
     public void SetGuildTaskRefreshTime(long time)
@@ -387,6 +391,7 @@ public class ClanData
                 task.TrackInfo = state.TrackInfo;
             }
         }
+        RefreshPanel();
     }
 
     public void RetureExchangeLog(obretix_wwS_SHOP_GET_EXCHANGE_LOG msg)
@@ -471,7 +476,8 @@ public class ClanData
     }
 
     /// <summary>
-    /// The open guild pad shows the new data: member lists and the donation page.
+    /// The open guild pad shows the new data: the guild list or the guild, member lists and the
+    /// donation page.
     /// </summary>
     private void RefreshPanel()
     {
@@ -480,6 +486,7 @@ public class ClanData
         {
             return;
         }
+        panel.Refresh();
         if (panel.clanMember != null && panel.clanMember.gameObject.activeInHierarchy)
         {
             panel.clanMember.UpdateMemberList();

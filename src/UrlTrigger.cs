@@ -101,6 +101,7 @@ public class UrlTrigger : MonoBehaviour
             case "GuildFreight": main.ShowGuildFreight(); break;
             case "bagPad": main.ShowPad_Bad(); break;
             case "worldboss": main.showPad_Boss(); break;
+            case "ActivityHall": ActivityHall.Open(); break;
             default:
                 Debug.LogWarning("UrlTrigger: no panel for openui_" + name);
                 break;

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, notice, donations, skills, guild tasks, the guild war's entry).
+// Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, auto-agree, kick, quit, disband, notice, donations, buildings, skills, guild tasks, the guild war's entry).
 using System.Collections.Generic;
 using Com.Message;
 
@@ -15,6 +15,14 @@ namespace GameServer
             /// Guild skill type -> level.
             /// </summary>
             public List<obretix_wwIntIntMapMsg> skills = new List<obretix_wwIntIntMapMsg> { new obretix_wwIntIntMapMsg { Key = 1, Value = 0 } };
+            /// <summary>
+            /// Building type -> level: the guild hall (type 1) at level 1.
+            /// </summary>
+            public List<obretix_wwIntIntMapMsg> buildings = new List<obretix_wwIntIntMapMsg> { new obretix_wwIntIntMapMsg { Key = 1, Value = 1 } };
+            /// <summary>
+            /// Donations made by each member (player id -> currency type -> times).
+            /// </summary>
+            public Dictionary<int, Dictionary<int, int>> donations = new Dictionary<int, Dictionary<int, int>>();
         }
 
         /// <summary>
@@ -169,8 +177,74 @@ namespace GameServer
                     g.guild.GuildWealth += donate.Num;
                     me.Contribution += donate.Num;
                     me.TotalContribution += donate.Num;
-                    Send(client, new obretix_wwS_GUILD_DONATE { GuildWealth = g.guild.GuildWealth, Contribution = me.Contribution, TotalContribution = me.TotalContribution, MoneyDonateTimes = donate.Type == 1 ? 1 : 0, DiamondDonateTimes = donate.Type == 15 ? 1 : 0 });
+                    Dictionary<int, int> times;
+                    if (!g.donations.TryGetValue(me.PlayerID, out times))
+                    {
+                        g.donations[me.PlayerID] = times = new Dictionary<int, int>();
+                    }
+                    int before;
+                    times.TryGetValue(donate.Type, out before);
+                    times[donate.Type] = before + donate.Num;
+                    times.TryGetValue(1, out int money);
+                    times.TryGetValue(15, out int diamonds);
+                    Send(client, new obretix_wwS_GUILD_DONATE { GuildWealth = g.guild.GuildWealth, Contribution = me.Contribution, TotalContribution = me.TotalContribution, MoneyDonateTimes = money, DiamondDonateTimes = diamonds });
                 }
+            };
+            // The chairman turns joining without an officer's answer on or off; turned on, it takes
+            // the waiting applicants in.
+            _requests[NetworkManager.MessageIds["obretix_wwC_GUILD_SET_AUTO_AGREE"]] = (client, data) =>
+            {
+                GuildState g = GuildOf(client);
+                if (g != null)
+                {
+                    g.guild.AutoAgree = g.guild.AutoAgree == 0 ? 1 : 0;
+                    if (g.guild.AutoAgree == 1)
+                    {
+                        g.applicants.ForEach(a => AddMember(g, a.PlayerID, a.PlayerName, GuildMember));
+                        g.applicants.Clear();
+                    }
+                    Send(client, new obretix_wwS_GUILD_SET_AUTO_AGREE { Flag = g.guild.AutoAgree });
+                }
+            };
+            _requests[NetworkManager.MessageIds["obretix_wwC_GUILD_DELETE_MEMBER"]] = (client, data) =>
+            {
+                int id = obretix_wwC_GUILD_DELETE_MEMBER.Parser.ParseFrom(data).PlayerID;
+                GuildState g = GuildOf(client);
+                if (g != null && g.members.RemoveAll(m => m.PlayerID == id) > 0)
+                {
+                    g.guild.PopulationNum = g.members.Count;
+                    Send(client, new obretix_wwS_GUILD_DELETE_MEMBER { PlayerID = id });
+                }
+            };
+            _requests[NetworkManager.MessageIds["obretix_wwC_GUILD_QUIT"]] = (client, data) =>
+            {
+                GuildState g = GuildOf(client);
+                if (g != null)
+                {
+                    g.members.RemoveAll(m => m.PlayerID == client.role.PlayerID);
+                    g.guild.PopulationNum = g.members.Count;
+                    Send(client, new obretix_wwS_GUILD_QUIT { PlayerID = client.role.PlayerID });
+                }
+            };
+            _requests[NetworkManager.MessageIds["obretix_wwC_GUILD_DELETE_GUILD"]] = (client, data) =>
+            {
+                GuildState g = GuildOf(client);
+                if (g != null && g.guild.ChairmanID == client.role.PlayerID)
+                {
+                    _guilds.Remove(g);
+                    Send(client, new obretix_wwS_GUILD_DELETE_GUILD());
+                }
+            };
+            _requests[NetworkManager.MessageIds["obretix_wwC_GUILD_JIANZHU"]] = (client, data) =>
+            {
+                obretix_wwS_GUILD_JIANZHU builds = new obretix_wwS_GUILD_JIANZHU();
+                GuildState g = GuildOf(client);
+                if (g != null)
+                {
+                    builds.GuildLevel = g.guild.Level;
+                    builds.SkillMsg.AddRange(g.buildings);
+                }
+                Send(client, builds);
             };
             _requests[8139] = (client, data) =>
             {
