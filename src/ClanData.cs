@@ -307,6 +307,7 @@ public class ClanData
     public void GetSalaryResult(obretix_wwS_GUILD_RECEIVE_SALARY msg)
     {
         salaryReceived = true;
+        RefreshPanel();
     }
 
     public void WhenGetLog(obretix_wwS_GUILD_LOG msg)

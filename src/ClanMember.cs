@@ -171,14 +171,15 @@ public class ClanMember : MonoBehaviour
 	public void AdjustBottomBtn()
 	{
 		// The quit button doubles as disband for the top rank, and OnQuit branches on the same
-		// check.
+		// check. The button is hidden on the request tab, so its label is looked up among inactive
+		// children too.
 		if (GameDataManager.clanData.selfInfo.position == (int) EM_ServicesGuildJob.SGR_greatPresident )
 		{
-			btn_quit.gameObject.GetComponentInChildren<UILabel>().text = "解散帮会";
+			btn_quit.gameObject.GetComponentInChildren<UILabel>(true).text = "解散帮会";
 		}
 		else
 		{
-			btn_quit.gameObject.GetComponentInChildren<UILabel>().text = "退出帮会";
+			btn_quit.gameObject.GetComponentInChildren<UILabel>(true).text = "退出帮会";
 		}
 
 		btn_rights.gameObject .SetActive(false);
