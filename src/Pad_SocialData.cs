@@ -78,6 +78,11 @@ public class Pad_SocialData : PadData_base
         }
         entry.red = red;
         list.Insert(0, entry);
+        // The open social pad's recent chats follow (OnClickCurrentFirst reads their first row).
+        if (GUIManager._Pad_SocialInfo != null)
+        {
+            GUIManager._Pad_SocialInfo.UpdateCurrentList();
+        }
     }
 
     /// <summary>
