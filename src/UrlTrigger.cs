@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// Runs a link of the game's text ([url=link]...[/url] in labels, link table rows, tip icons):
 /// "openui_Name[_tab]" opens that panel from the HUD, "AutoMis_taskId" tracks that task, a bare
-/// map id (the dungeon rows' links) transfers to that map. The parts are separated by '_'; a tab
+/// map id (the dungeon rows' links) transfers to that map, or enters the daily event it is the map of. The parts are separated by '_'; a tab
 /// part is left to the panel. On a button, a click runs the link of its label.
 /// </summary>
 public class UrlTrigger : MonoBehaviour
@@ -29,7 +29,7 @@ public class UrlTrigger : MonoBehaviour
         T_base_map map;
         if (int.TryParse(link, out mapId))
         {
-            if (LoadConfigManager.MapContainer.dict.TryGetValue(mapId, out map))
+            if (LoadConfigManager.MapContainer.dict.TryGetValue(mapId, out map) && !EnterEvent(map.TYPE))
             {
                 CServicesMap.SendMapTransfer(map.MAP_ID, map.TYPE);
             }
@@ -57,23 +57,59 @@ public class UrlTrigger : MonoBehaviour
     }
 
     /// <summary>
-    /// Tracks a task: a daily task runs as the AI's mission act; a game task walks (across maps if
-    /// needed) to its target NPC.
+    /// Tracks a task: a daily task offered walks to its giver (START_NPC_ID), a talk daily
+    /// (FUN_TYPE 70) to the NPC it is handed in to, any other daily runs as the AI's mission act;
+    /// a game task walks (across maps if needed) to its target NPC, or to its finish NPC once it is
+    /// ready. The NPC's dialog opens on arrival.
     /// </summary>
     static void DoMission(int taskId)
     {
+        MissionData data = PadDataManager._missionData;
         T_base_daily_task daily;
         T_base_game_task task;
         T_base_npc npc;
+        int npcId = 0;
         if (LoadConfigManager.DailyTaskContainer.dict.TryGetValue(taskId, out daily))
         {
-            PlayController.Instance.components.aiMgr.doAct(new AIActDoMission(daily));
+            if (data.GetAcceptMisByID(taskId) != null)
+            {
+                npcId = daily.START_NPC_ID;
+            }
+            else if (daily.FUN_TYPE == MissionData.FUN_TYPE_70)
+            {
+                npcId = daily.FINISH_NPC_ID != 0 ? daily.FINISH_NPC_ID : daily.TARGET_NPC_ID;
+            }
+            else
+            {
+                PlayController.Instance.components.aiMgr.doAct(new AIActDoMission(daily));
+            }
         }
-        else if (LoadConfigManager.GameTaskContainer.dict.TryGetValue(taskId, out task)
-            && LoadConfigManager.NpcContainer.dict.TryGetValue(task.TARGET_NPC_ID, out npc))
+        else if (LoadConfigManager.GameTaskContainer.dict.TryGetValue(taskId, out task))
         {
-            PlayController.Instance.components.aiMgr.doAct(new AIActCrossMapMove(0, npc.MAP_ID, npc.POS_X, npc.POS_Y, 0, 0));
+            PlayerTaskData held = data.GetMisMsgByID(taskId);
+            npcId = held != null && held.SubmitState == 1 && task.FINISH_NPC_ID != 0 ? task.FINISH_NPC_ID : task.TARGET_NPC_ID;
         }
+        if (LoadConfigManager.NpcContainer.dict.TryGetValue(npcId, out npc))
+        {
+            PlayController.Instance.components.aiMgr.doAct(new AIActCrossMapMove(0, npc.MAP_ID, npc.POS_X, npc.POS_Y, npc.NPC_ID, 0));
+        }
+    }
+
+    /// <summary>
+    /// A daily event's map, named by the event's battle type (5, 6, 7 as SEnterMap's
+    /// ExitBattleHandler enters them, 9 the martial contest), is entered through the event's own
+    /// request.
+    /// </summary>
+    static bool EnterEvent(int battleType)
+    {
+        switch (battleType)
+        {
+            case 5: CservicesDailyActivity.SendEnterQzbg(); return true;
+            case 6: CservicesDailyActivity.SendEnterSzhj(); return true;
+            case 7: CservicesDailyActivity.SendEnterHldz(); return true;
+            case (int)BattleType.BATTLE_TYPE_WLXZ: CservicesDailyActivity.SendEnterWlxz(); return true;
+        }
+        return false;
     }
 
     static void OpenUI(string name)

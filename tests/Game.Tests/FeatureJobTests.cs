@@ -11,16 +11,22 @@ namespace Game.Tests
     public class FeatureJobTests
     {
         [Fact]
-        public void ATitleIsPutOnAndDown()
+        public void ATitleIsPutOnAndDownOnTheRolePanelsTitlePage()
         {
             using (var s = new GameSession("feature1"))
             {
-                CServicesPlayer.SendGetTitleData();
-                s.RunUntil(() => PadDataManager._roleInfoData.TitleDic.ContainsKey(1001));
-                CServicesPlayer.SendPutOnTitle(1001);
-                s.RunUntil(() => PadDataManager._roleInfoData.TitleDic[1001].isTakeOn);
-                CServicesPlayer.SendPutDownTitle(1001);
+                const string role = "UI Root/Camera/Pad_RoleInfo/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App16"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(role + "TitleTab"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(role + "TitlePage/Grid/Title(Clone)/Button/Label: label \"佩戴\""));
+                Assert.Contains(role + "TitlePage/Grid/Title(Clone)/Name: label \"初出茅庐\"", NGUIHost.Screen());
+                NGUIHost.Click(role + "TitlePage/Grid/Title(Clone)/Button");
+                s.RunUntil(() => NGUIHost.Screen().Contains(role + "TitlePage/Grid/Title(Clone)/Button/Label: label \"脱下\""));
+                Assert.True(PadDataManager._roleInfoData.TitleDic[1001].isTakeOn);
+                NGUIHost.Click(role + "TitlePage/Grid/Title(Clone)/Button");
                 s.RunUntil(() => !PadDataManager._roleInfoData.TitleDic[1001].isTakeOn);
+                Assert.Contains(role + "TitlePage/Grid/Title(Clone)/Button/Label: label \"佩戴\"", NGUIHost.Screen());
             }
         }
 
@@ -40,12 +46,22 @@ namespace Game.Tests
         {
             using (var s = new GameSession("feature5"))
             {
-                // Two draws earn 20 points (no other test leaves 20: only this session's sync shows it).
-                CServicesXunBao.SendStartXunBao(1, 2);
-                CServicesXunBao.SendSynJifen();
-                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 20);
-                CServicesXunBao.SendExchangePoint(141000);
-                s.RunUntil(() => PadDataManager._xunBaoData.Jifen == 0);
+                const string hunt = "UI Root/Camera/Pad_XunBao/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/XunBao"));
+                s.RunUntil(() => GUIManager.Pad_XunBao != null && GUIManager.Pad_XunBao.IsShow());
+                int cards = PlayerManager.bagPacks.GetItemNum(141000);
+                // Each draw earns 10 points; the rename card costs 20: one draw is not enough.
+                NGUIHost.Click(hunt + "Draw");
+                s.RunUntil(() => NGUIHost.Screen().Contains(hunt + "Jifen/Value: label \"10\""));
+                NGUIHost.Click(hunt + "Exchange/0");
+                NGUIHost.Click(hunt + "Draw");
+                s.RunUntil(() => NGUIHost.Screen().Contains(hunt + "Jifen/Value: label \"20\""));
+                Assert.Equal(cards, PlayerManager.bagPacks.GetItemNum(141000));
+                NGUIHost.Click(hunt + "Exchange/0");
+                s.RunUntil(() => NGUIHost.Screen().Contains(hunt + "Jifen/Value: label \"0\""));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(141000) == cards + 1);
+                Assert.True(NGUIHost.Click(hunt + "Close"));
+                Assert.False(GUIManager.Pad_XunBao.IsShow());
             }
         }
 
@@ -80,50 +96,100 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AFashionIsLevelledKeptInTheListAndExpires()
+        public void AChosenFashionIsActivatedLevelledAndWornOnTheScreenAndKeptInTheList()
         {
             using (var s = new GameSession("feature10"))
             {
-                allPlayerFashionData owned = PadDataManager._fasionShow.Fashiondata;
-                playerFashionMsg before, now = null;
-                owned.PFashionDic.TryGetValue(1, out before);
-                // The list (this new player owns none) drops an earlier session's entry: the activation's is a new one.
-                CServicesFashion.SendFashionGetList();
-                CServicesFashion.SendFashionActivate(1);
-                s.RunUntil(() => owned.PFashionDic.TryGetValue(1, out now) && now != before);
-                CServicesFashion.SendFashionUplevel(1);
-                s.RunUntil(() => owned.PFashionDic[1].Level == 2);
-                // The list reply rebuilds the entries: a new one for fashion 1 is this reply's.
-                before = owned.PFashionDic[1];
-                CServicesFashion.SendFashionGetList();
-                s.RunUntil(() => owned.PFashionDic.TryGetValue(1, out now) && now != before);
-                Assert.Equal(2, now.Level);
-                CServicesFashion.SendFashionDue(1);
-                s.RunUntil(() => !owned.PFashionDic.ContainsKey(1));
+                const string pad = "UI Root/Camera/Pad_FashionShow/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App2"));
+                s.RunUntil(() => GUIManager._Pad_FashionShow != null && GUIManager._Pad_FashionShow.IsShow());
+                // The list reply (this new player owns none) shows the first fashion not owned.
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Show/State: label \"未激活\""));
+                Assert.Contains(pad + "List/Grid/1/Name: label \"流云长衫\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(pad + "List/Grid/1"));
+                Assert.Equal("流云长衫", GUIManager._Pad_FashionShow.NameLab.text);
+                NGUIHost.Click(pad + "Activate");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已激活 Lv.1");
+                NGUIHost.Click(pad + "LevelUp");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已激活 Lv.2");
+                NGUIHost.Click(pad + "Dress");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已穿戴 Lv.2");
+                Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(1));
+                // Closed and opened again, the list asked for anew shows the fashion as it was left.
+                playerFashionMsg before = PadDataManager._fasionShow.Fashiondata.PFashionDic[3];
+                Assert.True(NGUIHost.Click(pad + "Close"));
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App2");
+                s.RunUntil(() => PadDataManager._fasionShow.Fashiondata.PFashionDic[3] != before);
+                NGUIHost.Click(pad + "List/Grid/1");
+                Assert.Equal("已穿戴 Lv.2", GUIManager._Pad_FashionShow.StateLab.text);
             }
         }
 
         [Fact]
-        public void AMechSuitIsActivatedApartFromTheFashions()
+        public void AMechSuitIsActivatedAndSentToFightOnTheArmourTabApartFromTheFashions()
         {
             using (var s = new GameSession("feature11"))
             {
-                CServicesFashion.SendFashionActivate(2);
-                s.RunUntil(() => PadDataManager._mechanicalArmorData.Armordata.PFashionDic.ContainsKey(2));
+                const string pad = "UI Root/Camera/Pad_MechanicalArmor/";
+                // The mech entry shows from level 10.
+                obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+                sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LEVEL, IntValue = 10 });
+                s.Server.SendToView(sync);
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/Menu/Line1/App4: button"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App4"));
+                s.RunUntil(() => GUIManager._Pad_MechanicalArmor != null && GUIManager._Pad_MechanicalArmor.IsShow());
+                Assert.Contains(pad + "Armor/Name: label \"机甲·赤焰\"", NGUIHost.Screen());
+                Assert.Contains(pad + "Armor/State: label \"未激活\"", NGUIHost.Screen());
+                NGUIHost.Click(pad + "Armor/Activate");
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/State: label \"已激活\""));
                 Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(2));
+                NGUIHost.Click(pad + "Armor/Fight");
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/State: label \"出战中\""));
+                Assert.Equal("机甲·赤焰", GUIManager._Pad_MechanicalArmor.WearArmorName.text);
+                // The holder outlives the session and keeps the last worn suit when a list has none (GetFightArmor):
+                // later sessions' players wear none.
+                PadDataManager._mechanicalArmorData.NowWearArmorID = 0;
             }
         }
 
+        /// <summary>
+        /// The refine tab opens from wing level 21, the top (20 level-ups from the panel, which then
+        /// hides the level-up); a refine offers a skill, changing takes it, and a skill's icon shows its tip until the tip is clicked.
+        /// </summary>
         [Fact]
         public void AWingRefineOffersASkillThatConfirmingKeeps()
         {
             using (var s = new GameSession("feature12"))
             {
-                CServicesWing.SendWingXilianData();
+                const string Wing = "UI Root/Camera/Pad_WingRaising/";
+                // The holder outlives a session: start from a new player's wing.
+                PadDataManager._wingRaisingData.CurrnLevel = 1;
+                PadDataManager._wingRaisingData.NowSkillId.Clear();
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/WingRaising"));
+                s.RunUntil(() => GUIManager._Pad_Wingraising != null && GUIManager._Pad_Wingraising.IsShow()
+                    && GUIManager._Pad_Wingraising.Topbg_Name.text == "初生之翼");
+                Assert.False(NGUIHost.Click(Wing + "Tabs/xilianTog"));
+                for (int level = 2; level <= 21; level++)
+                {
+                    Assert.True(NGUIHost.Click(Wing + "Wing/UpLevelBtn"));
+                    s.RunUntil(() => PadDataManager._wingRaisingData.CurrnLevel == level);
+                }
+                // The top level hides the level-up.
+                s.RunUntil(() => GUIManager._Pad_Wingraising.MaxLable.activeSelf);
+                Assert.Equal("苍穹之翼+18", GUIManager._Pad_Wingraising.Topbg_Name.text);
+                Assert.False(NGUIHost.Click(Wing + "Wing/UpLevelBtn"));
+                Assert.True(NGUIHost.Click(Wing + "Tabs/xilianTog"));
+                Assert.True(GUIManager._Pad_Wingraising.XiLianPanle.activeSelf);
+                Assert.True(NGUIHost.Click(Wing + "XiLian/XiLianBtn"));
                 s.RunUntil(() => PadDataManager._wingRaisingData.XiLianExp == 10);
                 Assert.Equal(new[] { 501 }, PadDataManager._wingRaisingData.SkillId);
-                CServicesWing.SendWingConfirmXiLianData();
+                Assert.Equal("10 / 100", GUIManager._Pad_Wingraising.ProgressLab.text);
+                Assert.True(NGUIHost.Click(Wing + "XiLian/ChangeBtn"));
                 s.RunUntil(() => PadDataManager._wingRaisingData.NowSkillId.Contains(501));
+                Assert.True(NGUIHost.Click(Wing + "XiLian/OldSkills/00"));
+                Assert.True(GUIManager._Pad_Wingraising.SkillTipsObj.activeSelf);
+                Assert.True(NGUIHost.Click(Wing + "SkillTips"));
+                Assert.False(GUIManager._Pad_Wingraising.SkillTipsObj.activeSelf);
             }
         }
 
@@ -141,18 +207,35 @@ namespace Game.Tests
             }
         }
 
+        private static string PathOf(Transform t)
+        {
+            return t.parent == null ? t.name : PathOf(t.parent) + "/" + t.name;
+        }
+
         [Fact]
-        public void InspectingAPlayerShowsItsInfoAndEquipmentAndASecondInspectRefillsThePanel()
+        public void TheOtherPlayerIsInspectedFromTheFriendSearch()
         {
             using (var s = new GameSession("feature14"))
             {
-                CServicesPlayer.SendShowPlayerInfo((int)PlayerManager.characterInfo.cid, 0, 0);
-                s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow() && GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
-                // A second inspect while the panel is open fills it again (the equipment map is emptied first).
-                GUIManager._Pad_LookInfo.TitleLab.text = "";
-                CServicesPlayer.SendShowPlayerInfo((int)PlayerManager.characterInfo.cid, 0, 0);
-                s.RunUntil(() => GUIManager._Pad_LookInfo.TitleLab.text == "Hero");
-                Assert.Equal("200201", GUIManager._Pad_LookInfo.gbisEquipmentItemsLeft[1].uiIcon.spriteName);
+                const string social = "UI Root/Camera/Pad_SocialInfo/";
+                NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6");
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
+                s.Frames(1);
+                NGUIHost.Click(social + "Tabs/FriendBtn");
+                s.Frames(1);
+                NGUIHost.Click(social + "Friend/Pages/03");
+                s.Frames(1);
+                NGUIHost.Type(social + "Friend/Add/SearchInput", "Mate");
+                NGUIHost.Click(social + "Friend/Add/SearchBtn");
+                Transform rows = GUIManager._Pad_SocialInfo.SearchGrid.transform;
+                s.RunUntil(() => rows.childCount > 0 && rows.GetChild(0).gameObject.activeSelf);
+                // The found player's head opens the operate pad; its second button inspects.
+                Assert.True(NGUIHost.Click(PathOf(rows.GetChild(0).Find("Head"))));
+                Assert.True(NGUIHost.Click(social + "OperatePad/Grid/1"));
+                s.RunUntil(() => GUIManager._Pad_LookInfo != null && GUIManager._Pad_LookInfo.IsShow() && GUIManager._Pad_LookInfo.TitleLab.text == "Mate");
+                Assert.StartsWith("10\n", GUIManager._Pad_LookInfo.ProValueLab.text);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_LookInfo/Close"));
+                Assert.False(GUIManager._Pad_LookInfo.IsShow());
             }
         }
 

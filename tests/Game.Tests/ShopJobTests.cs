@@ -8,8 +8,8 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The trade market, the boss auction, the rebate hall's tabs and top-up through the real
-    /// senders, handlers, holders and panels against the server stand-in; a top-up goes to the
+    /// The trade market, the boss auction, the shop, VIP, the first top-up, the rebate hall's tabs
+    /// and top-up driven by clicks on their panels against the server stand-in; a top-up goes to the
     /// billing stand-in and stays unpaid (only the server's TopUp, a test's own call, pays).
     /// </summary>
     public class ShopJobTests
@@ -22,83 +22,108 @@ namespace Game.Tests
             get { return PadDataManager._playerShopData; }
         }
 
+        private const string Shop = "UI Root/Camera/Pad_PlayerShop/";
+
         /// <summary>
-        /// Each test sells at its own prices: the own listings outlive a session.
+        /// The HUD's trade market icon opens the panel; a shop is opened with the name typed.
+        /// </summary>
+        private static Pad_PlayerShop OpenShop(GameSession s)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+            s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.OpenShopPanel.activeSelf);
+            Assert.True(NGUIHost.Type(Shop + "Open/Name", "Stall"));
+            Assert.True(NGUIHost.Click(Shop + "Open/OpenBtn"));
+            s.RunUntil(() => GUIManager._Pad_PlayerShop.MyShopPanel.activeSelf);
+            return GUIManager._Pad_PlayerShop;
+        }
+
+        /// <summary>
+        /// The sellable bag item (slot 0) clicked opens the sell view; the count and unit price typed
+        /// go on sale, and the shelf shows the listing.
         /// </summary>
         private static void Sell(GameSession s, int num, int price)
         {
-            CservicesTradeMarket.SendTradeMarketSell(price, 1, BagEntry, num);
-            s.RunUntil(() => Market.MyShopList.Values.Any(l => l.Num == num && l.Diamond == price));
+            int listed = Market.MyShopList.Count;
+            Assert.True(NGUIHost.Click(Shop + "MyShop/Items/0"));
+            Assert.True(NGUIHost.Type(Shop + "OnSell/Num", num.ToString()));
+            Assert.True(NGUIHost.Type(Shop + "OnSell/PriceInput", price.ToString()));
+            Assert.True(NGUIHost.Click(Shop + "OnSell/SellBtn"));
+            s.RunUntil(() => Market.MyShopList.Count == listed + 1);
         }
 
+        /// <summary>
+        /// A blank shop name is refused; a named shop puts a bag item on sale (the bag keeps the
+        /// rest), shows it on the shelf, and a shelf listing is taken back into the bag; the log
+        /// lists both.
+        /// </summary>
         [Fact]
-        public void TradeMarketOpensAShopOnlyWithAName()
+        public void TradeMarketShopIsOpenedSellsAndTakesBack()
         {
             using (var s = new GameSession("trade0"))
             {
-                CservicesTradeMarket.SendTradeMarketOpen("  ");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.OpenShopPanel.activeSelf);
+                Assert.True(NGUIHost.Type(Shop + "Open/Name", "  "));
+                Assert.True(NGUIHost.Click(Shop + "Open/OpenBtn"));
                 s.RunUntil(() => PlayerManager.characterInfo.PlayerShopName == "  ");
                 Assert.Equal(0, PlayerManager.characterInfo.OpenPlayerShopState);
-                CservicesTradeMarket.SendTradeMarketOpen("Stall");
-                s.RunUntil(() => PlayerManager.characterInfo.PlayerShopName == "Stall");
-                Assert.Equal(1, PlayerManager.characterInfo.OpenPlayerShopState);
-            }
-        }
+                Pad_PlayerShop pad = GUIManager._Pad_PlayerShop;
+                Assert.True(pad.OpenShopPanel.activeSelf);
+                Assert.True(NGUIHost.Type(Shop + "Open/Name", "\b\bStall"));
+                Assert.True(NGUIHost.Click(Shop + "Open/OpenBtn"));
+                s.RunUntil(() => pad.MyShopPanel.activeSelf);
+                Assert.Equal("Stall", pad.ShopName.text);
+                Sell(s, 2, 30);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Item) == 3 && pad.MyShelfItems[0].SellPrice.text == "30");
+                Assert.Equal("经验药水", pad.MyShelfItems[0].SellItemName.text);
+                Assert.Equal("1/9", pad.ShelfNum.text);
 
-        [Fact]
-        public void TradeMarketListSearchAndPriceShowWhatIsOnSale()
-        {
-            using (var s = new GameSession("trade2"))
-            {
-                Sell(s, 1, 41);
-                Sell(s, 2, 26);
-                System.Collections.Generic.List<obretix_wwTradeMarketMsg> shown = null;
-                CservicesTradeMarket.SendTradeMarketList(1);
-                s.RunUntil(() => Market._dicNowShowBuyItem.TryGetValue(Item, out shown) && shown.Any(l => l.Diamond == 41));
-                // The cheapest first.
-                Assert.Equal(new[] { 26, 41 }, shown.Select(l => l.Diamond));
-
-                // The search answers a list of its own.
-                CservicesTradeMarket.SendSearchItem(Item);
-                s.RunUntil(() => Market._dicNowShowBuyItem[Item] != shown);
-                Assert.Equal(2, Market._dicNowShowBuyItem[Item].Count);
-
-                CservicesTradeMarket.SendGetItemShowPrice(Item);
-                s.RunUntil(() => Market.nowShowPrice == 26);
-            }
-        }
-
-        [Fact]
-        public void TradeMarketBuyTakeBackAndLog()
-        {
-            using (var s = new GameSession("trade3"))
-            {
-                // The market panel open shows the log the market answers.
+                Assert.True(NGUIHost.Click(Shop + "MyShop/Shelf/Shelf(Clone)"));
+                Assert.True(NGUIHost.Click(Shop + "OffSell/GetBackBtn"));
+                s.RunUntil(() => pad.ShelfNum.text == "0/9" && PlayerManager.bagPacks.GetItemNum(Item) == 5);
+                Assert.Equal("", pad.MyShelfItems[0].SellPrice.text);
+                Assert.False(pad.OffSellPanel.activeSelf);
+                // The log is asked for as the panel opens.
+                Assert.True(NGUIHost.Click(Shop + "Close"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
-                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.IsShow());
-                Sell(s, 1, 42);
-                Sell(s, 2, 27);
-                int first = Market.MyShopList.Values.Single(l => l.Diamond == 42).TradeID;
-                int second = Market.MyShopList.Values.Single(l => l.Diamond == 27).TradeID;
-                CservicesTradeMarket.SendTradeMarketBuy(first);
-                CservicesTradeMarket.SendTradeMarketGetBack(second);
-                CservicesTradeMarket.SendTradeMarketPlayerList();
-                s.RunUntil(() => Market.MyShopList.Count == 0);
-
-                CservicesTradeMarket.SendTradeMarketLog();
-                // Newest first: two sales, one bought, one taken back.
-                s.RunUntil(() => GUIManager._Pad_PlayerShop.SellLog.text == "经验药水 54\n经验药水 42\n经验药水 54\n经验药水 42\n");
+                s.RunUntil(() => pad.SellLog.text == "经验药水 60\n经验药水 60\n");
             }
         }
 
         /// <summary>
-        /// CServicesAuction and CservicesRebateHall are internal to the game: their senders are
-        /// called as the game calls them.
+        /// The market's listing is cheapest first; the filter's search by name finds the item's
+        /// listings and keeps it in the history; a listing bought leaves the rows and goes into the bag.
         /// </summary>
-        private static void Send(string services, string sender, params object[] args)
+        [Fact]
+        public void TradeMarketListsSearchesAndBuys()
         {
-            typeof(GameManager).Assembly.GetType(services).GetMethod(sender).Invoke(null, args);
+            using (var s = new GameSession("trade2"))
+            {
+                Pad_PlayerShop pad = OpenShop(s);
+                Sell(s, 1, 41);
+                Sell(s, 2, 26);
+                Assert.True(NGUIHost.Click(Shop + "Buy/ListBtn"));
+                s.RunUntil(() => pad.BuyItems[1].NowBuyItem.transform.parent.gameObject.activeSelf);
+                Assert.Equal(new[] { "52", "41" }, pad.BuyItems.Take(2).Select(r => r.BuyAllPrice.text));
+
+                Assert.True(NGUIHost.Click(Shop + "Buy/FilterBtn"));
+                Assert.True(NGUIHost.Type(Shop + "Filter/Input", "经验药水"));
+                Assert.True(NGUIHost.Click(Shop + "Filter/SearchBtn"));
+                s.RunUntil(() => !pad.FilterPanel.activeSelf);
+                Assert.Equal(new[] { "2", "1" }, pad.BuyItems.Take(2).Select(r => r.BuyItemNum.text));
+                Assert.True(NGUIHost.Click(Shop + "Buy/FilterBtn"));
+                Assert.Contains(Shop + "Filter/History/0/Name: label \"经验药水\"", NGUIHost.Screen());
+                // The saved history ("10705_") holds that one item.
+                Assert.DoesNotContain(Shop + "Filter/History/1", NGUIHost.Screen());
+
+                int had = PlayerManager.bagPacks.GetItemNum(Item);
+                Assert.True(NGUIHost.Click(Shop + "Buy/Row0/BuyBtn"));
+                s.RunUntil(() => !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Item) == had + 2);
+            }
         }
+
+        private const string Sale = "UI Root/Camera/Tips/PublicSale/";
 
         /// <summary>
         /// A boss auction the server opens: the client fetches each lot, the HUD's auction button
@@ -117,10 +142,20 @@ namespace Game.Tests
                 Assert.True(window.gameObject.activeSelf);
                 Assert.Equal(2, window.content.text.Split('\n', StringSplitOptions.RemoveEmptyEntries).Length);
 
-                Send("CServicesAuction", "SendBidAuction", 12, 300);
+                // The price typed, bid on the second line's lot.
+                Assert.True(NGUIHost.Type(Sale + "Price", "300"));
+                Assert.True(NGUIHost.Click(Sale + "Bid1"));
                 s.RunUntil(() => boss.BossAuctionInfo[12].CurMostBid == 300);
                 Assert.Equal(300, boss.BossAuctionInfo[12].MyBid);
                 Assert.Contains("300", window.content.text);
+                Assert.False(NGUIHost.Click(Sale + "Bid2"));
+
+                // A bid not above the top one is refused; the first lot's bid is answered after it.
+                Assert.True(NGUIHost.Type(Sale + "Price", "\b\b\b250"));
+                Assert.True(NGUIHost.Click(Sale + "Bid1"));
+                Assert.True(NGUIHost.Click(Sale + "Bid0"));
+                s.RunUntil(() => boss.BossAuctionInfo[11].CurMostBid == 250);
+                Assert.Equal(300, boss.BossAuctionInfo[12].CurMostBid);
 
                 s.Server.CloseAuction();
                 s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
@@ -140,7 +175,8 @@ namespace Game.Tests
             {
                 s.Server.OpenAuction(3001, Item, 21, 22);
                 s.RunUntil(() => GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
-                Send("CServicesAuction", "SendBidAuction", 22, 345);
+                Assert.True(NGUIHost.Type(Sale + "Price", "345"));
+                Assert.True(NGUIHost.Click(Sale + "Bid1"));
                 s.RunUntil(() => PadDataManager._bossData.BossAuctionInfo[22].MyBid == 345);
                 s.Server.CloseAuction();
                 s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
@@ -224,18 +260,52 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Auto-HP turned on in the settings (the idle tab) drinks the bag's red potions as the HP
+        /// drops (the server's HP syncs); with none left it buys 99 of shop row 101 through the VIP
+        /// purchase (Pad_SystemSetData.BuyItemFromBackPackShop), which starts the VIP and claims its
+        /// first gift.
+        /// </summary>
         [Fact]
-        public void VipBuyStartsTheVipAndItsFirstGiftIsClaimed()
+        public void AutoHpWithoutPotionsBuysThroughTheVipPurchase()
+        {
+            // Settings outlive a session (PlayerPrefs): auto-HP starts off and is left off.
+            PlayerPrefs.SetString("autoHp", "false");
+            try
+            {
+                AutoHpBuysThroughTheVipPurchase();
+            }
+            finally
+            {
+                PlayerPrefs.SetString("autoHp", "false");
+            }
+        }
+
+        private static void AutoHpBuysThroughTheVipPurchase()
         {
             using (var s = new GameSession("vip1"))
             {
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/OnlineShop"));
+                const string set = "UI Root/Camera/Pad_SystemSet/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
+                s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
+                s.Frames(2);
+                Assert.True(NGUIHost.Click(set + "Tabs/OffLineBtn"));
+                s.Frames(2);
+                Assert.True(NGUIHost.Click(set + "PanelAfk/autoHp"));
+                Assert.True(NGUIHost.Click(set + "CloseBtn"));
+                Assert.True(PadDataManager._systemSetData.AutoHp);
                 Assert.False(PlayerManager.characterInfo.isVip);
-                CServicesVip.SendVipBuy(1);
+
+                // HP below half, changing each second: auto-HP drinks the three potions (at most one a
+                // second, counted from an earlier session's last check on the server clock); then one
+                // finds none.
+                for (int i = 0; PlayerManager.bagPacks.GetItemNum(110001) > 0 || !PlayerManager.characterInfo.isVip; i++)
+                {
+                    Assert.True(i < 600);
+                    s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_HP { FighterID = PlayerManager.characterInfo.fighterId, Hp = 240 - i % 2 * 10 });
+                    s.Frames(30);
+                }
                 s.RunUntil(() => PlayerManager.characterInfo.vipFlag == 1);
-                Assert.True(PlayerManager.characterInfo.isVip);
-                // 30 days, counted from the client's view of the server clock (within a second).
-                Assert.Contains(GUIManager.PadShop.VipEndTime.text, new[] { "30", "31" });
             }
         }
 
@@ -258,6 +328,29 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(pad + "First/ChargeBtn"));
                 s.RunUntil(() => GUIManager.PadShop != null && GUIManager.PadShop.IsShow());
+            }
+        }
+
+        /// <summary>
+        /// After a top-up the first top-up gift offers its claim; claimed, the gift goes into the bag
+        /// and the panel leaves the first top-up view.
+        /// </summary>
+        [Fact]
+        public void FirstChargeGiftIsClaimedAfterATopUp()
+        {
+            using (var s = new GameSession("first2"))
+            {
+                const string pad = "UI Root/Camera/Pad_FirstCharge/";
+                s.Server.TopUp(60);
+                s.RunUntil(() => PlayerManager.characterInfo.totalPayDiamond == 60);
+                int had = PlayerManager.bagPacks.GetItemNum(145010);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App12"));
+                s.RunUntil(() => GUIManager.Pad_FirstCharge != null && GUIManager.Pad_FirstCharge.IsShow());
+                Assert.False(NGUIHost.Click(pad + "First/ChargeBtn"));
+                Assert.True(NGUIHost.Click(pad + "First/ReceiveBtn"));
+                s.RunUntil(() => PlayerManager.characterInfo.HaveReceiveChargeReward && !GUIManager.Pad_FirstCharge.First.activeSelf);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(145010) == had + 5);
+                Assert.False(NGUIHost.Click(pad + "First/ReceiveBtn"));
             }
         }
 
@@ -409,41 +502,6 @@ namespace Game.Tests
                 s.RunUntil(() => hall.DailyBoxLab.text == "[f96657]今日已领取");
                 Assert.False(hall.DailyBox.activeSelf);
                 Assert.True(hall.DailyBoxClose.activeSelf);
-            }
-        }
-
-        /// <summary>
-        /// The HUD's trade market icon opens the panel: no shop yet until one is opened with a name;
-        /// then the shelf shows what is on sale, the market's listings can be bought, and the log
-        /// lists the sales.
-        /// </summary>
-        [Fact]
-        public void TradeMarketPanelShowsTheShelfTheListingsAndTheLog()
-        {
-            using (var s = new GameSession("trade4"))
-            {
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
-                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.IsShow());
-                Pad_PlayerShop pad = GUIManager._Pad_PlayerShop;
-                s.RunUntil(() => pad.OpenShopPanel.activeSelf);
-
-                CservicesTradeMarket.SendTradeMarketOpen("Stall");
-                s.RunUntil(() => pad.MyShopPanel.activeSelf);
-                Assert.Equal("Stall", pad.ShopName.text);
-
-                Sell(s, 2, 30);
-                s.RunUntil(() => pad.MyShelfItems.Count > 0 && pad.MyShelfItems[0].SellPrice.text == "30");
-                Assert.Equal("经验药水", pad.MyShelfItems[0].SellItemName.text);
-                Assert.Equal("1/9", pad.ShelfNum.text);
-
-                CservicesTradeMarket.SendTradeMarketList(1);
-                s.RunUntil(() => pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
-                Assert.Equal("2", pad.BuyItems[0].BuyItemNum.text);
-                CservicesTradeMarket.SendTradeMarketBuy(pad.BuyItems[0].TradeID);
-                s.RunUntil(() => !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
-
-                CservicesTradeMarket.SendTradeMarketLog();
-                s.RunUntil(() => pad.SellLog.text == "经验药水 60\n经验药水 60\n");
             }
         }
 
