@@ -6,9 +6,9 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// Team, friends, chat, mail, guild, wars and rankings from a player on the main HUD: mail and
-    /// friends through the social panel, the others through the game's own senders; replies reach
-    /// the holders, panels and HUD through the handlers.
+    /// Mail and friends from a player on the main HUD, through the social panel; replies reach the
+    /// holders, panels and HUD through the handlers (team and rankings: TeamJobTests; chat:
+    /// ChatJobTests; guild and wars: GuildJobTests).
     /// </summary>
     public class SocialJobTests
     {
@@ -147,128 +147,5 @@ namespace Game.Tests
             }
         }
 
-        [Fact]
-        public void AGuildIsCreatedWithItsInfoAndMembers()
-        {
-            using (var s = new GameSession("guild1"))
-            {
-                ClanData clan = GameDataManager.clanData;
-                CServicesGuild.SendGuildCreate("Knights", "Welcome");
-                s.RunUntil(() => clan.myGuild != null && clan.myGuild.GuildName == "Knights");
-                Assert.True(clan.hasClan);
-                Assert.Equal("Welcome", clan.myGuildBaseInfo.notice);
-                Assert.Equal("Hero", clan.myGuildPlayers.Single().PlayerName);
-                Assert.Equal((int)EM_ServicesGuildJob.SGR_greatPresident, clan.selfInfo.position);
-            }
-        }
-
-        [Fact]
-        public void AGuildIsJoinedFromTheGuildList()
-        {
-            using (var s = new GameSession("guild2"))
-            {
-                ClanData clan = GameDataManager.clanData;
-                var before = clan.guildList;
-                CServicesGuild.SendGuildGetGuildList(1, 0);
-                s.RunUntil(() => clan.guildList != before);
-                CServicesGuild.SendGuildJoin(clan.guildList[0].GuildID);
-                s.RunUntil(() => clan.myGuild != null && clan.myGuild.GuildName == clan.guildList[0].GuildName);
-                Assert.Equal(2, clan.myGuildPlayers.Count);
-                Assert.Equal((int)EM_ServicesGuildJob.SGR_guildMem, clan.selfInfo.position);
-            }
-        }
-
-        [Fact]
-        public void AGuildLeaderDonatesSetsTheNoticeAcceptsAnApplicantAndPromotesIt()
-        {
-            using (var s = new GameSession("guild3"))
-            {
-                ClanData clan = GameDataManager.clanData;
-                CServicesGuild.SendGuildCreate("Keepers", "");
-                s.RunUntil(() => clan.myGuild != null && clan.myGuild.GuildName == "Keepers");
-
-                CServicesGuild.SendGuildDonate(1, 10);
-                s.RunUntil(() => clan.selfInfo.currentContribution == 10);
-                Assert.Equal(10, clan.guildBaseDate.wealth);
-
-                CServicesGuild.SendGuildUpdateNotice("Meet at dusk");
-                s.RunUntil(() => clan.myGuildBaseInfo.notice == "Meet at dusk");
-
-                CServicesGuild.SendGuildGetAppList(1);
-                s.RunUntil(() => clan.applyList.Count == 1);
-                CServicesGuild.SendGuildGetAppList(Mate, 1);
-                s.RunUntil(() => clan.myGuildPlayers.Count == 2);
-                Assert.Empty(clan.applyList);
-
-                CServicesGuild.SendGuildChangePosition(Mate, (int)EM_ServicesGuildJob.SGR_viceChairman);
-                s.RunUntil(() => clan.myGuildPlayers.Find(m => m.PlayerID == Mate).Position == (int)EM_ServicesGuildJob.SGR_viceChairman);
-            }
-        }
-
-        [Fact]
-        public void GuildTasksAreListedAndAcceptedAndAGuildSkillIsRaised()
-        {
-            using (var s = new GameSession("guild4"))
-            {
-                ClanData clan = GameDataManager.clanData;
-                CServicesGuild.SendGuildCreate("Seekers", "");
-                s.RunUntil(() => clan.myGuild != null && clan.myGuild.GuildName == "Seekers");
-
-                CServicesGuild.SendGuildTaskGetList();
-                s.RunUntil(() => clan.taskList.Count == 1);
-                CServicesGuild.SendGuildTaskAccept(clan.taskList[0].PlayerTaskID);
-                s.RunUntil(() => clan.taskList[0].State == 1);
-
-                CServicesGuild.SendGuildSkill();
-                s.RunUntil(() => clan.skillInfo.Count == 1);
-                CServicesGuild.SendGuildSkillUplevel(clan.skillInfo[0].Key);
-                s.RunUntil(() => clan.skillInfo[0].Value == 1);
-            }
-        }
-
-        [Fact]
-        public void AGuildWithAnEmptyNameIsNotMade()
-        {
-            using (var s = new GameSession("guild5"))
-            {
-                ClanData clan = GameDataManager.clanData;
-                var before = clan.guildList;
-                CServicesGuild.SendGuildCreate("", "");
-                CServicesGuild.SendGuildGetGuildList(1, 0);
-                s.RunUntil(() => clan.guildList != before);
-                Assert.False(clan.hasClan);
-                Assert.DoesNotContain(clan.guildList, g => g.GuildName == "");
-            }
-        }
-
-        [Fact]
-        public void EnteringTheGuildWarShowsItsGuideFollowingTheDoors()
-        {
-            using (var s = new GameSession("war1"))
-            {
-                ClanWarGuide guide = GUIManager.CopyGuidePanel.clanWarGuide;
-                CServicesGuildBattle.SendEnterGuidBattle();
-                s.RunUntil(() => guide.processLabel.text == "2/4");
-                Assert.True(guide.gameObject.activeInHierarchy);
-                Assert.False(GUIManager.CopyGuidePanel.fightGuide.gameObject.activeSelf);
-            }
-        }
-
-        [Fact]
-        public void EnteringTheCampWarShowsItsGuideAndRanking()
-        {
-            using (var s = new GameSession("war2"))
-            {
-                FightGuide guide = GUIManager.CopyGuidePanel.fightGuide;
-                Transform rows = guide.scoreRankParent.transform;
-                CServicesCampWar.SendEnterCampWar();
-                s.RunUntil(() => guide.myRank.text == "2");
-                Assert.True(guide.gameObject.activeInHierarchy);
-                Assert.Equal("10", guide.BadSide.text);
-                Assert.Equal(2, ShownRows(rows));
-                Assert.Equal("Mate", rows.GetChild(0).GetComponent<template_score_rank>().nameLab.text);
-                Assert.Equal("Hero", rows.GetChild(1).GetComponent<template_score_rank>().nameLab.text);
-            }
-        }
     }
 }
