@@ -56,6 +56,10 @@ namespace GameServer
             /// Daily activities missed, whose resources the welfare hall gets back.
             /// </summary>
             public int missedActivities;
+            /// <summary>
+            /// Minutes offline not yet claimed (player.json offlineMinutes; the login's SumExitTime).
+            /// </summary>
+            public int offlineMinutes;
         }
 
         /// <summary>
@@ -157,6 +161,27 @@ namespace GameServer
                 Send(client, sync);
                 Send(client, new obretix_wwS_RECEIVE_LT_STORAGE_ITEM { StorageID = storageId });
             };
+        }
+
+        /// <summary>
+        /// C_WELFARE_HALL_OFFLINE_GETBACK: while offline minutes are unclaimed, player.json's
+        /// offlineDrop (item id, count) goes into the bag and the reply lists it; the minutes go to
+        /// 0. With none left there is no answer.
+        /// </summary>
+        private void AddOfflineRequests()
+        {
+            On<obretix_wwC_WELFARE_HALL_OFFLINE_GETBACK>((client, state, request) =>
+            {
+                if (state.activities.offlineMinutes <= 0)
+                {
+                    return;
+                }
+                state.activities.offlineMinutes = 0;
+                AddToBag(client, state, _data.offlineDrop[0], _data.offlineDrop[1]);
+                obretix_wwS_WELFARE_HALL_OFFLINE_GETBACK reply = new obretix_wwS_WELFARE_HALL_OFFLINE_GETBACK();
+                reply.Items.Add(new obretix_wwOfflineDropItemMsg { ItemID = _data.offlineDrop[0], Num = _data.offlineDrop[1] });
+                Send(client, reply);
+            });
         }
 
         /// <summary>

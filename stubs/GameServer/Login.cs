@@ -209,6 +209,7 @@ namespace GameServer
             };
             login.PlayerExt = new obretix_wwPlayerExtMsg { BackpackSize = _data.backpackSize, StorageSize = _data.storageSize };
             login.PlayerExt.JijiaCollection.AddRange(_data.armorStates);
+            login.PlayerExt.SumExitTime = State(role.PlayerID).activities.offlineMinutes;
             login.obretix_wwVipMsg = new obretix_wwVipMsg { Diamond = _data.diamond };
             login.obretix_wwOtherDataMsg = new obretix_wwOtherDataMsg
             {

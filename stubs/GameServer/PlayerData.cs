@@ -40,6 +40,12 @@ namespace GameServer
         /// 1: the player rides its mount when it logs in.
         /// </summary>
         public int mountState;
+        /// <summary>
+        /// Minutes a new player has been offline (the welfare hall's offline reward), and what
+        /// claiming it gives: item id, count.
+        /// </summary>
+        public int offlineMinutes;
+        public int[] offlineDrop;
 
         public static PlayerData Load()
         {

@@ -457,6 +457,7 @@ namespace GameServer
                     state.spiritPool = Entries<obretix_wwXingLingItem>(root, "spiritPool");
                     state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId, sevenDayAims = SevenDayAims(root), jctFinished = root.GetProperty("jctFinished").GetInt32(), missedActivities = root.GetProperty("missedActivities").GetInt32() };
                     state.activities.jctId = state.activities.jctFinished + 1;
+                    state.activities.offlineMinutes = _data.offlineMinutes;
                     state.wingSkills = Entries<int>(root, "wingSkills");
                 }
                 _states[playerId] = state;

@@ -55,6 +55,7 @@ namespace GameServer
             AddPanelRequests();
             AddInstanceRequests();
             AddMountRequests();
+            AddOfflineRequests();
         }
 
         public int Port

@@ -93,6 +93,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheOfflineTabShowsTheOfflineExperienceAndItsRewardIsClaimedOnce()
+        {
+            using (var s = new GameSession("act_offline"))
+            {
+                const string tab = WelFare + "Panels/OfflineReward/";
+                OpenWelfareTab(s, "OfflineReward");
+                s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Map: label \"新手村\""));
+                // 120 minutes: 10 x (300 / 500 x 0.24 x level 1) a minute.
+                Assert.Contains(tab + "Exp: label \"172\"", NGUIHost.Screen());
+                Assert.Contains(tab + "Content/Grid/GuiBagItem(Clone)", NGUIHost.Screen());
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(tab + "ReceiveBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Exp: label \"0\""));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
+            }
+        }
+
+        [Fact]
         public void TheGuildFreightOpensOnlyInItsHoursAndClosesTheNpcDialog()
         {
             using (var s = new GameSession("act_freight"))
