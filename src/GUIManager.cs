@@ -187,6 +187,8 @@ public class GUIManager : MonoBehaviour
         // reply updates it unchecked) and the ruins board (ShowPad_StarRuins and its replies use it unchecked).
         PadIntegralMall = uiCamera.transform.LoadPrefeb<Pad_IntegralMall>("Pad_IntegralMall");
         PadStarRuins = uiCamera.transform.LoadPrefeb<Pad_Ruins>("Pad_Ruins");
+        // And the shop: the smithy's wash plus, the title bar, the VIP and shop-log replies use it unchecked.
+        PadShop = uiCamera.transform.LoadPrefeb<OnlineShop>("Pad_OnlineShop");
     }
 
     /// <summary>

@@ -401,6 +401,11 @@ namespace Game.Tests
                 Assert.EndsWith(washed, smithy.WashItemDetailList1[0].Label.text);
                 Assert.Empty(armour.xilianProPreMsg);
                 Assert.False(smithy.WashRepalceBtn.isEnabled);
+                // The plus beside the cost opens the shop on its tab 3, which sells the wash cost item.
+                Assert.True(NGUIHost.Click(Smithy + "WashSecond/Plus"));
+                s.RunUntil(() => GUIManager.PadShop.IsShow());
+                Assert.Contains("Pad_OnlineShop/Items/Template(Clone)/Item/Icon: sprite \"10705\"", NGUIHost.Screen());
+                Assert.DoesNotContain("Pad_OnlineShop/Items/Template(Clone)#1", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Smithy + "WashSecond/Close"));
                 Assert.False(smithy.WashEuqipSecondPanel.activeSelf);
             }
