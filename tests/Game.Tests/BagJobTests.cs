@@ -261,9 +261,9 @@ namespace Game.Tests
         /// Opens the smithy from the main screen's icon (App1); it starts on the strengthen tab with
         /// the worn armour (entry 3) chosen.
         /// </summary>
-        private static GameSession OpenSmithy(string account)
+        private static GameSession OpenSmithy(string account, bool female = false)
         {
-            GameSession s = new GameSession(account);
+            GameSession s = new GameSession(account, 1, female);
             Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App1"));
             s.RunUntil(() => GUIManager._Pad_BuildEquip != null && GUIManager._Pad_BuildEquip.gameObject.activeInHierarchy);
             s.Frames(1);
@@ -414,13 +414,14 @@ namespace Game.Tests
         /// <summary>
         /// The gem tab's compose button opens the gem page's recipe (the bag's 300101 makes a 300102);
         /// the number goes up as far as the gems allow and down again, and the preview shows the target's tip;
-        /// composing tells the result.
+        /// composing tells the result. The role is female: the gems are for any gender (SEX 2).
         /// </summary>
         [Fact]
         public void ComposingInTheSmithyTellsTheResult()
         {
-            using (GameSession s = OpenSmithy("smithy_compose"))
+            using (GameSession s = OpenSmithy("smithy_compose", true))
             {
+                Assert.Equal(1u, PlayerManager.characterInfo.sex);
                 Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
                 GameObject tip = UIToolTipManager.Instance.ToolPopTip.gameObject;
                 NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");

@@ -14,7 +14,7 @@ namespace Game.Tests
     {
         public readonly GameServer.Server Server = new GameServer.Server(0);
 
-        public GameSession(string account = "tester", int career = 1)
+        public GameSession(string account = "tester", int career = 1, bool female = false)
         {
             Server.Start();
             // A new game in this process starts with fresh holders, as the game renews them on
@@ -26,6 +26,10 @@ namespace Game.Tests
             Frames(1);
             NGUIHost.Type("UI Root/Camera/LoginPanel/Account", account + "\n");
             RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career" + career));
+            if (female)
+            {
+                NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Female");
+            }
             NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Hero");
             NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn");
             RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
