@@ -26,6 +26,13 @@ namespace GameServer
             public bool rewardWaiting;
         }
 
+        /// <summary>
+        /// The diamonds in the hunt's pool and the last round's winners with what each won (the
+        /// pad's reward pool view lists the first three): other players' results, set by a test.
+        /// </summary>
+        public int DragonPool;
+        public readonly List<KeyValuePair<string, int>> DragonLastRound = new List<KeyValuePair<string, int>>();
+
         private readonly Dictionary<int, DragonHunt> _dragonHunts = new Dictionary<int, DragonHunt>();
         private readonly Random _dragonDie = new Random();
 
@@ -39,6 +46,9 @@ namespace GameServer
                 DragonHunt hunt = Hunt(state.playerId);
                 reply.Pos = hunt.pos;
                 reply.ResTime = hunt.rolls;
+                reply.Diamond = DragonPool;
+                reply.PlayerName.AddRange(DragonLastRound.Select(w => w.Key));
+                reply.GetDiamond.AddRange(DragonLastRound.Select(w => w.Value));
                 Send(client, reply);
             });
             // C_START_DRAGON_HUNT: one key and one roll are spent, the die (1..6) moves the marker on

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -52,6 +53,30 @@ namespace Game.Tests
                 Assert.EndsWith("[f96657]0[-]/1", pad.ShowDragonItemNum.text);
                 Assert.False(pad.dragonEffect.gameObject.activeSelf);
                 Assert.Equal(Pad_Dragon.DragonState.Over, pad.dragonState);
+            }
+        }
+
+        [Fact]
+        public void ThePoolButtonShowsThePoolAndTheLastRoundsWinners()
+        {
+            using (GameSession s = new GameSession("dragon3"))
+            {
+                s.Server.DragonPool = 1205;
+                s.Server.DragonLastRound.Add(new KeyValuePair<string, int>("Mate", 300));
+                s.Server.DragonLastRound.Add(new KeyValuePair<string, int>("Lucky", 100));
+                Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
+                s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
+                const string pool = "UI Root/Camera/Pad_Dragon/RewardPool/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Dragon/PoolBtn"));
+                string screen = NGUIHost.Screen();
+                Assert.Contains(pool + "Pool: label \"[T1_1][T1_2][T1_0][T1_5]\"", screen);
+                Assert.Contains(pool + "Names: label \"Mate\\n\\nLucky\"", screen);
+                Assert.Contains(pool + "Values: label \"300\\n\\n100\"", screen);
+                List<UnityEngine.GameObject> icons = GUIManager._Pad_Dragon.rewardIcons;
+                Assert.True(icons[1].activeSelf);
+                Assert.False(icons[2].activeSelf);
+                Assert.True(NGUIHost.Click(pool + "Bg"));
+                Assert.DoesNotContain(pool, NGUIHost.Screen());
             }
         }
     }
