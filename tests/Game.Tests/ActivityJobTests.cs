@@ -110,6 +110,29 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// The activity hall's experience instance row takes the player to its map (8), where the
+        /// experience guide shows; its ExitBtn, confirmed, leaves for the world map.
+        /// </summary>
+        [Fact]
+        public void TheExperienceInstanceIsEnteredFromTheHallAndLeftByItsGuide()
+        {
+            using (var s = new GameSession("act_exp"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/", guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/ExperienceGuide/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/00/Bg: texture \"active_1\", listener"));
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/00/Bg"));
+                Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                s.RunUntil(() => MapManager.Instance.currentId == 8 && NGUIHost.Screen().Contains(guide + "ExitBtn: button"));
+                Assert.True(NGUIHost.Click(guide + "ExitBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/SystemTip/Ok"));
+                s.RunUntil(() => MapManager.Instance.currentId == 1001);
+                s.Frames(2);
+                Assert.DoesNotContain(guide, NGUIHost.Screen());
+            }
+        }
+
         [Fact]
         public void TheGuildFreightOpensOnlyInItsHoursAndClosesTheNpcDialog()
         {
