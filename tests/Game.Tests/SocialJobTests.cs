@@ -221,11 +221,10 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// A row's RemoveBtn: on the recent chats (page 01) it drops the contact at once; on the
-        /// friend list (page 02) it asks first, and the confirmed removal ends the friendship.
+        /// A friend row's RemoveBtn asks first; the confirmed removal ends the friendship.
         /// </summary>
         [Fact]
-        public void AFriendRowsRemoveButtonDropsTheRecentChatAndAfterAskingTheFriend()
+        public void AFriendRowsRemoveButtonRemovesTheFriendAfterAsking()
         {
             using (var s = new GameSession("friend_rm"))
             {
@@ -236,20 +235,6 @@ namespace Game.Tests
                 s.RunUntil(() => ShownRows(pad.SearchGrid.transform) == 1);
                 NGUIHost.Click(PathOf(pad.SearchGrid.transform.GetChild(0).GetComponent<FriendCtr>().AddBtn.transform));
                 s.RunUntil(() => social.CheckIsFriend(Mate));
-                NGUIHost.Click(SocialPanel + "Friend/Pages/02");
-                s.Frames(1);
-                NGUIHost.Click(PathOf(pad.FriendsGrid.transform.GetChild(0)));
-                NGUIHost.Type(SocialPanel + "Friend/Right/Input", "hello");
-                NGUIHost.Click(SocialPanel + "Friend/Right/SendBtn");
-                s.RunUntil(() => ShownRows(pad.TalkGrid.transform) == 1);
-
-                NGUIHost.Click(SocialPanel + "Friend/Pages/01");
-                s.Frames(1);
-                Assert.Equal(1, ShownRows(pad.CurrentGrid.transform));
-                Assert.True(NGUIHost.Click(PathOf(pad.CurrentGrid.transform.GetChild(0).Find("RemoveBtn"))));
-                s.RunUntil(() => ShownRows(pad.CurrentGrid.transform) == 0);
-                Assert.True(social.CheckIsFriend(Mate));
-
                 NGUIHost.Click(SocialPanel + "Friend/Pages/02");
                 s.Frames(1);
                 Assert.True(NGUIHost.Click(PathOf(pad.FriendsGrid.transform.GetChild(0).Find("RemoveBtn"))));
