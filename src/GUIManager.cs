@@ -189,6 +189,8 @@ public class GUIManager : MonoBehaviour
         PadStarRuins = uiCamera.transform.LoadPrefeb<Pad_Ruins>("Pad_Ruins");
         // So does the ranking pad: its rank entry (ShowRankPanel) shows it unchecked.
         PadRank = uiCamera.transform.LoadPrefeb<pad_rank>("pad_rank");
+        // And the shop: the smithy's wash plus, the title bar, the VIP and shop-log replies use it unchecked.
+        PadShop = uiCamera.transform.LoadPrefeb<OnlineShop>("Pad_OnlineShop");
     }
 
     /// <summary>

@@ -56,6 +56,7 @@ namespace GameServer
             AddInstanceRequests();
             AddMountRequests();
             AddViewRequests();
+            AddOfflineRequests();
         }
 
         public int Port

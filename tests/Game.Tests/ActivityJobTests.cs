@@ -93,6 +93,47 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheOfflineTabShowsTheOfflineExperienceAndItsRewardIsClaimedOnce()
+        {
+            using (var s = new GameSession("act_offline"))
+            {
+                const string tab = WelFare + "Panels/OfflineReward/";
+                OpenWelfareTab(s, "OfflineReward");
+                s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Map: label \"新手村\""));
+                // 120 minutes: 10 x (300 / 500 x 0.24 x level 1) a minute.
+                Assert.Contains(tab + "Exp: label \"172\"", NGUIHost.Screen());
+                Assert.Contains(tab + "Content/Grid/GuiBagItem(Clone)", NGUIHost.Screen());
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(tab + "ReceiveBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Exp: label \"0\""));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
+            }
+        }
+
+        /// <summary>
+        /// The activity hall's experience instance row takes the player to its map (8), where the
+        /// experience guide shows; its ExitBtn, confirmed, leaves for the world map.
+        /// </summary>
+        [Fact]
+        public void TheExperienceInstanceIsEnteredFromTheHallAndLeftByItsGuide()
+        {
+            using (var s = new GameSession("act_exp"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/", guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/ExperienceGuide/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/00/Bg: texture \"active_1\", listener"));
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/00/Bg"));
+                Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                s.RunUntil(() => MapManager.Instance.currentId == 8 && NGUIHost.Screen().Contains(guide + "ExitBtn: button"));
+                Assert.True(NGUIHost.Click(guide + "ExitBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/SystemTip/Ok"));
+                s.RunUntil(() => MapManager.Instance.currentId == 1001);
+                s.Frames(2);
+                Assert.DoesNotContain(guide, NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void TheGuildFreightOpensOnlyInItsHoursAndClosesTheNpcDialog()
         {
             using (var s = new GameSession("act_freight"))

@@ -147,5 +147,29 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// A friend row's RemoveBtn asks first; the confirmed removal ends the friendship.
+        /// </summary>
+        [Fact]
+        public void AFriendRowsRemoveButtonRemovesTheFriendAfterAsking()
+        {
+            using (var s = new GameSession("friend_rm"))
+            {
+                Pad_SocialData social = PadDataManager._socialData;
+                Pad_SocialInfo pad = OpenFriendPage(s, "03");
+                NGUIHost.Type(SocialPanel + "Friend/Add/SearchInput", "Mate");
+                NGUIHost.Click(SocialPanel + "Friend/Add/SearchBtn");
+                s.RunUntil(() => ShownRows(pad.SearchGrid.transform) == 1);
+                NGUIHost.Click(PathOf(pad.SearchGrid.transform.GetChild(0).GetComponent<FriendCtr>().AddBtn.transform));
+                s.RunUntil(() => social.CheckIsFriend(Mate));
+                NGUIHost.Click(SocialPanel + "Friend/Pages/02");
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(PathOf(pad.FriendsGrid.transform.GetChild(0).Find("RemoveBtn"))));
+                Assert.Contains("Mate", UIToolTipManager.Instance.ToolDialogTip.content.text);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                s.RunUntil(() => !social.CheckIsFriend(Mate));
+                Assert.Equal(0, ShownRows(pad.FriendsGrid.transform));
+            }
+        }
     }
 }
