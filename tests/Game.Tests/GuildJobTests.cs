@@ -209,9 +209,9 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
                 s.RunUntil(() => GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
                 Assert.True(NGUIHost.Click(active + "Tabs/TimeActive"));
-                s.RunUntil(() => Shows(active + "Content/Grid/04/Name: label \"阵营战\""));
+                s.RunUntil(() => Shows(active + "Content/Grid/05/Name: label \"阵营战\""));
                 s.Frames(2);
-                Assert.True(NGUIHost.Click(active + "Content/Grid/04/Bg"));
+                Assert.True(NGUIHost.Click(active + "Content/Grid/05/Bg"));
                 Assert.True(NGUIHost.Click(active + "Content/Info/JinRu"));
                 s.RunUntil(() => Shows(hall + "Camp/Enter: button"));
                 Assert.True(NGUIHost.Click(hall + "Camp/Enter"));

@@ -85,8 +85,8 @@ namespace Game.Tests
                 Assert.Equal(1, ShownRows(GUIManager.MainGUIPanel.hasTeamList));
 
                 Assert.True(NGUIHost.Click(Team + "Applies/ApplyRow(Clone)/Agree"));
-                s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Members/MemberRow(Clone)#1/Name: label \"Mate\""));
-                Assert.DoesNotContain(Team + "Applies/ApplyRow(Clone)/Name", NGUIHost.Screen());
+                s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Members/MemberRow(Clone)#1/Name: label \"Mate\"")
+                    && !NGUIHost.Screen().Contains(Team + "Applies/ApplyRow(Clone)/Name"));
                 Assert.Equal(2, ShownRows(GUIManager.MainGUIPanel.hasTeamList));
 
                 Assert.True(NGUIHost.Click(Team + "Disband"));
