@@ -191,6 +191,8 @@ public class GUIManager : MonoBehaviour
         PadRank = uiCamera.transform.LoadPrefeb<pad_rank>("pad_rank");
         // And the shop: the smithy's wash plus, the title bar, the VIP and shop-log replies use it unchecked.
         PadShop = uiCamera.transform.LoadPrefeb<OnlineShop>("Pad_OnlineShop");
+        // And the team pad: a guild member's add-to-team (ClanMember.OnClickaddTeam) shows it unchecked.
+        _Pad_Team = uiCamera.transform.LoadPrefeb<Pad_Team>("Pad_Team");
     }
 
     /// <summary>

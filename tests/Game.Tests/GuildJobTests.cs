@@ -80,7 +80,10 @@ namespace Game.Tests
                 Assert.True(Shows(Member + "Operate/Base/Name: label \"Mate\""));
                 // Only the chairman sets positions and expels.
                 Assert.False(Shows(Member + "Operate/Base/Master"));
-                Assert.True(NGUIHost.Click(Member + "Operate/Close"));
+                // Add to team: a team is made with Mate invited, and the team pad shows it.
+                Assert.True(NGUIHost.Click(Member + "Operate/Base/AddTeam"));
+                s.RunUntil(() => PadDataManager._teamData.ListTeamdata.Count == 2 && GUIManager._Pad_Team.IsShow());
+                Assert.False(Shows(Member + "Operate/Base"));
 
                 Assert.True(NGUIHost.Click(Member + "Quit"));
                 // The confirm button takes clicks 3 s after the dialog shows.
