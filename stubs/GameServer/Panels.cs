@@ -110,14 +110,8 @@ namespace GameServer
                 if (item.Num == 0)
                 {
                     state.bag.Remove(item);
-                    Deleted(client, new[] { item.PlayerBackpackID });
                 }
-                else
-                {
-                    obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART();
-                    part.PbList.Add(new PlayerBackpackPartMsg { PlayerBackpackID = item.PlayerBackpackID, ItemIndex = item.ItemIndex, Num = item.Num });
-                    Send(client, part);
-                }
+                BagEntryChanged(client, state, item);
                 slot.State = 2;
                 Send(client, new obretix_wwS_GUILD_CARRY_SUBMIT_ONE { Idx = slot.Idx, State = slot.State, CarryCount = freight.slots.Count(m => m.State == 2) });
             });

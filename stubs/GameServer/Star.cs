@@ -49,14 +49,8 @@ namespace GameServer
             if (--item.Num == 0)
             {
                 state.bag.Remove(item);
-                Deleted(client, new[] { item.PlayerBackpackID });
             }
-            else
-            {
-                obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART();
-                part.PbList.Add(new PlayerBackpackPartMsg { PlayerBackpackID = item.PlayerBackpackID, ItemIndex = item.ItemIndex, Num = item.Num });
-                Send(client, part);
-            }
+            BagEntryChanged(client, state, item);
             return item;
         }
 

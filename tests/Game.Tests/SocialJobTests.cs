@@ -103,6 +103,20 @@ namespace Game.Tests
 
         private const string SocialPanel = "UI Root/Camera/Pad_SocialInfo/";
 
+        /// <summary>
+        /// On the add page: searches Mate by name and adds the row found as a friend.
+        /// </summary>
+        private static FriendCtr AddMate(GameSession s, Pad_SocialInfo pad)
+        {
+            NGUIHost.Type(SocialPanel + "Friend/Add/SearchInput", "Mate");
+            NGUIHost.Click(SocialPanel + "Friend/Add/SearchBtn");
+            s.RunUntil(() => ShownRows(pad.SearchGrid.transform) == 1);
+            FriendCtr found = pad.SearchGrid.transform.GetChild(0).GetComponent<FriendCtr>();
+            NGUIHost.Click(PathOf(found.AddBtn.transform));
+            s.RunUntil(() => PadDataManager._socialData.CheckIsFriend(Mate));
+            return found;
+        }
+
         [Fact]
         public void AFriendIsFoundAddedAndTalkedToInTheSocialPanelAndTheTalkComesBackAfterReopening()
         {
@@ -110,13 +124,7 @@ namespace Game.Tests
             {
                 Pad_SocialData social = PadDataManager._socialData;
                 Pad_SocialInfo pad = OpenFriendPage(s, "03");
-                NGUIHost.Type(SocialPanel + "Friend/Add/SearchInput", "Mate");
-                NGUIHost.Click(SocialPanel + "Friend/Add/SearchBtn");
-                s.RunUntil(() => ShownRows(pad.SearchGrid.transform) == 1);
-                FriendCtr found = pad.SearchGrid.transform.GetChild(0).GetComponent<FriendCtr>();
-                Assert.Equal((uint)Mate, found.MyBuddy.fcid);
-                NGUIHost.Click(PathOf(found.AddBtn.transform));
-                s.RunUntil(() => social.CheckIsFriend(Mate));
+                Assert.Equal((uint)Mate, AddMate(s, pad).MyBuddy.fcid);
 
                 NGUIHost.Click(SocialPanel + "Friend/Pages/02");
                 s.Frames(1);
@@ -157,11 +165,7 @@ namespace Game.Tests
             {
                 Pad_SocialData social = PadDataManager._socialData;
                 Pad_SocialInfo pad = OpenFriendPage(s, "03");
-                NGUIHost.Type(SocialPanel + "Friend/Add/SearchInput", "Mate");
-                NGUIHost.Click(SocialPanel + "Friend/Add/SearchBtn");
-                s.RunUntil(() => ShownRows(pad.SearchGrid.transform) == 1);
-                NGUIHost.Click(PathOf(pad.SearchGrid.transform.GetChild(0).GetComponent<FriendCtr>().AddBtn.transform));
-                s.RunUntil(() => social.CheckIsFriend(Mate));
+                AddMate(s, pad);
                 NGUIHost.Click(SocialPanel + "Friend/Pages/02");
                 s.Frames(1);
                 Assert.True(NGUIHost.Click(PathOf(pad.FriendsGrid.transform.GetChild(0).Find("RemoveBtn"))));
