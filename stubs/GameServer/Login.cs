@@ -180,6 +180,7 @@ namespace GameServer
                 return;
             }
             obretix_wwRoleMsg role = client.role;
+            PlayerState state = State(role.PlayerID);
             obretix_wwLoginDataMsg login = new obretix_wwLoginDataMsg();
             login.obretix_wwPlayerPropertyMsg = new obretix_wwPlayerPropertyMsg
             {
@@ -191,8 +192,8 @@ namespace GameServer
                 Level = role.Level,
                 FighterID = role.PlayerID.ToString(),
                 Exp = _data.exp,
-                Money = _data.money,
-                BindDiamond = _data.bindDiamond,
+                Money = state.gold,
+                BindDiamond = state.bindDiamond,
                 MapID = _data.mapId,
                 MountState = _data.mountState,
             };
@@ -209,8 +210,8 @@ namespace GameServer
             };
             login.PlayerExt = new obretix_wwPlayerExtMsg { BackpackSize = _data.backpackSize, StorageSize = _data.storageSize };
             login.PlayerExt.JijiaCollection.AddRange(_data.armorStates);
-            login.PlayerExt.SumExitTime = State(role.PlayerID).activities.offlineMinutes;
-            login.obretix_wwVipMsg = new obretix_wwVipMsg { Diamond = _data.diamond };
+            login.PlayerExt.SumExitTime = state.activities.offlineMinutes;
+            login.obretix_wwVipMsg = new obretix_wwVipMsg { Diamond = state.diamond };
             login.obretix_wwOtherDataMsg = new obretix_wwOtherDataMsg
             {
                 ServerTime = Now(),
@@ -219,12 +220,11 @@ namespace GameServer
                 CreateTime = role.CreateTime,
             };
             login.DailyDataMsg = new obretix_wwPlayerDailyDataMsg();
-            login.obretix_wwPlayerWealthExtMsg = WealthExt(State(role.PlayerID));
+            login.obretix_wwPlayerWealthExtMsg = WealthExt(state);
             // 0: the player left no battle to be sent back into (SEnterMap.ExitBattleHandler).
             login.ExitBattleMsg.Add(new obretix_wwStringIntMapMsg { Key = "exitBattleType", Value = 0 });
             Send(client, new obretix_wwS_USER_REQUEST_DATA_NEW { LoginData = login });
 
-            PlayerState state = State(role.PlayerID);
             obretix_wwS_GET_BACKPACK_LIST bag = new obretix_wwS_GET_BACKPACK_LIST();
             StateChanges[typeof(obretix_wwC_GET_BACKPACK_LIST)](state, null, bag);
             Send(client, bag);

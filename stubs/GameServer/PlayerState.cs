@@ -401,7 +401,7 @@ namespace GameServer
             PlayerState state;
             if (!_states.TryGetValue(playerId, out state))
             {
-                state = new PlayerState { playerId = playerId, backpackSize = _data.backpackSize };
+                state = new PlayerState { playerId = playerId, backpackSize = _data.backpackSize, gold = _data.money, diamond = _data.diamond, bindDiamond = _data.bindDiamond };
                 using (JsonDocument file = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "belongings.json"))))
                 {
                     JsonElement root = file.RootElement;
