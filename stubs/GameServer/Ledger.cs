@@ -15,6 +15,11 @@ namespace GameServer
             public int gold;
             public int diamond;
             public int bindDiamond;
+            /// <summary>
+            /// The connection the role last logged in on: what the state table's changes tell the
+            /// client through.
+            /// </summary>
+            public Client client;
         }
 
         /// <summary>

@@ -78,6 +78,7 @@ namespace GameServer
                 Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoSuchPlayer });
                 return false;
             }
+            State(playerId).client = client;
             return true;
         }
 
