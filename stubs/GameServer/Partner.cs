@@ -27,9 +27,9 @@ namespace GameServer
 
         /// <summary>
         /// num of the item go into the player's bag as a new entry in the first free slot under a new
-        /// backpack id, sent as a bag sync.
+        /// backpack id (bound unless bind is 0), sent as a bag sync.
         /// </summary>
-        private static void AddToBag(Client client, PlayerState state, int itemId, int num)
+        private static void AddToBag(Client client, PlayerState state, int itemId, int num, int bind = 1)
         {
             int slot = 0;
             while (state.bag.Any(i => i.ItemIndex == slot))
@@ -37,7 +37,7 @@ namespace GameServer
                 slot++;
             }
             int id = state.bag.Concat(state.equipment).Max(i => i.PlayerBackpackID) + 1;
-            obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = id, PlayerID = state.playerId, ItemID = itemId, ItemIndex = slot, Num = num, IsBinding = 1 };
+            obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = id, PlayerID = state.playerId, ItemID = itemId, ItemIndex = slot, Num = num, IsBinding = bind };
             state.bag.Add(item);
             obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
             sync.BackPackList.Add(item);
