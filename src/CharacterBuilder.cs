@@ -134,6 +134,7 @@ public class CharacterBuilder : MonoBehaviour
     {
         selectRoot.SetActive(false);
         createRoot.SetActive(true);
+        nameInput.value = string.Empty;
         ShowChosenModel();
     }
 

@@ -3,7 +3,8 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// View parts the jobs read (#39): the social panel's search rows and emoji list.
+    /// View parts the jobs read (#39): the social panel's search rows and emoji list, the role
+    /// screen's new-role form.
     /// </summary>
     public class ViewJobTests
     {
@@ -39,6 +40,27 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Friend + "Emoji/03"));
                 Assert.Contains(Friend + "Right/Input: input \"@e03\"", NGUIHost.Screen());
                 Assert.DoesNotContain(Friend + "Emoji/", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
+        public void TheNewRoleFormStartsWithAnEmptyNameAfterARoleIsMade()
+        {
+            using (var s = new GameSession("view_roles"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
+                s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
+                s.Frames(1);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelPersional/ReturnLoginBtn"));
+                s.RunUntil(() => NGUIHost.Type("UI Root/Camera/LoginPanel/Account", "view_roles\n"));
+                const string roles = "UI Root/Camera/CharacterBuilder/";
+                s.RunUntil(() => NGUIHost.Click(roles + "Select/NewRoleBtn"));
+                NGUIHost.Type(roles + "Create/Name", "Blade");
+                NGUIHost.Click(roles + "Create/CreateBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains(roles + "Select/Role1/Label: label \"Blade Lv.1\""));
+                Assert.True(NGUIHost.Click(roles + "Select/NewRoleBtn"));
+                Assert.Contains(roles + "Create/Name: input \"\"", NGUIHost.Screen());
             }
         }
     }
