@@ -117,6 +117,13 @@ public class Pad_TeamData : PadData_base
     {
         RemoveMate(msg.FighterID);
         AddMate(msg);
+        // The joiner's application is answered; with the last one the 入队申请 tip and red dot go.
+        ApplyList.RemoveAll(a => a.PlayerID == ListTeamdata[ListTeamdata.Count - 1].cid);
+        if (ApplyList.Count == 0)
+        {
+            GUIManager.MainGUIPanel.RemoveTipIcon(TipsIconType.Team1);
+            GUIManager.MainGUIPanel.ApplyTeamRed(false);
+        }
         RefreshTeamList();
     }
 

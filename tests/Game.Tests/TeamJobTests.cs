@@ -104,10 +104,19 @@ namespace Game.Tests
             using (var s = new GameSession("tj_invite"))
             {
                 CreateTeam(s);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Applies/ApplyRow(Clone)/Name: label \"Mate\""));
+                Assert.Contains("/Name: label \"入队申请\"", NGUIHost.Screen());
                 NGUIHost.Click(Team + "Close");
                 AddMate(s);
                 InviteMate();
                 s.RunUntil(() => NGUIHost.Screen().Contains(Row + "#1/Name: label \"Mate\""));
+                // Mate's application is answered by the join: its tip goes, the team pad lists it no more.
+                Assert.DoesNotContain("入队申请", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_ActiveNew/Content/DailyTask/QuickTeam"));
+                Assert.Contains(Team + "Members/MemberRow(Clone)#1/Name: label \"Mate\"", NGUIHost.Screen());
+                Assert.DoesNotContain(Team + "Applies/ApplyRow(Clone)/", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Team + "Close"));
 
                 Assert.True(NGUIHost.Click(Row + "/Menu"));
                 Assert.True(NGUIHost.Click(Row + "/Arr/CallFlo"));
