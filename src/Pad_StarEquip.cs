@@ -78,6 +78,11 @@ public class Pad_StarEquip : PadBase
         }
     }
 
+    public void OnClickClose()
+    {
+        ShowPad(false);
+    }
+
     public void OnClickDressBtn()
     {
         StarEquipData data = SelectedStarEquip();
@@ -300,6 +305,10 @@ public class Pad_StarEquip : PadBase
         if (pos >= 1 && pos <= SpiritAttachItemList.Count)
         {
             ShowAttach(SpiritAttachItemList[pos - 1], pos, itemId, itemId == 0 ? 0 : starSpiritId);
+        }
+        if (itemId != 0)
+        {
+            ShowSpiritCostlist(starSpiritId);
         }
         if (SpiritBag != null)
         {

@@ -265,7 +265,7 @@ public class Pad_StarEquipData : PadData_base
 
         if(GUIManager._Pad_StarEquip != null)
         {
-            GUIManager._Pad_StarEquip.InitAttachSkillPanel();
+            GUIManager._Pad_StarEquip.InitStarEquipPanel(GUIManager._Pad_StarEquip.nowSelectStarEquipIndex);
             // The level-up view is refreshed only when it is open, so that a closed panel is not
             // reopened.
             if(GUIManager._Pad_StarEquip.fnUpLevelPanel.activeSelf)

@@ -38,7 +38,10 @@ namespace Game.Tests
                 Assert.Contains(Pad + "UpLevel/Value: label \"1 (0/0)\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Pad + "UpLevel/Confirm"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "UpLevel/Value: label \"2 (0/0)\""));
+                Assert.Contains(Pad + "Star/Level: label \"2\"", NGUIHost.Screen());
                 Assert.Equal(4, PlayerManager.bagPacks.GetBagItemByItemId(10705).Num);
+                Assert.True(NGUIHost.Click(Pad + "Close"));
+                Assert.DoesNotContain(Pad, NGUIHost.Screen());
             }
         }
 
