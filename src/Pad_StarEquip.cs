@@ -322,7 +322,7 @@ public class Pad_StarEquip : PadBase
     }
 
     /// <summary>
-    /// Shows a spirit's level and exp after it was fed.
+    /// Shows a spirit's level and exp after it was fed or set in a socket.
     /// </summary>
     public void ShowSpiritCostlist(int starSpiritId)
     {
