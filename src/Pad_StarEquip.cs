@@ -78,6 +78,11 @@ public class Pad_StarEquip : PadBase
         }
     }
 
+    public void OnClickClose()
+    {
+        ShowPad(false);
+    }
+
     public void OnClickDressBtn()
     {
         StarEquipData data = SelectedStarEquip();
@@ -301,6 +306,10 @@ public class Pad_StarEquip : PadBase
         {
             ShowAttach(SpiritAttachItemList[pos - 1], pos, itemId, itemId == 0 ? 0 : starSpiritId);
         }
+        if (itemId != 0)
+        {
+            ShowSpiritCostlist(starSpiritId);
+        }
         if (SpiritBag != null)
         {
             SpiritBag.InitBagItemList();
@@ -313,7 +322,7 @@ public class Pad_StarEquip : PadBase
     }
 
     /// <summary>
-    /// Shows a spirit's level and exp after it was fed.
+    /// Shows a spirit's level and exp after it was fed or set in a socket.
     /// </summary>
     public void ShowSpiritCostlist(int starSpiritId)
     {
