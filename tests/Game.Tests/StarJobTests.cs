@@ -35,9 +35,9 @@ namespace Game.Tests
                 Assert.DoesNotContain(Pad + "Star/ActiveBtn", NGUIHost.Screen());
                 // A level-up takes one of its EXP_ITEM (10705) from the bag.
                 Assert.True(NGUIHost.Click(Pad + "Star/UpLevelBtn"));
-                Assert.Contains(Pad + "UpLevel/Value: label \"1 (0/0)\"", NGUIHost.Screen());
+                Assert.Contains(Pad + "UpLevel/Value: label \"1 (0/100)\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Pad + "UpLevel/Confirm"));
-                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "UpLevel/Value: label \"2 (0/0)\""));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "UpLevel/Value: label \"2 (0/200)\""));
                 Assert.Contains(Pad + "Star/Level: label \"2\"", NGUIHost.Screen());
                 Assert.Equal(4, PlayerManager.bagPacks.GetBagItemByItemId(10705).Num);
                 Assert.True(NGUIHost.Click(Pad + "Close"));
