@@ -1,5 +1,6 @@
-// Stand-in for the game's server: the monsters in the player's view, the damage a released skill deals them, the pushes of what happens in view (a monster appears, dies, leaves; a buff lands and ends; the other players and the fighting partner on entering a map; a partner sent to fight or recalled), and the player's active skills and skill slots.
+// Stand-in for the game's server: the monsters in the player's view, the damage a released skill deals them and their strike back, the player's hp and mp, the pushes of what happens in view (a monster appears, dies, leaves; a buff lands and ends; the players on the same map enter, move and leave; the fighting partner on entering a map; a partner sent to fight or recalled), and the player's active skills and skill slots.
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Com.Message;
@@ -11,14 +12,35 @@ namespace GameServer
     public partial class Server
     {
         /// <summary>
-        /// Damage of one hit.
+        /// The monsters in each player's view (their hp now), by fighter id.
         /// </summary>
-        private const int BaseDamage = 100;
+        private static readonly ConditionalWeakTable<PlayerState, Dictionary<string, obretix_wwMonsterDataMsg>> ViewMonsters = new ConditionalWeakTable<PlayerState, Dictionary<string, obretix_wwMonsterDataMsg>>();
 
         /// <summary>
-        /// Hp of the monsters in each player's view, by fighter id.
+        /// A player's fight values: hp and mp as its fights left them, from player.json at its
+        /// first map entry with its attack and defence.
         /// </summary>
-        private static readonly ConditionalWeakTable<PlayerState, Dictionary<string, int>> ViewMonsters = new ConditionalWeakTable<PlayerState, Dictionary<string, int>>();
+        private class Fighter
+        {
+            public int hp;
+            public int mp;
+            public int atk;
+            public int def;
+        }
+
+        private static readonly ConditionalWeakTable<PlayerState, Fighter> Fighters = new ConditionalWeakTable<PlayerState, Fighter>();
+
+        /// <summary>
+        /// The S_EXCEPTION_MSG codes of a skill or slot above the player's level and of a skill
+        /// costing more mp than the player has (t_base_error_code).
+        /// </summary>
+        private const int LevelTooLow = 3001;
+        private const int ShortOfMp = 3002;
+
+        /// <summary>
+        /// DMG_RATE of a skill hitting with the attack as it is.
+        /// </summary>
+        private const int FullRate = 10000;
 
         /// <summary>
         /// Sends msg to every player in the game (what happens in their view).
@@ -43,18 +65,19 @@ namespace GameServer
         /// </summary>
         public void SpawnMonster(string fighterId, int monsterId, int x, int y, int hp)
         {
+            obretix_wwMonsterDataMsg monster = new obretix_wwMonsterDataMsg { FighterID = fighterId, MonsterID = monsterId, ObjectID = monsterId, PosX = x, PosY = y, Hp = hp };
             lock (_clients)
             {
                 foreach (Client client in _clients.Values)
                 {
                     if (client.role != null)
                     {
-                        ViewMonsters.GetOrCreateValue(State(client.role.PlayerID))[fighterId] = hp;
+                        ViewMonsters.GetOrCreateValue(State(client.role.PlayerID))[fighterId] = monster.Clone();
                     }
                 }
             }
             obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA();
-            around.MonsterList.Add(new obretix_wwMonsterDataMsg { FighterID = fighterId, MonsterID = monsterId, ObjectID = monsterId, PosX = x, PosY = y, Hp = hp });
+            around.MonsterList.Add(monster);
             SendToView(around);
         }
 
@@ -93,6 +116,112 @@ namespace GameServer
                     SendToView(new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = client.role.PlayerID + "_" + call.PlayerBackpackID });
                 }
             });
+            // A player's path (x, y pairs in server units) or position goes to the players on its map.
+            Route<obretix_wwC_SYN_PATH>((client, data) => Move(client, obretix_wwC_SYN_PATH.Parser.ParseFrom(data).Path));
+            Route<obretix_wwC_SYN_POS>((client, data) =>
+            {
+                obretix_wwC_SYN_POS pos = obretix_wwC_SYN_POS.Parser.ParseFrom(data);
+                Move(client, new[] { pos.PosX, pos.PosY });
+            });
+            // A skill whose STUDY_LEVEL is above the player's level is not learned; a slot whose lock
+            // names a level above it takes no skill.
+            Route<obretix_wwC_ZD_SKILL_UPGRADE>((client, data) =>
+            {
+                T_base_zd_skill skill;
+                LoadConfigManager.ZdSkillContainer.dict.TryGetValue(obretix_wwC_ZD_SKILL_UPGRADE.Parser.ParseFrom(data).SkillID, out skill);
+                AnswerAllowed(client, skill == null || skill.STUDY_LEVEL <= client.role.Level, typeof(obretix_wwC_ZD_SKILL_UPGRADE), typeof(obretix_wwS_ZD_SKILL_UPGRADE), data);
+            });
+            Route<obretix_wwC_PUT_ON_SKILL_POS>((client, data) =>
+            {
+                int pos = obretix_wwC_PUT_ON_SKILL_POS.Parser.ParseFrom(data).Pos;
+                AnswerAllowed(client, pos < 1 || pos >= SlotLevels.Length || SlotLevels[pos] <= client.role.Level, typeof(obretix_wwC_PUT_ON_SKILL_POS), typeof(obretix_wwS_PUT_ON_SKILL_POS), data);
+            });
+        }
+
+        /// <summary>
+        /// The level each skill slot (1 to 4) opens at, as its lock on the HUD says.
+        /// </summary>
+        private static readonly int[] SlotLevels = { 0, PlayerSkillUseController.SkillPosLv1, PlayerSkillUseController.SkillPosLv2, PlayerSkillUseController.SkillPosLv3, PlayerSkillUseController.SkillPosLv4 };
+
+        /// <summary>
+        /// Answers the request when the player's level allows it, else refuses it with LevelTooLow.
+        /// </summary>
+        private void AnswerAllowed(Client client, bool allowed, System.Type requestType, System.Type replyType, byte[] data)
+        {
+            if (allowed)
+            {
+                Answer(client, requestType, replyType, data);
+            }
+            else
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = LevelTooLow });
+            }
+        }
+
+        /// <summary>
+        /// The player walks along path to its last point: the other players on its map are told.
+        /// </summary>
+        private void Move(Client client, IList<int> path)
+        {
+            if (client.role == null || path.Count < 2)
+            {
+                return;
+            }
+            client.posX = path[path.Count - 2];
+            client.posY = path[path.Count - 1];
+            obretix_wwS_SYN_PATH move = new obretix_wwS_SYN_PATH { FighterID = client.role.PlayerID.ToString() };
+            move.Path.AddRange(path);
+            foreach (Client other in Others(client))
+            {
+                Send(other, move);
+            }
+        }
+
+        /// <summary>
+        /// The other players on the client's map.
+        /// </summary>
+        private List<Client> Others(Client client)
+        {
+            return _clients.Values.Where(other => client.mapId != 0 && other.mapId == client.mapId && other.role != null && other.role.PlayerID != client.role.PlayerID).ToList();
+        }
+
+        /// <summary>
+        /// The player as the others see it: its role, hp, place and looks (worn item ids).
+        /// </summary>
+        private obretix_wwPlayerDataMsg InView(Client client)
+        {
+            PlayerState state = State(client.role.PlayerID);
+            obretix_wwPlayerDataMsg player = new obretix_wwPlayerDataMsg();
+            Copy(client.role, player);
+            player.FighterID = client.role.PlayerID.ToString();
+            player.Hp = FighterOf(state).hp;
+            player.MaxHp = _data.hp;
+            player.PosX = player.MoveEndPosX = client.posX;
+            player.PosY = player.MoveEndPosY = client.posY;
+            player.MoveSpeed = _data.moveSpeed;
+            player.MountState = _data.mountState;
+            player.TeamID = state.teamId;
+            player.obretix_wwPlayerFacadeMsg = new obretix_wwPlayerFacadeMsg();
+            player.obretix_wwPlayerFacadeMsg.EquipIDList.AddRange(state.equipment.Select(item => item.ItemID));
+            return player;
+        }
+
+        /// <summary>
+        /// The player leaves the view of the other players on its map, and they leave its.
+        /// </summary>
+        private void LeaveView(Client client)
+        {
+            foreach (Client other in Others(client))
+            {
+                Send(other, new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = client.role.PlayerID.ToString() });
+                Send(client, new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = other.role.PlayerID.ToString() });
+            }
+            client.mapId = 0;
+        }
+
+        private Fighter FighterOf(PlayerState state)
+        {
+            return Fighters.GetValue(state, s => new Fighter { hp = _data.hp, mp = _data.mp, atk = _data.atk, def = _data.def });
         }
 
         /// <summary>
@@ -114,18 +243,32 @@ namespace GameServer
         /// <summary>
         /// What a player entering mapId sees: the other players and the monsters (at full hp) of
         /// belongings.json aroundPlayers and aroundMonsters, who stand on the world map (player.json
-        /// mapId; on another map the players leave its view, the monsters are out of reach), and its
-        /// fighting partner.
+        /// mapId; on another map the players leave its view, the monsters are out of reach), the
+        /// players on that map (it enters their view at the map's entry point; those of the map it
+        /// left leave) and its fighting partner.
         /// </summary>
         private void EnterView(Client client, int mapId)
         {
+            if (client.mapId != mapId)
+            {
+                LeaveView(client);
+            }
+            client.mapId = mapId;
+            client.posX = _data.posX;
+            client.posY = _data.posY;
             obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA { MapID = mapId };
-            Dictionary<string, int> monsters = ViewMonsters.GetOrCreateValue(State(client.role.PlayerID));
+            obretix_wwS_SOME_BODY_ENTER_VIEW enter = new obretix_wwS_SOME_BODY_ENTER_VIEW { PlayerMsg = InView(client) };
+            foreach (Client other in Others(client))
+            {
+                around.PlayerList.Add(InView(other));
+                Send(other, enter);
+            }
+            Dictionary<string, obretix_wwMonsterDataMsg> monsters = ViewMonsters.GetOrCreateValue(State(client.role.PlayerID));
             foreach (obretix_wwMonsterDataMsg monster in Belongings<obretix_wwMonsterDataMsg>("aroundMonsters"))
             {
                 if (mapId == _data.mapId)
                 {
-                    monsters[monster.FighterID] = monster.Hp;
+                    monsters[monster.FighterID] = monster.Clone();
                     around.MonsterList.Add(monster);
                 }
                 else
@@ -153,24 +296,52 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A released skill hits the monsters among its targets: each loses the skill's damage; the
-        /// reply carries every hit (damage, hp left).
+        /// A released skill costs the player its COST_NEILI of mp (S_SYN_FIGHTER_MP; with less mp it
+        /// is refused with ShortOfMp) and hits the monsters among its targets: each loses the
+        /// player's attack times the skill's DMG_RATE (ten-thousandths; a skill without a row hits
+        /// at FullRate) less the monster's DEF, at least 1; the reply carries every hit (damage, hp
+        /// left). Each monster left alive strikes back: the player loses the monster's ATK less its
+        /// defence, at least 1, but keeps its last hp (S_SYN_FIGHTER_HP).
         /// </summary>
         private static void ReleaseSkill(PlayerState state, obretix_wwC_RELEASE_SKILL request, obretix_wwS_RELEASE_SKILL reply)
         {
             obretix_wwSkillResultMsg result = new obretix_wwSkillResultMsg { AtkFighterID = request.AttackID, SkillID = request.SkillID };
             reply.SkillResult = result;
-            Dictionary<string, int> monsters = ViewMonsters.GetOrCreateValue(state);
+            T_base_zd_skill skill;
+            LoadConfigManager.ZdSkillContainer.dict.TryGetValue(request.SkillID, out skill);
+            Fighter me;
+            if (!Fighters.TryGetValue(state, out me))
+            {
+                return;
+            }
+            int cost = skill != null ? skill.COST_NEILI : 0;
+            if (me.mp < cost)
+            {
+                Send(state.client, new obretix_wwS_EXCEPTION_MSG { Code = ShortOfMp });
+                return;
+            }
+            if (cost > 0)
+            {
+                me.mp -= cost;
+                Send(state.client, new obretix_wwS_SYN_FIGHTER_MP { Mp = me.mp });
+            }
+            Dictionary<string, obretix_wwMonsterDataMsg> monsters = ViewMonsters.GetOrCreateValue(state);
             foreach (string target in request.TargetID)
             {
-                int hp;
-                if (request.NoDmg || !monsters.TryGetValue(target, out hp))
+                obretix_wwMonsterDataMsg monster;
+                if (request.NoDmg || !monsters.TryGetValue(target, out monster))
                 {
                     continue;
                 }
-                hp = System.Math.Max(0, hp - BaseDamage);
-                monsters[target] = hp;
-                result.SkillEffect.Add(new obretix_wwSkillEffectMsg { TargetFighterID = target, Dmg = BaseDamage, Hp = hp });
+                T_base_monster row = LoadConfigManager.MonsterContainer.dict[monster.MonsterID.ToString()];
+                int damage = System.Math.Max(1, me.atk * (skill != null ? skill.DMG_RATE : FullRate) / FullRate - row.DEF);
+                monster.Hp = System.Math.Max(0, monster.Hp - damage);
+                result.SkillEffect.Add(new obretix_wwSkillEffectMsg { TargetFighterID = target, Dmg = damage, Hp = monster.Hp });
+                if (monster.Hp > 0)
+                {
+                    me.hp = System.Math.Max(1, me.hp - System.Math.Max(1, row.ATK - me.def));
+                    Send(state.client, new obretix_wwS_SYN_FIGHTER_HP { FighterID = state.playerId.ToString(), Hp = me.hp });
+                }
             }
         }
 
@@ -221,10 +392,15 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Puts a skill in slot request.Pos, in place of what was there and out of any other slot.
+        /// Puts a skill in slot request.Pos, in place of what was there and out of any other slot
+        /// (S_DOWN_SKILL_POS empties that slot on the client).
         /// </summary>
         private static void PutOnSkill(PlayerState state, obretix_wwC_PUT_ON_SKILL_POS request, obretix_wwS_PUT_ON_SKILL_POS reply)
         {
+            foreach (obretix_wwSkillPosMsg old in state.skillPos.Where(p => p.TargetID == request.TargetID && p.Pos != request.Pos))
+            {
+                Send(state.client, new obretix_wwS_DOWN_SKILL_POS { Pos = old.Pos });
+            }
             state.skillPos.RemoveAll(p => p.Pos == request.Pos || p.TargetID == request.TargetID);
             obretix_wwSkillPosMsg pos = new obretix_wwSkillPosMsg { Pos = request.Pos, TargetID = request.TargetID, Type = request.Type };
             state.skillPos.Add(pos);

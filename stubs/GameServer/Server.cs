@@ -20,19 +20,24 @@ namespace GameServer
             .ToDictionary(g => g.Key, g => string.Join("/", g.Select(p => p.Key)));
 
         /// <summary>
-        /// One connected client: the account and player it logged in with.
+        /// One connected client: the account and player it logged in with, the map its player
+        /// stands on (0 before the first map entry) and where on it (server units).
         /// </summary>
         private class Client
         {
             public Connection connection;
             public string userName;
             public Com.Message.obretix_wwRoleMsg role;
+            public int mapId;
+            public int posX;
+            public int posY;
         }
 
         private TcpListener _listener;
         private int _port;
         private readonly Dictionary<Connection, Client> _clients = new Dictionary<Connection, Client>();
         private readonly Dictionary<int, Action<Client, byte[]>> _requests = new Dictionary<int, Action<Client, byte[]>>();
+        private Timer _sweep;
 
         /// <summary>
         /// Port 0 picks a free port at the first Start; Port tells which.
@@ -75,6 +80,7 @@ namespace GameServer
             Thread accept = new Thread(AcceptLoop);
             accept.IsBackground = true;
             accept.Start();
+            _sweep = new Timer(state => Sweep(), null, 200, 200);
         }
 
         /// <summary>
@@ -83,6 +89,7 @@ namespace GameServer
         public void Stop()
         {
             _listener.Stop();
+            _sweep.Dispose();
             lock (_clients)
             {
                 foreach (Connection connection in _clients.Keys)
@@ -119,6 +126,21 @@ namespace GameServer
             }
         }
 
+        /// <summary>
+        /// Closed connections leave: their players leave the others' view.
+        /// </summary>
+        private void Sweep()
+        {
+            lock (_clients)
+            {
+                foreach (Client client in _clients.Values.Where(c => c.connection.IsClosed).ToList())
+                {
+                    _clients.Remove(client.connection);
+                    LeaveView(client);
+                }
+            }
+        }
+
         private static string Name(int id)
         {
             string name;
@@ -140,6 +162,11 @@ namespace GameServer
                 Action<Client, byte[]> request = Route(msg.id);
                 bool known = request != null;
                 Console.WriteLine("in  " + msg.id + " " + Name(msg.id) + (known ? "" : " (no answer)"));
+                if (msg.id == 1031)
+                {
+                    // A login again (back from the game to the login screen) takes the player out of the world.
+                    LeaveView(client);
+                }
                 if (known)
                 {
                     request(client, msg.data);
@@ -149,6 +176,10 @@ namespace GameServer
 
         private static void Send(Client client, IMessage reply)
         {
+            if (client.connection.IsClosed)
+            {
+                return;
+            }
             int id = NetworkManager.MessageIds[reply.GetType().Name];
             Console.WriteLine("out " + id + " " + Name(id));
             client.connection.Send(id, reply.ToByteArray());
