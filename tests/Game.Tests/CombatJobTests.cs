@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
 using Com.Message;
+using Google.Protobuf;
+using NetSocket;
 using UnityEngine;
 using Xunit;
 
@@ -32,6 +37,15 @@ namespace Game.Tests
             return mc;
         }
 
+        /// <summary>
+        /// What a hit of the player's skill with this DMG_RATE takes from a monster 2001: the
+        /// player's attack (player.json) times the rate (ten-thousandths) less the monster's DEF.
+        /// </summary>
+        private static int Damage(int rate = 10000)
+        {
+            return Math.Max(1, GameServer.PlayerData.Load().atk * rate / 10000 - LoadConfigManager.MonsterContainer.dict["2001"].DEF);
+        }
+
         private static void Tap(string path)
         {
             NGUIHost.Press(path, true);
@@ -48,10 +62,10 @@ namespace Game.Tests
                 Tap(NormalAttack);
 
                 // The server lowers only the hp of the targets the request names.
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m1"].hp == 200);
-                Assert.Equal(200, mc.components.health.currenthp);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m1"].hp == 300 - Damage());
+                Assert.Equal(300 - Damage(), mc.components.health.currenthp);
                 // The hit's number over the monster.
-                Assert.Contains(HeadTextEffectManager.Instance.GetComponentsInChildren<UILabel>(), l => l.name == "Damage_m1" && l.text == "-100");
+                Assert.Contains(HeadTextEffectManager.Instance.GetComponentsInChildren<UILabel>(), l => l.name == "Damage_m1" && l.text == "-" + Damage());
             }
         }
 
@@ -160,7 +174,7 @@ namespace Game.Tests
             using (var s = new GameSession("slayer"))
             {
                 MonsterController mc = Monster(s, "m3");
-                for (int hp = 200; hp > 0; hp -= 100)
+                for (int hp = 300 - Damage(); hp > 0; hp -= Damage())
                 {
                     Tap(NormalAttack);
                     s.RunUntil(() => NGUIHost.Screen().Contains("Hp_m3: label \"" + hp + "/300\""));
@@ -208,31 +222,35 @@ namespace Game.Tests
                 Monster(s, "m9");
 
                 Tap(Skill1);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m9"].hp == 200);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m9"].hp == 300 - Damage(15000));
                 s.Frames(30);
                 Tap(NormalAttack);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m9"].hp == 100);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m9"].hp == 300 - Damage(15000) - Damage());
             }
         }
 
         [Fact]
-        public void ASkillWithoutEnoughMpIsRefused()
+        public void ASkillSpendsItsMpTheMonsterStrikesBackAndWithTooLittleMpLeftTheSkillIsRefused()
         {
             using (var s = new GameSession("drained"))
             {
-                Monster(s, "m5");
-                // Slot 1 holds skill 100201, which costs 50 mp.
-                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 40 });
-                s.RunUntil(() => PlayerManager.characterInfo.mp == 40);
-
-                Tap(Skill1);
-                for (int i = 0; i < 20; i++) { s.Frames(1); System.Threading.Thread.Sleep(10); } // time for a reply, were there a request
-                Assert.Equal(300, MonsterManager.Instance.MonsterInfos["m5"].hp);
-
-                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 60 });
-                s.RunUntil(() => PlayerManager.characterInfo.mp == 60);
-                Tap(Skill1);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m5"].hp == 200);
+                GameServer.PlayerData role = GameServer.PlayerData.Load();
+                int strike = Math.Max(1, LoadConfigManager.MonsterContainer.dict["2001"].ATK - role.def);
+                Monster(s, "m5", 1000);
+                // Slot 1 holds skill 100201: 50 mp (COST_NEILI), DMG_RATE 15000. The monster, left
+                // alive, strikes back each time.
+                int hp = 1000, mp = role.mp, life = role.hp;
+                for (float cast = 0; mp >= 50; Wait(s, cast, 5.05f))
+                {
+                    cast = Time.realtimeSinceStartup;
+                    Hit(s, Skill1, "m5");
+                    hp -= Damage(15000);
+                    mp -= 50;
+                    life -= strike;
+                    Assert.Equal(hp, MonsterManager.Instance.MonsterInfos["m5"].hp);
+                    s.RunUntil(() => PlayerManager.characterInfo.mp == mp && NGUIHost.Screen().Contains("Head/HpLabel: label \"" + life + "/" + role.hp + "\""));
+                }
+                Assert.False(Hits(s, Skill1, "m5"));
             }
         }
 
@@ -242,13 +260,11 @@ namespace Game.Tests
             using (var s = new GameSession("delayer"))
             {
                 Monster(s, "m7");
-                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_MP { Mp = 60 });
-                s.RunUntil(() => PlayerManager.characterInfo.mp == 60);
                 float tapped = Time.time;
 
                 // Base skill 1002 shows its damage 0.5 s late (t_base_delaydamageshow).
                 Tap(Skill1);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m7"].hp == 200);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m7"].hp == 300 - Damage(15000));
                 Assert.True(Time.time - tapped >= 0.5f);
             }
         }
@@ -266,13 +282,13 @@ namespace Game.Tests
                 s.RunUntil(() => MonsterManager.Instance.MonsterControllers.TryGetValue("ahead", out mc) && mc.IsValid() && MonsterManager.Instance.MonsterControllers["side"].IsValid());
 
                 Tap(NormalAttack);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["ahead"].hp == 200);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["ahead"].hp == 300 - Damage());
                 Assert.Equal(300, MonsterManager.Instance.MonsterInfos["side"].hp);
             }
         }
 
         [Fact]
-        public void TheSkillPanelUpgradesASkillAndPutsItInASlot()
+        public void TheSkillPanelUpgradesASkillAndRefusesSkillsAndSlotsAboveTheLevel()
         {
             using (var s = new GameSession("learner"))
             {
@@ -283,19 +299,21 @@ namespace Game.Tests
                 Assert.Equal("横扫千军", pad.ReplaceItems[0].SkillName.text);
                 Assert.Equal("1", pad.SkillSlots[0].SkillLevel.text);
 
-                // Clicking the row chooses its skill.
+                // At level 1, slot 2 (its lock: level 7) takes no skill and 破军斩 (1003, study
+                // level 5) is not learned; each answers "too low" (S_EXCEPTION_MSG 3001).
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row0"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Slots/Slot2"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row1"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
+
+                // Clicking the row chooses its skill; its upgrade is answered after the refusals.
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row0"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
                 s.RunUntil(() => PadDataManager._skillData._dicNowSkillID[1002].ID == 100202);
                 Assert.Equal("2", pad.SkillSlots[0].SkillLevel.text);
-
-                // Level 2 is the last: no upgrade request goes out (its reply would come before the slot's).
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
-
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Slots/Slot2"));
-                s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId == 100202);
-                Assert.Equal(1002, pad.SkillSlots[1].BaseSkillID);
-                Assert.Equal(100202, PadDataManager._skillData._dicNowSkillID[1002].ID);
+                Assert.False(PadDataManager._skillData._dicNowSkillID.ContainsKey(1003));
+                Assert.Equal(0, pad.SkillSlots[1].BaseSkillID);
+                Assert.Equal(0, GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId);
             }
         }
 
@@ -319,10 +337,10 @@ namespace Game.Tests
                 s.RunUntil(() => Util.Get2DDistance(me.CacheTrans.position, target) < 0.5f && partner.ObState != ObjectState.Run);
                 Assert.True(Util.Get2DDistance(me.CacheTrans.position, partner.CacheTrans.position) <= 3f);
 
-                // One hit of the player's takes 100; the partner takes the player's target and hits it too.
+                // The partner takes the player's target and hits it too.
                 Monster(s, "m6");
                 Tap(NormalAttack);
-                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m6"].hp <= 100);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m6"].hp <= 300 - 2 * Damage());
 
                 // Recalled, it leaves the view.
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
@@ -365,14 +383,78 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// A second player, on a connection of its own as a second game's: it logs in, makes a
+        /// career-2 role named as its account and enters the world map; what it is sent is kept.
+        /// </summary>
+        private sealed class OtherPlayer : IDisposable
+        {
+            private readonly Connection connection;
+            private readonly ConcurrentQueue<MsgProcesser> received = new ConcurrentQueue<MsgProcesser>();
+            public readonly string Id;
+
+            public OtherPlayer(GameSession s, string account)
+            {
+                connection = Connection.Connect("127.0.0.1", s.Server.Port, (c, msg) => received.Enqueue(msg));
+                Send(new obretix_wwC_USER_LOGIN_NEW { UserName = account });
+                Send(new obretix_wwC_SELECT_GENDER { Name = account, Career = 2 });
+                obretix_wwS_SELECT_GENDER role = null;
+                s.RunUntil(() => (role = Got<obretix_wwS_SELECT_GENDER>()) != null);
+                Id = role.obretix_wwRoleMsg.PlayerID.ToString();
+                Send(new obretix_wwC_USER_REQUEST_DATA_NEW { PlayerID = role.obretix_wwRoleMsg.PlayerID });
+                Send(new obretix_wwC_ENTER_MAP { MapID = 1001 });
+            }
+
+            public void Send(IMessage msg)
+            {
+                connection.Send(NetworkManager.MessageIds[msg.GetType().Name], msg.ToByteArray());
+            }
+
+            /// <summary>
+            /// The last message of that class it was sent, or null.
+            /// </summary>
+            public T Got<T>() where T : IMessage<T>, new()
+            {
+                MsgProcesser msg = received.LastOrDefault(m => m.id == NetworkManager.MessageIds[typeof(T).Name]);
+                return msg == null ? default(T) : new MessageParser<T>(() => new T()).ParseFrom(msg.data);
+            }
+
+            public void Dispose()
+            {
+                connection.Close();
+            }
+        }
+
         [Fact]
-        public void TheOtherPlayerOnTheWorldMapIsInViewThereAndLeavesItOnAnotherMap()
+        public void ThePlayersOnTheWorldMapAreInViewThereMoveAndLeaveItOnAnotherMapOrTheirLogout()
         {
             using (var s = new GameSession("onlooker"))
             {
                 // "Wanderer" (belongings.json aroundPlayers) stands on map 1001, the entry map.
                 s.RunUntil(() => NGUIHost.Screen().Contains("label \"Wanderer\""));
                 Assert.True(RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey("p20001"));
+
+                // Another player enters the map at its entry point (120, 80): each sees the other.
+                using (OtherPlayer other = new OtherPlayer(s, "Walker"))
+                {
+                    s.RunUntil(() => NGUIHost.Screen().Contains("label \"Walker\""));
+                    Assert.Equal(2, RemotePlayerManager.Instance.RemotePlayerInfos[other.Id].carr);
+                    s.RunUntil(() => other.Got<obretix_wwS_SYN_AROUND_DATA>() != null);
+                    Assert.Contains(other.Got<obretix_wwS_SYN_AROUND_DATA>().PlayerList, p => p.FighterID == PlayerManager.characterInfo.fighterId && p.Name == "Hero");
+                    // Its path is walked here.
+                    obretix_wwC_SYN_PATH path = new obretix_wwC_SYN_PATH { FighterID = other.Id };
+                    path.Path.Add(new[] { 220, 80 });
+                    other.Send(path);
+                    RemotePlayerController walker = RemotePlayerManager.Instance.RemotePlayerControllers[other.Id];
+                    s.RunUntil(() => Util.Get2DDistance(walker.CacheTrans.position, new Vector3(8.8f, 0f, 3.2f)) < 0.1f);
+                    // It goes to map 1002 and comes back; then its game ends.
+                    other.Send(new obretix_wwC_MAP_TRANSFER { ObjID = 1002, Type = 1 });
+                    s.RunUntil(() => !RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey(other.Id));
+                    other.Send(new obretix_wwC_MAP_TRANSFER { ObjID = 1001, Type = 1 });
+                    s.RunUntil(() => RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey(other.Id));
+                    other.Dispose();
+                    s.RunUntil(() => !NGUIHost.Screen().Contains("label \"Walker\""));
+                }
 
                 const string pad = "UI Root/Camera/Pad_ActiveNew/";
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
