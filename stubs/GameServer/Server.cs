@@ -70,6 +70,15 @@ namespace GameServer
         }
 
         /// <summary>
+        /// The level new roles start at: player.json's unless set (the --level switch).
+        /// </summary>
+        public int NewRoleLevel
+        {
+            get { return _data.level; }
+            set { _data.level = value; }
+        }
+
+        /// <summary>
         /// Listens on the port, again after a Stop; accounts and players stay as they were.
         /// </summary>
         public void Start()
