@@ -28,7 +28,8 @@ namespace UnityEngine
     {
         Dictionary<string, object> properties = new Dictionary<string, object>();
 
-        public Shader shader { get; set; }
+        // As in Unity, a material always has a shader; a placeholder's is Unity's default.
+        public Shader shader { get; set; } = new Shader { name = "Standard" };
         public int renderQueue { get; set; } = 2000;
 
         public void SetColor(string name, Color value) { properties[name] = value; }

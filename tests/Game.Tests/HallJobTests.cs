@@ -42,6 +42,10 @@ namespace Game.Tests
                 Assert.Contains(pad + "Content/Info/Msg: label \"每天挖宝\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(pad + "Content/DailyTask/underpalace1/FunBtn"));
                 s.RunUntil(() => MapManager.Instance.currentId == 1002);
+                // The tracked task's NPC is back on 1001: its line takes the player there and to the NPC.
+                s.RunUntil(() => NGUIHost.Click(Hud + "Task/Table/Template(Clone)"));
+                s.RunUntil(() => GUIManager.NpcPanel.gameObject.activeSelf, 15);
+                Assert.Equal(1001, MapManager.Instance.currentId);
             }
         }
 
@@ -74,6 +78,7 @@ namespace Game.Tests
                 // Not open to the player yet: the button carries the tips link, not the activity's.
                 Assert.Contains("openui_PropTips_1", GUIManager._Pad_ActiveNew.JinRuObj.GetComponentInChildren<UILabel>().text);
                 Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"活动尚未开始\"", NGUIHost.Screen());
                 // A transfer would start its loading step at once.
                 Assert.False(GUIManager.MainGUIPanel.isShowingTransfer);
             }
@@ -113,6 +118,12 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager._Pad_ActiveNew.DayBox_1.GetComponent<UISprite>().spriteName == "1级宝箱开");
                 Assert.Equal(new[] { 25 }, GameDataManager.dmissionData.DayawardData);
                 Assert.False(GUIManager._Pad_ActiveNew.DayEffect_1.activeSelf);
+                // Another tab swaps the title atlas; closing the hall destroys it, so the icon opens a new one.
+                Assert.True(NGUIHost.Click(pad + "Tabs/TimeActive"));
+                s.Frames(2);
+                Assert.True(NGUIHost.Click(pad + "CloseBtn"));
+                s.Frames(1);
+                Assert.Null(GUIManager._Pad_ActiveNew);
             }
         }
     }
