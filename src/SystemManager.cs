@@ -122,17 +122,22 @@ public class SystemManager : MonoBehaviour
 
     /// <summary>
     /// Leaves the game for the login screen (siginLevel) or the account's role screen
-    /// (charCreateLevel): the main screen goes, every holder is renewed, and the login screen
+    /// (charCreateLevel): the main screen and every pad go, every holder is renewed, and the login screen
     /// comes back; for the role screen the account logs in again at once, so the server's role
     /// list opens it.
     /// </summary>
     public IEnumerator OnClickChangeRole(int level)
     {
-        if (GUIManager.MainGUIPanel != null)
+        // Every pad the session opened (each a child of the UI camera, as the HUD is) goes with it.
+        GameObject uiCamera = GameObject.Find("UI Root/Camera");
+        foreach (Transform child in uiCamera.transform)
         {
-            Destroy(GUIManager.MainGUIPanel.gameObject);
-            GUIManager.MainGUIPanel = null;
+            if (child.GetComponent<PadBase>() != null)
+            {
+                Destroy(child.gameObject);
+            }
         }
+        GUIManager.MainGUIPanel = null;
         // The world goes with it: the player's character (and its name tag) enters again with the
         // next login's first map; the monsters, players and partners in view leave.
         if (PlayController.Instance != null)
@@ -159,8 +164,7 @@ public class SystemManager : MonoBehaviour
             Loading.UpadteStep(3, 5, false);
         }
         yield return null;
-        GameObject uiCamera = GameObject.Find("UI Root/Camera");
-        if (LoginPanel.Instance == null && uiCamera != null)
+        if (LoginPanel.Instance == null)
         {
             Instantiate(Resources.Load<GameObject>("UIPrefabs/LoginPanel"), uiCamera.transform).name = "LoginPanel";
         }

@@ -136,6 +136,7 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(panel + "ReturnLoginBtn"));
                 s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/LoginPanel/LoginBtn"));
+                Assert.DoesNotContain("Pad_SystemSet", NGUIHost.Screen());
             }
         }
 
@@ -158,6 +159,10 @@ namespace Game.Tests
                 Assert.Equal(!before, pad.autoPickStone.value);
                 Assert.Equal(!before, pad.autoPickMater.value);
                 Assert.Equal((!before).ToString().ToLower(), PlayerPrefs.GetString("autoPickAll"));
+                // The revive stone's buy button opens the shop's buy tip for it.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelAfk/BuyBtn"));
+                Assert.Contains("UI Root/Camera/Tips/ShopPad/Name: label \"复活石\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/ShopPad/Close"));
             }
             using (var s = new GameSession("settings"))
             {
