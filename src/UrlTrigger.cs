@@ -6,7 +6,7 @@ using UnityEngine;
 /// Runs a link of the game's text ([url=link]...[/url] in labels, link table rows, tip icons):
 /// "openui_Name[_tab]" opens that panel from the HUD, "AutoMis_taskId" tracks that task, a bare
 /// map id (the dungeon rows' links) transfers to that map, or enters the daily event it is the map of. The parts are separated by '_'; a tab
-/// part is left to the panel. On a button, a click runs the link of its label.
+/// part is left to the panel ("openui_PropTips_1|2" tips that an activity is not open yet or no more today). On a button, a click runs the link of its label.
 /// </summary>
 public class UrlTrigger : MonoBehaviour
 {
@@ -41,7 +41,7 @@ public class UrlTrigger : MonoBehaviour
             case "openui":
                 if (parts.Length > 1)
                 {
-                    OpenUI(parts[1]);
+                    OpenUI(parts[1], parts.Length > 2 ? parts[2] : "");
                 }
                 break;
             case "AutoMis":
@@ -91,7 +91,16 @@ public class UrlTrigger : MonoBehaviour
         }
         if (LoadConfigManager.NpcContainer.dict.TryGetValue(npcId, out npc))
         {
-            PlayController.Instance.components.aiMgr.doAct(new AIActCrossMapMove(0, npc.MAP_ID, npc.POS_X, npc.POS_Y, npc.NPC_ID, 0));
+            AIActCrossMapMove act = new AIActCrossMapMove(0, npc.MAP_ID, npc.POS_X, npc.POS_Y, npc.NPC_ID, 0);
+            T_base_map map;
+            // On another map the walk starts once the transfer there is asked for (the act waits
+            // for the map), as the boss hub's walks do.
+            if (npc.MAP_ID != MapManager.Instance.currentId && LoadConfigManager.MapContainer.dict.TryGetValue(npc.MAP_ID, out map))
+            {
+                CServicesMap.SendMapTransfer(map.MAP_ID, map.TYPE, () => PlayController.Instance.components.aiMgr.doAct(act));
+                return;
+            }
+            PlayController.Instance.components.aiMgr.doAct(act);
         }
     }
 
@@ -112,7 +121,7 @@ public class UrlTrigger : MonoBehaviour
         return false;
     }
 
-    static void OpenUI(string name)
+    static void OpenUI(string name, string tab)
     {
         Pad_MainGUI main = GUIManager.MainGUIPanel;
         if (main == null)
@@ -138,6 +147,8 @@ public class UrlTrigger : MonoBehaviour
             case "bagPad": main.ShowPad_Bad(); break;
             case "worldboss": main.showPad_Boss(); break;
             case "ActivityHall": ActivityHall.Open(); break;
+            // The activity hall's link of an activity not open (1: not yet, 2: not today) tells why.
+            case "PropTips": UIToolTipManager.Instance.ShowPopTipMessage(SystemManager.database.GetLanguagePark("guildfreight", tab == "1" ? "activitystate3" : "activitystate4"), PopTipMsgType.SYSMSG_TYPE_MIDMSG); break;
             default:
                 Debug.LogWarning("UrlTrigger: no panel for openui_" + name);
                 break;
