@@ -161,10 +161,10 @@ public partial class NetworkManager : Session
 
     /// <summary>
     /// The main thread's per-frame step. Connection.cur_server_tm follows the game clock. While
-    /// connected a heartbeat goes out every few seconds. When the connection has dropped, the
-    /// client is marked as reconnecting and tries again every few seconds; once back, a logged-in
-    /// client asks the server to re-bind its player. The frames received so far are handed to
-    /// their handlers first.
+    /// connected a heartbeat goes out every few seconds. When the connection has dropped (or the
+    /// first one failed), the client is marked as reconnecting and tries again every few seconds;
+    /// once back, a logged-in client asks the server to re-bind its player. The frames received
+    /// so far are handed to their handlers first.
     /// </summary>
     public void Update()
     {
@@ -173,12 +173,8 @@ public partial class NetworkManager : Session
             Connection.cur_server_tm = APP.Instance.timer.GetServerMilliseconds();
         }
         DispatchMessages();
-        if (_conn == null)
-        {
-            return;
-        }
         DateTime now = DateTime.UtcNow;
-        if (_conn.IsClosed)
+        if (_conn == null || _conn.IsClosed)
         {
             if (now < _nextReconnect)
             {
