@@ -10,7 +10,7 @@ namespace Start
     /// Arguments: [server-ip [port [account]]] fill GameData before the game starts.
     /// The person's actions come from standard input, one command a line:
     ///   click PATH        click the UI object at that hierarchy path (e.g. UI Root/Camera/...)
-    ///   type PATH = TEXT  type TEXT into the input at PATH (a trailing \n submits)
+    ///   type PATH = TEXT  type TEXT into the input at PATH (\n submits, \b deletes a character)
     ///   press PATH        press the UI object at that path and hold it; release PATH lets it go
     ///   drag PATH = DX DY drag the UI object at that path by DX, DY pixels
     ///   screen            print the visible UI (texts, sprites, buttons)
@@ -98,7 +98,7 @@ namespace Start
                         break;
                     case "type":
                         string[] input = words[1].Split(" = ", 2);
-                        if (!NGUIHost.Type(input[0], input.Length > 1 ? input[1].Replace("\\n", "\n") : ""))
+                        if (!NGUIHost.Type(input[0], input.Length > 1 ? input[1].Replace("\\n", "\n").Replace("\\b", "\b") : ""))
                         {
                             Console.Out.WriteLine("no input at " + input[0]);
                         }
