@@ -1,10 +1,11 @@
-// Stand-in for the AnySDK billing/sign-in SDK (user accounts): sign-in never succeeds here.
+// Stand-in for the AnySDK billing/sign-in SDK (user accounts): it starts up, but sign-in never succeeds here.
 using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// User accounts. No account plug-in is installed: login is answered at once with code 3 (login
-/// failed), and no optional function (logout, toolbar, account switch...) is supported.
+/// User accounts. The SDK reports its start-up (code 0) to each listener set, but no account
+/// plug-in is installed: login is answered at once with code 3 (login failed), and no optional
+/// function (logout, toolbar, account switch...) is supported.
 /// </summary>
 public class AnySDKUser
 {
@@ -21,6 +22,7 @@ public class AnySDKUser
     public void setListener(MonoBehaviour listener, string methodName)
     {
         mListener.Set(listener, methodName);
+        mListener.Send(0, "the SDK stand-in started");
     }
 
     public void login(Dictionary<string, string> info)
