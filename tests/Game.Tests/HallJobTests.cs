@@ -43,6 +43,7 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(pad + "Content/DailyTask/underpalace1/FunBtn"));
                 s.RunUntil(() => MapManager.Instance.currentId == 1002);
                 // The tracked task's NPC is back on 1001: its line takes the player there and to the NPC.
+                Assert.True(NGUIHost.Click(pad + "CloseBtn"));
                 s.RunUntil(() => NGUIHost.Click(Hud + "Task/Table/Template(Clone)"));
                 s.RunUntil(() => GUIManager.NpcPanel.gameObject.activeSelf, 15);
                 Assert.Equal(1001, MapManager.Instance.currentId);
@@ -120,7 +121,7 @@ namespace Game.Tests
                 Assert.False(GUIManager._Pad_ActiveNew.DayEffect_1.activeSelf);
                 // Another tab swaps the title atlas; closing the hall destroys it, so the icon opens a new one.
                 Assert.True(NGUIHost.Click(pad + "Tabs/TimeActive"));
-                s.Frames(2);
+                s.RunUntil(() => GUIManager.Instance.GetPreloadedAtlas("Eff_DayActive_Atlas") != null);
                 Assert.True(NGUIHost.Click(pad + "CloseBtn"));
                 s.Frames(1);
                 Assert.Null(GUIManager._Pad_ActiveNew);

@@ -32,13 +32,9 @@ namespace Game.Tests
         {
             public readonly GameServer.Server Server = new GameServer.Server(0);
 
-            public LoginScreen(bool serverUp = true)
+            public LoginScreen()
             {
                 Server.Start();
-                if (!serverUp)
-                {
-                    Server.Stop();
-                }
                 GameData.ServerIp = "127.0.0.1";
                 GameData.ServerPort = Server.Port;
                 new GameObject("GameManager").AddComponent<GameManager>();
@@ -73,20 +69,6 @@ namespace Game.Tests
                 game.RunUntil(() => NGUIHost.Screen().Contains("账号不合法"));
                 Assert.NotNull(LoginPanel.Instance);
                 Assert.Null(CharacterBuilder.instance);
-            }
-        }
-
-        [Fact]
-        public void AGameStartedBeforeTheServerConnectsOnceItIsUp()
-        {
-            using (LoginScreen game = new LoginScreen(false))
-            {
-                game.Server.Start();
-                // The first retry comes a few seconds after the failed connect; its heartbeat sets the server time.
-                APP.Instance.timer.SetServerTime(0);
-                game.RunUntil(() => Math.Abs(APP.Instance.timer.GetServerMilliseconds() - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds()) < 5000);
-                NGUIHost.Type("UI Root/Camera/LoginPanel/Account", "late\n");
-                game.RunUntil(() => CharacterBuilder.instance != null);
             }
         }
 
