@@ -122,9 +122,9 @@ public class SystemManager : MonoBehaviour
 
     /// <summary>
     /// Leaves the game for the login screen (siginLevel) or the account's role screen
-    /// (charCreateLevel): the main screen and every pad go, every holder is renewed, and the login screen
-    /// comes back; for the role screen the account logs in again at once, so the server's role
-    /// list opens it.
+    /// (charCreateLevel): the main screen and every pad go, every holder is renewed, and the login
+    /// screen comes back; for the role screen the account logs in again at once, so the server's
+    /// role list opens it.
     /// </summary>
     public IEnumerator OnClickChangeRole(int level)
     {

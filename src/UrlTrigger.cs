@@ -6,7 +6,8 @@ using UnityEngine;
 /// Runs a link of the game's text ([url=link]...[/url] in labels, link table rows, tip icons):
 /// "openui_Name[_tab]" opens that panel from the HUD, "AutoMis_taskId" tracks that task, a bare
 /// map id (the dungeon rows' links) transfers to that map, or enters the daily event it is the map of. The parts are separated by '_'; a tab
-/// part is left to the panel ("openui_PropTips_1|2" tips that an activity is not open yet or no more today). On a button, a click runs the link of its label.
+/// part is left to the panel ("openui_PropTips_1|2" tip that an activity is not open yet or no
+/// more today). On a button, a click runs the link of its label.
 /// </summary>
 public class UrlTrigger : MonoBehaviour
 {
@@ -147,8 +148,10 @@ public class UrlTrigger : MonoBehaviour
             case "bagPad": main.ShowPad_Bad(); break;
             case "worldboss": main.showPad_Boss(); break;
             case "ActivityHall": ActivityHall.Open(); break;
-            // The activity hall's link of an activity not open (1: not yet, 2: not today) tells why.
-            case "PropTips": UIToolTipManager.Instance.ShowPopTipMessage(SystemManager.database.GetLanguagePark("guildfreight", tab == "1" ? "activitystate3" : "activitystate4"), PopTipMsgType.SYSMSG_TYPE_MIDMSG); break;
+            case "PropTips":
+                // The activity hall's link of an activity not open (1 not yet, 2 not today) tells why.
+                UIToolTipManager.Instance.ShowPopTipMessage(SystemManager.database.GetLanguagePark("guildfreight", tab == "1" ? "activitystate3" : "activitystate4"), PopTipMsgType.SYSMSG_TYPE_MIDMSG);
+                break;
             default:
                 Debug.LogWarning("UrlTrigger: no panel for openui_" + name);
                 break;
