@@ -45,6 +45,9 @@ public partial class Pad_MainGUI : PadBase
 	{
 		UpdateCollect();
 		CheckSkillCancel();
+		// The boss bar follows the boss's distance and drains its shadows.
+		UpDateBossHp();
+		UpDateHpShadow();
 		if (ExpCurrentWidth != ExpGoalWidth)
 		{
 			ExpAnimation();

@@ -233,8 +233,34 @@ namespace Game.Tests
                 Assert.Contains("UI Root/Camera/Tips/BuffPad/Desc: label \"疾风\\n移动速度提高\"", NGUIHost.Screen());
                 Assert.Contains("UI Root/Camera/Tips/BuffPad/Time: label \"00:0", NGUIHost.Screen());
 
-                Assert.True(NGUIHost.Click(Hud + "Buff"));
+                // Taken off while the window is open, the buff leaves the player and the window.
+                obretix_wwS_REMOVE_BUFF off = new obretix_wwS_REMOVE_BUFF { TargetID = me };
+                off.BuffID.Add(5001);
+                s.Server.SendToView(off);
+                s.RunUntil(() => !PlayController.Instance.components.buffmgr.ContainsBuff(5001));
                 Assert.DoesNotContain(row, NGUIHost.Screen());
+                Assert.Contains(Hud + "Buff/Count: label \"X0\"", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click(Hud + "Buff"));
+                Assert.False(GUIManager.MainGUIPanel.buffWindow.activeSelf);
+            }
+        }
+
+        [Fact]
+        public void ABossInViewShowsItsBarWhenItsHpChanges()
+        {
+            using (GameSession s = new GameSession("hud_boss"))
+            {
+                UnityEngine.Vector3 me = APP.GetRealGamePos(Walker(s).CacheTrans.position);
+                s.Server.SpawnMonster("m3001", 3001, (int)me.x + 50, (int)me.z, 300);
+                s.RunUntil(() => MonsterManager.Instance.MonsterControllers.ContainsKey("m3001") && MonsterManager.Instance.MonsterControllers["m3001"].IsValid());
+                // The HUD's next frame finds the boss near; its bar shows at its next hp change. 狼王
+                // has one bar segment (t_base_scene_monster HPBAR 1): 200 of 300 left.
+                s.Frames(1);
+                s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_HP { FighterID = "m3001", Hp = 200 });
+                s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "BossHp/Name: label \"狼王  "));
+                Assert.Contains(Hud + "BossHp/Bar: sprite \"进度条红\"", NGUIHost.Screen());
+                Assert.Equal(200f / 300f, GUIManager.MainGUIPanel.BossHpSpite.fillAmount, 3);
             }
         }
     }
