@@ -43,7 +43,7 @@ public class PharmacyItem : MonoBehaviour {
 	void Update ()
     {
         // The button label is rewritten only when the flag is set, so changes to IsEquip must also
-        // set EquipStatusChanged; Blood entries never clear the flag.
+        // set EquipStatusChanged.
         if (EquipStatusChanged)
         {
             if(status == Status.Drug)
@@ -56,8 +56,17 @@ public class PharmacyItem : MonoBehaviour {
                 {
                     BtnName.text = "装备";
                 }
-                EquipStatusChanged = false;
             }
+            else
+            {
+                BtnName.text = "使用";
+            }
+            EquipStatusChanged = false;
+        }
+        // A use changes the bag's count: the entry shows it, locked once none is left.
+        if (ID != 0 && Num != GUIManager._Pad_Bag.GetItemNum(ID))
+        {
+            SetInfo(LoadConfigManager.ItemContainer.dict[ID.ToString()]);
         }
 	}
 
