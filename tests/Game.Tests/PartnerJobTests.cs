@@ -60,7 +60,12 @@ namespace Game.Tests
                 Assert.Equal("灵狐", Pad.PartnerName.text);
                 Assert.Equal("1", Pad.PartnerLevel.text);
                 Assert.Equal(Partner.FightPoint.ToString(), Pad.PartnerFightPoint.text);
-                Assert.Contains(Panel + "PartnersGrid/0/SpriteIcon: sprite \"equip_310101\"", NGUIHost.Screen());
+                string screen = NGUIHost.Screen();
+                Assert.Contains(Panel + "PartnersGrid/0/SpriteIcon: sprite \"equip_310101\"", screen);
+                // The tabs' and buttons' labels.
+                Assert.Contains(Panel + "Tabs/IllustrationBtn/Label: label \"图鉴\"", screen);
+                Assert.Contains(Panel + "OnFightBtn/Label: label \"出战\"", screen);
+                Assert.Contains(Panel + "UpQualificBtn/Label: label \"提升\"", screen);
             }
         }
 
@@ -194,13 +199,15 @@ namespace Game.Tests
         {
             using (var s = Open("partner9"))
             {
+                // The growth query is the illustration page's.
+                Assert.False(NGUIHost.Click(Panel + "Panel2/GrowthQuery"));
                 NGUIHost.Click(Panel + "Tabs/IllustrationBtn");
                 s.Frames(5);
                 Assert.True(Pad.Panels[2].activeSelf);
                 Assert.Equal("灵狐", PadDataManager._partnerData._dicAllIlluPartnerData[1].Name);
                 Assert.Contains(Panel + "IlluScroll/IlluPartnerGrid/", NGUIHost.Screen());
                 Assert.Equal("灵狐", Pad.IlluPartnerName.text);
-                NGUIHost.Click(Panel + "Buttons/GrowthQuery");
+                Assert.True(NGUIHost.Click(Panel + "Panel2/GrowthQuery"));
                 Assert.True(Pad.GrowthQueryPanel.activeSelf);
                 Assert.StartsWith("1", Pad.IlluPartnerTakeGrowthLevel.text);
             }
