@@ -56,12 +56,13 @@ public class PharmacyItem : MonoBehaviour {
                 {
                     BtnName.text = "装备";
                 }
+                EquipStatusChanged = false;
             }
             else
             {
                 BtnName.text = "使用";
+                EquipStatusChanged = false;
             }
-            EquipStatusChanged = false;
         }
         // A use changes the bag's count: the entry shows it, locked once none is left.
         if (ID != 0 && Num != GUIManager._Pad_Bag.GetItemNum(ID))
