@@ -109,6 +109,9 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
                 s.RunUntil(() => GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
                 Assert.True(NGUIHost.Click(pad + "Tabs/DailyActive"));
+                // A t_base_active row (ACTIVE 10) shows its name and the day's points, none earned yet.
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "DailyActive/Grid/00/Name: label \"完成一次经验副本\""));
+                Assert.Contains(pad + "DailyActive/Grid/00/DayScore: label \"0/10\"", NGUIHost.Screen());
                 // The new player's 40 points (belongings activeInfo) reach the first box (25), not the second (50).
                 s.RunUntil(() => GUIManager._Pad_ActiveNew.DayEffect_1.activeSelf);
                 Assert.True(NGUIHost.Click(pad + "DailyActive/DayBoxes/2"));
