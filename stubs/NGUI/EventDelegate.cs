@@ -99,7 +99,7 @@ public class EventDelegate
             Type type = infos[i].ParameterType;
             if (p.obj == null)
             {
-                args[i] = p.value;
+                args[i] = type == typeof(bool) ? (object)(p.value != 0) : p.value;
             }
             else
             {
@@ -111,7 +111,7 @@ public class EventDelegate
 
     /// <summary>
     /// An argument: an object of the view (passed as the GameObject or its component of the
-    /// parameter's type) or, without one, a number.
+    /// parameter's type) or, without one, a number (0 or 1 for a bool parameter).
     /// </summary>
     [Serializable]
     public class Parameter

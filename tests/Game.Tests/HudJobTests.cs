@@ -52,6 +52,8 @@ namespace Game.Tests
             {
                 Assert.True(NGUIHost.Click(Hud + "SpliceArmor"));
                 s.RunUntil(() => GUIManager._Pad_SpliceArmor != null && GUIManager._Pad_SpliceArmor.gameObject.activeInHierarchy);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SpliceArmor/Close"));
+                Assert.False(GUIManager._Pad_SpliceArmor.IsShow());
             }
         }
 
@@ -147,6 +149,8 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(Hud + "Tips/Tip1"));
                 s.RunUntil(() => GUIManager._Pad_Skill != null && GUIManager._Pad_Skill.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Close"));
+                Assert.False(GUIManager._Pad_Skill.IsShow());
             }
         }
 

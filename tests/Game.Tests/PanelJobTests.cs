@@ -111,6 +111,8 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.PadStarTreasure.HuntTimeLab.text == "9");
                 Assert.Equal("1", GUIManager.PadStarTreasure.RandomNumLab.text);
                 Assert.Equal("1", GUIManager.PadStarTreasure.IndexLab.text);
+                Assert.True(NGUIHost.Click(Pads + "Pad_StarTreasure/Close"));
+                Assert.False(GUIManager.PadStarTreasure.IsShow());
             }
         }
 
@@ -124,7 +126,7 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._specialpackageData.HaveReceiveIndex.Count == 0);
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App18"));
                 s.RunUntil(() => GUIManager.Pad_SpecialPackage != null && GUIManager.Pad_SpecialPackage.IsShow());
-                s.RunUntil(() => GUIManager.Pad_SpecialPackage.CurBuyItemID == 101);
+                s.RunUntil(() => GUIManager.Pad_SpecialPackage.CurBuyItemID == 111);
                 Assert.True(NGUIHost.Click(Pads + "Pad_SpecialPackage/Packs/Package2"));
                 Assert.Equal(1, GUIManager.Pad_SpecialPackage.CurrentToggleIndex);
                 Assert.True(NGUIHost.Click(Pads + "Pad_SpecialPackage/ReceiveBtn"));
