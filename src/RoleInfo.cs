@@ -361,6 +361,11 @@ public class RoleInfo : BaseAttrInfo
         {
             GUIManager.MainGUIPanel.UpdateRoleValue();
         }
+        // The title bar's money follows every change, not only when it opens.
+        if (GUIManager.Instance != null && GUIManager.Instance.titleShow != null)
+        {
+            GUIManager.Instance.titleShow.UpdateMoney();
+        }
     }
 }
 

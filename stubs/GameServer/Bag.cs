@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the bag's requests whose effects come as pushed syncs (selling, using, the storage, wearing equipment, a cleared gem) and the smithy's changes to one item.
+// Stand-in for the game's server: the bag's requests whose effects come as pushed syncs (selling, using, the storage, wearing equipment, a cleared gem), the smithy's changes to one item and their costs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,6 +26,10 @@ namespace GameServer
             public int forgeState;
             public int forgeDone;
             /// <summary>
+            /// The fused refining's reward waiting: item id and count.
+            /// </summary>
+            public int[] forgeReward;
+            /// <summary>
             /// The inlaid gems' bag entries, by the item's PlayerBackpackID and hole, kept for
             /// their return to the bag when cleared.
             /// </summary>
@@ -33,9 +37,9 @@ namespace GameServer
         }
 
         /// <summary>
-        /// What a refining costs and gives.
+        /// Opening a gem hole costs this many diamonds (Pad_BuildEquip.OnOpenHoleTips checks it).
         /// </summary>
-        private const int ForgeItem = 10705;
+        private const int HoleDiamonds = 200;
 
         /// <summary>
         /// A blood-pool drug used adds this much to the pool per item.
@@ -163,10 +167,13 @@ namespace GameServer
                 sync.BackPackList.Add(item);
                 Send(client, sync);
             });
+            // Strengthening to the next level pays its t_base_strong_cost row (COST_MONEY gold, COST_ITEM).
             On<obretix_wwC_BLACKSMITH_STRONG>((client, state, request) =>
             {
+                Tables();
                 obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBakcpackID);
-                if (item != null)
+                com.game.data.bean.T_base_strong_cost cost;
+                if (item != null && LoadConfigManager.StrongCostContainer.dict.TryGetValue((item.StrongLevel + 1).ToString(), out cost) && PayCost(client, state, cost.COST_MONEY, cost.COST_ITEM))
                 {
                     item.StrongLevel++;
                     Send(client, new obretix_wwS_BLACKSMITH_STRONG { PlayerBakcpackID = item.PlayerBackpackID, Location = request.Location, StrongLevel = item.StrongLevel });
@@ -175,7 +182,7 @@ namespace GameServer
             On<obretix_wwC_BLACKSMITH_OPEN_HOLE>((client, state, request) =>
             {
                 obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
-                if (item != null && !item.BesetMsg.Any(h => h.Key == request.Pos))
+                if (item != null && !item.BesetMsg.Any(h => h.Key == request.Pos) && Pay(client, state, 2, HoleDiamonds))
                 {
                     item.BesetMsg.Add(new obretix_wwIntIntMapMsg { Key = request.Pos });
                     obretix_wwS_BLACKSMITH_OPEN_HOLE reply = new obretix_wwS_BLACKSMITH_OPEN_HOLE { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location };
@@ -236,17 +243,25 @@ namespace GameServer
                     Send(client, new obretix_wwS_BLACK_SMITH_ENCHANT { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location, EnchantLevel = item.EnchantLevel });
                 }
             });
-            // Composing always succeeds, every one of the asked number.
+            // Composing always succeeds, every one of the asked number: each pays the recipe's COST_ITEM
+            // and MONEY gold (t_base_compose) and gives its TARGET_ITEM.
             On<obretix_wwC_BLACKSMITH_COMPOSE>((client, state, request) =>
             {
-                Send(client, new obretix_wwS_BLACKSMITH_COMPOSE { ComposeID = request.ComposeID, SuccessNum = Math.Max(request.Num, 1) });
+                Tables();
+                com.game.data.bean.T_base_compose row = LoadConfigManager.ComposeContainer.list.Find(r => r.COMPOSE_ID == request.ComposeID);
+                int num = Math.Max(request.Num, 1);
+                if (row != null && PayCost(client, state, row.MONEY, row.COST_ITEM, num))
+                {
+                    AddToBag(client, state, int.Parse(row.TARGET_ITEM.Split(',')[0]), int.Parse(row.TARGET_ITEM.Split(',')[1]) * num, request.IsBind);
+                    Send(client, new obretix_wwS_BLACKSMITH_COMPOSE { ComposeID = request.ComposeID, SuccessNum = num });
+                }
             });
             // A wash draws new values for the item's washed properties (property 1 when it has none);
             // the confirmation makes them the item's.
             On<obretix_wwC_BLACK_SMITH_XILIAN>((client, state, request) =>
             {
                 obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
-                if (item == null)
+                if (item == null || !PayWash(client, state, item, request.Idx))
                 {
                     return;
                 }
@@ -280,32 +295,49 @@ namespace GameServer
                 BagState bag = Bag(state);
                 Send(client, new obretix_wwS_SHOW_FORGE_INFO { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp, State = bag.forgeState, FinishNum = bag.forgeDone });
             });
+            // A start pays its level's t_base_forge NEED_ITEM (the reply lists it) and gives BASIC_EXP.
             On<obretix_wwC_FORGE_START>((client, state, request) =>
             {
+                Tables();
                 BagState bag = Bag(state);
-                if (bag.forgeState == 0)
+                com.game.data.bean.T_base_forge level = LoadConfigManager.ForgeContainer.dic[bag.forgeLevel];
+                if (bag.forgeState == 0 && PayCost(client, state, 0, level.NEED_ITEM))
                 {
                     bag.forgeState = 1;
+                    bag.forgeExp += level.BASIC_EXP;
                     obretix_wwS_FORGE_START reply = new obretix_wwS_FORGE_START { State = bag.forgeState };
-                    reply.MsgList.Add(new obretix_wwIntIntMapMsg { Key = ForgeItem, Value = 1 });
+                    foreach (string[] e in level.NEED_ITEM.Split(';').Select(e => e.Split(',')))
+                    {
+                        reply.MsgList.Add(new obretix_wwIntIntMapMsg { Key = int.Parse(e[0]), Value = int.Parse(e[1]) });
+                    }
                     Send(client, reply);
                 }
             });
+            // A level-up needs its level's FORGE_EXP and a next row.
             On<obretix_wwC_FORGE_UPLEVEL>((client, state, request) =>
             {
+                Tables();
                 BagState bag = Bag(state);
-                bag.forgeLevel++;
-                bag.forgeExp = 0;
+                if (LoadConfigManager.ForgeContainer.dic.ContainsKey(bag.forgeLevel + 1) && bag.forgeExp >= LoadConfigManager.ForgeContainer.dic[bag.forgeLevel].FORGE_EXP)
+                {
+                    bag.forgeExp -= LoadConfigManager.ForgeContainer.dic[bag.forgeLevel].FORGE_EXP;
+                    bag.forgeLevel++;
+                }
                 Send(client, new obretix_wwS_FORGE_UPLEVEL { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp });
             });
+            // The fused reward is the t_base_forge_reward rows of groups 1 and 4 in turn (GET_ITEM, MIN_NUM).
             On<obretix_wwC_FORGE_FUSION>((client, state, request) =>
             {
+                Tables();
                 BagState bag = Bag(state);
                 if (bag.forgeState == 1)
                 {
+                    List<com.game.data.bean.T_base_forge_reward> rows = LoadConfigManager.ForgeRewardContainer.list.FindAll(r => r.SUB_TYPE == 1 || r.SUB_TYPE == 4);
+                    com.game.data.bean.T_base_forge_reward row = rows[bag.forgeDone % rows.Count];
+                    bag.forgeReward = new[] { int.Parse(row.GET_ITEM), row.MIN_NUM };
                     bag.forgeState = 2;
                     bag.forgeDone++;
-                    Send(client, new obretix_wwS_FORGE_FUSION { RewardID = ForgeItem, RewardNum = 1, ForgeNum = bag.forgeDone });
+                    Send(client, new obretix_wwS_FORGE_FUSION { RewardID = bag.forgeReward[0], RewardNum = bag.forgeReward[1], ForgeNum = bag.forgeDone });
                 }
             });
             On<obretix_wwC_GET_FORGE_REWARD>((client, state, request) =>
@@ -313,6 +345,7 @@ namespace GameServer
                 BagState bag = Bag(state);
                 if (bag.forgeState == 2)
                 {
+                    AddToBag(client, state, bag.forgeReward[0], bag.forgeReward[1]);
                     bag.forgeState = 0;
                     Send(client, new obretix_wwS_GET_FORGE_REWARD { CrucibleState = bag.forgeState });
                 }
@@ -320,6 +353,31 @@ namespace GameServer
         }
 
         private readonly Random _random = new Random();
+
+        /// <summary>
+        /// A wash pays the item's t_base_xilian_cost row (by the item's LEVEL and QUALITY): of the
+        /// option group idx (1-based, split by '|') the first choice the bag holds, else the first
+        /// choice bought at its SHOP_ID's DIAMOND price; an item without a row washes free.
+        /// </summary>
+        private static bool PayWash(Client client, PlayerState state, obretix_wwPlayerBackpackMsg item, int idx)
+        {
+            Tables();
+            com.game.data.bean.T_base_item config = LoadConfigManager.ItemContainer.dict[item.ItemID.ToString()];
+            com.game.data.bean.T_base_xilian_cost row = LoadConfigManager.XilianCostContainer.list.Find(r => r.LEVEL == config.LEVEL && r.QUALITY == config.QUALITY);
+            if (row == null)
+            {
+                return true;
+            }
+            string[] groups = row.COSTITEM.Split('|');
+            string[] choices = groups[Math.Min(Math.Max(idx, 1), groups.Length) - 1].Split(';');
+            string held = choices.FirstOrDefault(c => state.bag.Where(i => i.ItemID == int.Parse(c.Split(',')[0])).Sum(i => i.Num) >= int.Parse(c.Split(',')[1]));
+            com.game.data.bean.T_base_shop shop;
+            if (held != null || !LoadConfigManager.ShopContainer.dict.TryGetValue(row.SHOP_ID.ToString(), out shop))
+            {
+                return PayCost(client, state, 0, held ?? choices[0]);
+            }
+            return Pay(client, state, 2, shop.DIAMOND * int.Parse(choices[0].Split(',')[1]));
+        }
 
         /// <summary>
         /// Answers request T (by its wire id) with handle, for a player who has entered the game.

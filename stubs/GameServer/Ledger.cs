@@ -1,6 +1,8 @@
 // Stand-in for the game's server: each role's ledger (gold, diamonds, bound diamonds) and the one place a cost is taken or a reward given.
+using System.Collections.Generic;
 using System.Linq;
 using Com.Message;
+using com.game.data.bean;
 
 namespace GameServer
 {
@@ -29,6 +31,11 @@ namespace GameServer
         private const int ShortOfDiamond = 102;
         private const int ShortOfBindDiamond = 103;
         private const int ShortOfItem = 104;
+        /// <summary>
+        /// A purchase or exchange beyond its limit, and a guild exchange short of contribution.
+        /// </summary>
+        private const int ShopLimit = 105;
+        private const int ShortOfContribution = 106;
 
         private static int Balance(PlayerState state, int kind)
         {
@@ -108,6 +115,152 @@ namespace GameServer
                 BagEntryChanged(client, state, item);
             }
             return true;
+        }
+
+        /// <summary>
+        /// The currencies as reward items (t_base_item 142101 gold, 142106 diamonds, 142102 bound
+        /// diamonds), by kind - 1.
+        /// </summary>
+        private static readonly int[] Currencies = { 142101, 142106, 142102 };
+
+        /// <summary>
+        /// Takes gold and a table's item cost ("id,num" entries joined by ';'), all or nothing: a role
+        /// short of any is refused with that one's error code and keeps everything.
+        /// </summary>
+        private static bool PayCost(Client client, PlayerState state, int gold, string items, int times = 1)
+        {
+            List<int[]> costs = (items ?? string.Empty).Split(';').Where(e => e.Contains(',')).Select(e => e.Split(',').Select(int.Parse).ToArray()).ToList();
+            if (costs.Any(c => state.bag.Where(i => i.ItemID == c[0]).Sum(i => i.Num) < c[1] * times))
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = ShortOfItem });
+                return false;
+            }
+            if (!Pay(client, state, 1, gold * times))
+            {
+                return false;
+            }
+            costs.ForEach(c => PayItem(client, state, c[0], c[1] * times));
+            return true;
+        }
+
+        /// <summary>
+        /// Gives a table's reward string (entries "type,itemId[,num[,bind]]" joined by ';', as
+        /// LoadConfigManager.getFullItems reads them): currencies as money, other items into the bag
+        /// (bound when bind is 1).
+        /// </summary>
+        private static void GiveReward(Client client, PlayerState state, string reward)
+        {
+            foreach (string[] f in (reward ?? string.Empty).Split(';').Select(e => e.Split(',')).Where(f => f.Length > 1))
+            {
+                int id = int.Parse(f[1]), num = f.Length > 2 ? int.Parse(f[2]) : 1;
+                if (Currencies.Contains(id))
+                {
+                    Give(client, state, System.Array.IndexOf(Currencies, id) + 1, num);
+                }
+                else
+                {
+                    AddToBag(client, state, id, num, f.Length > 3 && f[3] == "1" ? 1 : 0);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A day of this month's sign-in board signed (today free, a missed day for cost diamonds)
+        /// gives the day's reward (t_base_common_reward REWARD_TYPE 3 of that REQUIREMENT), taken.
+        /// </summary>
+        private static void SignIn(PlayerState state, int day, int cost)
+        {
+            if (day < 1 || day > System.DateTime.Now.Day || (state.activities.signDays & Bit(day)) != 0 || !Pay(state.client, state, 2, cost))
+            {
+                return;
+            }
+            Sign(state.activities, day);
+            Tables();
+            T_base_common_reward row = LoadConfigManager.CommonRewardContainer.list.Find(r => r.REWARD_TYPE == 3 && r.REQUIREMENT == day);
+            if (row != null)
+            {
+                GiveReward(state.client, state, row.REWARD);
+                state.activities.signRewards |= Bit(day);
+            }
+        }
+
+        /// <summary>
+        /// A common reward (t_base_common_reward by id) claimed once: added to the list and given.
+        /// </summary>
+        private static void ClaimOnce(PlayerState state, List<int> claimed, int rewardId)
+        {
+            Tables();
+            T_base_common_reward row;
+            if (!claimed.Contains(rewardId) && LoadConfigManager.CommonRewardContainer.dict.TryGetValue(rewardId.ToString(), out row))
+            {
+                claimed.Add(rewardId);
+                GiveReward(state.client, state, row.REWARD);
+            }
+        }
+
+        /// <summary>
+        /// The wing raised one level, paying its level's row of t_base_wing (COST_MONEY gold,
+        /// COST_ITEM); the top row or a short role keeps the level.
+        /// </summary>
+        private static int WingUpLevel(PlayerState state)
+        {
+            Tables();
+            com.game.data.bean.T_base_wing row;
+            if (LoadConfigManager.wingContainer.dict.ContainsKey(state.wingLevel + 1) && LoadConfigManager.wingContainer.dict.TryGetValue(state.wingLevel, out row) && PayCost(state.client, state, row.COST_MONEY, row.COST_ITEM))
+            {
+                state.wingLevel++;
+            }
+            return state.wingLevel;
+        }
+
+        /// <summary>
+        /// A discount pack (reward id 100 + TSHOW_TYPE, t_base_tehui_show of the role's career)
+        /// bought once at its shop row's DIAMOND price gives its TSHOW_REWARD.
+        /// </summary>
+        private static void BuyDiscountPackage(PlayerState state, int rewardId)
+        {
+            Tables();
+            T_base_tehui_show row = LoadConfigManager.TehuiShowContainer.list.Find(r => r.TSHOW_TYPE == rewardId - 100 && r.TH_CAREER == state.client.role.Career);
+            T_base_shop shop;
+            if (row != null && !state.activities.discountPackages.Contains(rewardId) && LoadConfigManager.ShopContainer.dict.TryGetValue(row.SHOP_ID.ToString(), out shop) && Pay(state.client, state, 2, shop.DIAMOND))
+            {
+                state.activities.discountPackages.Add(rewardId);
+                GiveReward(state.client, state, row.TSHOW_REWARD);
+            }
+        }
+
+        /// <summary>
+        /// A reached seven-day goal's reward (t_base_sevendayaim REWARD_INFO) taken once.
+        /// </summary>
+        private static int TakeSevenDayAim(PlayerState state, int aimId)
+        {
+            Tables();
+            int taken = TakeSevenDayReward(state.activities, aimId);
+            T_base_sevendayaim row;
+            if (taken == 1 && LoadConfigManager.SevenDayAimContainer.dict.TryGetValue(aimId.ToString(), out row))
+            {
+                GiveReward(state.client, state, row.REWARD_INFO);
+            }
+            return taken;
+        }
+
+        /// <summary>
+        /// The partner's aptitude raised one level, paying its level's t_base_partner_genlvl
+        /// COST_ITEM; past the table's last row, or short, it keeps its level.
+        /// </summary>
+        private static int PartnerUpAptitude(PlayerState state, int playerBackpackId)
+        {
+            Tables();
+            obretix_wwPlayerBackpackMsg partner = Partner(state, playerBackpackId);
+            if (partner == null)
+            {
+                return 0;
+            }
+            if (LoadConfigManager.PartnerGenlvlContainer.dic.ContainsKey(partner.ZizhiLevel + 1) && PayCost(state.client, state, 0, LoadConfigManager.PartnerGenlvlContainer.dic[partner.ZizhiLevel].COST_ITEM))
+            {
+                partner.ZizhiLevel++;
+            }
+            return partner.ZizhiLevel;
         }
     }
 }

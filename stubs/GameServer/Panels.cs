@@ -2,6 +2,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Com.Message;
+using com.game.data.bean;
 
 namespace GameServer
 {
@@ -126,10 +127,13 @@ namespace GameServer
             });
         }
 
-        /// <summary>
-        /// Each player's seven-day boxes taken: bit day - 1 (Pad_SevenDayTargetData.SetBoxState).
-        /// </summary>
-        private readonly Dictionary<int, int> _sevenDayBoxes = new Dictionary<int, int>();
+        private partial class PlayerState
+        {
+            /// <summary>
+            /// The seven-day boxes taken: bit day - 1 (Pad_SevenDayTargetData.SetBoxState), sent with the goals.
+            /// </summary>
+            public int sevenDayBoxes;
+        }
 
         /// <summary>
         /// The role's day of the seven days, 1 on the day it was made (counted in calendar days as the client does).
@@ -143,17 +147,19 @@ namespace GameServer
         private void AddPanelRequests()
         {
             AddFreightRequests();
-            // A reached day's box is taken once; the reply is the boxes taken. Any other, no answer.
+            // A reached day's box is taken once and gives its reward (t_base_common_reward REWARD_TYPE 23
+            // of that REQUIREMENT); the reply is the boxes taken. Any other, no answer.
             On<obretix_wwC_GET_SEVENDAY_REWARDBOX>((client, state, request) =>
             {
-                int taken;
-                _sevenDayBoxes.TryGetValue(state.playerId, out taken);
                 int bit = 1 << (request.Day - 1);
-                if (request.Day < 1 || request.Day > RoleDay(client.role) || (taken & bit) != 0)
+                if (request.Day < 1 || request.Day > RoleDay(client.role) || (state.sevenDayBoxes & bit) != 0)
                 {
                     return;
                 }
-                Send(client, new obretix_wwS_GET_SEVENDAY_REWARDBOX { Num = _sevenDayBoxes[state.playerId] = taken | bit });
+                Tables();
+                T_base_common_reward row = LoadConfigManager.CommonRewardContainer.list.Find(r => r.REWARD_TYPE == 23 && r.REQUIREMENT == request.Day);
+                GiveReward(client, state, row == null ? null : row.REWARD);
+                Send(client, new obretix_wwS_GET_SEVENDAY_REWARDBOX { Num = state.sevenDayBoxes |= bit });
             });
             On<obretix_wwC_SHOW_XINGHAI_HUNT_INFO>((client, state, request) =>
             {

@@ -50,7 +50,7 @@ namespace GameServer
         }
 
         /// <summary>
-        /// One use of an exp item raises the partner one level; the item's stack loses one.
+        /// One use of an exp item raises the partner one level; the item's stack loses one (a bag sync).
         /// </summary>
         private static void PartnerUpLevel(PlayerState state, obretix_wwC_PARTNER_UPLEVEL request, obretix_wwS_PARTNER_UPLEVEL reply)
         {
@@ -65,6 +65,7 @@ namespace GameServer
             {
                 state.bag.Remove(cost);
             }
+            BagEntryChanged(state.client, state, cost);
             partner.PartnerLevel++;
             partner.PartnerExp = 0;
             reply.PartnerLevel = partner.PartnerLevel;

@@ -101,6 +101,8 @@ namespace GameServer
             [typeof(obretix_wwC_SELL_BACKPACK_ITEM)] = (state, request, reply) =>
             {
                 ICollection<int> sold = ((obretix_wwC_SELL_BACKPACK_ITEM)request).PlayerBackpackID;
+                Tables();
+                Give(state.client, state, 1, state.bag.Where(item => sold.Contains(item.PlayerBackpackID)).Sum(item => LoadConfigManager.ItemContainer.dict[item.ItemID.ToString()].SELL_PRICE * item.Num));
                 state.bag.RemoveAll(item => sold.Contains(item.PlayerBackpackID));
             },
             [typeof(obretix_wwC_CREATE_TEAM)] = (state, request, reply) =>
@@ -147,12 +149,13 @@ namespace GameServer
             },
             [typeof(obretix_wwC_WELFARE_HALL_SIGN)] = (state, request, reply) =>
             {
-                Sign(state.activities, DateTime.Now.Day);
+                SignIn(state, DateTime.Now.Day, 0);
                 ((obretix_wwS_WELFARE_HALL_SIGN)reply).Sign = state.activities.signDays;
             },
             [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)] = (state, request, reply) =>
             {
-                Sign(state.activities, ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)request).Day);
+                Tables();
+                SignIn(state, ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)request).Day, LoadConfigManager.CommonConstantContainer.dict["11"].VALUE);
                 ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH)reply).Sign = state.activities.signDays;
             },
             [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE)] = (state, request, reply) =>
@@ -162,9 +165,9 @@ namespace GameServer
                 ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE)reply).Reward = state.activities.signRewards;
             },
             [typeof(obretix_wwC_GET_RECEIVED_ONLINE_TIME)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_ONLINE_TIME)reply).RewardID.AddRange(state.activities.onlineRewards),
-            [typeof(obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)] = (state, request, reply) => AddOnce(state.activities.onlineRewards, ((obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)request).RewardID),
+            [typeof(obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)] = (state, request, reply) => ClaimOnce(state, state.activities.onlineRewards, ((obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)request).RewardID),
             [typeof(obretix_wwC_GET_RECEIVED_FC_LEVEL)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_FC_LEVEL)reply).RewardID.AddRange(state.activities.levelRewards),
-            [typeof(obretix_wwC_RECEIVE_FC_LEVEL_REWARD)] = (state, request, reply) => AddOnce(state.activities.levelRewards, ((obretix_wwC_RECEIVE_FC_LEVEL_REWARD)request).RewardID),
+            [typeof(obretix_wwC_RECEIVE_FC_LEVEL_REWARD)] = (state, request, reply) => ClaimOnce(state, state.activities.levelRewards, ((obretix_wwC_RECEIVE_FC_LEVEL_REWARD)request).RewardID),
             [typeof(obretix_wwC_GET_RECEIVED_DOWNAPP)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_DOWNAPP)reply).RewardID.AddRange(state.activities.downAppRewards),
             [typeof(obretix_wwC_RECEIVE_DOWNAPP_REWARD)] = (state, request, reply) =>
             {
@@ -172,11 +175,12 @@ namespace GameServer
                 ((obretix_wwS_RECEIVE_DOWNAPP_REWARD)reply).RewardID = 1;
             },
             [typeof(obretix_wwC_DISCOUNT_PACKAGE_INFO)] = (state, request, reply) => ((obretix_wwS_DISCOUNT_PACKAGE_INFO)reply).RewardID.AddRange(state.activities.discountPackages),
-            [typeof(obretix_wwC_DISCOUNT_PACKAGE_BUY)] = (state, request, reply) => AddOnce(state.activities.discountPackages, ((obretix_wwC_DISCOUNT_PACKAGE_BUY)request).RewardID),
+            [typeof(obretix_wwC_DISCOUNT_PACKAGE_BUY)] = (state, request, reply) => BuyDiscountPackage(state, ((obretix_wwC_DISCOUNT_PACKAGE_BUY)request).RewardID),
             [typeof(obretix_wwC_ACT_CODE_USE)] = (state, request, reply) => ((obretix_wwS_ACT_CODE_USE)reply).Result = UseCode(state.activities, ((obretix_wwC_ACT_CODE_USE)request).Code),
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) =>
             {
                 obretix_wwS_ACTIVE_INFO info = (obretix_wwS_ACTIVE_INFO)reply;
+                info.MergeFrom(Belongings<obretix_wwS_ACTIVE_INFO>("activeInfo")[0]);
                 info.NumList.AddRange(state.activities.pointChests);
                 info.DayNumList.AddRange(state.activities.dayPointChests);
                 info.RewardState.AddRange(state.activities.boxStates);
@@ -222,8 +226,12 @@ namespace GameServer
                 wlxz.NextTime = Now() + StageMillis;
                 wlxz.PlayerNum = 1;
             },
-            [typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).SevenAimMsgList.AddRange(state.activities.sevenDayAims.Select(a => a.Clone())),
-            [typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)] = (state, request, reply) => ((obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)reply).Succ = TakeSevenDayReward(state.activities, ((obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)request).AimID),
+            [typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA)] = (state, request, reply) =>
+            {
+                ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).SevenAimMsgList.AddRange(state.activities.sevenDayAims.Select(a => a.Clone()));
+                ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).RewardBoxState = state.sevenDayBoxes;
+            },
+            [typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)] = (state, request, reply) => ((obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)reply).Succ = TakeSevenDayAim(state, ((obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)request).AimID),
             [typeof(obretix_wwC_ENTER_ZLDT)] = (state, request, reply) => ((obretix_wwS_ENTER_ZLDT)reply).EndTime = (int)(EventEnd() / 1000),
             [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
             // combat
@@ -248,13 +256,12 @@ namespace GameServer
             [typeof(obretix_wwC_ACCEPT_DAILY_TASK)] = (state, request, reply) => AcceptDaily(state, ((obretix_wwC_ACCEPT_DAILY_TASK)request).TaskID, (obretix_wwS_ACCEPT_DAILY_TASK)reply),
             [typeof(obretix_wwC_SUBMIT_DAILY_TASK)] = (state, request, reply) => SubmitDaily(state, ((obretix_wwC_SUBMIT_DAILY_TASK)request).TaskID, (obretix_wwS_SUBMIT_DAILY_TASK)reply),
             [typeof(obretix_wwC_REFRESH_TASK_STAR)] = (state, request, reply) => RefreshStar(state, ((obretix_wwC_REFRESH_TASK_STAR)request).TaskID, (obretix_wwS_REFRESH_TASK_STAR)reply),
-            [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) => ((obretix_wwS_ACTIVE_INFO)reply).MergeFrom(Belongings<obretix_wwS_ACTIVE_INFO>("activeInfo")[0]),
             // partner (titles, ruins dice bought, wing, treasure hunt, dragon hunt board, star spirits (star equipment: Star.cs), mech refits, partners)
             [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
             [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
             [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
             [typeof(obretix_wwC_BUY_XINGXING_NUM)] = (state, request, reply) => RuinsBuy(state, (obretix_wwC_BUY_XINGXING_NUM)request, (obretix_wwS_BUY_XINGXING_NUM)reply),
-            [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = ++state.wingLevel,
+            [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = WingUpLevel(state),
             [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
             [typeof(obretix_wwC_WING_XILIAN)] = (state, request, reply) => WingRefine(state, (obretix_wwS_WING_XILIAN)reply),
             [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
@@ -274,11 +281,7 @@ namespace GameServer
                 }
             },
             [typeof(obretix_wwC_PARTNER_UPLEVEL)] = (state, request, reply) => PartnerUpLevel(state, (obretix_wwC_PARTNER_UPLEVEL)request, (obretix_wwS_PARTNER_UPLEVEL)reply),
-            [typeof(obretix_wwC_PARTNER_UPZIZHI)] = (state, request, reply) =>
-            {
-                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwC_PARTNER_UPZIZHI)request).PlayerBakcpackID);
-                ((obretix_wwS_PARTNER_UPZIZHI)reply).ZizhiLevel = partner == null ? 0 : ++partner.ZizhiLevel;
-            },
+            [typeof(obretix_wwC_PARTNER_UPZIZHI)] = (state, request, reply) => ((obretix_wwS_PARTNER_UPZIZHI)reply).ZizhiLevel = PartnerUpAptitude(state, ((obretix_wwC_PARTNER_UPZIZHI)request).PlayerBakcpackID),
             [typeof(obretix_wwC_PARTNER_SKILL_UPGRADE)] = (state, request, reply) => PartnerSkillUpgrade(state, (obretix_wwC_PARTNER_SKILL_UPGRADE)request, (obretix_wwS_PARTNER_SKILL_UPGRADE)reply),
             [typeof(obretix_wwC_PARTNER_SKILL_REMOVE)] = (state, request, reply) =>
             {

@@ -114,10 +114,11 @@ namespace GameServer
 
         /// <summary>
         /// A shop row's item bought num times in the currency type (14 or 15), within the row's limit
-        /// (LIMIT_NUM, 0 for none): the reply names the item and the count; a refused purchase answers
-        /// item 0.
+        /// (LIMIT_NUM, 0 for none) and paid at the row's price in that currency (BIND_DIAMOND or
+        /// DIAMOND, as the shop shows it): the reply names the item and the count; a refused purchase
+        /// answers item 0 after its error (ShopLimit, or the currency short).
         /// </summary>
-        private static void ShopBuy(PlayerState state, obretix_wwC_SHOP_BUY buy, obretix_wwS_SHOP_BUY reply)
+        private static void ShopBuy(Client client, PlayerState state, obretix_wwC_SHOP_BUY buy, obretix_wwS_SHOP_BUY reply)
         {
             Tables();
             T_base_shop row = LoadConfigManager.ShopContainer.list.Find(r => r.SHOP_ID == buy.ShopID);
@@ -130,6 +131,11 @@ namespace GameServer
             int before;
             bought.TryGetValue(item, out before);
             if (row.LIMIT_NUM > 0 && before + buy.Num > row.LIMIT_NUM)
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = ShopLimit });
+                return;
+            }
+            if (!(buy.Type == 14 ? Pay(client, state, 3, row.BIND_DIAMOND * buy.Num) : Pay(client, state, 2, row.DIAMOND * buy.Num)))
             {
                 return;
             }
@@ -388,7 +394,7 @@ namespace GameServer
             On<obretix_wwC_SHOP_BUY>((client, state, request) =>
             {
                 obretix_wwS_SHOP_BUY reply = new obretix_wwS_SHOP_BUY();
-                ShopBuy(state, request, reply);
+                ShopBuy(client, state, request, reply);
                 Send(client, reply);
                 if (reply.ItemID != 0)
                 {
