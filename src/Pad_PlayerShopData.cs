@@ -554,6 +554,8 @@ public class Pad_PlayerShopData : PadData_base
                     UIToolTipManager.Instance.ShowPopTipMessage(SystemManager.database.GetLanguagePark("playershop", "noitem"), PopTipMsgType.SYSMSG_TYPE_RB1, 0);
                 }
                 GUIManager._Pad_PlayerShop.NullItemPanel.SetActive(true);
+                _dicNowShowBuyItem.Clear();
+                GUIManager._Pad_PlayerShop.ReflashItemHouse();
             }
             return;
         }
@@ -626,6 +628,9 @@ public class Pad_PlayerShopData : PadData_base
             if (GUIManager._Pad_PlayerShop != null)
             {
                 GUIManager._Pad_PlayerShop.NullItemPanel.SetActive(true);
+                // Nothing found: the rows of an earlier list or search go.
+                _dicNowShowBuyItem.Clear();
+                GUIManager._Pad_PlayerShop.ReflashItemHouse();
             }
             return;
         }

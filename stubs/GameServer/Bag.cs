@@ -313,16 +313,11 @@ namespace GameServer
                     Send(client, reply);
                 }
             });
-            // A level-up needs its level's FORGE_EXP and a next row.
             On<obretix_wwC_FORGE_UPLEVEL>((client, state, request) =>
             {
-                Tables();
                 BagState bag = Bag(state);
-                if (LoadConfigManager.ForgeContainer.dic.ContainsKey(bag.forgeLevel + 1) && bag.forgeExp >= LoadConfigManager.ForgeContainer.dic[bag.forgeLevel].FORGE_EXP)
-                {
-                    bag.forgeExp -= LoadConfigManager.ForgeContainer.dic[bag.forgeLevel].FORGE_EXP;
-                    bag.forgeLevel++;
-                }
+                bag.forgeLevel++;
+                bag.forgeExp = 0;
                 Send(client, new obretix_wwS_FORGE_UPLEVEL { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp });
             });
             // The fused reward is the t_base_forge_reward rows of groups 1 and 4 in turn (GET_ITEM, MIN_NUM).

@@ -144,15 +144,15 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Gives a table's reward string (entries "type,itemId[,num[,bind]]" joined by ';', as
-        /// LoadConfigManager.getFullItems reads them): currencies as money, other items into the bag
-        /// (bound when bind is 1).
+        /// Gives a table's reward string times over (entries "type,itemId[,num[,bind]]" joined by ';',
+        /// as LoadConfigManager.getFullItems reads them): currencies as money, other items into the
+        /// bag (bound when bind is 1).
         /// </summary>
-        private static void GiveReward(Client client, PlayerState state, string reward)
+        private static void GiveReward(Client client, PlayerState state, string reward, int times = 1)
         {
             foreach (string[] f in (reward ?? string.Empty).Split(';').Select(e => e.Split(',')).Where(f => f.Length > 1))
             {
-                int id = int.Parse(f[1]), num = f.Length > 2 ? int.Parse(f[2]) : 1;
+                int id = int.Parse(f[1]), num = (f.Length > 2 ? int.Parse(f[2]) : 1) * times;
                 if (Currencies.Contains(id))
                 {
                     Give(client, state, System.Array.IndexOf(Currencies, id) + 1, num);

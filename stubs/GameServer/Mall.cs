@@ -32,10 +32,25 @@ namespace GameServer
         private const int RuinsThrowCooldown = 600;
         private const int RuinsMaxCooldown = 1800;
         private const int RuinsBindBuys = 5;
+        /// <summary>
+        /// Resetting the cooldown costs this many diamonds (Pad_Ruins.OnClickMin's dialog).
+        /// </summary>
+        private const int RuinsResetDiamonds = 25;
+
+        private static int RuinsReset(PlayerState state)
+        {
+            if (Pay(state.client, state, 2, RuinsResetDiamonds))
+            {
+                state.ruinsCooldown = 0;
+            }
+            return state.ruinsCooldown;
+        }
 
         /// <summary>
-        /// An exchange of the points mall's table, within its LIMIT_NUM (0 no limit); the answer is
-        /// the count made so far, unchanged for a refused one.
+        /// An exchange of the points mall's table, within its LIMIT_NUM (0 no limit; beyond it
+        /// ShopLimit), paid NEED_NUM each in gold (NEED_ITEM_ID 0) or that item (the guild tab's
+        /// contribution is paid by its handler), gives GET_ITEM_INFO each; the answer is the count
+        /// made so far, unchanged for a refused one.
         /// </summary>
         private static int Exchange(PlayerState state, int shopId, int num)
         {
@@ -43,16 +58,27 @@ namespace GameServer
             T_base_exchange_shop row = LoadConfigManager.ExchangeShopContainer.list.Find(r => r.SHOP_ID == shopId);
             int made;
             state.exchanges.TryGetValue(shopId, out made);
-            if (row == null || num <= 0 || row.LIMIT_NUM > 0 && made + num > row.LIMIT_NUM)
+            if (row == null || num <= 0)
             {
                 return made;
             }
+            if (row.LIMIT_NUM > 0 && made + num > row.LIMIT_NUM)
+            {
+                Send(state.client, new obretix_wwS_EXCEPTION_MSG { Code = ShopLimit });
+                return made;
+            }
+            if (row.TYPE != 2 && !(row.NEED_ITEM_ID == 0 ? Pay(state.client, state, 1, row.NEED_NUM * num) : PayItem(state.client, state, row.NEED_ITEM_ID, row.NEED_NUM * num)))
+            {
+                return made;
+            }
+            GiveReward(state.client, state, row.GET_ITEM_INFO, num);
             return state.exchanges[shopId] = made + num;
         }
 
         /// <summary>
         /// A guild tab exchange (TYPE 2) is paid in the player's guild contribution, NEED_NUM each:
-        /// without a guild or enough of it, it is refused (the count made so far, unchanged).
+        /// without a guild or enough of it, it is refused (ShortOfContribution; the count made so
+        /// far, unchanged).
         /// </summary>
         private void AddMallRequests()
         {
@@ -64,7 +90,11 @@ namespace GameServer
                 obretix_wwGuildPlayerMsg me = g == null ? null : g.members.Find(m => m.PlayerID == client.role.PlayerID);
                 int made;
                 state.exchanges.TryGetValue(request.ShopID, out made);
-                if (row != null && me != null && request.Num > 0 && me.Contribution >= row.NEED_NUM * request.Num)
+                if (row != null && request.Num > 0 && (me == null || me.Contribution < row.NEED_NUM * request.Num))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = ShortOfContribution });
+                }
+                else if (row != null && request.Num > 0)
                 {
                     int before = made;
                     made = Exchange(state, request.ShopID, request.Num);
@@ -89,15 +119,19 @@ namespace GameServer
 
         /// <summary>
         /// A throw, with throws left and the cooldown not too far ahead: the dice fall 1 to 6 in turn
-        /// and the walker moves that many squares. A refused throw answers the unchanged index.
+        /// and the walker moves that many squares, given the square's ITEM (t_base_yiji). A refused
+        /// throw answers the unchanged index.
         /// </summary>
         private static void RuinsThrow(PlayerState state, obretix_wwS_START_XINGXING reply)
         {
+            Tables();
             int now = NowSeconds();
             if (state.ruinsTimes > 0 && state.ruinsCooldown - now <= RuinsMaxCooldown)
             {
                 reply.RandomNum = state.ruinsThrows++ % 6 + 1;
                 state.ruinsIndex += reply.RandomNum;
+                T_base_yiji square = LoadConfigManager.xxyjContainer.list.Find(r => r.ID == state.ruinsIndex);
+                GiveReward(state.client, state, square == null ? null : square.ITEM);
                 state.ruinsTimes--;
                 state.ruinsCooldown = Math.Max(now, state.ruinsCooldown) + RuinsThrowCooldown;
             }
@@ -107,11 +141,18 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Throws bought: with bound diamonds (type 1) at most the bound buys left, with diamonds any number.
+        /// Throws bought: with bound diamonds (type 1) at most the bound buys left, with diamonds any
+        /// number, each at the board's first row's COST_BIND or COST_DIAMOND (a short role buys none).
         /// </summary>
         private static void RuinsBuy(PlayerState state, obretix_wwC_BUY_XINGXING_NUM request, obretix_wwS_BUY_XINGXING_NUM reply)
         {
-            int num = request.BuyType == 1 ? Math.Min(request.BuyNum, state.ruinsBindBuys) : request.BuyNum;
+            Tables();
+            int num = Math.Max(0, request.BuyType == 1 ? Math.Min(request.BuyNum, state.ruinsBindBuys) : request.BuyNum);
+            T_base_yiji first = LoadConfigManager.xxyjContainer.list[0];
+            if (!(request.BuyType == 1 ? Pay(state.client, state, 3, first.COST_BIND * num) : Pay(state.client, state, 2, first.COST_DIAMOND * num)))
+            {
+                num = 0;
+            }
             if (request.BuyType == 1)
             {
                 state.ruinsBindBuys -= num;

@@ -352,11 +352,12 @@ namespace GameServer
             // The top-up totals: nothing unless a test's TopUp reported a payment (the billing stand-in answers unpaid).
             [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = WealthExt(state),
             // The rebate hall's investments (diamonds, not top-ups).
-            // More can be invested later, up to 10000 in all (Pad_RebateHall.InitRightInvestData).
+            // More can be invested later, up to 10000 in all (Pad_RebateHall.InitRightInvestData), paid in diamonds.
             [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST)] = (state, request, reply) =>
             {
                 Market market = MarketOf(state);
-                market.levelInvest = System.Math.Min(10000, market.levelInvest + System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond));
+                int invest = System.Math.Min(10000 - market.levelInvest, System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond));
+                market.levelInvest += Pay(state.client, state, 2, invest) ? invest : 0;
                 ((obretix_wwS_REBATE_HALL_LEVEL_INVEST)reply).Diamond = market.levelInvest;
             },
             [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) => LevelInvestInfo(state, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply),
@@ -385,7 +386,7 @@ namespace GameServer
             [typeof(obretix_wwC_SHOP_EXCHANGE)] = (state, request, reply) => ((obretix_wwS_SHOP_EXCHANGE)reply).NewNum = Exchange(state, ((obretix_wwC_SHOP_EXCHANGE)request).ShopID, ((obretix_wwC_SHOP_EXCHANGE)request).Num),
             [typeof(obretix_wwC_SHOW_XINGXING_INFO)] = (state, request, reply) => RuinsInfo(state, (obretix_wwS_SHOW_XINGXING_INFO)reply),
             [typeof(obretix_wwC_START_XINGXING)] = (state, request, reply) => RuinsThrow(state, (obretix_wwS_START_XINGXING)reply),
-            [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = state.ruinsCooldown = 0,
+            [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = RuinsReset(state),
             // act (Activities.cs): the lucky treasury's storage tidied.
             [typeof(obretix_wwC_TIDY_LT_STORAGE)] = (state, request, reply) => TidyStorage(state.activities, (obretix_wwS_TIDY_LT_STORAGE)reply),
             // shop (Shop.cs): the rebate hall's claims of the top-up rebates.

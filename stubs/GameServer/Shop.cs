@@ -41,6 +41,10 @@ namespace GameServer
             public readonly List<obretix_wwTradeMarketMsg> listings = new List<obretix_wwTradeMarketMsg>();
             public readonly List<TradeMarketLogMsg> log = new List<TradeMarketLogMsg>();
             /// <summary>
+            /// Diamonds the listings sold have earned, not yet collected.
+            /// </summary>
+            public int earnings;
+            /// <summary>
             /// Shop purchases: counts bought by item id, per currency (14 bound diamonds, 15 diamonds).
             /// </summary>
             public readonly Dictionary<int, Dictionary<int, int>> bought = new Dictionary<int, Dictionary<int, int>> { [14] = new Dictionary<int, int>(), [15] = new Dictionary<int, int>() };
@@ -175,7 +179,7 @@ namespace GameServer
         /// <summary>
         /// A level's share of the level investment (MULTI percent, t_base_level_invest): a claim
         /// brings what the level has given up to its share of what is invested now, so a raised
-        /// investment pays the rest; the reply tells what the level has given.
+        /// investment pays the rest, in bound diamonds; the reply tells what the level has given.
         /// </summary>
         private static void LevelInvestReceive(PlayerState state, int level, obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE reply)
         {
@@ -183,24 +187,32 @@ namespace GameServer
             Market market = MarketOf(state);
             T_base_level_invest row = LoadConfigManager.LevelInvestContainer.list.Find(r => r.LEVEL == level);
             reply.Level = level;
-            if (row != null && market.levelInvest > 0)
-            {
-                market.levelClaimed[level] = market.levelInvest * row.MULTI / 100;
-            }
             int given;
             market.levelClaimed.TryGetValue(level, out given);
+            if (row != null && market.levelInvest > 0)
+            {
+                Give(state.client, state, 3, market.levelInvest * row.MULTI / 100 - given);
+                market.levelClaimed[level] = given = market.levelInvest * row.MULTI / 100;
+            }
             reply.BindDiamond = given;
         }
 
         /// <summary>
-        /// Day pos of the week investment, once it has come (day 1 is the day of the investment).
+        /// The week investment's bound diamonds by day (SRebateHallWeekInvesInfotHandler's list).
+        /// </summary>
+        private static readonly int[] WeekInvestDays = { 200, 50, 50, 50, 50, 50, 50 };
+
+        /// <summary>
+        /// Day pos of the week investment, once it has come (day 1 is the day of the investment),
+        /// gives its bound diamonds once.
         /// </summary>
         private static void WeekInvestReceive(PlayerState state, int pos, obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE reply)
         {
             Market market = MarketOf(state);
             long days = (System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - market.weekInvestTime) / 86400 + 1;
-            if (market.weekInvestTime != 0 && pos >= 1 && pos <= 7 && pos <= days)
+            if (market.weekInvestTime != 0 && pos >= 1 && pos <= 7 && pos <= days && (market.weekClaimed & 1 << (pos - 1)) == 0)
             {
+                Give(state.client, state, 3, WeekInvestDays[pos - 1]);
                 market.weekClaimed |= 1 << (pos - 1);
             }
             reply.InvestFlag = market.weekClaimed;
@@ -225,8 +237,9 @@ namespace GameServer
 
         /// <summary>
         /// The billing reports a top-up of diamonds paid by every player in the game (a test's own
-        /// call; the billing stand-in never pays): it counts today and in all, and earns one claim
-        /// of the highest single top-up rebate (t_base_open_activity TYPE 281) it reaches.
+        /// call; the billing stand-in never pays): the diamonds are credited, counted today and in
+        /// all, and earn one claim of the highest single top-up rebate (t_base_open_activity TYPE
+        /// 281) they reach.
         /// </summary>
         public void TopUp(int diamonds)
         {
@@ -244,6 +257,7 @@ namespace GameServer
                     Market market = MarketOf(state);
                     market.todayPay += diamonds;
                     market.totalPay += diamonds;
+                    Give(client, state, 2, diamonds);
                     if (tiers.Length > 0)
                     {
                         int times;
@@ -256,8 +270,8 @@ namespace GameServer
         }
 
         /// <summary>
-        /// One claim of a single top-up rebate row, while its top-up left one: the reply gives the
-        /// claims left for its amount.
+        /// One claim of a single top-up rebate row, while its top-up left one, gives its REWARD_INFO:
+        /// the reply gives the claims left for its amount.
         /// </summary>
         private static void SinglePayReceive(PlayerState state, int rewardId, obretix_wwS_REBATE_HALL_SINGLE_PAY_RECEIVE reply)
         {
@@ -270,18 +284,27 @@ namespace GameServer
                 return;
             }
             reply.PayDiamond = int.Parse(row.REQUIRE_VALUE);
+            if (times > 0)
+            {
+                GiveReward(state.client, state, row.REWARD_INFO);
+            }
             reply.Times = market.singlePay[reply.PayDiamond] = System.Math.Max(0, times - 1);
         }
 
         /// <summary>
         /// Today's cumulative rebate (t_base_common_reward 100), once today's top-ups reach its
-        /// REQUIREMENT: the daily flag's bit 5 marks it claimed.
+        /// REQUIREMENT, gives its REWARD once: the daily flag's bit 5 marks it claimed.
         /// </summary>
         private static int DaySumPayReceive(PlayerState state)
         {
             Tables();
             Market market = MarketOf(state);
-            market.dayRebateClaimed |= market.todayPay >= LoadConfigManager.CommonRewardContainer.dict["100"].REQUIREMENT;
+            T_base_common_reward row = LoadConfigManager.CommonRewardContainer.dict["100"];
+            if (!market.dayRebateClaimed && market.todayPay >= row.REQUIREMENT)
+            {
+                market.dayRebateClaimed = true;
+                GiveReward(state.client, state, row.REWARD);
+            }
             return market.dayRebateClaimed ? 1 << 5 : 0;
         }
 
@@ -344,14 +367,25 @@ namespace GameServer
                 }
                 Send(client, new obretix_wwS_TRADE_MARKET_SELL { obretix_wwTradeMarketMsg = listing });
             });
+            // The buyer pays the listing's diamonds to the seller's earnings, which the seller collects
+            // (C_TRADE_MARKET_RECEIVE_DIAMOND, sent as the panel opens).
             On<obretix_wwC_TRADE_MARKET_BUY>((client, state, request) =>
             {
-                obretix_wwTradeMarketMsg bought = MarketTake(state, request.TradeID, LogBuy);
+                obretix_wwTradeMarketMsg listing = MarketOf(state).listings.Find(l => l.TradeID == request.TradeID);
+                obretix_wwTradeMarketMsg bought = listing != null && Pay(client, state, 2, listing.TotalDiamond) ? MarketTake(state, request.TradeID, LogBuy) : null;
                 if (bought != null)
                 {
+                    MarketOf(state).earnings += bought.TotalDiamond;
                     AddToBag(client, state, bought.PbMsg.ItemID, bought.Num);
                 }
                 Send(client, new obretix_wwS_TRADE_MARKET_BUY { TradeID = bought == null ? 0 : bought.TradeID });
+            });
+            On<obretix_wwC_TRADE_MARKET_RECEIVE_DIAMOND>((client, state, request) =>
+            {
+                Market market = MarketOf(state);
+                Give(client, state, 2, market.earnings);
+                Send(client, new obretix_wwS_SYN_TRADE_MARKET_DIAMOND { Diamond = market.earnings });
+                market.earnings = 0;
             });
             On<obretix_wwC_TRADE_MARKET_GET_BACK>((client, state, request) =>
             {
@@ -383,10 +417,7 @@ namespace GameServer
                 if (market.totalPay > 0 && !market.firstPayTaken)
                 {
                     market.firstPayTaken = true;
-                    foreach (string[] entry in LoadConfigManager.CommonRewardContainer.dict["3"].REWARD.Split(';').Select(e => e.Split(',')))
-                    {
-                        AddToBag(client, state, int.Parse(entry[1]), entry.Length > 2 ? int.Parse(entry[2]) : 1);
-                    }
+                    GiveReward(client, state, LoadConfigManager.CommonRewardContainer.dict["3"].REWARD);
                 }
                 Send(client, new obretix_wwS_RECEIVE_FIRST_PAY { Flag = market.firstPayTaken ? 1 : 0 });
             });
@@ -412,13 +443,18 @@ namespace GameServer
                     Send(client, reply);
                 }
             };
-            // A bid above the lot's top one takes the lot; every player is told.
+            // A bid above the lot's top one takes the lot, its diamonds held from the bidder and the
+            // outbid one's given back; every player is told.
             _requests[NetworkManager.MessageIds["obretix_wwC_AUCTION_BID"]] = (client, data) =>
             {
                 obretix_wwC_AUCTION_BID bid = obretix_wwC_AUCTION_BID.Parser.ParseFrom(data);
                 Lot lot;
-                if (_lots.TryGetValue(bid.AuctionID, out lot) && bid.Price > lot.price)
+                if (_lots.TryGetValue(bid.AuctionID, out lot) && bid.Price > lot.price && Pay(client, State(client.role.PlayerID), 2, bid.Price))
                 {
+                    if (lot.bidderId != 0)
+                    {
+                        Give(State(lot.bidderId).client, State(lot.bidderId), 2, lot.price);
+                    }
                     lot.price = bid.Price;
                     lot.bidder = client.role.Name;
                     lot.bidderId = client.role.PlayerID;
@@ -447,8 +483,8 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The boss auction's time is over: each lot with a bid is sold to its top bidder and
-        /// recorded, and the auction ends for every player.
+        /// The boss auction's time is over: each lot with a bid is sold to its top bidder (into the
+        /// bag) and recorded, and the auction ends for every player.
         /// </summary>
         public void CloseAuction()
         {
@@ -459,6 +495,7 @@ namespace GameServer
                     obretix_wwAuctionLogMessage sold = new obretix_wwAuctionLogMessage { AuctionID = p.Key, Price = p.Value.price, PlayerName = p.Value.bidder, Consigner = p.Value.bossId };
                     sold.Items.Add(new obretix_wwAuctionItemMessage { Id = p.Value.itemId });
                     _auctionLog.Insert(0, sold);
+                    AddToBag(State(p.Value.bidderId).client, State(p.Value.bidderId), p.Value.itemId, 1);
                 }
                 if (_auctionLog.Count > 15)
                 {

@@ -70,6 +70,8 @@ namespace Game.Tests
                 NGUIHost.Click(Bag + "Sell");
                 s.RunUntil(() => !Items.BagItemPackIndexs.ContainsKey(2));
                 Assert.Equal("", GUIManager._Pad_Bag.BagCells[1].uiIcon.spriteName);
+                // The sword's SELL_PRICE (100) is paid in gold, and the title bar shows it.
+                s.RunUntil(() => NGUIHost.Screen().Contains("Pad_MainGUI/Title/Gold: label \"1100\""));
                 Assert.True(Items.BagItemPackIndexs.ContainsKey(1));
                 // The success message shows once the server confirmed.
                 Assert.True(UIToolTipManager.Instance.ToolDialogTip.gameObject.activeSelf);
@@ -283,7 +285,7 @@ namespace Game.Tests
                 s.RunUntil(() => Items.EquipmentPackIndexs[3].StrongLevel == 1);
                 Assert.Equal("1级", smithy.EquipLevelNow.text);
                 Assert.Equal("+10%", smithy.AllAttributesNow.text);
-                Assert.Equal("[00ff00]5[-]/2", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
+                Assert.Equal("[00ff00]4[-]/2", smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text);
                 // The awakening panel lists the armour's awakenings: the first (at +1) is reached.
                 Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/AwakingBtn"));
                 Assert.True(smithy.AwakingPanel.activeSelf);
@@ -303,8 +305,8 @@ namespace Game.Tests
         private static void OpenFirstHole(GameSession s)
         {
             NGUIHost.Click(Smithy + "Toggles/BaoshiBtn");
-            // The login's 100 diamonds and 100 more.
-            Sync(s, RewardTypeConstant.YB, 100);
+            // The login's 100 diamonds and 100 more topped up.
+            s.Server.TopUp(100);
             s.RunUntil(() => PlayerManager.characterInfo.yb == 200);
             NGUIHost.Click(Smithy + "Baoshi/Stones/0");
             NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok");

@@ -142,6 +142,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Ruins + "BuyPanel/OkBtn"));
                 s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:5");
                 Assert.Equal(0, PadDataManager._RuinsData.remTimes);
+                // Paid at 10 bound diamonds each: a new player's 50 (player.json) are spent.
+                Assert.Equal(0, PlayerManager.characterInfo.bndyb);
                 Assert.True(NGUIHost.Click(Ruins + "BindBuyBtn"));
                 Assert.Equal("0", GUIManager.PadStarRuins.Input.value);
             }

@@ -92,7 +92,8 @@ namespace Game.Tests
 
         /// <summary>
         /// The market's listing is cheapest first; the filter's search by name finds the item's
-        /// listings and keeps it in the history; a listing bought leaves the rows and goes into the bag.
+        /// listings and keeps it in the history; a listing bought leaves the rows and goes into the bag,
+        /// its diamonds paid to the seller; a search finding nothing shows so, without rows.
         /// </summary>
         [Fact]
         public void TradeMarketListsSearchesAndBuys()
@@ -120,6 +121,18 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Shop + "Buy/Row0/BuyBtn"));
                 s.RunUntil(() => !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Item) == had + 2);
+                Assert.Equal(48, PlayerManager.characterInfo.yb);
+                // The seller (the same player here) collects the 52 when the panel opens again.
+                Assert.True(NGUIHost.Click(Shop + "Close"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 100);
+
+                // A search for an item nobody sells shows the nothing-found view and no rows.
+                Assert.True(NGUIHost.Click(Shop + "Buy/FilterBtn"));
+                Assert.True(NGUIHost.Type(Shop + "Filter/Input", "\b\b\b\b复活石"));
+                Assert.True(NGUIHost.Click(Shop + "Filter/SearchBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Shop + "Null/Label: label \"没有找到该物品\""));
+                Assert.False(pad.BuyItems[1].NowBuyItem.transform.parent.gameObject.activeSelf);
             }
         }
 
@@ -136,6 +149,7 @@ namespace Game.Tests
             {
                 Pad_BossData boss = PadDataManager._bossData;
                 ToolPublicSale window = UIToolTipManager.Instance.ToolPublicSale;
+                s.Server.TopUp(500);
                 s.Server.OpenAuction(3001, Item, 11, 12);
                 s.RunUntil(() => GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
                 Assert.Equal(new[] { 11, 12 }, boss.BossAuctionInfoList.Select(a => a.AuctionID));
@@ -156,6 +170,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Sale + "Bid0"));
                 s.RunUntil(() => boss.BossAuctionInfo[11].CurMostBid == 250);
                 Assert.Equal(300, boss.BossAuctionInfo[12].CurMostBid);
+                // The two bids are held from the 600 diamonds.
+                Assert.Equal(50, PlayerManager.characterInfo.yb);
 
                 s.Server.CloseAuction();
                 s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
@@ -166,20 +182,24 @@ namespace Game.Tests
 
         /// <summary>
         /// At the auction's end the lot with a bid is sold to its bidder: the boss hub's history
-        /// lists it with its item, price, buyer and boss; a lot without a bid is not sold.
+        /// lists it with its item, price, buyer and boss, and the lot goes into the bidder's bag; a
+        /// lot without a bid is not sold.
         /// </summary>
         [Fact]
         public void AnAuctionsEndSellsTheBidLotAndTheHistoryListsIt()
         {
             using (var s = new GameSession("auction2"))
             {
+                s.Server.TopUp(300);
                 s.Server.OpenAuction(3001, Item, 21, 22);
                 s.RunUntil(() => GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
                 Assert.True(NGUIHost.Type(Sale + "Price", "345"));
                 Assert.True(NGUIHost.Click(Sale + "Bid1"));
                 s.RunUntil(() => PadDataManager._bossData.BossAuctionInfo[22].MyBid == 345);
+                int had = PlayerManager.bagPacks.GetItemNum(Item);
                 s.Server.CloseAuction();
                 s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Item) == had + 1);
 
                 UrlTrigger.Linkfun("openui_worldboss");
                 s.RunUntil(() => PadDataManager._bossData.HistoryAuctionBossInfoList.Any(a => a.CurMostBid == 345));
@@ -226,8 +246,9 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// A shop entry clicked opens the buy tip (one of it) and its buy sends the purchase; the
-        /// bought count greys the entry at its limit, and a purchase beyond it is refused.
+        /// A shop entry clicked opens the buy tip (one of it) and its buy sends the purchase, paid at
+        /// the row's price (the title bar's diamonds follow); the bought count greys the entry at its
+        /// limit, a purchase beyond it is refused, and so is one the diamonds left cannot pay (its tip).
         /// </summary>
         [Fact]
         public void ShopBuyIsConfirmedAndCountsAgainstTheItemsLimit()
@@ -243,6 +264,7 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(buy));
                 s.RunUntil(() => NGUIHost.Screen().Contains("复活石 x1"));
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(145010) == had + 1);
+                s.RunUntil(() => NGUIHost.Screen().Contains("Pad_MainGUI/Title/Yb: label \"80\""));
                 CServicesShop.SendShopBuyLog();
                 s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15) == 1);
                 Assert.Equal(Color.grey, GUIManager.PadShop.Items[1].item.uiIcon.color);
@@ -257,6 +279,13 @@ namespace Game.Tests
                 s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(10705, 15) == 1);
                 Assert.Equal(1, GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15));
                 Assert.Equal(-1, GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 14));
+
+                // Entry 0 (row 101: the rename card, 100 diamonds) with 80 left is refused.
+                Assert.True(NGUIHost.Click(entry + "0"));
+                Assert.True(NGUIHost.Click(buy));
+                s.RunUntil(() => NGUIHost.Screen().Contains("钻石不足"));
+                Assert.Equal(0, PlayerManager.bagPacks.GetItemNum(141000));
+                Assert.Equal(80, PlayerManager.characterInfo.yb);
             }
         }
 
@@ -425,8 +454,9 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The level investment previews each level's share of the amount offered; invested, a
-        /// level reached gives its share, and a raised investment pays it the rest.
+        /// The level investment previews each level's share of the amount offered; invested (paid in
+        /// diamonds), a level reached gives its share in bound diamonds, and a raised investment pays
+        /// it the rest.
         /// </summary>
         [Fact]
         public void RebateHallLevelInvestmentIsMadeRaisedAndAReachedLevelClaimed()
@@ -439,6 +469,8 @@ namespace Game.Tests
                 // t_base_level_invest: levels 1, 10 and 20 pay back 50, 100 and 150 percent.
                 Assert.Equal(new[] { "500", "1000", "1500" }, rows.Select(r => r.Num.text));
                 Assert.Equal("0", hall.CurInvest.text);
+                s.Server.TopUp(2900);
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 3000);
 
                 Assert.True(NGUIHost.Click(Hall + "Upgrade/InvestBtn"));
                 s.RunUntil(() => hall.CurInvest.text == "1000");
@@ -448,12 +480,15 @@ namespace Game.Tests
                 s.RunUntil(() => rows[0].state == InvestItem.State.HaveReceive);
                 Assert.Equal("已领取", rows[0].BtnLab.text);
                 Assert.Equal("500", rows[0].Num.text);
+                Assert.Equal(550, PlayerManager.characterInfo.bndyb);
 
                 Assert.Equal("2000", hall.WantInvest.text);
                 Assert.True(NGUIHost.Click(Hall + "Upgrade/InvestBtn"));
                 s.RunUntil(() => hall.CurInvest.text == "3000" && rows[0].state == InvestItem.State.CanReceive);
                 Assert.True(NGUIHost.Click(Hall + "Upgrade/Grid/" + rows[0].name + "/Btn"));
                 s.RunUntil(() => rows[0].Num.text == "1500");
+                Assert.Equal(1550, PlayerManager.characterInfo.bndyb);
+                Assert.Equal(0, PlayerManager.characterInfo.yb);
             }
         }
 
