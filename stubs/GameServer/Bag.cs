@@ -167,13 +167,18 @@ namespace GameServer
                 sync.BackPackList.Add(item);
                 Send(client, sync);
             });
-            // Strengthening to the next level pays its t_base_strong_cost row (COST_MONEY gold, COST_ITEM).
+            // Strengthening to the next level pays its t_base_strong_cost row (COST_MONEY gold, COST_ITEM);
+            // a magic element (TYPE 6200, Pad_Partner's upgrade) pays t_base_partner_cost's COST_NUM
+            // copies of itself from the bag.
             On<obretix_wwC_BLACKSMITH_STRONG>((client, state, request) =>
             {
                 Tables();
                 obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBakcpackID);
                 com.game.data.bean.T_base_strong_cost cost;
-                if (item != null && LoadConfigManager.StrongCostContainer.dict.TryGetValue((item.StrongLevel + 1).ToString(), out cost) && PayCost(client, state, cost.COST_MONEY, cost.COST_ITEM))
+                com.game.data.bean.T_base_partner_cost copies;
+                if (item != null && (LoadConfigManager.ItemContainer.dict[item.ItemID.ToString()].TYPE == 6200
+                    ? LoadConfigManager.PartnerCostContainer.dic.TryGetValue(item.StrongLevel + 1, out copies) && PayItem(client, state, item.ItemID, copies.COST_NUM)
+                    : LoadConfigManager.StrongCostContainer.dict.TryGetValue((item.StrongLevel + 1).ToString(), out cost) && PayCost(client, state, cost.COST_MONEY, cost.COST_ITEM)))
                 {
                     item.StrongLevel++;
                     Send(client, new obretix_wwS_BLACKSMITH_STRONG { PlayerBakcpackID = item.PlayerBackpackID, Location = request.Location, StrongLevel = item.StrongLevel });

@@ -7,10 +7,11 @@ namespace GameServer
     public partial class Server
     {
         /// <summary>
-        /// Every player in the game receives one of the item (a gift, e.g. a magic element): a new bag
-        /// entry in the first free slot under a new backpack id.
+        /// Every player in the game receives num of the item (a gift, e.g. a magic element): a new bag
+        /// entry in the first free slot under a new backpack id, or money for a currency item
+        /// (142101 gold, 142106 diamonds, 142102 bound diamonds).
         /// </summary>
-        public void GiveItem(int itemId)
+        public void GiveItem(int itemId, int num = 1)
         {
             lock (_clients)
             {
@@ -20,7 +21,7 @@ namespace GameServer
                     {
                         continue;
                     }
-                    AddToBag(client, State(client.role.PlayerID), itemId, 1);
+                    GiveReward(client, State(client.role.PlayerID), "1," + itemId + "," + num + ",1");
                 }
             }
         }

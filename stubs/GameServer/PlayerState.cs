@@ -73,6 +73,8 @@ namespace GameServer
         /// </summary>
         private const int MailRead = 2;
 
+        private const int RenameCard = 141000;
+
         /// <summary>
         /// belongings.json names fields as the .proto files do (itemID for ItemID).
         /// </summary>
@@ -169,14 +171,28 @@ namespace GameServer
             [typeof(obretix_wwC_GET_RECEIVED_FC_LEVEL)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_FC_LEVEL)reply).RewardID.AddRange(state.activities.levelRewards),
             [typeof(obretix_wwC_RECEIVE_FC_LEVEL_REWARD)] = (state, request, reply) => ClaimOnce(state, state.activities.levelRewards, ((obretix_wwC_RECEIVE_FC_LEVEL_REWARD)request).RewardID),
             [typeof(obretix_wwC_GET_RECEIVED_DOWNAPP)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_DOWNAPP)reply).RewardID.AddRange(state.activities.downAppRewards),
+            // The game box's download reward (t_base_common_reward 287), given once.
             [typeof(obretix_wwC_RECEIVE_DOWNAPP_REWARD)] = (state, request, reply) =>
             {
+                if (!state.activities.downAppRewards.Contains(1))
+                {
+                    Tables();
+                    GiveReward(state.client, state, LoadConfigManager.CommonRewardContainer.dict["287"].REWARD);
+                }
                 AddOnce(state.activities.downAppRewards, 1);
                 ((obretix_wwS_RECEIVE_DOWNAPP_REWARD)reply).RewardID = 1;
             },
             [typeof(obretix_wwC_DISCOUNT_PACKAGE_INFO)] = (state, request, reply) => ((obretix_wwS_DISCOUNT_PACKAGE_INFO)reply).RewardID.AddRange(state.activities.discountPackages),
             [typeof(obretix_wwC_DISCOUNT_PACKAGE_BUY)] = (state, request, reply) => BuyDiscountPackage(state, ((obretix_wwC_DISCOUNT_PACKAGE_BUY)request).RewardID),
-            [typeof(obretix_wwC_ACT_CODE_USE)] = (state, request, reply) => ((obretix_wwS_ACT_CODE_USE)reply).Result = UseCode(state.activities, ((obretix_wwC_ACT_CODE_USE)request).Code),
+            // A good gift code gives belongings' giftCodeRewards entry of the same place.
+            [typeof(obretix_wwC_ACT_CODE_USE)] = (state, request, reply) =>
+            {
+                string code = ((obretix_wwC_ACT_CODE_USE)request).Code;
+                if ((((obretix_wwS_ACT_CODE_USE)reply).Result = UseCode(state.activities, code)) == CodeTaken)
+                {
+                    GiveReward(state.client, state, Belongings<string>("giftCodeRewards")[Belongings<string>("giftCodes").IndexOf(code)]);
+                }
+            },
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) =>
             {
                 obretix_wwS_ACTIVE_INFO info = (obretix_wwS_ACTIVE_INFO)reply;
@@ -271,6 +287,15 @@ namespace GameServer
             [typeof(obretix_wwC_DRAW_XING_LING)] = (state, request, reply) => DrawSpirit(state, (obretix_wwS_DRAW_XING_LING)reply),
             [typeof(obretix_wwC_INLAY_XING_LING)] = (state, request, reply) => InlaySpirit(state, (obretix_wwC_INLAY_XING_LING)request, (obretix_wwS_INLAY_XING_LING)reply),
             [typeof(obretix_wwC_PUT_DOWN_XING_LING)] = (state, request, reply) => state.spirits.FindAll(x => x.obretix_wwXingLingItemID == ((obretix_wwC_PUT_DOWN_XING_LING)request).PlayerXingLingID).ForEach(x => x.Location = 0),
+            // A new role name takes one rename card (141000, Pad_SystemSet); without one the name stays.
+            [typeof(obretix_wwC_MODIFY_PLAYER_NAME)] = (state, request, reply) =>
+            {
+                if (PayItem(state.client, state, RenameCard, 1))
+                {
+                    state.client.role.Name = ((obretix_wwC_MODIFY_PLAYER_NAME)request).Name;
+                }
+                ((obretix_wwS_MODIFY_PLAYER_NAME)reply).Name = state.client.role.Name;
+            },
             [typeof(obretix_wwC_PARTNER_NAME_CHANGE)] = (state, request, reply) =>
             {
                 obretix_wwC_PARTNER_NAME_CHANGE name = (obretix_wwC_PARTNER_NAME_CHANGE)request;
