@@ -165,8 +165,9 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A day of this month's sign-in board signed (today free, a missed day for cost diamonds)
-        /// gives the day's reward (t_base_common_reward REWARD_TYPE 3 of that REQUIREMENT), taken.
+        /// A day of this month signed (today free, a missed day for cost diamonds) gives the board's
+        /// next slot's reward (t_base_common_reward REWARD_TYPE 3 whose REQUIREMENT is the count of
+        /// days signed, as Pad_WelFare.InitDailySign fills the slots), taken.
         /// </summary>
         private static void SignIn(PlayerState state, int day, int cost)
         {
@@ -176,7 +177,7 @@ namespace GameServer
             }
             Sign(state.activities, day);
             Tables();
-            T_base_common_reward row = LoadConfigManager.CommonRewardContainer.list.Find(r => r.REWARD_TYPE == 3 && r.REQUIREMENT == day);
+            T_base_common_reward row = LoadConfigManager.CommonRewardContainer.list.Find(r => r.REWARD_TYPE == 3 && r.REQUIREMENT == System.Numerics.BitOperations.PopCount((uint)state.activities.signDays));
             if (row != null)
             {
                 GiveReward(state.client, state, row.REWARD);
