@@ -1,4 +1,4 @@
-// Stand-in for the game's server: each role's ledger (gold, diamonds, bound diamonds) and the one place a cost is taken or a reward given.
+// Stand-in for the game's server: each role's ledger (gold, diamonds, bound diamonds), the one place a cost is taken or a reward given (money, table item costs and reward strings), and the state table's requests that pay or give (sign-in, gifts, packs, wing, aptitude, seven-day goals).
 using System.Collections.Generic;
 using System.Linq;
 using Com.Message;
@@ -32,7 +32,8 @@ namespace GameServer
         private const int ShortOfBindDiamond = 103;
         private const int ShortOfItem = 104;
         /// <summary>
-        /// A purchase or exchange beyond its limit, and a guild exchange short of contribution.
+        /// A purchase or exchange beyond its limit, and a guild exchange short of contribution
+        /// (t_base_error_code; a code missing there shows nothing).
         /// </summary>
         private const int ShopLimit = 105;
         private const int ShortOfContribution = 106;
@@ -206,7 +207,7 @@ namespace GameServer
         private static int WingUpLevel(PlayerState state)
         {
             Tables();
-            com.game.data.bean.T_base_wing row;
+            T_base_wing row;
             if (LoadConfigManager.wingContainer.dict.ContainsKey(state.wingLevel + 1) && LoadConfigManager.wingContainer.dict.TryGetValue(state.wingLevel, out row) && PayCost(state.client, state, row.COST_MONEY, row.COST_ITEM))
             {
                 state.wingLevel++;

@@ -193,6 +193,7 @@ namespace GameServer
                     GiveReward(state.client, state, Belongings<string>("giftCodeRewards")[Belongings<string>("giftCodes").IndexOf(code)]);
                 }
             },
+            // The activity points (belongings' activeInfo) with the chests and boxes claimed.
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) =>
             {
                 obretix_wwS_ACTIVE_INFO info = (obretix_wwS_ACTIVE_INFO)reply;
@@ -267,7 +268,7 @@ namespace GameServer
                 state.backpackSize += Math.Max(((obretix_wwC_OPEN_BACKPACK_GRID)request).OpenNum, 1);
                 ((obretix_wwS_OPEN_BACKPACK_GRID)reply).BackpackSize = state.backpackSize;
             },
-            // tasks (Tasks.cs): the task chain, the daily chain, the activity points
+            // tasks (Tasks.cs): the task chain, the daily chain
             [typeof(obretix_wwC_SUBMIT_TASK)] = (state, request, reply) => SubmitTask(state, ((obretix_wwC_SUBMIT_TASK)request).TaskID, (obretix_wwS_SUBMIT_TASK)reply),
             [typeof(obretix_wwC_ACCEPT_DAILY_TASK)] = (state, request, reply) => AcceptDaily(state, ((obretix_wwC_ACCEPT_DAILY_TASK)request).TaskID, (obretix_wwS_ACCEPT_DAILY_TASK)reply),
             [typeof(obretix_wwC_SUBMIT_DAILY_TASK)] = (state, request, reply) => SubmitDaily(state, ((obretix_wwC_SUBMIT_DAILY_TASK)request).TaskID, (obretix_wwS_SUBMIT_DAILY_TASK)reply),
