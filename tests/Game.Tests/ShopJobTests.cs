@@ -127,10 +127,14 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
                 s.RunUntil(() => PlayerManager.characterInfo.yb == 100);
 
-                // A search for an item nobody sells shows the nothing-found view and no rows.
+                // Taken back, the last listing leaves the market: the history's search finds nothing,
+                // shows so, and its row goes.
+                Assert.True(NGUIHost.Click(Shop + "MyShop/Shelf/Shelf(Clone)"));
+                Assert.True(NGUIHost.Click(Shop + "OffSell/GetBackBtn"));
+                s.RunUntil(() => pad.ShelfNum.text == "0/9");
+                Assert.True(pad.BuyItems[1].NowBuyItem.transform.parent.gameObject.activeSelf);
                 Assert.True(NGUIHost.Click(Shop + "Buy/FilterBtn"));
-                Assert.True(NGUIHost.Type(Shop + "Filter/Input", "\b\b\b\b复活石"));
-                Assert.True(NGUIHost.Click(Shop + "Filter/SearchBtn"));
+                Assert.True(NGUIHost.Click(Shop + "Filter/History/0"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Shop + "Null/Label: label \"没有找到该物品\""));
                 Assert.False(pad.BuyItems[1].NowBuyItem.transform.parent.gameObject.activeSelf);
             }
