@@ -49,16 +49,16 @@ namespace GameServer
         /// <summary>
         /// An exchange of the points mall's table, within its LIMIT_NUM (0 no limit; beyond it
         /// ShopLimit), paid NEED_NUM each in gold (NEED_ITEM_ID 0) or that item (the guild tab's
-        /// contribution is paid by its handler), gives GET_ITEM_INFO each; the answer is the count
-        /// made so far, unchanged for a refused one.
+        /// contribution is paid by its handler, the only one that exchanges them), gives GET_ITEM_INFO
+        /// each; the answer is the count made so far, unchanged for a refused one.
         /// </summary>
-        private static int Exchange(PlayerState state, int shopId, int num)
+        private static int Exchange(PlayerState state, int shopId, int num, bool guild = false)
         {
             Tables();
             T_base_exchange_shop row = LoadConfigManager.ExchangeShopContainer.list.Find(r => r.SHOP_ID == shopId);
             int made;
             state.exchanges.TryGetValue(shopId, out made);
-            if (row == null || num <= 0)
+            if (row == null || num <= 0 || (row.TYPE == 2) != guild)
             {
                 return made;
             }
@@ -67,7 +67,7 @@ namespace GameServer
                 Send(state.client, new obretix_wwS_EXCEPTION_MSG { Code = ShopLimit });
                 return made;
             }
-            if (row.TYPE != 2 && !(row.NEED_ITEM_ID == 0 ? Pay(state.client, state, 1, row.NEED_NUM * num) : PayItem(state.client, state, row.NEED_ITEM_ID, row.NEED_NUM * num)))
+            if (!guild && !(row.NEED_ITEM_ID == 0 ? Pay(state.client, state, 1, row.NEED_NUM * num) : PayItem(state.client, state, row.NEED_ITEM_ID, row.NEED_NUM * num)))
             {
                 return made;
             }
@@ -97,7 +97,7 @@ namespace GameServer
                 else if (row != null && request.Num > 0)
                 {
                     int before = made;
-                    made = Exchange(state, request.ShopID, request.Num);
+                    made = Exchange(state, request.ShopID, request.Num, true);
                     me.Contribution -= made > before ? row.NEED_NUM * request.Num : 0;
                 }
                 Send(client, new obretix_wwS_SHOP_GUILD_EXCHANGE { ShopID = request.ShopID, NewNum = made });
