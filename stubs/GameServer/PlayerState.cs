@@ -73,6 +73,8 @@ namespace GameServer
         /// </summary>
         private const int MailRead = 2;
 
+        private const int RenameCard = 141000;
+
         /// <summary>
         /// belongings.json names fields as the .proto files do (itemID for ItemID).
         /// </summary>
@@ -101,6 +103,8 @@ namespace GameServer
             [typeof(obretix_wwC_SELL_BACKPACK_ITEM)] = (state, request, reply) =>
             {
                 ICollection<int> sold = ((obretix_wwC_SELL_BACKPACK_ITEM)request).PlayerBackpackID;
+                Tables();
+                Give(state.client, state, 1, state.bag.Where(item => sold.Contains(item.PlayerBackpackID)).Sum(item => LoadConfigManager.ItemContainer.dict[item.ItemID.ToString()].SELL_PRICE * item.Num));
                 state.bag.RemoveAll(item => sold.Contains(item.PlayerBackpackID));
             },
             [typeof(obretix_wwC_CREATE_TEAM)] = (state, request, reply) =>
@@ -147,12 +151,13 @@ namespace GameServer
             },
             [typeof(obretix_wwC_WELFARE_HALL_SIGN)] = (state, request, reply) =>
             {
-                Sign(state.activities, DateTime.Now.Day);
+                SignIn(state, DateTime.Now.Day, 0);
                 ((obretix_wwS_WELFARE_HALL_SIGN)reply).Sign = state.activities.signDays;
             },
             [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)] = (state, request, reply) =>
             {
-                Sign(state.activities, ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)request).Day);
+                Tables();
+                SignIn(state, ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)request).Day, LoadConfigManager.CommonConstantContainer.dict["11"].VALUE);
                 ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH)reply).Sign = state.activities.signDays;
             },
             [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE)] = (state, request, reply) =>
@@ -162,21 +167,37 @@ namespace GameServer
                 ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE)reply).Reward = state.activities.signRewards;
             },
             [typeof(obretix_wwC_GET_RECEIVED_ONLINE_TIME)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_ONLINE_TIME)reply).RewardID.AddRange(state.activities.onlineRewards),
-            [typeof(obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)] = (state, request, reply) => AddOnce(state.activities.onlineRewards, ((obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)request).RewardID),
+            [typeof(obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)] = (state, request, reply) => ClaimOnce(state, state.activities.onlineRewards, ((obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)request).RewardID),
             [typeof(obretix_wwC_GET_RECEIVED_FC_LEVEL)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_FC_LEVEL)reply).RewardID.AddRange(state.activities.levelRewards),
-            [typeof(obretix_wwC_RECEIVE_FC_LEVEL_REWARD)] = (state, request, reply) => AddOnce(state.activities.levelRewards, ((obretix_wwC_RECEIVE_FC_LEVEL_REWARD)request).RewardID),
+            [typeof(obretix_wwC_RECEIVE_FC_LEVEL_REWARD)] = (state, request, reply) => ClaimOnce(state, state.activities.levelRewards, ((obretix_wwC_RECEIVE_FC_LEVEL_REWARD)request).RewardID),
             [typeof(obretix_wwC_GET_RECEIVED_DOWNAPP)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_DOWNAPP)reply).RewardID.AddRange(state.activities.downAppRewards),
+            // The game box's download reward (t_base_common_reward 287), given once.
             [typeof(obretix_wwC_RECEIVE_DOWNAPP_REWARD)] = (state, request, reply) =>
             {
+                if (!state.activities.downAppRewards.Contains(1))
+                {
+                    Tables();
+                    GiveReward(state.client, state, LoadConfigManager.CommonRewardContainer.dict["287"].REWARD);
+                }
                 AddOnce(state.activities.downAppRewards, 1);
                 ((obretix_wwS_RECEIVE_DOWNAPP_REWARD)reply).RewardID = 1;
             },
             [typeof(obretix_wwC_DISCOUNT_PACKAGE_INFO)] = (state, request, reply) => ((obretix_wwS_DISCOUNT_PACKAGE_INFO)reply).RewardID.AddRange(state.activities.discountPackages),
-            [typeof(obretix_wwC_DISCOUNT_PACKAGE_BUY)] = (state, request, reply) => AddOnce(state.activities.discountPackages, ((obretix_wwC_DISCOUNT_PACKAGE_BUY)request).RewardID),
-            [typeof(obretix_wwC_ACT_CODE_USE)] = (state, request, reply) => ((obretix_wwS_ACT_CODE_USE)reply).Result = UseCode(state.activities, ((obretix_wwC_ACT_CODE_USE)request).Code),
+            [typeof(obretix_wwC_DISCOUNT_PACKAGE_BUY)] = (state, request, reply) => BuyDiscountPackage(state, ((obretix_wwC_DISCOUNT_PACKAGE_BUY)request).RewardID),
+            // A good gift code gives belongings' giftCodeRewards entry of the same place.
+            [typeof(obretix_wwC_ACT_CODE_USE)] = (state, request, reply) =>
+            {
+                string code = ((obretix_wwC_ACT_CODE_USE)request).Code;
+                if ((((obretix_wwS_ACT_CODE_USE)reply).Result = UseCode(state.activities, code)) == CodeTaken)
+                {
+                    GiveReward(state.client, state, Belongings<string>("giftCodeRewards")[Belongings<string>("giftCodes").IndexOf(code)]);
+                }
+            },
+            // The activity points (belongings' activeInfo) with the chests and boxes claimed.
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) =>
             {
                 obretix_wwS_ACTIVE_INFO info = (obretix_wwS_ACTIVE_INFO)reply;
+                info.MergeFrom(Belongings<obretix_wwS_ACTIVE_INFO>("activeInfo")[0]);
                 info.NumList.AddRange(state.activities.pointChests);
                 info.DayNumList.AddRange(state.activities.dayPointChests);
                 info.RewardState.AddRange(state.activities.boxStates);
@@ -222,8 +243,12 @@ namespace GameServer
                 wlxz.NextTime = Now() + StageMillis;
                 wlxz.PlayerNum = 1;
             },
-            [typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA)] = (state, request, reply) => ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).SevenAimMsgList.AddRange(state.activities.sevenDayAims.Select(a => a.Clone())),
-            [typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)] = (state, request, reply) => ((obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)reply).Succ = TakeSevenDayReward(state.activities, ((obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)request).AimID),
+            [typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA)] = (state, request, reply) =>
+            {
+                ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).SevenAimMsgList.AddRange(state.activities.sevenDayAims.Select(a => a.Clone()));
+                ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).RewardBoxState = state.sevenDayBoxes;
+            },
+            [typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)] = (state, request, reply) => ((obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)reply).Succ = TakeSevenDayAim(state, ((obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD)request).AimID),
             [typeof(obretix_wwC_ENTER_ZLDT)] = (state, request, reply) => ((obretix_wwS_ENTER_ZLDT)reply).EndTime = (int)(EventEnd() / 1000),
             [typeof(obretix_wwC_BUY_INS_TIMES)] = (state, request, reply) => BuyInstanceTimes(state.activities, ((obretix_wwC_BUY_INS_TIMES)request).Type, (obretix_wwS_BUY_INS_TIMES)reply),
             // combat
@@ -243,18 +268,17 @@ namespace GameServer
                 state.backpackSize += Math.Max(((obretix_wwC_OPEN_BACKPACK_GRID)request).OpenNum, 1);
                 ((obretix_wwS_OPEN_BACKPACK_GRID)reply).BackpackSize = state.backpackSize;
             },
-            // tasks (Tasks.cs): the task chain, the daily chain, the activity points
+            // tasks (Tasks.cs): the task chain, the daily chain
             [typeof(obretix_wwC_SUBMIT_TASK)] = (state, request, reply) => SubmitTask(state, ((obretix_wwC_SUBMIT_TASK)request).TaskID, (obretix_wwS_SUBMIT_TASK)reply),
             [typeof(obretix_wwC_ACCEPT_DAILY_TASK)] = (state, request, reply) => AcceptDaily(state, ((obretix_wwC_ACCEPT_DAILY_TASK)request).TaskID, (obretix_wwS_ACCEPT_DAILY_TASK)reply),
             [typeof(obretix_wwC_SUBMIT_DAILY_TASK)] = (state, request, reply) => SubmitDaily(state, ((obretix_wwC_SUBMIT_DAILY_TASK)request).TaskID, (obretix_wwS_SUBMIT_DAILY_TASK)reply),
             [typeof(obretix_wwC_REFRESH_TASK_STAR)] = (state, request, reply) => RefreshStar(state, ((obretix_wwC_REFRESH_TASK_STAR)request).TaskID, (obretix_wwS_REFRESH_TASK_STAR)reply),
-            [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) => ((obretix_wwS_ACTIVE_INFO)reply).MergeFrom(Belongings<obretix_wwS_ACTIVE_INFO>("activeInfo")[0]),
             // partner (titles, ruins dice bought, wing, treasure hunt, dragon hunt board, star spirits (star equipment: Star.cs), mech refits, partners)
             [typeof(obretix_wwC_GET_TITLE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TITLE_DATA)reply).TitleMsg.AddRange(state.titles),
             [typeof(obretix_wwC_PUT_ON_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_ON_TITLE)request).TitleID).ForEach(t => t.State = 1),
             [typeof(obretix_wwC_PUT_DOWN_TITLE)] = (state, request, reply) => state.titles.FindAll(t => t.TitleID == ((obretix_wwC_PUT_DOWN_TITLE)request).TitleID).ForEach(t => t.State = 0),
             [typeof(obretix_wwC_BUY_XINGXING_NUM)] = (state, request, reply) => RuinsBuy(state, (obretix_wwC_BUY_XINGXING_NUM)request, (obretix_wwS_BUY_XINGXING_NUM)reply),
-            [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = ++state.wingLevel,
+            [typeof(obretix_wwC_WING_UPLEVEL)] = (state, request, reply) => ((obretix_wwS_WING_UPLEVEL)reply).Level = WingUpLevel(state),
             [typeof(obretix_wwC_WING_WEAR)] = (state, request, reply) => ((obretix_wwS_WING_WEAR)reply).WingType = ((obretix_wwC_WING_WEAR)request).PreWingType,
             [typeof(obretix_wwC_WING_XILIAN)] = (state, request, reply) => WingRefine(state, (obretix_wwS_WING_XILIAN)reply),
             [typeof(obretix_wwC_SYN_JIFEN)] = (state, request, reply) => ((obretix_wwS_SYN_JIFEN)reply).Jifen = state.xunbaoPoints,
@@ -264,6 +288,15 @@ namespace GameServer
             [typeof(obretix_wwC_DRAW_XING_LING)] = (state, request, reply) => DrawSpirit(state, (obretix_wwS_DRAW_XING_LING)reply),
             [typeof(obretix_wwC_INLAY_XING_LING)] = (state, request, reply) => InlaySpirit(state, (obretix_wwC_INLAY_XING_LING)request, (obretix_wwS_INLAY_XING_LING)reply),
             [typeof(obretix_wwC_PUT_DOWN_XING_LING)] = (state, request, reply) => state.spirits.FindAll(x => x.obretix_wwXingLingItemID == ((obretix_wwC_PUT_DOWN_XING_LING)request).PlayerXingLingID).ForEach(x => x.Location = 0),
+            // A new role name takes one rename card (141000, Pad_SystemSet); without one the name stays.
+            [typeof(obretix_wwC_MODIFY_PLAYER_NAME)] = (state, request, reply) =>
+            {
+                if (PayItem(state.client, state, RenameCard, 1))
+                {
+                    state.client.role.Name = ((obretix_wwC_MODIFY_PLAYER_NAME)request).Name;
+                }
+                ((obretix_wwS_MODIFY_PLAYER_NAME)reply).Name = state.client.role.Name;
+            },
             [typeof(obretix_wwC_PARTNER_NAME_CHANGE)] = (state, request, reply) =>
             {
                 obretix_wwC_PARTNER_NAME_CHANGE name = (obretix_wwC_PARTNER_NAME_CHANGE)request;
@@ -274,11 +307,7 @@ namespace GameServer
                 }
             },
             [typeof(obretix_wwC_PARTNER_UPLEVEL)] = (state, request, reply) => PartnerUpLevel(state, (obretix_wwC_PARTNER_UPLEVEL)request, (obretix_wwS_PARTNER_UPLEVEL)reply),
-            [typeof(obretix_wwC_PARTNER_UPZIZHI)] = (state, request, reply) =>
-            {
-                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwC_PARTNER_UPZIZHI)request).PlayerBakcpackID);
-                ((obretix_wwS_PARTNER_UPZIZHI)reply).ZizhiLevel = partner == null ? 0 : ++partner.ZizhiLevel;
-            },
+            [typeof(obretix_wwC_PARTNER_UPZIZHI)] = (state, request, reply) => ((obretix_wwS_PARTNER_UPZIZHI)reply).ZizhiLevel = PartnerUpAptitude(state, ((obretix_wwC_PARTNER_UPZIZHI)request).PlayerBakcpackID),
             [typeof(obretix_wwC_PARTNER_SKILL_UPGRADE)] = (state, request, reply) => PartnerSkillUpgrade(state, (obretix_wwC_PARTNER_SKILL_UPGRADE)request, (obretix_wwS_PARTNER_SKILL_UPGRADE)reply),
             [typeof(obretix_wwC_PARTNER_SKILL_REMOVE)] = (state, request, reply) =>
             {
@@ -349,11 +378,12 @@ namespace GameServer
             // The top-up totals: nothing unless a test's TopUp reported a payment (the billing stand-in answers unpaid).
             [typeof(obretix_wwC_GET_PLAYER_WEALTH_EXT)] = (state, request, reply) => ((obretix_wwS_GET_PLAYER_WEALTH_EXT)reply).ExtMsg = WealthExt(state),
             // The rebate hall's investments (diamonds, not top-ups).
-            // More can be invested later, up to 10000 in all (Pad_RebateHall.InitRightInvestData).
+            // More can be invested later, up to 10000 in all (Pad_RebateHall.InitRightInvestData), paid in diamonds.
             [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST)] = (state, request, reply) =>
             {
                 Market market = MarketOf(state);
-                market.levelInvest = System.Math.Min(10000, market.levelInvest + System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond));
+                int invest = System.Math.Min(10000 - market.levelInvest, System.Math.Max(0, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST)request).Diamond));
+                market.levelInvest += Pay(state.client, state, 2, invest) ? invest : 0;
                 ((obretix_wwS_REBATE_HALL_LEVEL_INVEST)reply).Diamond = market.levelInvest;
             },
             [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) => LevelInvestInfo(state, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply),
@@ -382,7 +412,7 @@ namespace GameServer
             [typeof(obretix_wwC_SHOP_EXCHANGE)] = (state, request, reply) => ((obretix_wwS_SHOP_EXCHANGE)reply).NewNum = Exchange(state, ((obretix_wwC_SHOP_EXCHANGE)request).ShopID, ((obretix_wwC_SHOP_EXCHANGE)request).Num),
             [typeof(obretix_wwC_SHOW_XINGXING_INFO)] = (state, request, reply) => RuinsInfo(state, (obretix_wwS_SHOW_XINGXING_INFO)reply),
             [typeof(obretix_wwC_START_XINGXING)] = (state, request, reply) => RuinsThrow(state, (obretix_wwS_START_XINGXING)reply),
-            [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = state.ruinsCooldown = 0,
+            [typeof(obretix_wwC_RESET_XINGXING_TIME)] = (state, request, reply) => ((obretix_wwS_RESET_XINGXING_TIME)reply).ResTime = RuinsReset(state),
             // act (Activities.cs): the lucky treasury's storage tidied.
             [typeof(obretix_wwC_TIDY_LT_STORAGE)] = (state, request, reply) => TidyStorage(state.activities, (obretix_wwS_TIDY_LT_STORAGE)reply),
             // shop (Shop.cs): the rebate hall's claims of the top-up rebates.
