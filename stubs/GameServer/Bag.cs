@@ -83,6 +83,14 @@ namespace GameServer
                     bag.bloodPool += BloodPerDrug * num;
                     Send(client, new obretix_wwS_GET_BLOODPOOL_NUM { BloodNum = bag.bloodPool });
                 }
+                // A quick-slot drug heals its EFFECT_VALUE a use, up to the role's full hp.
+                com.game.data.bean.T_base_item drug = LoadConfigManager.ItemContainer.dict[item.ItemID.ToString()];
+                if (drug.TYPE == 7000 && drug.SUB_TYPE == 7004)
+                {
+                    Fighter me = FighterOf(state);
+                    me.hp = Math.Min(me.hp + drug.EFFECT_VALUE * num, _data.hp);
+                    Send(client, new obretix_wwS_SYN_FIGHTER_HP { FighterID = state.playerId.ToString(), Hp = me.hp });
+                }
             });
             On<obretix_wwC_MOVE_ITEM_BAG_TO_STORAGE>((client, state, request) =>
             {

@@ -117,7 +117,9 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A shop row's item bought num times in the currency type (14 or 15), within the row's limit
+        /// A shop row's item bought num times in the currency type (14 or 15; 1, which the settings
+        /// pad's and the practice guide's buys send, pays as the buy tip shows the price: DIAMOND, else
+        /// BIND_DIAMOND), within the row's limit
         /// (LIMIT_NUM, 0 for none) and paid at the row's price in that currency (BIND_DIAMOND or
         /// DIAMOND, as the shop shows it): the reply names the item and the count; a refused purchase
         /// answers item 0 after its error (ShopLimit, or the currency short).
@@ -127,7 +129,8 @@ namespace GameServer
             Tables();
             T_base_shop row = LoadConfigManager.ShopContainer.list.Find(r => r.SHOP_ID == buy.ShopID);
             Dictionary<int, int> bought;
-            if (row == null || buy.Num <= 0 || !MarketOf(state).bought.TryGetValue(buy.Type, out bought))
+            int type = buy.Type == 1 && row != null ? (row.DIAMOND > 0 ? 15 : 14) : buy.Type;
+            if (row == null || buy.Num <= 0 || !MarketOf(state).bought.TryGetValue(type, out bought))
             {
                 return;
             }
@@ -139,7 +142,7 @@ namespace GameServer
                 Send(client, new obretix_wwS_EXCEPTION_MSG { Code = ShopLimit });
                 return;
             }
-            if (!(buy.Type == 14 ? Pay(client, state, 3, row.BIND_DIAMOND * buy.Num) : Pay(client, state, 2, row.DIAMOND * buy.Num)))
+            if (!(type == 14 ? Pay(client, state, 3, row.BIND_DIAMOND * buy.Num) : Pay(client, state, 2, row.DIAMOND * buy.Num)))
             {
                 return;
             }

@@ -205,6 +205,11 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Bag + "Drugs/a#1/UseBtn"));
                 s.RunUntil(() => bag.BloodPoolNum.text == "100");
                 Assert.Equal(1, Items.BagItemPackIndexs[5].Num);
+                Assert.Contains(Bag + "Drugs/a#1/UseBtn/Name: label \"使用\"", NGUIHost.Screen());
+                // The last one used, the entry is locked, without its Use button.
+                Assert.True(NGUIHost.Click(Bag + "Drugs/a#1/UseBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Bag + "Drugs/b/Lock: sprite"));
+                Assert.False(NGUIHost.Click(Bag + "Drugs/b/UseBtn"));
                 // Opened again, the bag shows the slots as the server kept them.
                 NGUIHost.Click(Bag + "Close");
                 bag.SlotIndex[0] = 0;

@@ -59,6 +59,8 @@ namespace Game.Tests
                 Assert.Equal(PlayerManager.characterInfo.gold.ToString(), GUIManager.PadIntegralMall.Coin.text);
                 Assert.True(NGUIHost.Click(Mall + "Tabs/Guild"));
                 Assert.True(NGUIHost.Click(Mall + "Tiles/Tile2"));
+                Assert.True(NGUIHost.Click(Mall + "Close"));
+                Assert.False(GUIManager.PadIntegralMall.IsShow());
             }
         }
 

@@ -366,6 +366,8 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(pad + "First/ChargeBtn"));
                 s.RunUntil(() => GUIManager.PadShop != null && GUIManager.PadShop.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_OnlineShop/Close"));
+                Assert.False(GUIManager.PadShop.IsShow());
             }
         }
 
@@ -550,8 +552,9 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The sign-in plug-in logs in only once the SDK reported its start-up, which the stand-in
-        /// never does: the game's login callback is never answered.
+        /// The sign-in plug-in logs in once the SDK reported its start-up (the stand-in reports it when
+        /// the listener is set); the stand-in refuses the login (code 3), so the game's login callback
+        /// is never answered.
         /// </summary>
         [Fact]
         public void AnSdkLoginEndsNotLoggedIn()
@@ -575,7 +578,7 @@ namespace Game.Tests
                 UnityEngine.Object.Destroy(sdk);
                 PlayerLoop.RunFrames(1);
             }
-            Assert.Contains("islogin is false", log.ToString());
+            Assert.Contains("登陆失败回调", log.ToString());
             Assert.Null(answer);
         }
     }
