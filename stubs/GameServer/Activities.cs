@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using Com.Message;
+using com.game.data.bean;
 
 namespace GameServer
 {
@@ -170,6 +171,32 @@ namespace GameServer
         /// </summary>
         private void AddOfflineRequests()
         {
+            // An activity point chest claimed for the first time gives its common reward (the
+            // t_base_common_num_price row of category 1 whose NUM is the chest's points names it).
+            Route<obretix_wwC_ACTIVE_RECEIVE>((client, data) =>
+            {
+                obretix_wwC_ACTIVE_RECEIVE request = obretix_wwC_ACTIVE_RECEIVE.Parser.ParseFrom(data);
+                ActivityState a = State(client.role.PlayerID).activities;
+                bool taken = (request.HoldType == 1 ? a.pointChests : a.dayPointChests).Contains(request.Num);
+                Answer(client, typeof(obretix_wwC_ACTIVE_RECEIVE), typeof(obretix_wwS_ACTIVE_RECEIVE), data);
+                Tables();
+                T_base_common_num_price chest = LoadConfigManager.CommonNumPriceContainer.list.Find(r => r.CATEGORY == 1 && r.NUM == request.Num);
+                if (!taken && chest != null)
+                {
+                    GiveRewards(client, State(client.role.PlayerID), LoadConfigManager.CommonRewardContainer.dict[chest.PRICE.ToString()].REWARD);
+                }
+            });
+            // A seven-day goal's reward taken gives its REWARD_INFO.
+            Route<obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD>((client, data) =>
+            {
+                obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD reply = (obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)Answer(client, typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD), typeof(obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD), data);
+                Tables();
+                if (reply.Succ == 1)
+                {
+                    int aimId = obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD.Parser.ParseFrom(data).AimID;
+                    GiveRewards(client, State(client.role.PlayerID), LoadConfigManager.SevenDayAimContainer.dict[aimId.ToString()].REWARD_INFO);
+                }
+            });
             On<obretix_wwC_WELFARE_HALL_OFFLINE_GETBACK>((client, state, request) =>
             {
                 if (state.activities.offlineMinutes <= 0)
@@ -236,7 +263,7 @@ namespace GameServer
         private static void EnterInstance(ActivityState a, int instanceId, obretix_wwS_ENTER_INSTANCE reply)
         {
             InstanceDef def = a.instances.Find(i => i.instanceID == instanceId);
-            obretix_wwPlayerInsTimesMsg times = def == null ? null : a.instanceTimes.Find(t => t.Type == def.type);
+            obretix_wwPlayerInsTimesMsg times = EntriesOf(a, instanceId);
             if (times == null || times.Times <= 0)
             {
                 reply.InstanceID = 0;
@@ -246,6 +273,44 @@ namespace GameServer
             reply.MaxSeq = def.maxSeq;
             reply.MonsSeq = 0;
             reply.StartTime = (int)(Now() / 1000);
+        }
+
+        /// <summary>
+        /// The day's entries of the instance's kind; null for an unknown instance.
+        /// </summary>
+        private static obretix_wwPlayerInsTimesMsg EntriesOf(ActivityState a, int instanceId)
+        {
+            InstanceDef def = a.instances.Find(i => i.instanceID == instanceId);
+            return def == null ? null : a.instanceTimes.Find(t => t.Type == def.type);
+        }
+
+        /// <summary>
+        /// The currency items a reward names (t_base_item: gold, diamonds, coupons) by ledger kind.
+        /// </summary>
+        private static readonly Dictionary<int, int> MoneyItems = new Dictionary<int, int> { [142101] = 1, [142106] = 2, [142102] = 3 };
+
+        /// <summary>
+        /// Gives a reward string's entries ("type,itemId[,num[,bind]]" joined by ';'): a currency
+        /// item as money, any other item into the bag; returns what was given, as bag entries.
+        /// </summary>
+        private static List<obretix_wwPlayerBackpackMsg> GiveRewards(Client client, PlayerState state, string rewards)
+        {
+            List<obretix_wwPlayerBackpackMsg> given = new List<obretix_wwPlayerBackpackMsg>();
+            foreach (string[] entry in (rewards ?? string.Empty).Split(';').Where(e => e.Length > 0).Select(e => e.Split(',')))
+            {
+                obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { ItemID = int.Parse(entry[1]), Num = entry.Length > 2 ? int.Parse(entry[2]) : 1 };
+                int kind;
+                if (MoneyItems.TryGetValue(item.ItemID, out kind))
+                {
+                    Give(client, state, kind, item.Num);
+                }
+                else
+                {
+                    AddToBag(client, state, item.ItemID, item.Num, entry.Length > 3 ? int.Parse(entry[3]) : 1);
+                }
+                given.Add(item);
+            }
+            return given;
         }
 
         /// <summary>

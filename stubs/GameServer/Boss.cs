@@ -20,9 +20,7 @@ namespace GameServer
         /// </summary>
         private void SendInstanceTimes(Client client, int instanceId)
         {
-            PlayerState state = State(client.role.PlayerID);
-            InstanceDef def = state.activities.instances.Find(i => i.instanceID == instanceId);
-            obretix_wwPlayerInsTimesMsg times = def == null ? null : state.activities.instanceTimes.Find(t => t.Type == def.type);
+            obretix_wwPlayerInsTimesMsg times = EntriesOf(State(client.role.PlayerID).activities, instanceId);
             if (times != null)
             {
                 Send(client, new obretix_wwS_SYN_INS_TIMES { PitMsg = times.Clone() });

@@ -1,6 +1,8 @@
 // Stand-in for the game's server: the requests whose reply is not S_<same> (the rebate hall's daily box, the tower's next floor and retry), the battle map an instance or tower floor puts the player on, and a battle's end (FinishInstance).
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using com.game.data.bean;
 using Com.Message;
 using Google.Protobuf;
 
@@ -23,6 +25,18 @@ namespace GameServer
         private const int SingleInstance = 2;
         private const int Tower = 4;
 
+        /// <summary>
+        /// The instance (0 the tower) each player in a battle entered, and when (server ms).
+        /// </summary>
+        private readonly Dictionary<int, KeyValuePair<int, long>> _battleEntries = new Dictionary<int, KeyValuePair<int, long>>();
+
+        /// <summary>
+        /// S_EXCEPTION_MSG codes (t_base_error_code): an instance kind without entries left today,
+        /// the tower's next floor past its top (t_base_jct's last row).
+        /// </summary>
+        private const int NoEntriesLeft = 2101;
+        private const int TowerTop = 2102;
+
         private void AddRoutes()
         {
             Route<obretix_wwC_REBATE_HALL_RECEIVE_GIFT>((client, data) =>
@@ -34,12 +48,15 @@ namespace GameServer
             });
             Route<obretix_wwC_ENTER_INSTANCE>((client, data) =>
             {
-                obretix_wwS_ENTER_INSTANCE reply = (obretix_wwS_ENTER_INSTANCE)Answer(client, typeof(obretix_wwC_ENTER_INSTANCE), typeof(obretix_wwS_ENTER_INSTANCE), data);
-                if (reply.InstanceID != 0)
+                obretix_wwPlayerInsTimesMsg times = EntriesOf(State(client.role.PlayerID).activities, obretix_wwC_ENTER_INSTANCE.Parser.ParseFrom(data).InstanceID);
+                if (times == null || times.Times <= 0)
                 {
-                    EnterBattle(client, SingleInstance, reply.InstanceID);
-                    SendInstanceTimes(client, reply.InstanceID);
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoEntriesLeft });
+                    return;
                 }
+                obretix_wwS_ENTER_INSTANCE reply = (obretix_wwS_ENTER_INSTANCE)Answer(client, typeof(obretix_wwC_ENTER_INSTANCE), typeof(obretix_wwS_ENTER_INSTANCE), data);
+                EnterBattle(client, SingleInstance, reply.InstanceID);
+                SendInstanceTimes(client, reply.InstanceID);
             });
             Route<obretix_wwC_ENTER_JCT>((client, data) =>
             {
@@ -69,13 +86,23 @@ namespace GameServer
         private void EnterBattle(Client client, int battleType, int instanceId)
         {
             _battles[client.role.PlayerID] = battleType;
+            _battleEntries[client.role.PlayerID] = new KeyValuePair<int, long>(instanceId, Now());
             _kills.Remove(client.role.PlayerID);
             Send(client, new obretix_wwS_ENTER_MAP { MapID = _data.mapId, Line = _data.line, PosX = _data.posX, PosY = _data.posY, InstanceID = instanceId, BattleType = battleType });
         }
 
+        /// <summary>
+        /// The floor past the table's last is refused (TowerTop).
+        /// </summary>
         private void EnterFloor(Client client)
         {
             ActivityState a = State(client.role.PlayerID).activities;
+            Tables();
+            if (!LoadConfigManager.JctContainer.dict.ContainsKey((a.jctFinished + 1).ToString()))
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = TowerTop });
+                return;
+            }
             a.jctId = a.jctFinished + 1;
             obretix_wwS_ENTER_JCT reply = new obretix_wwS_ENTER_JCT();
             EnterJct(a, reply);
@@ -85,10 +112,13 @@ namespace GameServer
 
         /// <summary>
         /// Ends the battle every player in one is in: a win clears the tower floor and reports the
-        /// time, stars and gains; a loss reports no stars.
+        /// time since the entry, the stars (one for each of the instance's VAL_DATA time limits
+        /// met) and the gains, which the role is given: an instance's BASE_REWARD_INFO "exp,gold"
+        /// and ITEM_REWARD_INFO, a tower floor's DROP_INFO. A loss reports no stars.
         /// </summary>
         public void FinishInstance(bool win)
         {
+            Tables();
             lock (_clients)
             {
                 foreach (Client client in _clients.Values)
@@ -99,12 +129,31 @@ namespace GameServer
                         continue;
                     }
                     _battles.Remove(client.role.PlayerID);
-                    ActivityState a = State(client.role.PlayerID).activities;
-                    if (win && battleType == Tower)
+                    PlayerState state = State(client.role.PlayerID);
+                    KeyValuePair<int, long> entry = _battleEntries[client.role.PlayerID];
+                    int seconds = (int)((Now() - entry.Value) / 1000);
+                    obretix_wwBattleResultMsg result = new obretix_wwBattleResultMsg { IsWin = win ? 1 : 0, CostTime = seconds };
+                    T_base_instance row;
+                    string items = string.Empty;
+                    if (battleType == Tower)
                     {
-                        a.jctFinished = Math.Max(a.jctFinished, a.jctId);
+                        if (win)
+                        {
+                            state.activities.jctFinished = Math.Max(state.activities.jctFinished, state.activities.jctId);
+                            items = LoadConfigManager.JctContainer.dict[state.activities.jctId.ToString()].DROP_INFO;
+                            result.Valuation = 3;
+                        }
                     }
-                    obretix_wwBattleResultMsg result = new obretix_wwBattleResultMsg { IsWin = win ? 1 : 0, Valuation = win ? 3 : 0, CostTime = 60, GetExp = win ? 100 : 0, GetMoney = win ? 50 : 0 };
+                    else if (win && LoadConfigManager.InstanceContainer.dict.TryGetValue(entry.Key.ToString(), out row))
+                    {
+                        result.Valuation = row.VAL_DATA.Split(',').Count(limit => limit.Length > 0 && seconds <= int.Parse(limit));
+                        string[] gains = (row.BASE_REWARD_INFO ?? string.Empty).Split(',');
+                        result.GetExp = gains.Length > 1 ? int.Parse(gains[0]) : 0;
+                        result.GetMoney = gains.Length > 1 ? int.Parse(gains[1]) : 0;
+                        items = row.ITEM_REWARD_INFO;
+                        Give(client, state, 1, result.GetMoney);
+                    }
+                    result.ItemList.AddRange(GiveRewards(client, state, items));
                     Send(client, new obretix_wwS_BATTLE_RESULT { ResultMsg = result });
                 }
             }

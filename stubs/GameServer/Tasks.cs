@@ -18,6 +18,10 @@ namespace GameServer
             public List<obretix_wwPlayerAcceptTaskMsg> offered = new List<obretix_wwPlayerAcceptTaskMsg>();
             public bool joinedDaily;
             public int lastTaskId = 100;
+            /// <summary>
+            /// Daily tasks handed in (the tracker's "[日常]n/ 10", S_SYN_PLAYER_DAILY_DATA DailyExpTask).
+            /// </summary>
+            public int dailyFinished;
         }
 
         private void AddTaskRequests()
@@ -25,12 +29,20 @@ namespace GameServer
             _requests[NetworkManager.MessageIds["obretix_wwC_MAP_TRANSFER"]] = (client, data) => MapTransfer(client, obretix_wwC_MAP_TRANSFER.Parser.ParseFrom(data));
             _requests[NetworkManager.MessageIds["obretix_wwC_REQ_AROUND_DATA"]] = (client, data) => Around(client);
             _requests[NetworkManager.MessageIds["obretix_wwC_JOIN_DAILYTASK"]] = (client, data) => JoinDaily(client);
+            // A daily handed in is counted, and the count is pushed after the reply.
+            Route<obretix_wwC_SUBMIT_DAILY_TASK>((client, data) =>
+            {
+                Answer(client, typeof(obretix_wwC_SUBMIT_DAILY_TASK), typeof(obretix_wwS_SUBMIT_DAILY_TASK), data);
+                Send(client, new obretix_wwS_SYN_PLAYER_DAILY_DATA { DailyDataMsg = new obretix_wwPlayerDailyDataMsg { DailyExpTask = State(client.role.PlayerID).dailyFinished } });
+            });
         }
 
         /// <summary>
         /// Joining the daily tasks (once) offers the first of the daily chain, answered as the
-        /// acceptable task list; joining again changes nothing and gets no answer.
+        /// acceptable task list; joining again is refused with DailyJoined.
         /// </summary>
+        private const int DailyJoined = 2103;
+
         private void JoinDaily(Client client)
         {
             if (client.role == null)
@@ -40,6 +52,7 @@ namespace GameServer
             PlayerState state = State(client.role.PlayerID);
             if (state.joinedDaily)
             {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = DailyJoined });
                 return;
             }
             state.joinedDaily = true;
@@ -152,7 +165,7 @@ namespace GameServer
         private const int MaxStar = 5;
 
         /// <summary>
-        /// Handing in a daily task held: it goes, and the next of the daily chain is offered.
+        /// Handing in a daily task held: it goes, counts as finished, and the next of the daily chain is offered.
         /// </summary>
         private static void SubmitDaily(PlayerState state, int taskId, obretix_wwS_SUBMIT_DAILY_TASK reply)
         {
@@ -161,6 +174,7 @@ namespace GameServer
                 return;
             }
             reply.SubmitState = 1;
+            state.dailyFinished++;
             List<obretix_wwPlayerAcceptTaskMsg> chain = Belongings<obretix_wwPlayerAcceptTaskMsg>("dailyChain");
             int i = chain.FindIndex(t => t.TaskID == taskId);
             if (i >= 0 && i + 1 < chain.Count)
