@@ -290,8 +290,8 @@ namespace GameServer
         private static readonly Dictionary<int, int> MoneyItems = new Dictionary<int, int> { [142101] = 1, [142106] = 2, [142102] = 3 };
 
         /// <summary>
-        /// Gives a reward string's entries ("type,itemId[,num[,bind]]" joined by ';'): a currency
-        /// item as money, any other item into the bag; returns what was given, as bag entries.
+        /// Gives a reward string's entries ("type,itemId[,num[,bind]]" joined by ';'); returns what
+        /// was given, as bag entries.
         /// </summary>
         private static List<obretix_wwPlayerBackpackMsg> GiveRewards(Client client, PlayerState state, string rewards)
         {
@@ -299,18 +299,26 @@ namespace GameServer
             foreach (string[] entry in (rewards ?? string.Empty).Split(';').Where(e => e.Length > 0).Select(e => e.Split(',')))
             {
                 obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { ItemID = int.Parse(entry[1]), Num = entry.Length > 2 ? int.Parse(entry[2]) : 1 };
-                int kind;
-                if (MoneyItems.TryGetValue(item.ItemID, out kind))
-                {
-                    Give(client, state, kind, item.Num);
-                }
-                else
-                {
-                    AddToBag(client, state, item.ItemID, item.Num, entry.Length > 3 ? int.Parse(entry[3]) : 1);
-                }
+                GiveItem(client, state, item.ItemID, item.Num, entry.Length > 3 ? int.Parse(entry[3]) : 1);
                 given.Add(item);
             }
             return given;
+        }
+
+        /// <summary>
+        /// A currency item is given as money, any other item into the bag.
+        /// </summary>
+        private static void GiveItem(Client client, PlayerState state, int itemId, int num, int bind = 1)
+        {
+            int kind;
+            if (MoneyItems.TryGetValue(itemId, out kind))
+            {
+                Give(client, state, kind, num);
+            }
+            else
+            {
+                AddToBag(client, state, itemId, num, bind);
+            }
         }
 
         /// <summary>

@@ -1,17 +1,21 @@
-// Stand-in for the game's server: the boss hub's requests (bosses' dead times, the current lucky boss, the last auctions' sales), and the entries left after an instance entry.
+// Stand-in for the game's server: the boss hub's requests (bosses' dead times, the current lucky boss, the last auctions' sales), the hub's bosses on their maps (a kill records the dead time; a transfer to a boss, type 7), and the entries left after an instance entry.
+using System.Linq;
 using Com.Message;
+using com.game.data.bean;
 
 namespace GameServer
 {
     public partial class Server
     {
         /// <summary>
-        /// The lucky boss every player is shown (a scene monster id of t_base_scene_monster).
+        /// The lucky boss every player is shown (a scene monster id of t_base_scene_monster): a
+        /// test's choice, else (0) the first wild boss (BOSS_SHOW_TYPE 3) that is up.
         /// </summary>
-        public int LuckBossId = 3001;
+        public int LuckBossId;
 
         /// <summary>
-        /// Dead time (server seconds) by scene monster id; a boss not listed is up.
+        /// Dead time (server seconds) by scene monster id, recorded by a kill; a boss not listed,
+        /// or whose RELIVE_TIME has passed since, is up.
         /// </summary>
         public readonly System.Collections.Generic.Dictionary<int, int> BossDeadTimes = new System.Collections.Generic.Dictionary<int, int>();
 
@@ -40,7 +44,9 @@ namespace GameServer
             };
             _requests[NetworkManager.MessageIds["obretix_wwC_GET_LUCK_BOSS"]] = (client, data) =>
             {
-                Send(client, new obretix_wwS_GET_LUCK_BOSS { SceneMonsterID = LuckBossId });
+                Tables();
+                T_base_scene_monster[] wild = LoadConfigManager.SceneMonsterContainer.list.Where(r => r.BOSS_SHOW_TYPE == WildBoss).ToArray();
+                Send(client, new obretix_wwS_GET_LUCK_BOSS { SceneMonsterID = LuckBossId != 0 ? LuckBossId : (wild.FirstOrDefault(BossUp) ?? wild[0]).SCENE_MONSTER_ID });
             };
             // The lots sold at the last auctions' ends (Shop.cs).
             _requests[NetworkManager.MessageIds["obretix_wwC_AUCTION_GET_LAST15"]] = (client, data) =>
@@ -49,6 +55,67 @@ namespace GameServer
                 reply.Logs.AddRange(_auctionLog);
                 Send(client, reply);
             };
+        }
+    
+        /// <summary>
+        /// The hub's bosses that stand on a map (BOSS_SHOW_TYPE 1 world, 3 wild); a boss's fighter
+        /// id is BossFighter and its scene monster id.
+        /// </summary>
+        private const int WorldBoss = 1;
+        private const int WildBoss = 3;
+        private const string BossFighter = "boss";
+
+        private bool BossUp(T_base_scene_monster row)
+        {
+            int dead;
+            return !BossDeadTimes.TryGetValue(row.SCENE_MONSTER_ID, out dead) || Now() / 1000 >= dead + row.RELIVE_TIME / 1000;
+        }
+
+        /// <summary>
+        /// The bosses up on the map the player enters come into its view (at their POS, full HP).
+        /// </summary>
+        private void ShowBosses(Client client, int mapId)
+        {
+            Tables();
+            obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA { MapID = mapId };
+            foreach (T_base_scene_monster row in LoadConfigManager.SceneMonsterContainer.list.Where(r => r.SCENE_ID == mapId && (r.BOSS_SHOW_TYPE == WorldBoss || r.BOSS_SHOW_TYPE == WildBoss) && BossUp(r)))
+            {
+                string[] pos = row.POS.Split(',');
+                int hp = LoadConfigManager.MonsterContainer.dict[row.MONSTER_ID.ToString()].HP;
+                ViewMonsters.GetOrCreateValue(State(client.role.PlayerID))[BossFighter + row.SCENE_MONSTER_ID] = hp;
+                around.MonsterList.Add(new obretix_wwMonsterDataMsg { FighterID = BossFighter + row.SCENE_MONSTER_ID, MonsterID = row.MONSTER_ID, ObjectID = row.SCENE_MONSTER_ID, PosX = int.Parse(pos[0]), PosY = int.Parse(pos[1]), Hp = hp });
+            }
+            Send(client, around);
+        }
+
+        /// <summary>
+        /// A hub boss killed is dead from now (its dead time recorded).
+        /// </summary>
+        private void BossKilled(string fighterId)
+        {
+            int sceneMonsterId;
+            if (fighterId.StartsWith(BossFighter) && int.TryParse(fighterId.Substring(BossFighter.Length), out sceneMonsterId))
+            {
+                BossDeadTimes[sceneMonsterId] = (int)(Now() / 1000);
+            }
+        }
+
+        /// <summary>
+        /// A transfer to a boss (type 7, by scene monster id) enters the boss's map (SCENE_ID) at
+        /// its POS; the bosses there come into view.
+        /// </summary>
+        private void TransferToBoss(Client client, int sceneMonsterId)
+        {
+            Tables();
+            T_base_scene_monster row;
+            if (!LoadConfigManager.SceneMonsterContainer.dict.TryGetValue(sceneMonsterId.ToString(), out row))
+            {
+                return;
+            }
+            string[] pos = row.POS.Split(',');
+            Send(client, new obretix_wwS_ENTER_MAP { MapID = row.SCENE_ID, Line = _data.line, PosX = int.Parse(pos[0]), PosY = int.Parse(pos[1]), BattleType = _data.battleType });
+            EnterView(client, row.SCENE_ID);
+            ShowBosses(client, row.SCENE_ID);
         }
     }
 }

@@ -27,9 +27,11 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The diamonds in the hunt's pool and the last round's winners with what each won (the
-        /// pad's reward pool view lists the first three): other players' results, set by a test.
+        /// The diamonds in the hunt's pool (each roll adds DragonRollDiamonds) and the last
+        /// winners of diamonds with what each won, the latest first (the pad's reward pool view
+        /// lists the first three).
         /// </summary>
+        private const int DragonRollDiamonds = 10;
         public int DragonPool;
         public readonly List<KeyValuePair<string, int>> DragonLastRound = new List<KeyValuePair<string, int>>();
 
@@ -52,31 +54,25 @@ namespace GameServer
                 Send(client, reply);
             });
             // C_START_DRAGON_HUNT: one key and one roll are spent, the die (1..6) moves the marker on
-            // toward the board's last slot; without a key or rolls nothing moves.
+            // toward the board's last slot and the pool grows; without rolls nothing moves, without
+            // a key the roll is refused (104).
             On<obretix_wwC_START_DRAGON_HUNT>((client, state, request) =>
             {
                 DragonHunt hunt = Hunt(state.playerId);
-                obretix_wwPlayerBackpackMsg key = state.bag.Find(i => i.ItemID == DragonKey);
-                if (key == null || hunt.rolls < 1 || hunt.rewardWaiting)
+                if (hunt.rolls < 1 || hunt.rewardWaiting || !PayItem(client, state, DragonKey, 1))
                 {
                     return;
                 }
-                key.Num -= 1;
-                if (key.Num == 0)
-                {
-                    state.bag.Remove(key);
-                }
-                obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART();
-                part.PbList.Add(new PlayerBackpackPartMsg { PlayerBackpackID = key.PlayerBackpackID, ItemIndex = key.ItemIndex, Num = key.Num });
-                Send(client, part);
                 int die = _dragonDie.Next(1, 7);
                 hunt.rolls -= 1;
+                DragonPool += DragonRollDiamonds;
                 hunt.pos = Math.Min(hunt.pos + die, state.dragonBoard.Count);
                 hunt.rewardWaiting = true;
                 Send(client, new obretix_wwS_START_DRAGON_HUNT { Pos = hunt.pos, ResTime = hunt.rolls, RandomNum = die });
             });
-            // C_GET_DRAGON_REWARD: the slot the marker stopped on gives its item once; the last slot
-            // ends the lap and the marker goes back to the start.
+            // C_GET_DRAGON_REWARD: the slot the marker stopped on gives its item once (diamonds as
+            // money, the winner listed first); the last slot ends the lap and the marker goes back
+            // to the start.
             On<obretix_wwC_GET_DRAGON_REWARD>((client, state, request) =>
             {
                 DragonHunt hunt = Hunt(state.playerId);
@@ -89,6 +85,11 @@ namespace GameServer
                 if (hunt.pos == state.dragonBoard.Count)
                 {
                     hunt.pos = 1;
+                }
+                GiveItem(client, state, slot.ItemId, slot.ItemNum);
+                if (MoneyItems.ContainsKey(slot.ItemId))
+                {
+                    DragonLastRound.Insert(0, new KeyValuePair<string, int>(client.role.Name, slot.ItemNum));
                 }
                 Send(client, new obretix_wwS_GET_DRAGON_REWARD { ItemID = slot.ItemId, ItemNum = slot.ItemNum, Pos = request.Pos });
             });

@@ -1,7 +1,9 @@
 // Stand-in for the game's server: another player's info (inspect), wing refines, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw pushed after it, items bought with points put into the bag).
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using Com.Message;
+using com.game.data.bean;
 using Google.Protobuf;
 
 namespace GameServer
@@ -14,13 +16,26 @@ namespace GameServer
         private const int XunBaoDrawPoints = 10;
 
         /// <summary>
-        /// A request's draws take the pool's entries in turn.
+        /// Each player's drawn items waiting to be taken, by hunt type.
+        /// </summary>
+        private static readonly ConditionalWeakTable<PlayerState, Dictionary<int, List<obretix_wwIntIntMapMsg>>> XunBaoDrawn = new ConditionalWeakTable<PlayerState, Dictionary<int, List<obretix_wwIntIntMapMsg>>>();
+        private static readonly System.Random XunBaoDie = new System.Random();
+
+        /// <summary>
+        /// Each draw takes one of the pool's entries at random; it waits to be taken (GetReward).
         /// </summary>
         private static void XunBaoDraw(PlayerState state, obretix_wwC_START_XUNBAO request, obretix_wwS_START_XUNBAO reply)
         {
+            Dictionary<int, List<obretix_wwIntIntMapMsg>> drawn = XunBaoDrawn.GetOrCreateValue(state);
+            if (!drawn.ContainsKey(request.Type))
+            {
+                drawn[request.Type] = new List<obretix_wwIntIntMapMsg>();
+            }
             for (int i = 0; i < request.Num; i++)
             {
-                reply.Rewards.Add(state.xunbaoPool[i % state.xunbaoPool.Count].Clone());
+                obretix_wwIntIntMapMsg item = state.xunbaoPool[XunBaoDie.Next(state.xunbaoPool.Count)].Clone();
+                drawn[request.Type].Add(item);
+                reply.Rewards.Add(item.Clone());
                 state.xunbaoPoints += XunBaoDrawPoints;
             }
         }
@@ -81,6 +96,27 @@ namespace GameServer
                 Send(client, reply);
                 Send(client, new obretix_wwS_SYN_JIFEN { Jifen = state.xunbaoPoints });
             });
+            // A wing refine pays the refine level's COST_ITEM (the stand-in's refines stay at level 1,
+            // the table's first row); a role short of it is refused.
+            Route<obretix_wwC_WING_XILIAN>((client, data) =>
+            {
+                Tables();
+                string[] cost = LoadConfigManager.wingXiLianContainer.list[0].COST_ITEM.Split(',');
+                if (PayItem(client, State(client.role.PlayerID), int.Parse(cost[0]), int.Parse(cost[1])))
+                {
+                    Answer(client, typeof(obretix_wwC_WING_XILIAN), typeof(obretix_wwS_WING_XILIAN), data);
+                }
+            });
+            // The type's drawn items go into the bag, then the reply tells the client they are taken.
+            On<obretix_wwC_GET_XUNBAO_REWARD>((client, state, request) =>
+            {
+                List<obretix_wwIntIntMapMsg> drawn;
+                if (XunBaoDrawn.GetOrCreateValue(state).Remove(request.Type, out drawn))
+                {
+                    drawn.ForEach(item => AddToBag(client, state, item.Key, item.Value));
+                }
+                Send(client, new obretix_wwS_GET_XUNBAO_REWARD { Type = request.Type });
+            });
             On<obretix_wwC_EXCHANGE_POINT>((client, state, request) =>
             {
                 int points = state.xunbaoPoints;
@@ -99,10 +135,20 @@ namespace GameServer
                 list.PlayerFashionMSG.AddRange(FashionsOf(client));
                 Send(client, list);
             };
+            // Activating pays the fashion's COST_ITEM and COST_MONEY (gold); a role short of them is refused.
             _requests[6504] = (client, data) =>
             {
                 List<obretix_wwPlayerFashionMsg> owned = FashionsOf(client);
-                obretix_wwPlayerFashionMsg fashion = new obretix_wwPlayerFashionMsg { PlayerFashionID = owned.Count + 1, FashionID = obretix_wwC_FASHION_ACTIVATE.Parser.ParseFrom(data).FashionID, Level = 1 };
+                PlayerState state = State(client.role.PlayerID);
+                Tables();
+                T_base_fashion row;
+                if (!LoadConfigManager.FashionContainer.dict.TryGetValue(obretix_wwC_FASHION_ACTIVATE.Parser.ParseFrom(data).FashionID, out row)
+                    || !row.COST_ITEM.Split(';').Where(e => e.Length > 0).Select(e => e.Split(',')).All(e => PayItem(client, state, int.Parse(e[0]), int.Parse(e[1])))
+                    || !Pay(client, state, 1, row.COST_MONEY))
+                {
+                    return;
+                }
+                obretix_wwPlayerFashionMsg fashion = new obretix_wwPlayerFashionMsg { PlayerFashionID = owned.Count + 1, FashionID = row.ID, Level = 1 };
                 owned.Add(fashion);
                 SendFashion(client, fashion);
             };
@@ -110,6 +156,11 @@ namespace GameServer
             _requests[6506] = (client, data) =>
             {
                 obretix_wwC_FASHION_DRESS_UNDRESS dress = obretix_wwC_FASHION_DRESS_UNDRESS.Parser.ParseFrom(data);
+                // Dressing one takes off the one worn.
+                if (dress.State == 1)
+                {
+                    FashionsOf(client).FindAll(f => f.State == 1 && f.PlayerFashionID != dress.PlayerFashionID).ForEach(f => ChangeFashion(client, f.PlayerFashionID, worn => worn.State = 0));
+                }
                 ChangeFashion(client, dress.PlayerFashionID, fashion => fashion.State = dress.State);
             };
             _requests[6507] = (client, data) =>

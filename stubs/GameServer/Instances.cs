@@ -187,6 +187,7 @@ namespace GameServer
                 return;
             }
             MonsterDies(hit.TargetFighterID, client.role.PlayerID.ToString());
+            BossKilled(hit.TargetFighterID);
             int battleType;
             bool inInstance = _battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance;
             IMessage over;

@@ -61,9 +61,12 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A transfer to a map (type 1) enters that map at the start cell, whatever its id; other
-        /// transfers (to an NPC, a point, a monster) are only acknowledged.
+        /// A transfer to a map (type 1) enters that map at the start cell, whatever its id, and
+        /// one to a boss (type 7) the boss's map (Boss.cs); other transfers (to an NPC, a point)
+        /// are only acknowledged.
         /// </summary>
+        private const int BossTransfer = 7;
+
         private void MapTransfer(Client client, obretix_wwC_MAP_TRANSFER request)
         {
             if (client.role == null)
@@ -74,6 +77,11 @@ namespace GameServer
             {
                 Send(client, new obretix_wwS_ENTER_MAP { MapID = request.ObjID, Line = _data.line, PosX = _data.posX, PosY = _data.posY, BattleType = _data.battleType });
                 EnterView(client, request.ObjID);
+                ShowBosses(client, request.ObjID);
+            }
+            else if (request.Type == BossTransfer)
+            {
+                TransferToBoss(client, request.ObjID);
             }
             else
             {
