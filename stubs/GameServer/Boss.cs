@@ -56,7 +56,7 @@ namespace GameServer
                 Send(client, reply);
             };
         }
-    
+
         /// <summary>
         /// The hub's bosses that stand on a map (BOSS_SHOW_TYPE 1 world, 3 wild); a boss's fighter
         /// id is BossFighter and its scene monster id.

@@ -153,7 +153,9 @@ namespace GameServer
                         items = row.ITEM_REWARD_INFO;
                         Give(client, state, 1, result.GetMoney);
                     }
-                    result.ItemList.AddRange(GiveRewards(client, state, items));
+                    // The items go into the bag; the end panel does not list them (ItemList): its
+                    // item template (Pad_MainGUI CopyEnd/Item) has no icon or count to show them.
+                    GiveRewards(client, state, items);
                     Send(client, new obretix_wwS_BATTLE_RESULT { ResultMsg = result });
                 }
             }

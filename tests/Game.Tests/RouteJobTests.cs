@@ -18,9 +18,18 @@ namespace Game.Tests
             {
                 CServicesInstance.SendEnterInstance(3001);
                 s.RunUntil(() => PlayerManager.characterInfo.PlayerBattleType == BattleType.BATTLE_TYPE_SINGLE_INS);
+                System.Threading.Thread.Sleep(2000);
                 s.Server.FinishInstance(true);
                 s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
-                Assert.Contains(End + "Success/End/Exp: label \"100\"", NGUIHost.Screen());
+                // The time since the entry, within the first of VAL_DATA's limits (three stars),
+                // and the gains of the instance's BASE_REWARD_INFO (exp,gold), the gold given.
+                Assert.Matches("00:0[2-5]", GUIManager.CopyEndPanel.battleEnd.time.text);
+                Assert.True(GUIManager.CopyEndPanel.Stars[2].activeSelf);
+                string[] gains = (LoadConfigManager.InstanceContainer.dict["3001"].BASE_REWARD_INFO + ",0,0").Split(',');
+                Assert.Contains(End + "Success/End/Exp: label \"" + (gains[0] == "" ? "0" : gains[0]) + "\"", NGUIHost.Screen());
+                string gold = gains[0] == "" ? "0" : gains[1];
+                Assert.Contains(End + "Success/End/Gold: label \"" + gold + "\"", NGUIHost.Screen());
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/Title/Gold: label \"" + (1000 + int.Parse(gold)) + "\""));
                 Assert.True(NGUIHost.Click(End + "Success/ExitBtn"));
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && PlayerManager.characterInfo.PlayerBattleType == (BattleType)1);
             }
@@ -41,19 +50,22 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ATowerFloorWonOffersTheNextFloorAndEntersIt()
+        public void ATowerFloorWonAtTheTopRefusesTheNextFloor()
         {
             using (var s = new GameSession("rt_jct"))
             {
                 CServicesJct.SendEnterJct();
                 s.RunUntil(() => PlayerManager.characterInfo.PlayerBattleType == BattleType.BATTLE_TYPE_JCT && GUIManager.CopyGuidePanel.IsShow());
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
                 s.Server.FinishInstance(true);
                 s.RunUntil(() => GUIManager.CopyEndPanel.IsShow() && GUIManager.CopyEndPanel.NextBtn.activeSelf);
+                // Floor 2, t_base_jct's last, drops its DROP_INFO into the bag.
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
                 Assert.True(NGUIHost.Click(End + "Success/NextBtn"));
-                s.RunUntil(() => !GUIManager.CopyEndPanel.IsShow() && GUIManager.CopyGuidePanel.IsShow());
-                // The floor cleared (2, above the one cleared before) is the tower's record now.
+                // The floor cleared (2) is the tower's record; no floor 3 is entered.
                 CServicesJct.SendReqJctData();
-                s.RunUntil(() => GameDataManager.copymapData._towerInfo != null && GameDataManager.copymapData._towerInfo.id == 3);
+                s.RunUntil(() => GameDataManager.copymapData._towerInfo != null && GameDataManager.copymapData._towerInfo.finishedId == 2);
+                Assert.Equal(2, GameDataManager.copymapData._towerInfo.id);
             }
         }
         private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";

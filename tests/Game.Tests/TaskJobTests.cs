@@ -134,6 +134,8 @@ namespace Game.Tests
                 s.RunUntil(() => HoldsDaily(500002));
                 Assert.False(HoldsDaily(500001));
                 Assert.Contains("对话:[url=AutoMis_500002_1]村长[/url]", Tracker());
+                // The daily handed in is counted on the tracker's daily title.
+                s.RunUntil(() => Tracker().Contains("[日常][-]1/ 10"));
             }
         }
 
