@@ -133,16 +133,31 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// The world boss's Challenge carries the player to the boss's map at the boss (a transfer
+        /// to it, type 7), where it and the wild boss stand; the lucky boss (the first wild boss
+        /// up) is walked to from there.
+        /// </summary>
         [Fact]
-        public void ChallengingTheLuckyBossClosesTheHubAndWalksToIt()
+        public void ChallengingTheWorldBossCarriesThePlayerToItAndTheLuckyBossIsWalkedTo()
         {
-            using (GameSession s = new GameSession())
+            using (GameSession s = new GameSession("boss_go"))
             {
                 Open(s);
                 Pad_Boss pad = GUIManager.Pad_Boss;
+                Assert.True(NGUIHost.Click(Pad + "World/Challenge"));
+                s.RunUntil(() => pad == null || !pad.gameObject.activeInHierarchy);
+                MonsterController boss = null;
+                s.RunUntil(() => MonsterManager.Instance.MonsterControllers.TryGetValue("boss3003", out boss) && boss != null && boss.IsValid()
+                    && MonsterManager.Instance.MonsterControllers.ContainsKey("boss3001"));
+                // At the boss's POS (70,70 on map 1001).
+                UnityEngine.Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
+                Assert.InRange(me.x, 65, 75);
+                Assert.Equal(1001, MapManager.Instance.currentId);
+                Open(s);
                 Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
                 Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
-                s.RunUntil(() => pad == null || !pad.gameObject.activeInHierarchy);
+                s.RunUntil(() => !GUIManager.Pad_Boss.gameObject.activeInHierarchy);
                 Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
             }
         }
