@@ -1,12 +1,11 @@
-using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
 namespace Game.Tests
 {
     /// <summary>
-    /// The dragon hunt (#18): the HUD entry opens the board, a roll spends a key, throws the die
-    /// and walks the marker, and the slot it stops on gives its reward.
+    /// The dragon hunt (#18): the HUD entry opens the board, a roll spends a key, throws the die,
+    /// walks the marker and grows the pool, and the slot it stops on gives its reward.
     /// </summary>
     public class DragonJobTests
     {
@@ -35,6 +34,19 @@ namespace Game.Tests
                 Assert.True(pad.SelectSprite.activeSelf);
                 Assert.Equal(pad.RewardsList[1].RewardIcon.transform, pad.SelectSprite.transform.parent);
                 Assert.EndsWith("2/1", pad.ShowDragonItemNum.text);
+                // The slot's 50 diamonds are the role's; the roll put 10 into the pool, and the
+                // pool's winners list the player first.
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 150);
+                Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
+                const string pool = "UI Root/Camera/Pad_Dragon/RewardPool/";
+                s.RunUntil(() => PadDataManager._dragonData.LastRewardNameList.Count == 1);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Dragon/PoolBtn"));
+                string screen = NGUIHost.Screen();
+                Assert.Contains(pool + "Pool: label \"[T1_1][T1_0]\"", screen);
+                Assert.Contains(pool + "Names: label \"Hero\"", screen);
+                Assert.Contains(pool + "Values: label \"50\"", screen);
+                Assert.True(NGUIHost.Click(pool + "Bg"));
+                Assert.DoesNotContain(pool, NGUIHost.Screen());
             }
         }
 
@@ -53,30 +65,6 @@ namespace Game.Tests
                 Assert.EndsWith("[f96657]0[-]/1", pad.ShowDragonItemNum.text);
                 Assert.False(pad.dragonEffect.gameObject.activeSelf);
                 Assert.Equal(Pad_Dragon.DragonState.Over, pad.dragonState);
-            }
-        }
-
-        [Fact]
-        public void ThePoolButtonShowsThePoolAndTheLastRoundsWinners()
-        {
-            using (GameSession s = new GameSession("dragon3"))
-            {
-                s.Server.DragonPool = 1205;
-                s.Server.DragonLastRound.Add(new KeyValuePair<string, int>("Mate", 300));
-                s.Server.DragonLastRound.Add(new KeyValuePair<string, int>("Lucky", 100));
-                Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
-                s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
-                const string pool = "UI Root/Camera/Pad_Dragon/RewardPool/";
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Dragon/PoolBtn"));
-                string screen = NGUIHost.Screen();
-                Assert.Contains(pool + "Pool: label \"[T1_1][T1_2][T1_0][T1_5]\"", screen);
-                Assert.Contains(pool + "Names: label \"Mate\\n\\nLucky\"", screen);
-                Assert.Contains(pool + "Values: label \"300\\n\\n100\"", screen);
-                List<UnityEngine.GameObject> icons = GUIManager._Pad_Dragon.rewardIcons;
-                Assert.True(icons[1].activeSelf);
-                Assert.False(icons[2].activeSelf);
-                Assert.True(NGUIHost.Click(pool + "Bg"));
-                Assert.DoesNotContain(pool, NGUIHost.Screen());
             }
         }
     }
