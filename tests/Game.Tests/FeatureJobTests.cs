@@ -60,6 +60,11 @@ namespace Game.Tests
                 NGUIHost.Click(hunt + "Exchange/0");
                 s.RunUntil(() => NGUIHost.Screen().Contains(hunt + "Jifen/Value: label \"0\""));
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(141000) == cards + 1);
+                // The two draws (each one of the pool's items) go into the bag.
+                int drawn = PlayerManager.bagPacks.GetItemNum(10705) + PlayerManager.bagPacks.GetItemNum(145010);
+                Assert.True(NGUIHost.Click(hunt + "GetReward"));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) + PlayerManager.bagPacks.GetItemNum(145010) == drawn + 2);
+                Assert.False(PadDataManager._xunBaoData.Rewards.ContainsKey(1));
                 Assert.True(NGUIHost.Click(hunt + "Close"));
                 Assert.False(GUIManager.Pad_XunBao.IsShow());
             }
@@ -118,13 +123,23 @@ namespace Game.Tests
                 NGUIHost.Click(pad + "Dress");
                 s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已穿戴 Lv.2");
                 Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(1));
+                // Each activation paid its COST_ITEM (one 10705); dressing a second fashion takes
+                // off the first.
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(pad + "List/Grid/0"));
+                Assert.Equal("星辰礼服", GUIManager._Pad_FashionShow.NameLab.text);
+                NGUIHost.Click(pad + "Activate");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已激活 Lv.1" && PlayerManager.bagPacks.GetItemNum(10705) == potions - 1);
+                NGUIHost.Click(pad + "Dress");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已穿戴 Lv.1" && PadDataManager._fasionShow.Fashiondata.PFashionDic[3].State == 0);
+                Assert.True(NGUIHost.Click(pad + "List/Grid/1"));
                 // Closed and opened again, the list asked for anew shows the fashion as it was left.
                 playerFashionMsg before = PadDataManager._fasionShow.Fashiondata.PFashionDic[3];
                 Assert.True(NGUIHost.Click(pad + "Close"));
                 NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App2");
                 s.RunUntil(() => PadDataManager._fasionShow.Fashiondata.PFashionDic[3] != before);
                 NGUIHost.Click(pad + "List/Grid/1");
-                Assert.Equal("已穿戴 Lv.2", GUIManager._Pad_FashionShow.StateLab.text);
+                Assert.Equal("已激活 Lv.2", GUIManager._Pad_FashionShow.StateLab.text);
             }
         }
 
@@ -184,8 +199,10 @@ namespace Game.Tests
                 Assert.False(NGUIHost.Click(Wing + "Wing/UpLevelBtn"));
                 Assert.True(NGUIHost.Click(Wing + "Tabs/xilianTog"));
                 Assert.True(GUIManager._Pad_Wingraising.XiLianPanle.activeSelf);
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
                 Assert.True(NGUIHost.Click(Wing + "XiLian/XiLianBtn"));
-                s.RunUntil(() => PadDataManager._wingRaisingData.XiLianExp == 10);
+                // The refine pays its level's COST_ITEM (t_base_wing_xilian: one 10705).
+                s.RunUntil(() => PadDataManager._wingRaisingData.XiLianExp == 10 && PlayerManager.bagPacks.GetItemNum(10705) == potions - 1);
                 Assert.Equal(new[] { 501 }, PadDataManager._wingRaisingData.SkillId);
                 Assert.Equal("10 / 100", GUIManager._Pad_Wingraising.ProgressLab.text);
                 Assert.True(NGUIHost.Click(Wing + "XiLian/ChangeBtn"));
