@@ -178,16 +178,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ActivityPointChestsAndBoxesAreClaimed()
+        public void AReachedDayBoxGivesItsCommonReward()
         {
             using (var s = new GameSession("act_points"))
             {
-                CServicesWelfareHall.SendActiveReceive(30, 1);
-                s.RunUntil(() => GameDataManager.dmissionData.awardData.Contains(30));
-                CServicesWelfareHall.SendActiveEarnedBox(5);
-                s.RunUntil(() => GameDataManager.dmissionData.awardStatus.ContainsKey(5) && GameDataManager.dmissionData.awardStatus[5].Value == 1);
-                CServicesWelfareHall.SendActiveInfo();
-                s.RunUntil(() => GameDataManager.dmissionData.awardData.Contains(30) && GameDataManager.dmissionData.awardStatus.ContainsKey(5));
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                s.RunUntil(() => GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
+                Assert.True(NGUIHost.Click(pad + "Tabs/DailyActive"));
+                s.RunUntil(() => GUIManager._Pad_ActiveNew.DayEffect_1.activeSelf);
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                // The first box (25 points, t_base_common_num_price 77) gives common reward 77: two 10705.
+                Assert.True(NGUIHost.Click(pad + "DailyActive/DayBoxes/1"));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
             }
         }
 
@@ -297,8 +300,11 @@ namespace Game.Tests
                 Assert.True(seven.IsShowSevenDayBtn);
                 CServicesOpenActivity.SendReceiveSevenDayAimReward(102);
                 CServicesOpenActivity.SendReceiveSevenDayAimReward(101);
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
                 s.RunUntil(() => seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.HasReceive);
                 Assert.Equal((int)SevenDayAimState.NotReceive, seven.SevenDayDynamicData[102].State);
+                // Goal 101's REWARD_INFO (one 10705) is given.
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 1);
             }
         }
 
