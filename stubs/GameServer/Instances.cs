@@ -50,7 +50,7 @@ namespace GameServer
 
         /// <summary>
         /// The treasure box event's box, 50 server units west of the map's entry point: it gives
-        /// QzbgBoxValue of money (type 1) and is back a minute after it is opened.
+        /// QzbgBoxValue of money (type 1, given to the role) and is back a minute after it is opened.
         /// </summary>
         private readonly Dictionary<int, obretix_wwQzbgBoxMsg> _qzbgBox = new Dictionary<int, obretix_wwQzbgBoxMsg>();
         private const int QzbgBoxValue = 50;
@@ -116,6 +116,7 @@ namespace GameServer
                     return;
                 }
                 box.RevialTime = Now() + QzbgBoxMillis;
+                Give(client, State(client.role.PlayerID), box.Type, QzbgBoxValue);
                 Send(client, new obretix_wwS_OPEN_QZBG_BOX { Type = box.Type, AddValue = QzbgBoxValue });
                 Send(client, new obretix_wwS_QZBG_BOX_OPENED { FighterID = box.FighterID, RevialTime = box.RevialTime, PosX = box.PosX, PosY = box.PosY });
             });

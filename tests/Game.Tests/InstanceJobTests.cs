@@ -213,6 +213,7 @@ namespace Game.Tests
                 CservicesDailyActivity.SendOpenQzbgBox(box);
                 s.RunUntil(() => GUIManager.CopyGuidePanel.QzbgBoxes[box] > 0);
                 Assert.Contains(Guide + "Qzbg/Money: label \"50\"", NGUIHost.Screen());
+                s.RunUntil(() => PlayerManager.characterInfo.gold == 1050);
             }
         }
 
