@@ -1,4 +1,4 @@
-// Stand-in for the game's server: another player's info (inspect), wing refines, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star spirit draws and sockets, mech refit levels, and the treasure hunt (draws from belongings.json's pool, points for each draw pushed after it, items bought with points put into the bag).
+// Stand-in for the game's server: another player's info (inspect), wing refines, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star spirit draws and sockets, mech refit levels, and the treasure hunt (draws at random from belongings.json's pool, held until GetReward puts them into the bag, points for each draw pushed after it, items bought with points put into the bag); fashion activation and wing refines pay their table costs (Ledger.cs).
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
