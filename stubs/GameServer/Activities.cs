@@ -290,19 +290,15 @@ namespace GameServer
         private static readonly Dictionary<int, int> MoneyItems = new Dictionary<int, int> { [142101] = 1, [142106] = 2, [142102] = 3 };
 
         /// <summary>
-        /// Gives a reward string's entries ("type,itemId[,num[,bind]]" joined by ';'); returns what
-        /// was given, as bag entries.
+        /// Gives a reward string's entries ("type,itemId[,num[,bind]]" joined by ';', bound only
+        /// with bind 1, as ClanData.GetBagItem reads them).
         /// </summary>
-        private static List<obretix_wwPlayerBackpackMsg> GiveRewards(Client client, PlayerState state, string rewards)
+        private static void GiveRewards(Client client, PlayerState state, string rewards)
         {
-            List<obretix_wwPlayerBackpackMsg> given = new List<obretix_wwPlayerBackpackMsg>();
             foreach (string[] entry in (rewards ?? string.Empty).Split(';').Where(e => e.Length > 0).Select(e => e.Split(',')))
             {
-                obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { ItemID = int.Parse(entry[1]), Num = entry.Length > 2 ? int.Parse(entry[2]) : 1 };
-                GiveItem(client, state, item.ItemID, item.Num, entry.Length > 3 ? int.Parse(entry[3]) : 1);
-                given.Add(item);
+                GiveItem(client, state, int.Parse(entry[1]), entry.Length > 2 ? int.Parse(entry[2]) : 1, entry.Length > 3 && entry[3] == "1" ? 1 : 0);
             }
-            return given;
         }
 
         /// <summary>
