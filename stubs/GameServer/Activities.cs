@@ -183,18 +183,7 @@ namespace GameServer
                 T_base_common_num_price chest = LoadConfigManager.CommonNumPriceContainer.list.Find(r => r.CATEGORY == 1 && r.NUM == request.Num);
                 if (!taken && chest != null)
                 {
-                    GiveRewards(client, State(client.role.PlayerID), LoadConfigManager.CommonRewardContainer.dict[chest.PRICE.ToString()].REWARD);
-                }
-            });
-            // A seven-day goal's reward taken gives its REWARD_INFO.
-            Route<obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD>((client, data) =>
-            {
-                obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD reply = (obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD)Answer(client, typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD), typeof(obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD), data);
-                Tables();
-                if (reply.Succ == 1)
-                {
-                    int aimId = obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD.Parser.ParseFrom(data).AimID;
-                    GiveRewards(client, State(client.role.PlayerID), LoadConfigManager.SevenDayAimContainer.dict[aimId.ToString()].REWARD_INFO);
+                    GiveReward(client, State(client.role.PlayerID), LoadConfigManager.CommonRewardContainer.dict[chest.PRICE.ToString()].REWARD);
                 }
             });
             On<obretix_wwC_WELFARE_HALL_OFFLINE_GETBACK>((client, state, request) =>
@@ -282,39 +271,6 @@ namespace GameServer
         {
             InstanceDef def = a.instances.Find(i => i.instanceID == instanceId);
             return def == null ? null : a.instanceTimes.Find(t => t.Type == def.type);
-        }
-
-        /// <summary>
-        /// The currency items a reward names (t_base_item: gold, diamonds, coupons) by ledger kind.
-        /// </summary>
-        private static readonly Dictionary<int, int> MoneyItems = new Dictionary<int, int> { [142101] = 1, [142106] = 2, [142102] = 3 };
-
-        /// <summary>
-        /// Gives a reward string's entries ("type,itemId[,num[,bind]]" joined by ';', bound only
-        /// with bind 1, as ClanData.GetBagItem reads them).
-        /// </summary>
-        private static void GiveRewards(Client client, PlayerState state, string rewards)
-        {
-            foreach (string[] entry in (rewards ?? string.Empty).Split(';').Where(e => e.Length > 0).Select(e => e.Split(',')))
-            {
-                GiveItem(client, state, int.Parse(entry[1]), entry.Length > 2 ? int.Parse(entry[2]) : 1, entry.Length > 3 && entry[3] == "1" ? 1 : 0);
-            }
-        }
-
-        /// <summary>
-        /// A currency item is given as money, any other item into the bag.
-        /// </summary>
-        private static void GiveItem(Client client, PlayerState state, int itemId, int num, int bind = 1)
-        {
-            int kind;
-            if (MoneyItems.TryGetValue(itemId, out kind))
-            {
-                Give(client, state, kind, num);
-            }
-            else
-            {
-                AddToBag(client, state, itemId, num, bind);
-            }
         }
 
         /// <summary>

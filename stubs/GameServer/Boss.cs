@@ -82,8 +82,9 @@ namespace GameServer
             {
                 string[] pos = row.POS.Split(',');
                 int hp = LoadConfigManager.MonsterContainer.dict[row.MONSTER_ID.ToString()].HP;
-                ViewMonsters.GetOrCreateValue(State(client.role.PlayerID))[BossFighter + row.SCENE_MONSTER_ID] = hp;
-                around.MonsterList.Add(new obretix_wwMonsterDataMsg { FighterID = BossFighter + row.SCENE_MONSTER_ID, MonsterID = row.MONSTER_ID, ObjectID = row.SCENE_MONSTER_ID, PosX = int.Parse(pos[0]), PosY = int.Parse(pos[1]), Hp = hp });
+                obretix_wwMonsterDataMsg boss = new obretix_wwMonsterDataMsg { FighterID = BossFighter + row.SCENE_MONSTER_ID, MonsterID = row.MONSTER_ID, ObjectID = row.SCENE_MONSTER_ID, PosX = int.Parse(pos[0]), PosY = int.Parse(pos[1]), Hp = hp };
+                ViewMonsters.GetOrCreateValue(State(client.role.PlayerID))[boss.FighterID] = boss.Clone();
+                around.MonsterList.Add(boss);
             }
             Send(client, around);
         }

@@ -86,8 +86,8 @@ namespace GameServer
                 {
                     hunt.pos = 1;
                 }
-                GiveItem(client, state, slot.ItemId, slot.ItemNum);
-                if (MoneyItems.ContainsKey(slot.ItemId))
+                GiveReward(client, state, "1," + slot.ItemId + "," + slot.ItemNum + ",1");
+                if (Currencies.Contains(slot.ItemId))
                 {
                     DragonLastRound.Insert(0, new KeyValuePair<string, int>(client.role.Name, slot.ItemNum));
                 }

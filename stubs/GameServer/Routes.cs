@@ -155,7 +155,7 @@ namespace GameServer
                     }
                     // The items go into the bag; the end panel does not list them (ItemList): its
                     // item template (Pad_MainGUI CopyEnd/Item) has no icon or count to show them.
-                    GiveRewards(client, state, items);
+                    GiveReward(client, state, items);
                     Send(client, new obretix_wwS_BATTLE_RESULT { ResultMsg = result });
                 }
             }

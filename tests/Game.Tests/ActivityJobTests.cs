@@ -275,6 +275,8 @@ namespace Game.Tests
                 CServicesWelfareHall.SendDiscountPackageInfo();
                 // The server opened a day ago; the packs are on sale for 7 days.
                 s.RunUntil(() => packs.LeftTime != before && packs.LeftTime.ToSeconds() > 5 * 86400 && packs.LeftTime.ToSeconds() <= 6 * 86400);
+                // Four 100-diamond packs: 300 more diamonds to the new role's 100.
+                s.Server.TopUp(300);
                 for (int id = 101; id <= 104; id++)
                 {
                     CServicesWelfareHall.SendDiscountPackageBuy(id);

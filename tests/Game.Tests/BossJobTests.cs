@@ -191,6 +191,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
                 Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"等级不足\"", NGUIHost.Screen());
                 Assert.True(GUIManager.Pad_Boss.gameObject.activeInHierarchy);
+                Assert.True(NGUIHost.Click(Pad + "Close"));
+                Assert.DoesNotContain(Pad, NGUIHost.Screen());
             }
         }
     }

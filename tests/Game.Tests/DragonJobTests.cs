@@ -59,12 +59,15 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
                 Assert.True(NGUIHost.Click(Start));
                 // The rename reply comes after any roll reply would have.
+                s.Server.GiveItem(141000);
                 CServicesPlayer.SendChangeRoleName("Keyless");
                 s.RunUntil(() => PlayerManager.characterInfo.name == "Keyless");
                 Pad_Dragon pad = GUIManager._Pad_Dragon;
                 Assert.EndsWith("[f96657]0[-]/1", pad.ShowDragonItemNum.text);
                 Assert.False(pad.dragonEffect.gameObject.activeSelf);
                 Assert.Equal(Pad_Dragon.DragonState.Over, pad.dragonState);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Dragon/Close"));
+                Assert.False(pad.IsShow());
             }
         }
     }

@@ -35,6 +35,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("feature2"))
             {
+                s.Server.GiveItem(141000);
                 CServicesPlayer.SendChangeRoleName("Knight");
                 s.RunUntil(() => PlayerManager.characterInfo.name == "Knight");
                 Assert.Equal("Knight", GUIManager.MainGUIPanel.Lable_Name.text);
@@ -97,6 +98,8 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._starEquipData.NowSelectStarSpiritMapID == 1);
                 Assert.True(NGUIHost.Click(pad + "Spirit/Attach1"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Spirit/Attach1/Icon: sprite \"10705\""));
+                Assert.Contains(pad + "Spirit/Level: label \"1\"", NGUIHost.Screen());
+                Assert.Contains(pad + "Spirit/Exp: label \"0/100\"", NGUIHost.Screen());
                 Assert.True(PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
                 CServicesStarEquip.SendOffInlayStarSpirit(1);
                 s.RunUntil(() => !PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
@@ -188,6 +191,9 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager._Pad_Wingraising != null && GUIManager._Pad_Wingraising.IsShow()
                     && GUIManager._Pad_Wingraising.Topbg_Name.text == "初生之翼");
                 Assert.False(NGUIHost.Click(Wing + "Tabs/xilianTog"));
+                // Levels 1-20 cost 21000 gold and 23 of item 10705 (t_base_wing), the refine one more.
+                s.Server.GiveItem(142101, 20000);
+                s.Server.GiveItem(10705, 19);
                 for (int level = 2; level <= 21; level++)
                 {
                     Assert.True(NGUIHost.Click(Wing + "Wing/UpLevelBtn"));
