@@ -237,8 +237,17 @@ public class ClanData
         CServicesGuild.SendGuildGetInfo();
     }
 
+    /// <summary>
+    /// Auto-agree turned on takes the waiting applicants in: the list empties and the members are
+    /// asked for again.
+    /// </summary>
     public void ChangeAutoJoinResult(obretix_wwS_GUILD_SET_AUTO_AGREE msg)
     {
+        if (msg.Flag == 1)
+        {
+            applyList.Clear();
+            CServicesGuild.SendGuildGetInfo();
+        }
         if (myGuild != null)
         {
             myGuild.AutoAgree = msg.Flag;

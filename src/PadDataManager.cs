@@ -66,7 +66,7 @@ public class PadDataManager
 
     /// <summary>
     /// Builds the holders' lists from the config tables and what the login data set (server open
-    /// time, character id); run once after login (SystemManager.InitGameData).
+    /// time, character id), and asks for the friend list; run once after login (SystemManager.InitGameData).
     /// </summary>
     public static void InitData()
     {
@@ -78,5 +78,6 @@ public class PadDataManager
         _starEquipData.InitData();
         _roleInfoData.InitStepsData();
         _sevendaytarget.InitBaseData();
+        CServicesRelation.SendRelationGetList();
     }
 }

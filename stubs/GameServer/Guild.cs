@@ -1,5 +1,7 @@
 // Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, auto-agree, kick, quit, disband, notice, donations, buildings, skills, guild tasks, the guild war's entry).
 using System.Collections.Generic;
+using System.Linq;
+using com.game.data.bean;
 using Com.Message;
 
 namespace GameServer
@@ -23,6 +25,10 @@ namespace GameServer
             /// Donations made by each member (player id -> currency type -> times).
             /// </summary>
             public Dictionary<int, Dictionary<int, int>> donations = new Dictionary<int, Dictionary<int, int>>();
+            /// <summary>
+            /// Members who took today's salary.
+            /// </summary>
+            public HashSet<int> salaried = new HashSet<int>();
         }
 
         /// <summary>
@@ -37,6 +43,15 @@ namespace GameServer
         private const int AcceptApplicant = 1;
 
         /// <summary>
+        /// S_EXCEPTION_MSG codes: a guild war entry without a guild, a guild name empty or taken, a
+        /// guild skill at its top level.
+        /// </summary>
+        private const int NoGuild = 8100;
+        private const int NoGuildName = 8105;
+        private const int GuildNameTaken = 8106;
+        private const int SkillAtMax = 8141;
+
+        /// <summary>
         /// The guild the other player leads, which anyone may join; guilds players create follow.
         /// </summary>
         private readonly List<GuildState> _guilds = new List<GuildState>
@@ -44,7 +59,7 @@ namespace GameServer
             new GuildState
             {
                 guild = new obretix_wwGuildMsg { GuildID = 1, GuildName = "Elders", Level = 1, PopulationMax = 50, AutoAgree = 1, ChairmanID = Other.PlayerID, ChairmanName = Other.Name, Camp = Other.Camp },
-                members = { new obretix_wwGuildPlayerMsg { GuildID = 1, PlayerID = Other.PlayerID, PlayerName = Other.Name, PlayerLevel = Other.Level, Career = Other.Career, Position = Chairman } },
+                members = { Member(1, Other, Chairman) },
             },
         };
 
@@ -76,20 +91,24 @@ namespace GameServer
                 list.Size = _guilds.Count;
                 Send(client, list);
             };
-            // A name that is empty, blank or taken makes no guild (guild id 0).
+            // A name that is empty, blank or taken makes no guild (guild id 0), and is told so.
             _requests[8105] = (client, data) =>
             {
                 obretix_wwC_GUILD_CREATE create = obretix_wwC_GUILD_CREATE.Parser.ParseFrom(data);
                 obretix_wwS_GUILD_CREATE made = new obretix_wwS_GUILD_CREATE { GuildNotice = create.GuildNotice };
                 string name = create.GuildName.Trim();
-                if (name.Length > 0 && GuildOf(client) == null && !_guilds.Exists(g => g.guild.GuildName == name))
+                if (name.Length == 0 || _guilds.Exists(g => g.guild.GuildName == name))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = name.Length == 0 ? NoGuildName : GuildNameTaken });
+                }
+                else if (GuildOf(client) == null)
                 {
                     GuildState g = new GuildState();
-                    g.guild = new obretix_wwGuildMsg { GuildID = _guilds.Count + 1, GuildName = name, GuildNotice = create.GuildNotice, Level = 1, PopulationMax = 50, ChairmanID = client.role.PlayerID, ChairmanName = client.role.Name };
+                    g.guild = new obretix_wwGuildMsg { GuildID = _guilds.Max(x => x.guild.GuildID) + 1, GuildName = name, GuildNotice = create.GuildNotice, Level = 1, PopulationMax = 50, ChairmanID = client.role.PlayerID, ChairmanName = client.role.Name, Camp = client.role.Camp };
                     // The other player asks to join every new guild.
                     g.applicants.Add(new obretix_wwGuildPlayerAppInvMsg { PlayerID = Other.PlayerID, PlayerName = Other.Name, PlayerLevel = Other.Level, Career = Other.Career });
                     _guilds.Add(g);
-                    AddMember(g, client.role.PlayerID, client.role.Name, Chairman);
+                    AddMember(g, client.role.PlayerID, Chairman);
                     made.GuildID = g.guild.GuildID;
                     made.Flag = 1;
                 }
@@ -102,7 +121,7 @@ namespace GameServer
                 obretix_wwS_GUILD_JOIN joined = new obretix_wwS_GUILD_JOIN();
                 if (g != null && GuildOf(client) == null)
                 {
-                    AddMember(g, client.role.PlayerID, client.role.Name, GuildMember);
+                    AddMember(g, client.role.PlayerID, GuildMember);
                     joined.GuildID = id;
                     joined.Flag = 1;
                 }
@@ -140,7 +159,7 @@ namespace GameServer
                     g.applicants.Remove(applicant);
                     if (deal.Flag == AcceptApplicant)
                     {
-                        AddMember(g, applicant.PlayerID, applicant.PlayerName, GuildMember);
+                        AddMember(g, applicant.PlayerID, GuildMember);
                     }
                 }
                 Send(client, new obretix_wwS_GUILD_DEAL_APP { PlayerID = deal.PlayerID, Flag = deal.Flag, Rlt = applicant != null ? 1 : 0 });
@@ -166,12 +185,17 @@ namespace GameServer
                     Send(client, new obretix_wwS_GUILD_UPDATE_NOTICE { Notice = notice });
                 }
             };
-            // Each donated unit adds one to the guild's wealth and the donor's contribution.
+            // Each donated unit (t_base_guild_donate ONCE_VALUE of gold, diamonds or its item) is
+            // paid by the donor and adds one to the guild's wealth and the donor's contribution.
             _requests[8131] = (client, data) =>
             {
                 obretix_wwC_GUILD_DONATE donate = obretix_wwC_GUILD_DONATE.Parser.ParseFrom(data);
+                Tables();
                 GuildState g = GuildOf(client);
-                if (g != null && donate.Num > 0)
+                T_base_guild_donate row;
+                if (g != null && donate.Num > 0 && LoadConfigManager.GuildDonateContainer.dict.TryGetValue(donate.Type.ToString(), out row)
+                    && (row.ITEM_ID > 0 ? PayItem(client, State(client.role.PlayerID), row.ITEM_ID, donate.Num * row.ONCE_VALUE)
+                        : Pay(client, State(client.role.PlayerID), donate.Type == 1 ? 1 : 2, donate.Num * row.ONCE_VALUE)))
                 {
                     obretix_wwGuildPlayerMsg me = g.members.Find(m => m.PlayerID == client.role.PlayerID);
                     g.guild.GuildWealth += donate.Num;
@@ -200,7 +224,7 @@ namespace GameServer
                     g.guild.AutoAgree = g.guild.AutoAgree == 0 ? 1 : 0;
                     if (g.guild.AutoAgree == 1)
                     {
-                        g.applicants.ForEach(a => AddMember(g, a.PlayerID, a.PlayerName, GuildMember));
+                        g.applicants.ForEach(a => AddMember(g, a.PlayerID, GuildMember));
                         g.applicants.Clear();
                     }
                     Send(client, new obretix_wwS_GUILD_SET_AUTO_AGREE { Flag = g.guild.AutoAgree });
@@ -256,16 +280,34 @@ namespace GameServer
                 }
                 Send(client, skill);
             };
+            // A level up takes the next level's COST_ITEM (t_base_guild_skill); at MAX_LEVEL it is refused.
             _requests[8141] = (client, data) =>
             {
                 int type = obretix_wwjjdg_wwC_GUILD_SKILL_UPLEVEL.Parser.ParseFrom(data).Type;
+                Tables();
                 GuildState g = GuildOf(client);
                 obretix_wwIntIntMapMsg skill = g == null ? null : g.skills.Find(s => s.Key == type);
-                if (skill != null)
+                T_base_guild_skill next = null;
+                if (skill != null && !LoadConfigManager.GuildSkillContainer.dict.TryGetValue(type.ToString() + (skill.Value + 1), out next))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = SkillAtMax });
+                }
+                else if (next != null && PayItem(client, State(client.role.PlayerID), int.Parse(next.COST_ITEM.Split(',')[0]), int.Parse(next.COST_ITEM.Split(',')[1])))
                 {
                     skill.Value++;
                     obretix_wwGuildPlayerMsg me = g.members.Find(m => m.PlayerID == client.role.PlayerID);
                     Send(client, new obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL { Type = type, Level = skill.Value, Contribution = me.Contribution });
+                }
+            };
+            // Today's salary (t_base_guild DAILY_SALARY of the guild's level, in gold), once a member.
+            _requests[8135] = (client, data) =>
+            {
+                Tables();
+                GuildState g = GuildOf(client);
+                if (g != null && g.salaried.Add(client.role.PlayerID))
+                {
+                    Give(client, State(client.role.PlayerID), 1, LoadConfigManager.GuildContainer.dict[g.guild.Level.ToString()].DAILY_SALARY);
+                    Send(client, new obretix_wwS_GUILD_RECEIVE_SALARY { Flag = 1 });
                 }
             };
             _requests[8151] = (client, data) =>
@@ -294,22 +336,74 @@ namespace GameServer
 
         /// <summary>
         /// The guild war runs 30 minutes from a player's entry; the first of its doors is already
-        /// broken when the player arrives (S_GUILD_BATTLE_DOOR_OPEN step 1 follows the entry).
+        /// broken when the player arrives (S_GUILD_BATTLE_DOOR_OPEN step 1 follows the entry). A
+        /// player without a guild is refused.
         /// </summary>
         private void EnterGuildBattle(Client client)
         {
+            if (GuildOf(client) == null)
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoGuild });
+                return;
+            }
+            if (!_guildWar.Contains(client.role.PlayerID))
+            {
+                _guildWar.Add(client.role.PlayerID);
+            }
             Send(client, new obretix_wwS_ENTER_GUILD_BATTLE { Step = 1, DoorHp = 1000, DoorMaxHp = 1000, EndTime = Now() + 30 * 60 * 1000 });
             Send(client, new obretix_wwS_GUILD_BATTLE_DOOR_OPEN { Step = 1 });
         }
 
         private GuildState GuildOf(Client client)
         {
-            return _guilds.Find(g => g.members.Exists(m => m.PlayerID == client.role.PlayerID));
+            return GuildOf(client.role.PlayerID);
         }
 
-        private static void AddMember(GuildState g, int playerId, string name, int position)
+        private GuildState GuildOf(int playerId)
         {
-            g.members.Add(new obretix_wwGuildPlayerMsg { GuildID = g.guild.GuildID, PlayerID = playerId, PlayerName = name, Position = position });
+            return _guilds.Find(g => g.members.Exists(m => m.PlayerID == playerId));
+        }
+
+        /// <summary>
+        /// The guild war under way (its fighters in entry order) and the last guild war's record.
+        /// </summary>
+        private readonly List<int> _guildWar = new List<int>();
+        private readonly obretix_wwS_REQ_GUILD_BATTLE_DATA _guildRecord = new obretix_wwS_REQ_GUILD_BATTLE_DATA();
+
+        /// <summary>
+        /// The guild with most fighters (the first to enter on a tie) wins; its fighters are listed
+        /// in entry order, and its win count goes on from a previous win.
+        /// </summary>
+        private void EndGuildWar()
+        {
+            GuildState winner = _guildWar.Select(GuildOf).Where(g => g != null).GroupBy(g => g).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault();
+            if (winner == null)
+            {
+                return;
+            }
+            _guildRecord.WinNum = _guildRecord.WinGuildID == winner.guild.GuildID ? _guildRecord.WinNum + 1 : 1;
+            _guildRecord.WinGuildID = winner.guild.GuildID;
+            _guildRecord.GuildName = winner.guild.GuildName;
+            _guildRecord.DataMsg.Clear();
+            foreach (obretix_wwBasePlayerMsg p in _guildWar.Where(id => GuildOf(id) == winner).Select(FindPlayer))
+            {
+                _guildRecord.DataMsg.Add(new obretix_wwGuildBattleDataMsg { Position = _guildRecord.DataMsg.Count + 1, PlayerID = p.PlayerID, PlayerName = p.Name, Career = p.Career, Gender = p.Gender, Camp = p.Camp });
+            }
+            _guildWar.Clear();
+        }
+
+        /// <summary>
+        /// A member row as the member list shows it: the player's name, level, career, gender, camp
+        /// and battle power.
+        /// </summary>
+        private static obretix_wwGuildPlayerMsg Member(int guildId, obretix_wwBasePlayerMsg p, int position)
+        {
+            return new obretix_wwGuildPlayerMsg { GuildID = guildId, PlayerID = p.PlayerID, PlayerName = p.Name, PlayerLevel = p.Level, Career = p.Career, Sex = p.Gender, Camp = p.Camp, Combat = p.Combat, Position = position };
+        }
+
+        private void AddMember(GuildState g, int playerId, int position)
+        {
+            g.members.Add(Member(g.guild.GuildID, FindPlayer(playerId), position));
             g.guild.PopulationNum = g.members.Count;
         }
 

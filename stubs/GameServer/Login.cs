@@ -197,6 +197,7 @@ namespace GameServer
                 BindDiamond = state.bindDiamond,
                 MapID = _data.mapId,
                 MountState = _data.mountState,
+                GuildID = GuildOf(client)?.guild.GuildID ?? 0,
             };
             login.FighterProperty = new obretix_wwPlayerFighterPropertyMsg
             {

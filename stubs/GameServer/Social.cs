@@ -21,11 +21,16 @@ namespace GameServer
         /// </summary>
         private const int NoTeam = 5213;
 
+        /// <summary>
+        /// The S_EXCEPTION_MSG code for a team invite of a player already in the team.
+        /// </summary>
+        private const int InTeam = 5214;
+
         private void AddSocialRequests()
         {
             AddGuildRequests();
             // An invited player accepts at once and joins the player's team; a player without a
-            // team is told so (the client creates a team before inviting: ClanMember.OnClickaddTeam).
+            // team, or inviting one already in it, is told so (the client creates a team before inviting: ClanMember.OnClickaddTeam).
             _requests[5213] = (client, data) =>
             {
                 PlayerState state = State(client.role.PlayerID);
@@ -33,7 +38,11 @@ namespace GameServer
                 {
                     Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoTeam });
                 }
-                else if (obretix_wwC_INVITE_JOIN_TEAM.Parser.ParseFrom(data).InviteePlayerID == Other.PlayerID && !state.mates.Contains(Other))
+                else if (state.mates.Exists(m => m.PlayerID == obretix_wwC_INVITE_JOIN_TEAM.Parser.ParseFrom(data).InviteePlayerID))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = InTeam });
+                }
+                else if (obretix_wwC_INVITE_JOIN_TEAM.Parser.ParseFrom(data).InviteePlayerID == Other.PlayerID)
                 {
                     state.mates.Add(Other);
                     Send(client, new obretix_wwS_SOME_BODY_JOIN_MY_TEAM { PlayerMsg = TeamPlayer(state.teamId, Other) });
@@ -80,22 +89,40 @@ namespace GameServer
                     UpdateMail(client, id, true);
                 }
             };
-            // Adding by name and searching find the other player by its exact name.
+            // Adding by name and searching find a role of the server, or the other player, by its
+            // exact name; the role's friends are kept for the server's run and listed on request.
+            _requests[8701] = (client, data) =>
+            {
+                obretix_wwS_RELATION_GET_LIST list = new obretix_wwS_RELATION_GET_LIST();
+                list.MsgList.AddRange(State(client.role.PlayerID).friends);
+                Send(client, list);
+            };
             _requests[8704] = (client, data) =>
             {
-                if (obretix_wwjjdg_wwC_RELATION_ADD_FRIEND.Parser.ParseFrom(data).Name == Other.Name)
+                obretix_wwBasePlayerMsg found = FindPlayer(obretix_wwjjdg_wwC_RELATION_ADD_FRIEND.Parser.ParseFrom(data).Name);
+                List<obretix_wwPlayerRelationMsg> friends = State(client.role.PlayerID).friends;
+                if (found != null && found.PlayerID != client.role.PlayerID && !friends.Exists(f => f.PlayerMsg.PlayerID == found.PlayerID))
                 {
+                    obretix_wwPlayerRelationMsg friend = new obretix_wwPlayerRelationMsg { PlayerMsg = found, Type = 1, Online = 1, Gender = found.Gender };
+                    friends.Add(friend);
                     obretix_wwS_RELATION_SYN_ADD add = new obretix_wwS_RELATION_SYN_ADD();
-                    add.PlayerRelationList.Add(new obretix_wwPlayerRelationMsg { PlayerMsg = Other, Type = 1, Online = 1, Gender = Other.Gender });
+                    add.PlayerRelationList.Add(friend);
                     Send(client, add);
                 }
+            };
+            _requests[8705] = (client, data) =>
+            {
+                obretix_wwC_RELATION_DELETE delete = obretix_wwC_RELATION_DELETE.Parser.ParseFrom(data);
+                State(client.role.PlayerID).friends.RemoveAll(f => f.Type == delete.Type && f.PlayerMsg.PlayerID == delete.PlayerID);
+                Send(client, new obretix_wwS_RELATION_DELETE { Type = delete.Type, PlayerID = delete.PlayerID });
             };
             _requests[8714] = (client, data) =>
             {
                 obretix_wwS_RELATION_FRIEND_SEARCH found = new obretix_wwS_RELATION_FRIEND_SEARCH();
-                if (obretix_wwC_RELATION_FRIEND_SEARCH.Parser.ParseFrom(data).PlayerName == Other.Name)
+                obretix_wwBasePlayerMsg player = FindPlayer(obretix_wwC_RELATION_FRIEND_SEARCH.Parser.ParseFrom(data).PlayerName);
+                if (player != null)
                 {
-                    found.PlayerMsg.Add(Other);
+                    found.PlayerMsg.Add(player);
                     found.Type.Add(0);
                 }
                 Send(client, found);
@@ -112,23 +139,93 @@ namespace GameServer
                 obretix_wwC_SEND_CHAT chat = obretix_wwC_SEND_CHAT.Parser.ParseFrom(data);
                 Send(client, new obretix_wwS_SEND_CHAT { ChatType = chat.ChatType, Content = chat.Content, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, SendPlayerID = client.role.PlayerID, PlayerName = client.role.Name, PlayerLevel = client.role.Level });
             };
-            // The camp war runs 30 minutes from entry; the player enters its ranking first, then the
-            // other player (of the other camp) scores and the ranking is sent again.
+            // The camp war runs 30 minutes from its first entry; an entrant gets the war's ranking
+            // (points, then entry order) and those already in it the new ranking.
             _requests[3432] = (client, data) =>
             {
-                obretix_wwS_ENTER_CAMP_WAR enter = new obretix_wwS_ENTER_CAMP_WAR { MyRank = 1, EndTime = Now() + 30 * 60 * 1000 };
-                enter.RankMsg.Add(new obretix_wwCampWarPointRankMsg { Rank = 1, Camp = client.role.Camp, PlayerName = client.role.Name });
-                Send(client, enter);
-                obretix_wwS_REFRESH_CAMP_WAR_RANK refresh = new obretix_wwS_REFRESH_CAMP_WAR_RANK { MyRank = 2, Camp1Point = 10 };
-                refresh.RankMsg.Add(new obretix_wwCampWarPointRankMsg { Rank = 1, Camp = 1 - client.role.Camp, PlayerName = Other.Name, Point = 10 });
-                refresh.RankMsg.Add(new obretix_wwCampWarPointRankMsg { Rank = 2, Camp = client.role.Camp, PlayerName = client.role.Name });
-                Send(client, refresh);
+                if (!_campIds.Contains(client.role.PlayerID))
+                {
+                    _campEnd = _campWar.Count == 0 ? Now() + 30 * 60 * 1000 : _campEnd;
+                    _campWar.Add(new obretix_wwCampWarPointRankMsg { Camp = client.role.Camp, PlayerName = client.role.Name });
+                    _campIds.Add(client.role.PlayerID);
+                }
+                Send(client, CampWarRank(client, new obretix_wwS_ENTER_CAMP_WAR { EndTime = _campEnd }));
+                foreach (Client other in _clients.Values.Where(c => c != client && c.role != null && _campIds.Contains(c.role.PlayerID)))
+                {
+                    Send(other, CampWarRank(other, new obretix_wwS_REFRESH_CAMP_WAR_RANK()));
+                }
             };
-            // Each ranking lists the player alone, first.
-            for (int id = 4301; id <= 4321; id += 2)
+            // The war hall's records: the last camp war's winner and top three, the camp war's points
+            // and the player's rank in it, the last guild war's winning guild and its fighters.
+            _requests[3430] = (client, data) => Send(client, _campRecord);
+            _requests[3436] = (client, data) => Send(client, CampWarRank(client, new obretix_wwS_REQ_CAMP_WAR_RANK_DATA { WinCamp = _campRecord.WinCamp, EndTime = _campEnd }));
+            _requests[3501] = (client, data) => Send(client, _guildRecord);
+            foreach (int id in RankFields.Keys)
             {
                 Type[] pair = _pairs[id];
-                _requests[id] = (client, data) => Rank(client, pair[0], pair[1], data);
+                _requests[id] = (client, data) => Rank(client, id, pair[0], pair[1], data);
+            }
+        }
+
+        /// <summary>
+        /// The camp war under way: its entrants' ranking rows and ids in entry order, its end; the
+        /// last camp war's record.
+        /// </summary>
+        private readonly List<obretix_wwCampWarPointRankMsg> _campWar = new List<obretix_wwCampWarPointRankMsg>();
+        private readonly List<int> _campIds = new List<int>();
+        private long _campEnd;
+        private readonly obretix_wwS_REQ_CAMP_WAR_DATA _campRecord = new obretix_wwS_REQ_CAMP_WAR_DATA();
+
+        /// <summary>
+        /// Fills a camp war ranking message (its rows, the camps' points, the player's rank and
+        /// points) from the war under way, ranked by points, then by entry.
+        /// </summary>
+        private T CampWarRank<T>(Client client, T msg) where T : IMessage
+        {
+            List<obretix_wwCampWarPointRankMsg> ranked = _campWar.OrderByDescending(p => p.Point).ToList();
+            ranked.ForEach(p => p.Rank = ranked.IndexOf(p) + 1);
+            int mine = _campIds.IndexOf(client.role.PlayerID);
+            obretix_wwS_REFRESH_CAMP_WAR_RANK rank = new obretix_wwS_REFRESH_CAMP_WAR_RANK
+            {
+                MyRank = mine < 0 ? 0 : _campWar[mine].Rank,
+                MyPoint = mine < 0 ? 0 : _campWar[mine].Point,
+                Camp0Point = _campWar.Where(p => p.Camp == 0).Sum(p => p.Point),
+                Camp1Point = _campWar.Where(p => p.Camp == 1).Sum(p => p.Point),
+            };
+            rank.RankMsg.AddRange(ranked);
+            Copy(rank, msg);
+            return msg;
+        }
+
+        /// <summary>
+        /// The stand-in's war clock (a test's own call): ends the camp war and the guild war under
+        /// way. The camp with more points (then more fighters) wins the camp war, its win count
+        /// going on from a previous win; the guild with most fighters in the guild war wins it.
+        /// Each camp war entrant still in game is told the war is over (1 won, 0 lost).
+        /// </summary>
+        public void EndWars()
+        {
+            lock (_clients)
+            {
+                if (_campWar.Count > 0)
+                {
+                    int winner = new[] { 0, 1 }.OrderByDescending(c => _campWar.Where(p => p.Camp == c).Sum(p => p.Point)).ThenByDescending(c => _campWar.Count(p => p.Camp == c)).First();
+                    _campRecord.WinNum = _campRecord.WinCamp == winner && _campRecord.WinNum > 0 ? _campRecord.WinNum + 1 : 1;
+                    _campRecord.WinCamp = winner;
+                    _campRecord.DataMsg.Clear();
+                    foreach (obretix_wwCampWarPointRankMsg p in _campWar.OrderByDescending(p => p.Point).Take(3))
+                    {
+                        obretix_wwBasePlayerMsg player = FindPlayer(_campIds[_campWar.IndexOf(p)]);
+                        _campRecord.DataMsg.Add(new obretix_wwCampWarDataMsg { Rank = _campRecord.DataMsg.Count + 1, PlayerID = player.PlayerID, PlayerName = player.Name, Career = player.Career, Gender = player.Gender, Camp = player.Camp });
+                    }
+                    foreach (Client client in _clients.Values.Where(c => c.role != null && _campIds.Contains(c.role.PlayerID)))
+                    {
+                        Send(client, new obretix_wwS_CAMP_ACT_OVER { Result = client.role.Camp == winner ? 1 : 0 });
+                    }
+                    _campWar.Clear();
+                    _campIds.Clear();
+                }
+                EndGuildWar();
             }
         }
 
@@ -153,6 +250,47 @@ namespace GameServer
             }
         }
 
+        private partial class PlayerState
+        {
+            /// <summary>
+            /// The role's friends (relation type 1).
+            /// </summary>
+            public List<obretix_wwPlayerRelationMsg> friends = new List<obretix_wwPlayerRelationMsg>();
+        }
+
+        /// <summary>
+        /// The server's role of that exact name, or of that id (the other player too), as another
+        /// player sees it.
+        /// </summary>
+        private obretix_wwBasePlayerMsg FindPlayer(string name)
+        {
+            return FindPlayer(r => r.Name == name);
+        }
+
+        private obretix_wwBasePlayerMsg FindPlayer(int id)
+        {
+            return FindPlayer(r => r.PlayerID == id);
+        }
+
+        private obretix_wwBasePlayerMsg FindPlayer(Func<obretix_wwBasePlayerMsg, bool> match)
+        {
+            obretix_wwBasePlayerMsg found = Players().FirstOrDefault(match);
+            return found == null && match(Other) ? Other : found;
+        }
+
+        /// <summary>
+        /// Every role of the server's accounts (not the other player), as another player sees it.
+        /// </summary>
+        private IEnumerable<obretix_wwBasePlayerMsg> Players()
+        {
+            foreach (obretix_wwRoleMsg role in _accounts.Values.SelectMany(r => r))
+            {
+                obretix_wwBasePlayerMsg player = new obretix_wwBasePlayerMsg { Combat = _data.battleValue };
+                Copy(role, player);
+                yield return player;
+            }
+        }
+
         private static obretix_wwTeamPlayerMsg TeamPlayer(int teamId, obretix_wwBasePlayerMsg player)
         {
             return new obretix_wwTeamPlayerMsg { TeamID = teamId, FighterID = player.PlayerID.ToString(), obretix_wwBasePlayerMsg = player };
@@ -160,8 +298,8 @@ namespace GameServer
 
         /// <summary>
         /// Reading marks an unread mail read; claiming gives what the attachment holds (entries
-        /// "1,gold" or "6,itemId,num,locked" joined by ';', as MailData reads them: gold as a money
-        /// change, items into the bag), empties it and marks it 1.
+        /// "1,gold" or "6,itemId,num,locked" joined by ';', as MailData reads them: gold into the
+        /// role's ledger, items into the bag bound unless locked is 0), empties it and marks it 1.
         /// </summary>
         private void UpdateMail(Client client, int id, bool claim)
         {
@@ -176,13 +314,11 @@ namespace GameServer
                 {
                     if (entry[0] == "1")
                     {
-                        obretix_wwS_SYN_PROPERTY money = new obretix_wwS_SYN_PROPERTY();
-                        money.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = 1, IntValue = int.Parse(entry[1]) });
-                        Send(client, money);
+                        Give(client, State(client.role.PlayerID), 1, int.Parse(entry[1]));
                     }
                     else if (entry[0] == "6")
                     {
-                        AddToBag(client, State(client.role.PlayerID), int.Parse(entry[1]), int.Parse(entry[2]));
+                        AddToBag(client, State(client.role.PlayerID), int.Parse(entry[1]), int.Parse(entry[2]), entry.Length > 3 ? int.Parse(entry[3]) : 1);
                     }
                 }
                 mail.Attachment = string.Empty;
@@ -197,33 +333,78 @@ namespace GameServer
             Send(client, update);
         }
 
-        private void Rank(Client client, Type requestType, Type replyType, byte[] data)
+        /// <summary>
+        /// Each ranking's value field (of its rows) by request id.
+        /// </summary>
+        private static readonly Dictionary<int, string> RankFields = new Dictionary<int, string>
+        {
+            { 4301, "BattleValue" }, { 4303, "PlayerLevel" }, { 4305, "JctID" }, { 4307, "RealmID" }, { 4309, "BattleValue" }, { 4311, "UpID" },
+            { 4313, "BattleValue" }, { 4315, "BattleValue" }, { 4317, "Vitality" }, { 4319, "Level" }, { 4321, "Combat" },
+        };
+
+        /// <summary>
+        /// A player's value in a ranking: battle power (battle, equipment, partner), level, the
+        /// tower's highest floor cleared, the wing level (advance); what the stand-in keeps none of
+        /// (realm, fashion, marriage) is 0. A guild's: its wealth (vitality) or its members' power.
+        /// </summary>
+        private int RankValue(int id, obretix_wwBasePlayerMsg p)
+        {
+            PlayerState state;
+            _states.TryGetValue(p.PlayerID, out state);
+            return id == 4303 ? p.Level : id == 4305 ? (state == null ? 0 : state.activities.jctFinished) : id == 4319 ? (state == null ? 1 : state.wingLevel)
+                : id == 4307 || id == 4309 || id == 4311 ? 0 : p.Combat;
+        }
+
+        private int RankValue(int id, GuildState g)
+        {
+            return id == 4317 ? g.guild.GuildWealth : g.members.Sum(m => m.Combat);
+        }
+
+        /// <summary>
+        /// A ranking lists the server's roles and the other player (the guild rankings: the
+        /// guilds), highest value first, with their ranks; PlayerRank is the asking player's.
+        /// </summary>
+        private void Rank(Client client, int id, Type requestType, Type replyType, byte[] data)
         {
             IMessage request = (IMessage)Activator.CreateInstance(requestType);
             request.MergeFrom(data);
             IMessage reply = (IMessage)Activator.CreateInstance(replyType);
             Copy(request, reply);
             IList rows = (IList)replyType.GetProperty("RankList").GetValue(reply);
-            IMessage row = (IMessage)Activator.CreateInstance(ItemType(rows));
-            Copy(client.role, row);
-            foreach (PropertyInfo part in row.GetType().GetProperties())
+            Type rowType = ItemType(rows);
+            PropertyInfo value = rowType.GetProperty(RankFields[id]);
+            PropertyInfo baseMsg = rowType.GetProperty("BaseMsg");
+            if (baseMsg == null)
             {
-                if (typeof(IMessage).IsAssignableFrom(part.PropertyType) && part.CanWrite)
+                foreach (GuildState g in _guilds.OrderByDescending(g => RankValue(id, g)))
                 {
-                    IMessage value = (IMessage)Activator.CreateInstance(part.PropertyType);
-                    Copy(client.role, value);
-                    // A rank row's base names the player PlayerName.
-                    PropertyInfo name = part.PropertyType.GetProperty("PlayerName");
-                    if (name != null)
-                    {
-                        name.SetValue(value, client.role.Name);
-                    }
-                    part.SetValue(row, value);
+                    IMessage row = (IMessage)Activator.CreateInstance(rowType);
+                    Copy(g.guild, row);
+                    rowType.GetProperty("GuildLevel").SetValue(row, g.guild.Level);
+                    rowType.GetProperty("Population").SetValue(row, g.members.Count);
+                    rowType.GetProperty("Rank").SetValue(row, rows.Count + 1);
+                    value.SetValue(row, RankValue(id, g));
+                    rows.Add(row);
                 }
             }
-            rows.Add(row);
-            PropertyInfo num = replyType.GetProperty("RankNum");
-            num.SetValue(reply, 1);
+            else
+            {
+                foreach (obretix_wwBasePlayerMsg p in Players().Append(Other).OrderByDescending(p => RankValue(id, p)))
+                {
+                    IMessage row = (IMessage)Activator.CreateInstance(rowType);
+                    obretix_wwBaseRankMsg player = new obretix_wwBaseRankMsg { PlayerName = p.Name, Rank = rows.Count + 1 };
+                    Copy(p, player);
+                    player.GuildName = _guilds.Find(g => g.members.Exists(m => m.PlayerID == p.PlayerID))?.guild.GuildName ?? string.Empty;
+                    baseMsg.SetValue(row, player);
+                    value.SetValue(row, RankValue(id, p));
+                    rows.Add(row);
+                    if (p.PlayerID == client.role.PlayerID)
+                    {
+                        replyType.GetProperty("PlayerRank")?.SetValue(reply, rows.Count);
+                    }
+                }
+            }
+            replyType.GetProperty("RankNum").SetValue(reply, rows.Count);
             Send(client, reply);
         }
     }
