@@ -52,6 +52,8 @@ namespace Game.Tests
                 NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/Right/GetBtn");
                 s.RunUntil(() => !mail.HaveUnreceive() && PlayerManager.bagPacks.GetItemNum(10705) == items + 2);
                 Assert.Equal(gold + 500, PlayerManager.characterInfo.gold);
+                // The attachment's entry keeps its bind flag (0: unbound).
+                Assert.Contains(PlayerManager.bagPacks.BagItemPackIndexs.Values, i => i.ItemId == 10705 && i.Num == 2 && i.IsBinding == 0);
                 Assert.True(pad.DeleteBtn.activeSelf);
                 Assert.False(pad.GetAwardBtn.activeSelf);
 
@@ -59,7 +61,29 @@ namespace Game.Tests
                 s.RunUntil(() => mail.mailInbox_List.Count == 1);
                 Assert.Null(mail.GetMailById(2));
                 Assert.Equal("1/100", pad.MailCount.text);
+
+                // The claimed gold is the role's: logged in again, it is still there.
+                NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/CloseBtn");
+                Relogin(s, "mail1");
+                Assert.Equal(gold + 500, PlayerManager.characterInfo.gold);
             }
+        }
+
+        /// <summary>
+        /// Returns to the login screen from the settings and enters with the account's role (a
+        /// new account's role, "Sage", is created first).
+        /// </summary>
+        internal static void Relogin(GameSession s, string account)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
+            s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
+            s.Frames(1);
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelPersional/ReturnLoginBtn"));
+            s.RunUntil(() => NGUIHost.Type("UI Root/Camera/LoginPanel/Account", new string('\b', 20) + account + "\n"));
+            s.RunUntil(() => (NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Sage") && NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn") && false)
+                || NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
+            s.RunUntil(() => SystemManager.instance.IsGameDataInit && GUIManager.MainGUIPanel.gameObject.activeInHierarchy);
         }
 
         [Fact]
@@ -156,23 +180,54 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// A friend row's RemoveBtn asks first; the confirmed removal ends the friendship.
+        /// The server keeps each role's friends: logged in again, the friend list shows them. A friend
+        /// row's RemoveBtn asks first; the confirmed removal ends the friendship.
         /// </summary>
         [Fact]
-        public void AFriendRowsRemoveButtonRemovesTheFriendAfterAsking()
+        public void AFriendIsListedAgainAfterReloginAndItsRowsRemoveButtonRemovesItAfterAsking()
         {
             using (var s = new GameSession("friend_rm"))
             {
+                AddMate(s, OpenFriendPage(s, "03"));
+                NGUIHost.Click(SocialPanel + "CloseBtn");
+                // Another account's role has no friends; back on this one, Mate is listed again.
+                Relogin(s, "friend_other");
                 Pad_SocialData social = PadDataManager._socialData;
-                Pad_SocialInfo pad = OpenFriendPage(s, "03");
-                AddMate(s, pad);
-                NGUIHost.Click(SocialPanel + "Friend/Pages/02");
-                s.Frames(1);
+                s.RunUntil(() => !social.CheckIsFriend(Mate));
+                Relogin(s, "friend_rm");
+                s.RunUntil(() => social.CheckIsFriend(Mate));
+                Pad_SocialInfo pad = OpenFriendPage(s, "02");
                 Assert.True(NGUIHost.Click(PathOf(pad.FriendsGrid.transform.GetChild(0).Find("RemoveBtn"))));
                 Assert.Contains("Mate", UIToolTipManager.Instance.ToolDialogTip.content.text);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                 s.RunUntil(() => !social.CheckIsFriend(Mate));
                 Assert.Equal(0, ShownRows(pad.FriendsGrid.transform));
+            }
+        }
+
+        /// <summary>
+        /// Each ranking tab lists the server's roles and Mate by its value, highest first; the guild
+        /// tab lists the guilds.
+        /// </summary>
+        [Fact]
+        public void TheRankingsListTheServersRolesByTheirValueAndTheGuildTabItsGuilds()
+        {
+            using (var s = new GameSession("rank_all"))
+            {
+                const string rank = "UI Root/Camera/pad_rank/List/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/Rank"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(rank + "Row(Clone)#1/Name: label \"Mate\""));
+                Assert.Contains(rank + "Row(Clone)/Name: label \"Hero\"", NGUIHost.Screen());
+                Assert.Contains(rank + "Row(Clone)/Value: label \"300\"", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click("UI Root/Camera/pad_rank/Tabs/Level"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(rank + "Row(Clone)/Name: label \"Mate\""));
+                Assert.Contains(rank + "Row(Clone)/Value: label \"10\"", NGUIHost.Screen());
+                Assert.Contains(rank + "Row(Clone)#1/Name: label \"Hero\"", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click("UI Root/Camera/pad_rank/Tabs/Guild"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(rank + "Row(Clone)/Name: label \"Elders\""));
+                Assert.Equal(1, ShownRows(GUIManager.PadRank.grid.transform));
             }
         }
     }
