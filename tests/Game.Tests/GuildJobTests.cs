@@ -31,6 +31,15 @@ namespace Game.Tests
             s.RunUntil(() => GameDataManager.clanData.guildList != before);
         }
 
+        /// <summary>
+        /// Runs the game for a second of wall-clock time, long enough for a sent request's answer.
+        /// </summary>
+        private static void Settle(GameSession s)
+        {
+            System.DateTime end = System.DateTime.UtcNow.AddSeconds(1);
+            s.RunUntil(() => System.DateTime.UtcNow > end);
+        }
+
         private static void Create(GameSession s, string name)
         {
             NGUIHost.Type(Pad + "NoClan/Create/Name", new string('\b', 10) + name);
@@ -108,16 +117,18 @@ namespace Game.Tests
                 s.Frames(1);
                 Assert.True(NGUIHost.Click(Member + "Top/btn_applyList"));
                 s.RunUntil(() => Shows(Member + "List/Row(Clone)/Name: label \"Mate\""));
+                Assert.True(Shows(Pad + "Clan/Tabs/ClanMember/RedMask"));
 
-                // Auto-agree takes the waiting applicant in.
+                // Auto-agree takes the waiting applicant in, and the members tab's red dot goes.
                 Assert.True(NGUIHost.Click(Member + "Top/btn_baseinfo"));
                 Assert.True(NGUIHost.Click(Member + "Auto"));
-                s.RunUntil(() => Shows(Member + "Auto: toggle on"));
-                Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanInfo"));
-                Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanMember"));
-                s.RunUntil(() => Shows(Member + "List/Row(Clone)#1/Name: label \"Mate\""));
+                s.RunUntil(() => Shows(Member + "Auto: toggle on") && Shows(Member + "List/Row(Clone)#1/Name: label \"Mate\""));
+                Assert.False(Shows(Pad + "Clan/Tabs/ClanMember/RedMask"));
 
+                // A member's row shows its own level and head.
                 Assert.True(NGUIHost.Click(Member + "List/Row(Clone)#1"));
+                Assert.True(Shows(Member + "Operate/Info/Level: label \"10\""));
+                Assert.True(Shows(Member + "Operate/Info/Head: sprite \"head_2_2\""));
                 Assert.True(NGUIHost.Click(Member + "Operate/Base/Master/Set"));
                 Assert.True(NGUIHost.Click(Member + "Operate/Job/Vp"));
                 Assert.True(NGUIHost.Click(Member + "Operate/Job/Apply"));
@@ -130,6 +141,12 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Ok));
                 s.RunUntil(() => !Shows(Member + "List/Row(Clone)#1"));
                 Assert.True(Shows(Member + "List/Row(Clone)/Name: label \"Hero\""));
+
+                // Logged in again, the chairman's guild pad shows the guild.
+                Assert.True(NGUIHost.Click(Pad + "Close"));
+                SocialJobTests.Relogin(s, "guild_lead");
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App3"));
+                s.RunUntil(() => Shows("/Clan/Info/Name: label \"Keepers\""));
             }
         }
 
@@ -161,18 +178,27 @@ namespace Game.Tests
                 const string gx = Pad + "Clan/GongXian/";
                 Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanGongXian"));
                 s.RunUntil(() => Shows(gx + "Progress/Percent: label \"0/1000\""));
+                // 10000 gold is more than the role holds: refused; 10 diamonds are paid.
                 Assert.True(NGUIHost.Click(gx + "Gold/Plus"));
                 Assert.True(NGUIHost.Click(gx + "Gold/Plus"));
                 Assert.True(Shows(gx + "Gold/Input: input \"20000\""));
                 Assert.True(NGUIHost.Click(gx + "Gold/Min"));
                 Assert.True(NGUIHost.Click(gx + "Gold/Donate"));
+                s.RunUntil(() => Shows("Tips/PopTip/Text: label \"金币不足\""));
+                Assert.True(Shows(gx + "Self/Contribution: label \"0\""));
+                int diamonds = PlayerManager.characterInfo.yb;
+                Assert.True(NGUIHost.Click(gx + "Yb/Plus"));
+                Assert.True(NGUIHost.Click(gx + "Yb/Donate"));
                 s.RunUntil(() => Shows(gx + "Self/Contribution: label \"1\""));
                 Assert.True(Shows(gx + "Progress/Percent: label \"1/1000\""));
+                Assert.Equal(diamonds - 10, PlayerManager.characterInfo.yb);
                 Assert.True(NGUIHost.Click(gx + "Gold/Maximum"));
-                Assert.True(Shows(gx + "Gold/Input: input \"90000\""));
+                Assert.True(Shows(gx + "Gold/Input: input \"100000\""));
+                // The salary is the guild level's DAILY_SALARY in gold.
+                int gold = PlayerManager.characterInfo.gold;
                 Assert.True(Shows(gx + "Salary/Red"));
                 Assert.True(NGUIHost.Click(gx + "Salary/Get"));
-                s.RunUntil(() => GameDataManager.clanData.salaryReceived);
+                s.RunUntil(() => GameDataManager.clanData.salaryReceived && PlayerManager.characterInfo.gold == gold + 100);
                 Assert.False(Shows(gx + "Salary/Red"));
 
                 Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanTask"));
@@ -183,44 +209,85 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanSkill"));
                 s.RunUntil(() => Shows(Pad + "Clan/Skill/Skill0/Level: label \"0/3\""));
+                // Each level takes its items (1, 2, then 3 of 10705; the role holds 5); the top level
+                // is refused.
                 Assert.True(NGUIHost.Click(Pad + "Clan/Skill/Skill0/LvlUp"));
                 s.RunUntil(() => Shows(Pad + "Clan/Skill/Skill0/Level: label \"1/3\""));
+                Assert.True(NGUIHost.Click(Pad + "Clan/Skill/Skill0/LvlUp"));
+                s.RunUntil(() => Shows(Pad + "Clan/Skill/Skill0/Level: label \"2/3\""));
+                Assert.Equal(2, PlayerManager.bagPacks.GetItemNum(10705));
+                Assert.True(NGUIHost.Click(Pad + "Clan/Skill/Skill0/LvlUp"));
+                s.RunUntil(() => Shows("Tips/PopTip/Text: label \"道具不足\""));
+                s.Server.GiveItem(10705);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == 3);
+                Assert.True(NGUIHost.Click(Pad + "Clan/Skill/Skill0/LvlUp"));
+                s.RunUntil(() => Shows(Pad + "Clan/Skill/Skill0/Level: label \"3/3\""));
+                Assert.True(NGUIHost.Click(Pad + "Clan/Skill/Skill0/LvlUp"));
+                Settle(s);
+                Assert.True(Shows(Pad + "Clan/Skill/Skill0/Level: label \"3/3\""));
+                Assert.Equal(0, PlayerManager.bagPacks.GetItemNum(10705));
             }
         }
 
+        private const string Hall = "UI Root/Camera/ActivityHall/";
+
+        /// <summary>
+        /// Opens the war hall from the activity hall's tab and its row of that war.
+        /// </summary>
+        private static void OpenHall(GameSession s, string tab, string row, string war)
+        {
+            const string active = "UI Root/Camera/Pad_ActiveNew/";
+            Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+            s.RunUntil(() => GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
+            Assert.True(NGUIHost.Click(active + "Tabs/" + tab));
+            s.RunUntil(() => Shows(active + "Content/Grid/" + row + "/Name: label \"" + war + "\""));
+            s.Frames(2);
+            Assert.True(NGUIHost.Click(active + "Content/Grid/" + row + "/Bg"));
+            Assert.True(NGUIHost.Click(active + "Content/Info/JinRu"));
+            s.RunUntil(() => Shows(Hall + "Camp/Enter: button"));
+        }
+
+        /// <summary>
+        /// The guild war takes a guild's members only; the camp war ranks its entrants; the wars
+        /// ended, the hall shows their winners and fighters.
+        /// </summary>
         [Fact]
-        public void TheWarHallEntersTheGuildWarAndTheCampWarWithTheirGuides()
+        public void TheWarHallEntersTheGuildWarAndTheCampWarWithTheirGuidesAndShowsTheirRecords()
         {
             using (var s = new GameSession("guild_war"))
             {
-                const string active = "UI Root/Camera/Pad_ActiveNew/";
-                const string hall = "UI Root/Camera/ActivityHall/";
-                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
-                s.RunUntil(() => GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
-                Assert.True(NGUIHost.Click(active + "Tabs/ClanActive"));
-                s.RunUntil(() => Shows(active + "Content/Grid/01/Name: label \"门派战\""));
-                s.Frames(2);
-                Assert.True(NGUIHost.Click(active + "Content/Grid/01/Bg"));
-                Assert.True(NGUIHost.Click(active + "Content/Info/JinRu"));
-                s.RunUntil(() => Shows(hall + "Guild/Enter: button"));
-                Assert.True(NGUIHost.Click(hall + "Guild/Enter"));
+                OpenHall(s, "ClanActive", "01", "门派战");
+                Assert.True(NGUIHost.Click(Hall + "Guild/Enter"));
+                Settle(s);
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App3"));
+                s.RunUntil(() => Shows(Pad + "NoClan/List/Guild0/Name: label \"Elders\""));
+                // Refused without a guild: no guide came.
+                Assert.False(Shows(Hud + "CopyGuide/ClanWar"));
+                Assert.True(NGUIHost.Click(Pad + "NoClan/List/Guild0/Join"));
+                s.RunUntil(() => Shows(Pad + "Clan/Info/Name: label \"Elders\""));
+                Assert.True(NGUIHost.Click(Pad + "Close"));
+
+                OpenHall(s, "ClanActive", "01", "门派战");
+                Assert.True(NGUIHost.Click(Hall + "Guild/Enter"));
                 s.RunUntil(() => Shows(Hud + "CopyGuide/ClanWar/Left/Process: label \"2/4\""));
                 Assert.True(NGUIHost.Click(Hud + "CopyGuide/ClanWar/Exit"));
                 Assert.True(NGUIHost.Click(Ok));
                 s.RunUntil(() => !Shows(Hud + "CopyGuide/ClanWar"));
 
-                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
-                s.RunUntil(() => GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
-                Assert.True(NGUIHost.Click(active + "Tabs/TimeActive"));
-                s.RunUntil(() => Shows(active + "Content/Grid/05/Name: label \"阵营战\""));
-                s.Frames(2);
-                Assert.True(NGUIHost.Click(active + "Content/Grid/05/Bg"));
-                Assert.True(NGUIHost.Click(active + "Content/Info/JinRu"));
-                s.RunUntil(() => Shows(hall + "Camp/Enter: button"));
-                Assert.True(NGUIHost.Click(hall + "Camp/Enter"));
+                OpenHall(s, "TimeActive", "05", "阵营战");
+                Assert.True(NGUIHost.Click(Hall + "Camp/Enter"));
                 Assert.True(NGUIHost.Click(Ok));
-                s.RunUntil(() => Shows(Hud + "CopyGuide/CampWar/Left/MyRank: label \"2\""));
-                Assert.True(Shows(Hud + "CopyGuide/CampWar/Left/Camp1: label \"10\""));
+                s.RunUntil(() => Shows(Hud + "CopyGuide/CampWar/Left/MyRank: label \"1\""));
+                Assert.True(Shows(Hud + "CopyGuide/CampWar/Left/Camp1: label \"0\""));
+
+                s.Server.EndWars();
+                s.Frames(10);
+                OpenHall(s, "TimeActive", "05", "阵营战");
+                s.RunUntil(() => Shows(Hall + "Guild/Winner: label \"Elders\""));
+                Assert.True(Shows(Hall + "Guild/Top/1: label \"Hero\""));
+                Assert.True(Shows(Hall + "Guild/WinNum: label \"1\""));
+                Assert.True(Shows(Hall + "Camp/Winner: label \"" + PlayerManager.characterInfo.camp + "\""));
+                Assert.True(Shows(Hall + "Camp/Top/1: label \"Hero\""));
             }
         }
     }
