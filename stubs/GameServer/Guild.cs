@@ -346,6 +346,7 @@ namespace GameServer
                 Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoGuild });
                 return;
             }
+            _warLeft.Remove(client.role.PlayerID);
             if (!_guildWar.Contains(client.role.PlayerID))
             {
                 _guildWar.Add(client.role.PlayerID);
@@ -379,6 +380,7 @@ namespace GameServer
             GuildState winner = _guildWar.Select(GuildOf).Where(g => g != null).GroupBy(g => g).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault();
             if (winner == null)
             {
+                _guildWar.Clear();
                 return;
             }
             _guildRecord.WinNum = _guildRecord.WinGuildID == winner.guild.GuildID ? _guildRecord.WinNum + 1 : 1;

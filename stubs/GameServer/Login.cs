@@ -182,6 +182,8 @@ namespace GameServer
             }
             obretix_wwRoleMsg role = client.role;
             PlayerState state = State(role.PlayerID);
+            // Logged in again, the role has left any war it fought in.
+            LeaveWars(role.PlayerID);
             obretix_wwLoginDataMsg login = new obretix_wwLoginDataMsg();
             login.obretix_wwPlayerPropertyMsg = new obretix_wwPlayerPropertyMsg
             {

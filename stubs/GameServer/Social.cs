@@ -143,6 +143,7 @@ namespace GameServer
             // (points, then entry order) and those already in it the new ranking.
             _requests[3432] = (client, data) =>
             {
+                _warLeft.Remove(client.role.PlayerID);
                 if (!_campIds.Contains(client.role.PlayerID))
                 {
                     _campEnd = _campWar.Count == 0 ? Now() + 30 * 60 * 1000 : _campEnd;
@@ -198,35 +199,53 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The stand-in's war clock (a test's own call): ends the camp war and the guild war under
-        /// way. The camp with more points (then more fighters) wins the camp war, its win count
-        /// going on from a previous win; the guild with most fighters in the guild war wins it.
-        /// Each camp war entrant still in game is told the war is over (1 won, 0 lost).
+        /// Fighters who have left the wars they fought in (logged in again; entering a war again
+        /// takes them off).
         /// </summary>
-        public void EndWars()
+        private readonly HashSet<int> _warLeft = new HashSet<int>();
+
+        /// <summary>
+        /// A fighter leaves the wars; a war all of whose fighters have left ends.
+        /// </summary>
+        private void LeaveWars(int playerId)
         {
-            lock (_clients)
+            if (!_campIds.Contains(playerId) && !_guildWar.Contains(playerId))
             {
-                if (_campWar.Count > 0)
-                {
-                    int winner = new[] { 0, 1 }.OrderByDescending(c => _campWar.Where(p => p.Camp == c).Sum(p => p.Point)).ThenByDescending(c => _campWar.Count(p => p.Camp == c)).First();
-                    _campRecord.WinNum = _campRecord.WinCamp == winner && _campRecord.WinNum > 0 ? _campRecord.WinNum + 1 : 1;
-                    _campRecord.WinCamp = winner;
-                    _campRecord.DataMsg.Clear();
-                    foreach (obretix_wwCampWarPointRankMsg p in _campWar.OrderByDescending(p => p.Point).Take(3))
-                    {
-                        obretix_wwBasePlayerMsg player = FindPlayer(_campIds[_campWar.IndexOf(p)]);
-                        _campRecord.DataMsg.Add(new obretix_wwCampWarDataMsg { Rank = _campRecord.DataMsg.Count + 1, PlayerID = player.PlayerID, PlayerName = player.Name, Career = player.Career, Gender = player.Gender, Camp = player.Camp });
-                    }
-                    foreach (Client client in _clients.Values.Where(c => c.role != null && _campIds.Contains(c.role.PlayerID)))
-                    {
-                        Send(client, new obretix_wwS_CAMP_ACT_OVER { Result = client.role.Camp == winner ? 1 : 0 });
-                    }
-                    _campWar.Clear();
-                    _campIds.Clear();
-                }
+                return;
+            }
+            _warLeft.Add(playerId);
+            if (_campIds.Count > 0 && _campIds.All(_warLeft.Contains))
+            {
+                EndCampWar();
+            }
+            if (_guildWar.Count > 0 && _guildWar.All(_warLeft.Contains))
+            {
                 EndGuildWar();
             }
+        }
+
+        /// <summary>
+        /// The camp with more points (then more fighters) wins, its win count going on from a
+        /// previous win; the top three are recorded; each fighter still in game is told the war is
+        /// over (1 won, 0 lost).
+        /// </summary>
+        private void EndCampWar()
+        {
+            int winner = new[] { 0, 1 }.OrderByDescending(c => _campWar.Where(p => p.Camp == c).Sum(p => p.Point)).ThenByDescending(c => _campWar.Count(p => p.Camp == c)).First();
+            _campRecord.WinNum = _campRecord.WinCamp == winner && _campRecord.WinNum > 0 ? _campRecord.WinNum + 1 : 1;
+            _campRecord.WinCamp = winner;
+            _campRecord.DataMsg.Clear();
+            foreach (obretix_wwCampWarPointRankMsg p in _campWar.OrderByDescending(p => p.Point).Take(3))
+            {
+                obretix_wwBasePlayerMsg player = FindPlayer(_campIds[_campWar.IndexOf(p)]);
+                _campRecord.DataMsg.Add(new obretix_wwCampWarDataMsg { Rank = _campRecord.DataMsg.Count + 1, PlayerID = player.PlayerID, PlayerName = player.Name, Career = player.Career, Gender = player.Gender, Camp = player.Camp });
+            }
+            foreach (Client client in _clients.Values.Where(c => c.role != null && _campIds.Contains(c.role.PlayerID) && !_warLeft.Contains(c.role.PlayerID)))
+            {
+                Send(client, new obretix_wwS_CAMP_ACT_OVER { Result = client.role.Camp == winner ? 1 : 0 });
+            }
+            _campWar.Clear();
+            _campIds.Clear();
         }
 
         /// <summary>

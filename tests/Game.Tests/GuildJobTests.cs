@@ -248,8 +248,8 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The guild war takes a guild's members only; the camp war ranks its entrants; the wars
-        /// ended, the hall shows their winners and fighters.
+        /// The guild war takes a guild's members only; the camp war ranks its entrants; a war ends
+        /// when its fighters have left it (logged in again), and the hall shows its winner and fighters.
         /// </summary>
         [Fact]
         public void TheWarHallEntersTheGuildWarAndTheCampWarWithTheirGuidesAndShowsTheirRecords()
@@ -280,8 +280,8 @@ namespace Game.Tests
                 s.RunUntil(() => Shows(Hud + "CopyGuide/CampWar/Left/MyRank: label \"1\""));
                 Assert.True(Shows(Hud + "CopyGuide/CampWar/Left/Camp1: label \"0\""));
 
-                s.Server.EndWars();
-                s.Frames(10);
+                // Logged in again, the player has left both wars, which end with it.
+                SocialJobTests.Relogin(s, "guild_war");
                 OpenHall(s, "TimeActive", "05", "阵营战");
                 s.RunUntil(() => Shows(Hall + "Guild/Winner: label \"Elders\""));
                 Assert.True(Shows(Hall + "Guild/Top/1: label \"Hero\""));
