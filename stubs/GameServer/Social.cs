@@ -151,7 +151,7 @@ namespace GameServer
                     _campIds.Add(client.role.PlayerID);
                 }
                 Send(client, CampWarRank(client, new obretix_wwS_ENTER_CAMP_WAR { EndTime = _campEnd }));
-                foreach (Client other in _clients.Values.Where(c => c != client && c.role != null && _campIds.Contains(c.role.PlayerID)))
+                foreach (Client other in _campIds.Where(id => id != client.role.PlayerID).Select(id => State(id).client))
                 {
                     Send(other, CampWarRank(other, new obretix_wwS_REFRESH_CAMP_WAR_RANK()));
                 }
@@ -240,7 +240,7 @@ namespace GameServer
                 obretix_wwBasePlayerMsg player = FindPlayer(_campIds[_campWar.IndexOf(p)]);
                 _campRecord.DataMsg.Add(new obretix_wwCampWarDataMsg { Rank = _campRecord.DataMsg.Count + 1, PlayerID = player.PlayerID, PlayerName = player.Name, Career = player.Career, Gender = player.Gender, Camp = player.Camp });
             }
-            foreach (Client client in _clients.Values.Where(c => c.role != null && _campIds.Contains(c.role.PlayerID) && !_warLeft.Contains(c.role.PlayerID)))
+            foreach (Client client in _campIds.Where(id => !_warLeft.Contains(id)).Select(id => State(id).client))
             {
                 Send(client, new obretix_wwS_CAMP_ACT_OVER { Result = client.role.Camp == winner ? 1 : 0 });
             }
