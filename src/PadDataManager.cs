@@ -66,7 +66,8 @@ public class PadDataManager
 
     /// <summary>
     /// Builds the holders' lists from the config tables and what the login data set (server open
-    /// time, character id), and asks for the friend list; run once after login (SystemManager.InitGameData).
+    /// time, character id), and asks for the friend list (the social holder's, read by
+    /// SRelationGetListHandler); run once after login (SystemManager.InitGameData).
     /// </summary>
     public static void InitData()
     {

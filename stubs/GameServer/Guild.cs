@@ -1,4 +1,4 @@
-// Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, auto-agree, kick, quit, disband, notice, donations, buildings, skills, guild tasks, the guild war's entry).
+// Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, auto-agree, kick, quit, disband, notice, donations, salary, buildings, skills, guild tasks, the guild war's entry and record).
 using System.Collections.Generic;
 using System.Linq;
 using com.game.data.bean;
@@ -280,7 +280,8 @@ namespace GameServer
                 }
                 Send(client, skill);
             };
-            // A level up takes the next level's COST_ITEM (t_base_guild_skill); at MAX_LEVEL it is refused.
+            // A level up takes the next level's COST_ITEM (t_base_guild_skill); past the top level
+            // (no next row) it is refused.
             _requests[8141] = (client, data) =>
             {
                 int type = obretix_wwjjdg_wwC_GUILD_SKILL_UPLEVEL.Parser.ParseFrom(data).Type;

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: social requests whose answer is more than the generic reply (team mates, mail reading and attachments, friends and private chat, chat lines, ranking rows; guilds in Guild.cs).
+// Stand-in for the game's server: social requests whose answer is more than the generic reply (team mates, mail reading and attachments, friends and private chat, chat lines, rankings, the camp war and the war hall's records; guilds in Guild.cs).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -30,7 +30,8 @@ namespace GameServer
         {
             AddGuildRequests();
             // An invited player accepts at once and joins the player's team; a player without a
-            // team, or inviting one already in it, is told so (the client creates a team before inviting: ClanMember.OnClickaddTeam).
+            // team, or inviting one already in it, is told so (the client creates a team before
+            // inviting: ClanMember.OnClickaddTeam).
             _requests[5213] = (client, data) =>
             {
                 PlayerState state = State(client.role.PlayerID);
@@ -413,7 +414,7 @@ namespace GameServer
                     IMessage row = (IMessage)Activator.CreateInstance(rowType);
                     obretix_wwBaseRankMsg player = new obretix_wwBaseRankMsg { PlayerName = p.Name, Rank = rows.Count + 1 };
                     Copy(p, player);
-                    player.GuildName = _guilds.Find(g => g.members.Exists(m => m.PlayerID == p.PlayerID))?.guild.GuildName ?? string.Empty;
+                    player.GuildName = GuildOf(p.PlayerID)?.guild.GuildName ?? string.Empty;
                     baseMsg.SetValue(row, player);
                     value.SetValue(row, RankValue(id, p));
                     rows.Add(row);
