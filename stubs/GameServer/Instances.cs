@@ -149,18 +149,6 @@ namespace GameServer
                     Hit(client, hit);
                 }
             });
-            // The tower ranking lists the player alone, first, with the highest floor cleared.
-            Route<obretix_wwC_GET_JCT_RANK>((client, data) =>
-            {
-                int finished = State(client.role.PlayerID).activities.jctFinished;
-                obretix_wwBaseRankMsg player = new obretix_wwBaseRankMsg();
-                Copy(client.role, player);
-                player.PlayerName = client.role.Name;
-                player.Rank = 1;
-                obretix_wwS_GET_JCT_RANK reply = new obretix_wwS_GET_JCT_RANK { RankNum = 1, PlayerRank = 1, JctID = finished };
-                reply.RankList.Add(new obretix_wwJctRankMsg { BaseMsg = player, JctID = finished });
-                Send(client, reply);
-            });
         }
 
         /// <summary>
@@ -237,6 +225,7 @@ namespace GameServer
             _jhpdBoss.Remove(playerId);
             _qzbgBox.Remove(playerId);
             _eventOver.Remove(playerId);
+            LeaveWars(playerId);
         }
     }
 }

@@ -203,9 +203,9 @@ namespace GameServer
             };
             login.FighterProperty = new obretix_wwPlayerFighterPropertyMsg
             {
-                Hp = _data.hp,
+                Hp = FighterOf(state).hp,
                 MaxHp = _data.hp,
-                Mp = _data.mp,
+                Mp = FighterOf(state).mp,
                 MaxMp = _data.mp,
                 Atk = _data.atk,
                 Def = _data.def,
@@ -259,6 +259,7 @@ namespace GameServer
             }
             Send(client, new obretix_wwS_ENTER_MAP { MapID = request.MapID, Line = _data.line, PosX = _data.posX, PosY = _data.posY, BattleType = _data.battleType });
             EnterView(client, request.MapID);
+            ShowBosses(client, request.MapID);
             if (KickReason != 0)
             {
                 Send(client, new obretix_wwS_USER_LOGOUT { Rlt = KickReason });

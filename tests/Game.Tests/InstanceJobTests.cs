@@ -51,14 +51,20 @@ namespace Game.Tests
         {
             using (var s = new GameSession("ins_enter"))
             {
+                // Two entries a day (t_base_instance TIMES); the third is refused with its tip.
+                for (int entry = 0; entry < 2; entry++)
+                {
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyMap/Normal/Row1/EnterBtn"));
+                    s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GameDataManager.copymapData.CurrentInstanceID == 3001);
+                    Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"0/3\"", NGUIHost.Screen());
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/LeaveBtn"));
+                    s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                    s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
+                }
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyMap/Normal/Row1/EnterBtn"));
-                s.RunUntil(() => GameDataManager.copymapData.CurrentInstanceID == 3001);
-                Assert.True(GUIManager.CopyGuidePanel.IsShow());
-                Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"0/3\"", NGUIHost.Screen());
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/LeaveBtn"));
-                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
-                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/PopTip/Text: label \"今日进入次数已用完\""));
             }
         }
 

@@ -29,7 +29,11 @@ namespace Game.Tests
         {
             using (var s = new GameSession("mall1"))
             {
-                // The guild panel's join and donation (not this area's screens): 30 contribution.
+                // The guild panel's join and donation (not this area's screens): 30 contribution,
+                // paid with 300000 gold claimed from a mail.
+                s.Server.SendSystemMail("Gold", "For the guild.", "1,300000");
+                s.RunUntil(() => GameDataManager.mailData.mailInbox_List.Count == 2);
+                CServicesMail.SendReceiveAttachemntByIds(2);
                 CServicesGuild.SendGuildJoin(1);
                 CServicesGuild.SendGuildDonate(1, 30);
                 s.RunUntil(() => GameDataManager.clanData.GetSelfInfoInGuild().currentContribution == 30);

@@ -6,9 +6,9 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// Mail and friends from a player on the main HUD, through the social panel; replies reach the
-    /// holders, panels and HUD through the handlers (team and rankings: TeamJobTests; chat:
-    /// ChatJobTests; guild and wars: GuildJobTests).
+    /// Mail, friends and rankings from a player on the main HUD, through the social panel and the
+    /// ranking pad; replies reach the holders, panels and HUD through the handlers (team:
+    /// TeamJobTests; chat: ChatJobTests; guild and wars: GuildJobTests).
     /// </summary>
     public class SocialJobTests
     {

@@ -5,10 +5,10 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// Teams and rankings from the HUD by clicks: the team tab's create button (TeamShow), the
-    /// team pad (Pad_Team: applications, disband), the HUD team rows' menu (template_main_team:
-    /// call to follow, leave), the friend pad's team invite, the activity hall's quick team, and
-    /// the ranking pad (pad_rank) from its entry.
+    /// Teams from the HUD by clicks: the team tab's create button (TeamShow), the team pad
+    /// (Pad_Team: applications, disband), the HUD team rows' menu (template_main_team: call to
+    /// follow, leave), the friend pad's team invite and the activity hall's quick team (rankings:
+    /// SocialJobTests).
     /// </summary>
     public class TeamJobTests
     {
@@ -154,27 +154,6 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Members/MemberRow(Clone)/Leader: label \"队长\""));
                 Assert.Contains(Team + "Members/MemberRow(Clone)/Name: label \"Hero\"", NGUIHost.Screen());
                 Assert.DoesNotContain(Team + "NoTeam:", NGUIHost.Screen());
-            }
-        }
-
-        [Fact]
-        public void TheRankEntryShowsEachTabsListAsRankCards()
-        {
-            using (var s = new GameSession("tj_rank"))
-            {
-                const string rank = "UI Root/Camera/pad_rank/";
-                Assert.True(NGUIHost.Click(Hud + "Entries/Rank"));
-                s.RunUntil(() => NGUIHost.Screen().Contains(rank + "List/Row(Clone)/Name: label \"Hero\""));
-                Assert.NotNull(GameDataManager.rankData.battleRank);
-
-                Assert.True(NGUIHost.Click(rank + "Tabs/Guild"));
-                s.RunUntil(() => GameDataManager.rankData.clanRank != null);
-                Assert.Contains(rank + "List/Row(Clone)/Value: label \"暂无\"", NGUIHost.Screen());
-
-                Assert.True(NGUIHost.Click(rank + "Tabs/Level"));
-                s.RunUntil(() => NGUIHost.Screen().Contains(rank + "List/Row(Clone)/Name: label \"Hero\""));
-                Assert.NotNull(GameDataManager.rankData.levelRank);
-                Assert.Equal(1, ShownRows(GUIManager.PadRank.grid.transform));
             }
         }
     }
