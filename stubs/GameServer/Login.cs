@@ -259,7 +259,6 @@ namespace GameServer
             }
             Send(client, new obretix_wwS_ENTER_MAP { MapID = request.MapID, Line = _data.line, PosX = _data.posX, PosY = _data.posY, BattleType = _data.battleType });
             EnterView(client, request.MapID);
-            ShowBosses(client, request.MapID);
             if (KickReason != 0)
             {
                 Send(client, new obretix_wwS_USER_LOGOUT { Rlt = KickReason });

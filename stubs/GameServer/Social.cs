@@ -421,6 +421,12 @@ namespace GameServer
                     if (p.PlayerID == client.role.PlayerID)
                     {
                         replyType.GetProperty("PlayerRank")?.SetValue(reply, rows.Count);
+                        // A reply naming the asking player's own value (the tower's JctID) carries it.
+                        PropertyInfo mine = replyType.GetProperty(RankFields[id]);
+                        if (mine != null && mine.PropertyType == typeof(int))
+                        {
+                            mine.SetValue(reply, RankValue(id, p));
+                        }
                     }
                 }
             }
