@@ -50,7 +50,8 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.Pad_XunBao != null && GUIManager.Pad_XunBao.IsShow());
                 Assert.True(NGUIHost.Click(Pads + "Pad_XunBao/Draw"));
                 s.RunUntil(() => PadDataManager._xunBaoData.Rewards.TryGetValue(1, out kept) && kept.Count == before + 1);
-                Assert.Equal(10705, kept[before].Key);
+                // One of belongings.json's xunbaoPool, drawn at random.
+                Assert.Contains(kept[before].Key, new[] { 10705, 145010 });
                 Assert.True(UIToolTipManager.Instance.ToolShowReward.gameObject.activeSelf);
                 Assert.True(NGUIHost.Click(Pads + "Pad_XunBao/GetReward"));
                 s.RunUntil(() => !PadDataManager._xunBaoData.Rewards.ContainsKey(1));
