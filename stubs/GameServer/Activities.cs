@@ -33,6 +33,12 @@ namespace GameServer
             public List<int> pointChests = new List<int>();
             public List<int> dayPointChests = new List<int>();
             public List<obretix_wwIntIntMapMsg> boxStates = new List<obretix_wwIntIntMapMsg>();
+            /// <summary>
+            /// Runs today of each t_base_active row, and the days this week its REQUIREMENT was
+            /// reached (key ACTIVE_ID).
+            /// </summary>
+            public List<obretix_wwIntIntMapMsg> activeRuns = new List<obretix_wwIntIntMapMsg>();
+            public List<obretix_wwIntIntMapMsg> activeWeeks = new List<obretix_wwIntIntMapMsg>();
             public List<int> treasuryPool = new List<int>();
             public int treasuryDraws;
             public List<obretix_wwLuckyTreasuryStorageMsg> treasuryStorage = new List<obretix_wwLuckyTreasuryStorageMsg>();
@@ -77,6 +83,11 @@ namespace GameServer
         /// Seconds a tower floor gives to clear it.
         /// </summary>
         private const int JctSeconds = 300;
+
+        /// <summary>
+        /// The experience instance's map (t_base_map 8, SEnterMap.ExperienceCopyMapId).
+        /// </summary>
+        private const int ExperienceMap = 8;
 
         private static int Bit(int day)
         {
@@ -186,6 +197,18 @@ namespace GameServer
                     GiveReward(client, State(client.role.PlayerID), LoadConfigManager.CommonRewardContainer.dict[chest.PRICE.ToString()].REWARD);
                 }
             });
+            // A transfer onto the experience instance's map is a run of the Daily Active row whose
+            // link goes there (t_base_active 1, 完成一次经验副本); the transfer goes on as before.
+            Action<Client, byte[]> transfer = _requests[NetworkManager.MessageIds["obretix_wwC_MAP_TRANSFER"]];
+            Route<obretix_wwC_MAP_TRANSFER>((client, data) =>
+            {
+                obretix_wwC_MAP_TRANSFER request = obretix_wwC_MAP_TRANSFER.Parser.ParseFrom(data);
+                if (client.role != null && request.Type == 1 && request.ObjID == ExperienceMap)
+                {
+                    CountRun(State(client.role.PlayerID).activities, "[url=" + ExperienceMap + "][/url]");
+                }
+                transfer(client, data);
+            });
             On<obretix_wwC_WELFARE_HALL_OFFLINE_GETBACK>((client, state, request) =>
             {
                 if (state.activities.offlineMinutes <= 0)
@@ -213,16 +236,50 @@ namespace GameServer
             reply.Type = request.HoldType;
         }
 
-        private static void OpenBox(ActivityState a, int activeId, obretix_wwS_ACTIVE_REWARDBOX reply)
+        /// <summary>
+        /// A Daily Active box made claimable (1) by its row's runs is claimed (2) and gives the
+        /// row's ITEM_INFO; any other box stays as it is.
+        /// </summary>
+        private static void OpenBox(PlayerState state, int activeId, obretix_wwS_ACTIVE_REWARDBOX reply)
         {
-            obretix_wwIntIntMapMsg box = a.boxStates.Find(b => b.Key == activeId);
-            if (box == null)
+            obretix_wwIntIntMapMsg box = Entry(state.activities.boxStates, activeId);
+            if (box.Value == 1)
             {
-                box = new obretix_wwIntIntMapMsg { Key = activeId };
-                a.boxStates.Add(box);
+                box.Value = 2;
+                GiveReward(state.client, state, LoadConfigManager.ActiveContainer.list.Find(r => r.ACTIVE_ID == activeId).ITEM_INFO);
             }
-            box.Value = 1;
             reply.RewardState = box;
+        }
+
+        /// <summary>
+        /// A run of each t_base_active row whose LINK is the given link: the run that reaches the
+        /// row's REQUIREMENT counts a day of the week and makes its box claimable.
+        /// </summary>
+        private static void CountRun(ActivityState a, string link)
+        {
+            Tables();
+            foreach (T_base_active row in LoadConfigManager.ActiveContainer.list.Where(r => LoadConfigManager.LinkContainer.Dic.ContainsKey(r.LINK) && LoadConfigManager.LinkContainer.Dic[r.LINK].LINK == link))
+            {
+                if (++Entry(a.activeRuns, row.ACTIVE_ID).Value == row.REQUIREMENT)
+                {
+                    Entry(a.activeWeeks, row.ACTIVE_ID).Value++;
+                    Entry(a.boxStates, row.ACTIVE_ID).Value = 1;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The list's entry of the key, added (value 0) when missing.
+        /// </summary>
+        private static obretix_wwIntIntMapMsg Entry(List<obretix_wwIntIntMapMsg> list, int key)
+        {
+            obretix_wwIntIntMapMsg entry = list.Find(e => e.Key == key);
+            if (entry == null)
+            {
+                entry = new obretix_wwIntIntMapMsg { Key = key };
+                list.Add(entry);
+            }
+            return entry;
         }
 
         /// <summary>

@@ -193,7 +193,8 @@ namespace GameServer
                     GiveReward(state.client, state, Belongings<string>("giftCodeRewards")[Belongings<string>("giftCodes").IndexOf(code)]);
                 }
             },
-            // The activity points (belongings' activeInfo) with the chests and boxes claimed.
+            // The activity points (belongings' activeInfo) with the chests and boxes claimed and the
+            // Daily Active rows' runs today and days this week.
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) =>
             {
                 obretix_wwS_ACTIVE_INFO info = (obretix_wwS_ACTIVE_INFO)reply;
@@ -201,9 +202,11 @@ namespace GameServer
                 info.NumList.AddRange(state.activities.pointChests);
                 info.DayNumList.AddRange(state.activities.dayPointChests);
                 info.RewardState.AddRange(state.activities.boxStates);
+                info.ProcessList.AddRange(state.activities.activeRuns);
+                info.WeekprossList.AddRange(state.activities.activeWeeks);
             },
             [typeof(obretix_wwC_ACTIVE_RECEIVE)] = (state, request, reply) => ClaimPoints(state.activities, (obretix_wwC_ACTIVE_RECEIVE)request, (obretix_wwS_ACTIVE_RECEIVE)reply),
-            [typeof(obretix_wwC_ACTIVE_REWARDBOX)] = (state, request, reply) => OpenBox(state.activities, ((obretix_wwC_ACTIVE_REWARDBOX)request).ActiveID, (obretix_wwS_ACTIVE_REWARDBOX)reply),
+            [typeof(obretix_wwC_ACTIVE_REWARDBOX)] = (state, request, reply) => OpenBox(state, ((obretix_wwC_ACTIVE_REWARDBOX)request).ActiveID, (obretix_wwS_ACTIVE_REWARDBOX)reply),
             [typeof(obretix_wwC_LUCKY_TREASURY_LOTTERY)] = (state, request, reply) => Draw(state.activities, ((obretix_wwC_LUCKY_TREASURY_LOTTERY)request).Times, (obretix_wwS_LUCKY_TREASURY_LOTTERY)reply),
             [typeof(obretix_wwC_GET_TREASURY_STORAGE_DATA)] = (state, request, reply) => ((obretix_wwS_GET_TREASURY_STORAGE_DATA)reply).StorageMsg.AddRange(state.activities.treasuryStorage),
             [typeof(obretix_wwC_GET_LUCKY_TREASURY_LOG)] = (state, request, reply) =>

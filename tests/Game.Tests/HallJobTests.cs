@@ -122,6 +122,19 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager._Pad_ActiveNew.DayBox_1.GetComponent<UISprite>().spriteName == "1级宝箱开");
                 Assert.Equal(new[] { 25 }, GameDataManager.dmissionData.DayawardData);
                 Assert.False(GUIManager._Pad_ActiveNew.DayEffect_1.activeSelf);
+                // The row's GoTo enters the experience instance (map 8); the hall opened again shows
+                // the run, and its Award claims the box's 10705.
+                Assert.True(NGUIHost.Click(pad + "DailyActive/Grid/00/GoTo"));
+                s.RunUntil(() => MapManager.Instance.currentId == 8);
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
+                Assert.True(NGUIHost.Click(pad + "Tabs/DailyActive"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "DailyActive/Grid/00/Day: label \"1/1\""));
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(pad + "DailyActive/Grid/00/Award"));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 1);
+                // Claimed, it goes below the unreached row with its box open.
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "DailyActive/Grid/01/Box: sprite \"周宝箱1开\""));
                 // Another tab swaps the title atlas; closing the hall destroys it, so the icon opens a new one.
                 Assert.True(NGUIHost.Click(pad + "Tabs/TimeActive"));
                 s.RunUntil(() => GUIManager.Instance.GetPreloadedAtlas("Eff_DayActive_Atlas") != null);
