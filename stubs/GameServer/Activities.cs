@@ -197,18 +197,6 @@ namespace GameServer
                     GiveReward(client, State(client.role.PlayerID), LoadConfigManager.CommonRewardContainer.dict[chest.PRICE.ToString()].REWARD);
                 }
             });
-            // A transfer onto the experience instance's map is a run of the Daily Active row whose
-            // link goes there (t_base_active 1, 完成一次经验副本); the transfer goes on as before.
-            Action<Client, byte[]> transfer = _requests[NetworkManager.MessageIds["obretix_wwC_MAP_TRANSFER"]];
-            Route<obretix_wwC_MAP_TRANSFER>((client, data) =>
-            {
-                obretix_wwC_MAP_TRANSFER request = obretix_wwC_MAP_TRANSFER.Parser.ParseFrom(data);
-                if (client.role != null && request.Type == 1 && request.ObjID == ExperienceMap)
-                {
-                    CountRun(State(client.role.PlayerID).activities, "[url=" + ExperienceMap + "][/url]");
-                }
-                transfer(client, data);
-            });
             On<obretix_wwC_WELFARE_HALL_OFFLINE_GETBACK>((client, state, request) =>
             {
                 if (state.activities.offlineMinutes <= 0)
