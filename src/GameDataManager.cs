@@ -69,5 +69,7 @@ public class GameDataManager
 		GameDataManager.tradeData = new TradeData();
 		GameDataManager.integralmallData = new IntegralMallData();
 		GameDataManager.copymapData = new CopyMapData();
+		// The team is the role's: a new role starts without the one an earlier role left.
+		PadDataManager._teamData = new Pad_TeamData();
 	}
 }
