@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Com.Message;
 using com.game.data.bean;
 using UnityEngine;
@@ -221,9 +222,15 @@ public class CopyGuidePanel : PadBase
     #endregion
 
     #region martial contest (WLXZ)
+    /// <summary>
+    /// When the martial contest was entered (server milliseconds): its end panel's time counts from it.
+    /// </summary>
+    private long _wlxzEntry;
+
     public void OnEnterWlxz(obretix_wwS_ENTER_WLXZ msg)
     {
         _endTm = msg.EndTime / 1000;
+        _wlxzEntry = APP.Instance.timer.GetServerMilliseconds();
         ShowGuide(battleGuide);
         battleGuide.InitData(msg, GetActivityAward());
     }
@@ -239,7 +246,8 @@ public class CopyGuidePanel : PadBase
     }
 
     /// <summary>
-    /// Result 1 is a win.
+    /// Result 1 is a win: the end panel shows the time since the entry and, as gold, the 142101
+    /// entries of the contest's activity row (t_base_daily_activity TYPE 9), which the server gives.
     /// </summary>
     public void OnWlxzOver(int result)
     {
@@ -247,7 +255,9 @@ public class CopyGuidePanel : PadBase
         ActOver(battleGuide.gameObject);
         if (result == 1)
         {
-            GUIManager.CopyEndPanel.ShowCopySuccess(3, null);
+            T_base_daily_activity row = LoadConfigManager.DailyActivityContainer.list.Find(a => a.TYPE == (int)BattleType.BATTLE_TYPE_WLXZ);
+            int gold = (LoadConfigManager.getFullItems(row == null ? null : row.REWARD_INFO) ?? new List<ItemInfoData>()).Where(i => i.Id == ItemConstant.Item_142101).Sum(i => i.Num);
+            GUIManager.CopyEndPanel.ShowCopySuccess(3, new obretix_wwBattleResultMsg { CostTime = (int)((APP.Instance.timer.GetServerMilliseconds() - _wlxzEntry) / 1000), GetMoney = gold });
         }
         else
         {

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the treasure box (QZBG), the kills counted in an instance, on the ZLDT floors and the practice ground, the daily events' end (EndEvents), and the tower's ranking.
+// Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the treasure box (QZBG), the kills counted in an instance, on the ZLDT floors and the practice ground, the daily events' end (EndEvents, the martial contest's reward), and the tower's ranking.
 using System.Collections.Generic;
 using Com.Message;
 using Google.Protobuf;
@@ -47,6 +47,12 @@ namespace GameServer
         /// </summary>
         private readonly Dictionary<int, IMessage> _eventOver = new Dictionary<int, IMessage>();
         private const int XlzdKillExp = 10;
+
+        /// <summary>
+        /// The martial contest's t_base_daily_activity TYPE (its battle type): a win gives that row's
+        /// REWARD_INFO.
+        /// </summary>
+        private const int WlxzActivity = 9;
 
         /// <summary>
         /// The treasure box event's box, 50 server units west of the map's entry point: it gives
@@ -126,7 +132,7 @@ namespace GameServer
                 _kills.Remove(client.role.PlayerID);
                 _eventOver[client.role.PlayerID] = new obretix_wwS_XLZD_ACT_OVER();
             });
-            // The player alone in the martial contest wins it (result 1) when its time is up.
+            // The player alone in the martial contest wins it (result 1) when its time is up (EndEvents).
             Route<obretix_wwC_ENTER_WLXZ>((client, data) =>
             {
                 Answer(client, typeof(obretix_wwC_ENTER_WLXZ), typeof(obretix_wwS_ENTER_WLXZ), data);
@@ -197,10 +203,12 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The daily events' time is up: every player in one is told it is over.
+        /// The daily events' time is up: every player in one is told it is over; a martial contest's
+        /// winner is given its reward.
         /// </summary>
         public void EndEvents()
         {
+            Tables();
             lock (_clients)
             {
                 foreach (Client client in _clients.Values)
@@ -209,6 +217,10 @@ namespace GameServer
                     if (client.role != null && _eventOver.TryGetValue(client.role.PlayerID, out over))
                     {
                         LeaveEvents(client.role.PlayerID);
+                        if (over is obretix_wwS_WLXZ_OVER)
+                        {
+                            GiveReward(client, State(client.role.PlayerID), LoadConfigManager.DailyActivityContainer.list.Find(a => a.TYPE == WlxzActivity)?.REWARD_INFO);
+                        }
                         Send(client, over);
                     }
                 }

@@ -200,10 +200,19 @@ namespace Game.Tests
             {
                 Join(s, "03");
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GUIManager.CopyGuidePanel.battleGuide.gameObject.activeSelf);
+                s.Frames(90);
                 s.Server.EndEvents();
                 s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
                 Assert.True(GUIManager.CopyEndPanel.SuccessPanel.activeSelf);
                 Assert.False(GUIManager.CopyGuidePanel.IsShow());
+                // The time since the entry and the gold (142101 entries) of the contest's activity
+                // row's REWARD_INFO, given; the row names no exp.
+                string end = "UI Root/Camera/Pad_MainGUI/CopyEnd/Success/End/";
+                Assert.Matches("00:0[3-4]", GUIManager.CopyEndPanel.battleEnd.time.text);
+                Assert.Contains(end + "Exp: label \"0\"", NGUIHost.Screen());
+                int gold = System.Linq.Enumerable.Sum(LoadConfigManager.getFullItems(LoadConfigManager.DailyActivityContainer.dict["24"].REWARD_INFO).FindAll(i => i.Id == 142101), i => i.Num);
+                Assert.Contains(end + "Gold: label \"" + gold + "\"", NGUIHost.Screen());
+                s.RunUntil(() => PlayerManager.characterInfo.gold == 1000 + gold);
             }
         }
 
