@@ -132,7 +132,7 @@ namespace GameServer
                 _kills.Remove(client.role.PlayerID);
                 _eventOver[client.role.PlayerID] = new obretix_wwS_XLZD_ACT_OVER();
             });
-            // The player alone in the martial contest wins it (result 1) when its time is up (EndEvents).
+            // The player alone in the martial contest wins it (result 1) when its time is up.
             Route<obretix_wwC_ENTER_WLXZ>((client, data) =>
             {
                 Answer(client, typeof(obretix_wwC_ENTER_WLXZ), typeof(obretix_wwS_ENTER_WLXZ), data);
