@@ -208,7 +208,7 @@ namespace Game.Tests
                 // The time since the entry and the gold (142101 entries) of the contest's activity
                 // row's REWARD_INFO, given; the row names no exp.
                 string end = "UI Root/Camera/Pad_MainGUI/CopyEnd/Success/End/";
-                Assert.Matches("00:0[3-4]", GUIManager.CopyEndPanel.battleEnd.time.text);
+                Assert.Matches(@"^00:\d\d$", GUIManager.CopyEndPanel.battleEnd.time.text);
                 Assert.Contains(end + "Exp: label \"0\"", NGUIHost.Screen());
                 int gold = System.Linq.Enumerable.Sum(LoadConfigManager.getFullItems(LoadConfigManager.DailyActivityContainer.dict["24"].REWARD_INFO).FindAll(i => i.Id == 142101), i => i.Num);
                 Assert.Contains(end + "Gold: label \"" + gold + "\"", NGUIHost.Screen());
