@@ -135,8 +135,9 @@ namespace Game.Tests
 
         /// <summary>
         /// The world boss's Challenge carries the player to the boss's map at the boss (a transfer
-        /// to it, type 7), where it and the wild boss stand; the lucky boss (the first wild boss
-        /// up) is walked to from there.
+        /// to it, type 7), where it and the wild boss stand; the wild boss fought down (the switch
+        /// button locks it) is dead for its RELIVE_TIME (300 s), counted down in the hub; the lucky
+        /// boss (the first wild boss up, else the first) is walked to from there.
         /// </summary>
         [Fact]
         public void ChallengingTheWorldBossCarriesThePlayerToItAndTheLuckyBossIsWalkedTo()
@@ -154,8 +155,11 @@ namespace Game.Tests
                 UnityEngine.Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
                 Assert.InRange(me.x, 65, 75);
                 Assert.Equal(1001, MapManager.Instance.currentId);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("boss3001"), 10);
                 Open(s);
                 Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "RefreshTime/CountDown/Value: label \"00:04:5"));
                 Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
                 s.RunUntil(() => !GUIManager.Pad_Boss.gameObject.activeInHierarchy);
                 Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
