@@ -1,4 +1,5 @@
 // Stand-in for the game's server: the boss hub's requests (bosses' dead times, the current lucky boss, the last auctions' sales), the hub's bosses on their maps (a kill records the dead time; a transfer to a boss, type 7), and the entries left after an instance entry.
+using System;
 using System.Linq;
 using Com.Message;
 using com.game.data.bean;
@@ -65,10 +66,21 @@ namespace GameServer
         private const int WildBoss = 3;
         private const string BossFighter = "boss";
 
+        /// <summary>
+        /// A killed boss is back RELIVE_TIME after its dead time; a world boss at the first of its
+        /// REFRESH_TIME times of day ("hour,minute;…", local time, as the hub counts) after it.
+        /// </summary>
         private bool BossUp(T_base_scene_monster row)
         {
             int dead;
-            return !BossDeadTimes.TryGetValue(row.SCENE_MONSTER_ID, out dead) || Now() / 1000 >= dead + row.RELIVE_TIME / 1000;
+            if (!BossDeadTimes.TryGetValue(row.SCENE_MONSTER_ID, out dead))
+            {
+                return true;
+            }
+            DateTime died = DateTimeOffset.FromUnixTimeSeconds(dead).LocalDateTime;
+            DateTime back = row.BOSS_SHOW_TYPE != WorldBoss ? died.AddSeconds(row.RELIVE_TIME / 1000)
+                : row.REFRESH_TIME.Split(';').Select(t => t.Split(',')).Select(t => died.Date.AddHours(int.Parse(t[0])).AddMinutes(int.Parse(t[1]))).Select(t => t > died ? t : t.AddDays(1)).Min();
+            return DateTimeOffset.FromUnixTimeMilliseconds(Now()).LocalDateTime >= back;
         }
 
         /// <summary>

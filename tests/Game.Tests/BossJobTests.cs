@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace Game.Tests
@@ -157,7 +158,18 @@ namespace Game.Tests
                 Assert.Equal(1001, MapManager.Instance.currentId);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
                 s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("boss3001"), 10);
+                // The world boss beside it, fought down too.
+                for (int i = 0; i < 10 && MonsterManager.Instance.MonsterInfos.ContainsKey("boss3003"); i++)
+                {
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                    s.Frames(60);
+                }
+                Assert.False(MonsterManager.Instance.MonsterInfos.ContainsKey("boss3003"));
                 Open(s);
+                // The world boss counts to its REFRESH_TIME (noon), the wild one its RELIVE_TIME.
+                Assert.True(NGUIHost.Click(Pad + "Tabs/WorldBoss"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "RefreshTime/CountDown/Value: label \""
+                    + (DateTime.Today.AddHours(DateTime.Now.Hour < 12 ? 12 : 36) - DateTime.Now).ToString(@"hh\:mm")));
                 Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "RefreshTime/CountDown/Value: label \"00:04:5"));
                 Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
