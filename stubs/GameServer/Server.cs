@@ -133,6 +133,10 @@ namespace GameServer
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+                // Stop came before the loop's first accept.
+            }
         }
 
         /// <summary>
