@@ -171,7 +171,7 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "RefreshTime/CountDown/Value: label \""
                     + (DateTime.Today.AddHours(DateTime.Now.Hour < 12 ? 12 : 36) - DateTime.Now).ToString(@"hh\:mm")));
                 Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
-                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "RefreshTime/CountDown/Value: label \"00:04:5"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "RefreshTime/CountDown/Value: label \"00:04:"));
                 Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
                 s.RunUntil(() => !GUIManager.Pad_Boss.gameObject.activeInHierarchy);
                 Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);

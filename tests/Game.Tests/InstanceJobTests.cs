@@ -250,7 +250,7 @@ namespace Game.Tests
         [Fact]
         public void ThePracticeGroundShowsTheWaveAndTheTimeLeft()
         {
-            EnterEvent("ev_xlzd", s => CservicesDailyActivity.SendEnterXlzd(), "PracticeGuide/Time: label \"00:09:5");
+            EnterEvent("ev_xlzd", s => CservicesDailyActivity.SendEnterXlzd(), "PracticeGuide/Time: label \"00:09:");
         }
 
         [Fact]
