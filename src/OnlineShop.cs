@@ -40,6 +40,7 @@ public class OnlineShop : PadBase
         base.ShowPad(isShow);
         if (isShow)
         {
+            CServicesShop.SendShopBuyLog();
             refreshItems(null);
             SetVipData();
             UpdateYueKa();
@@ -84,7 +85,8 @@ public class OnlineShop : PadBase
 
     /// <summary>
     /// Shows items, or with null the rows of the shop table on the current tab and sub-tab that the
-    /// player's level has opened, in POS order; limits come from the buy log (PlayerFunData).
+    /// player's level has opened, in POS order; limits come from the buy log (PlayerFunData), asked for at
+    /// each opening.
     /// </summary>
     public void refreshItems(List<ShopItmsInfo> items)
     {

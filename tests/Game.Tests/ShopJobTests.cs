@@ -269,8 +269,10 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains("复活石 x1"));
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(145010) == had + 1);
                 s.RunUntil(() => NGUIHost.Screen().Contains("Pad_MainGUI/Title/Yb: label \"80\""));
-                CServicesShop.SendShopBuyLog();
-                s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15) == 1);
+                // Opened again, the shop asks for the buy log: none of the one is left.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_OnlineShop/Close"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/OnlineShop"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("今日可购买：0"));
                 Assert.Equal(Color.grey, GUIManager.PadShop.Items[1].item.uiIcon.color);
 
                 // A second one is refused; entry 2 (row 304, no limit) bought after it is not.
@@ -279,7 +281,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(entry + "2"));
                 Assert.True(NGUIHost.Click(buy));
                 s.RunUntil(() => NGUIHost.Screen().Contains("经验药水 x1"));
-                CServicesShop.SendShopBuyLog();
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_OnlineShop/Close"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/OnlineShop"));
                 s.RunUntil(() => GameDataManager.playerFunData.GetItemLeftCanBuyCnt(10705, 15) == 1);
                 Assert.Equal(1, GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 15));
                 Assert.Equal(-1, GameDataManager.playerFunData.GetItemLeftCanBuyCnt(145010, 14));
