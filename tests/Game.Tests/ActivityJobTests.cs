@@ -122,6 +122,7 @@ namespace Game.Tests
                 const string pad = "UI Root/Camera/Pad_ActiveNew/", guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/ExperienceGuide/";
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/00/Bg: texture \"active_1\", listener"));
+                Assert.Contains(pad + "Tabs/KillingActive/Label: label \"杀戮\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(pad + "Content/Grid/00/Bg"));
                 Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
                 s.RunUntil(() => MapManager.Instance.currentId == 8 && NGUIHost.Screen().Contains(guide + "ExitBtn: button"));
