@@ -351,24 +351,7 @@ namespace GameServer
             // shop: the trade market and the shop's purchases (Shop.cs), VIP, the rebate hall, the boss auction
             [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
             [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
-            [typeof(obretix_wwC_TRADE_MARKET_LIST)] = (state, request, reply) =>
-            {
-                obretix_wwS_TRADE_MARKET_LIST list = (obretix_wwS_TRADE_MARKET_LIST)reply;
-                list.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.OrderBy(l => l.Diamond));
-                list.Size = list.obretix_wwTradeMarketMsg.Count;
-            },
-            [typeof(obretix_wwC_TRADE_MARKET_SEARCH)] = (state, request, reply) =>
-            {
-                obretix_wwS_TRADE_MARKET_SEARCH found = (obretix_wwS_TRADE_MARKET_SEARCH)reply;
-                found.obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((obretix_wwC_TRADE_MARKET_SEARCH)request).ItemID).OrderBy(l => l.Diamond));
-                found.Size = found.obretix_wwTradeMarketMsg.Count;
-            },
             [typeof(obretix_wwC_TRADE_MARKET_LOG)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_LOG)reply).LogList.AddRange(MarketOf(state).log),
-            [typeof(C_TRADE_MARKET_GET_ITEMPRICE)] = (state, request, reply) =>
-            {
-                List<obretix_wwTradeMarketMsg> same = MarketOf(state).listings.FindAll(l => l.PbMsg.ItemID == ((C_TRADE_MARKET_GET_ITEMPRICE)request).ItemID);
-                ((S_TRADE_MARKET_GET_ITEMPRICE)reply).ItemPrice = same.Count == 0 ? 0 : same.Min(l => l.Diamond);
-            },
             [typeof(obretix_wwjjdg_wwC_SHOP_BUY_LOG)] = (state, request, reply) => ShopBuyLog(state, (obretix_wwjjdg_wwS_SHOP_BUY_LOG)reply),
             // VIP for num months of 30 days from now or from the end of the running one; the first-VIP gift is given once.
             [typeof(obretix_wwC_VIP_BUY)] = (state, request, reply) =>

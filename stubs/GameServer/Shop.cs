@@ -1,4 +1,4 @@
-// Stand-in for the game's server: a player's trade market (listings and log, the bag synced), shop purchases, VIP time, the first top-up gift, the rebate hall (investments, top-up rebates) and the boss auction (lots, bids, the sales at its end).
+// Stand-in for the game's server: the trade market (one for the server's run: each role's listings, log and earnings; the bag synced), shop purchases, VIP time, the first top-up gift, the rebate hall (investments, top-up rebates) and the boss auction (lots, bids, the sales at its end).
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -15,7 +15,6 @@ namespace GameServer
         /// </summary>
         private class Market
         {
-            public int nextTradeId = 1;
             public long vipEndTime;
             /// <summary>
             /// The rebate hall: the level investment and the levels claimed, the week investment's
@@ -63,9 +62,22 @@ namespace GameServer
         }
 
         /// <summary>
+        /// The trade ids given so far in the server's run (one market: a trade id names one listing).
+        /// </summary>
+        private int _nextTradeId = 1;
+
+        /// <summary>
+        /// Every role's listings of the item (0 any item), cheapest first.
+        /// </summary>
+        private IEnumerable<obretix_wwTradeMarketMsg> Listings(int itemId)
+        {
+            return _states.Values.SelectMany(s => MarketOf(s).listings).Where(l => itemId == 0 || l.PbMsg.ItemID == itemId).OrderBy(l => l.Diamond);
+        }
+
+        /// <summary>
         /// Puts num of a bag entry on sale at a price; the bag keeps what is left.
         /// </summary>
-        private static obretix_wwTradeMarketMsg MarketSell(PlayerState state, obretix_wwC_TRADE_MARKET_SELL sell)
+        private obretix_wwTradeMarketMsg MarketSell(PlayerState state, obretix_wwC_TRADE_MARKET_SELL sell)
         {
             obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == sell.PlayerBackpackID);
             if (item == null || sell.Num <= 0 || sell.Num > item.Num || sell.Diamond <= 0)
@@ -80,7 +92,7 @@ namespace GameServer
             {
                 state.bag.Remove(item);
             }
-            obretix_wwTradeMarketMsg listing = new obretix_wwTradeMarketMsg { TradeID = market.nextTradeId++, RewardType = sell.RewardType, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Num = sell.Num, PbMsg = onSale };
+            obretix_wwTradeMarketMsg listing = new obretix_wwTradeMarketMsg { TradeID = _nextTradeId++, RewardType = sell.RewardType, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Num = sell.Num, PbMsg = onSale };
             market.listings.Add(listing);
             market.log.Add(new TradeMarketLogMsg { CreateTime = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), RewardType = sell.RewardType, ItemID = onSale.ItemID, Diamond = sell.Diamond, TotalDiamond = sell.Diamond * sell.Num, Operation = LogSell });
             return listing;
@@ -370,15 +382,32 @@ namespace GameServer
                 }
                 Send(client, new obretix_wwS_TRADE_MARKET_SELL { obretix_wwTradeMarketMsg = listing });
             });
-            // The buyer pays the listing's diamonds to the seller's earnings, which the seller collects
-            // (C_TRADE_MARKET_RECEIVE_DIAMOND, sent as the panel opens).
+            // The market's list, a search and the price query see every role's listings.
+            On<obretix_wwC_TRADE_MARKET_LIST>((client, state, request) =>
+            {
+                obretix_wwS_TRADE_MARKET_LIST list = new obretix_wwS_TRADE_MARKET_LIST();
+                list.obretix_wwTradeMarketMsg.AddRange(Listings(0));
+                list.Size = list.obretix_wwTradeMarketMsg.Count;
+                Send(client, list);
+            });
+            On<obretix_wwC_TRADE_MARKET_SEARCH>((client, state, request) =>
+            {
+                obretix_wwS_TRADE_MARKET_SEARCH found = new obretix_wwS_TRADE_MARKET_SEARCH();
+                found.obretix_wwTradeMarketMsg.AddRange(Listings(request.ItemID));
+                found.Size = found.obretix_wwTradeMarketMsg.Count;
+                Send(client, found);
+            });
+            On<C_TRADE_MARKET_GET_ITEMPRICE>((client, state, request) => Send(client, new S_TRADE_MARKET_GET_ITEMPRICE { ItemID = request.ItemID, ItemPrice = Listings(request.ItemID).Select(l => l.Diamond).FirstOrDefault() }));
+            // The buyer pays the listing's diamonds to its seller's earnings, which the seller collects
+            // (C_TRADE_MARKET_RECEIVE_DIAMOND, sent as the panel opens); the seller's log gets the sale.
             On<obretix_wwC_TRADE_MARKET_BUY>((client, state, request) =>
             {
-                obretix_wwTradeMarketMsg listing = MarketOf(state).listings.Find(l => l.TradeID == request.TradeID);
-                obretix_wwTradeMarketMsg bought = listing != null && Pay(client, state, 2, listing.TotalDiamond) ? MarketTake(state, request.TradeID, LogBuy) : null;
+                obretix_wwTradeMarketMsg listing = Listings(0).FirstOrDefault(l => l.TradeID == request.TradeID);
+                PlayerState seller = _states.Values.FirstOrDefault(s => MarketOf(s).listings.Contains(listing));
+                obretix_wwTradeMarketMsg bought = listing != null && Pay(client, state, 2, listing.TotalDiamond) ? MarketTake(seller, request.TradeID, LogBuy) : null;
                 if (bought != null)
                 {
-                    MarketOf(state).earnings += bought.TotalDiamond;
+                    MarketOf(seller).earnings += bought.TotalDiamond;
                     AddToBag(client, state, bought.PbMsg.ItemID, bought.Num);
                 }
                 Send(client, new obretix_wwS_TRADE_MARKET_BUY { TradeID = bought == null ? 0 : bought.TradeID });

@@ -91,18 +91,25 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The market's listing is cheapest first; the filter's search by name finds the item's
-        /// listings and keeps it in the history; a listing bought leaves the rows and goes into the bag,
-        /// its diamonds paid to the seller; a search finding nothing shows so, without rows.
+        /// The market is one for the server: another role's listing is cheapest first; the filter's
+        /// search by name finds the item's listings and keeps it in the history; a listing bought
+        /// leaves the rows and goes into the bag, its diamonds paid to the seller, who collects them
+        /// and reads the sale in its log as its panel opens again; a search finding nothing shows so,
+        /// without rows.
         /// </summary>
         [Fact]
         public void TradeMarketListsSearchesAndBuys()
         {
             using (var s = new GameSession("trade2"))
             {
-                Pad_PlayerShop pad = OpenShop(s);
+                OpenShop(s);
                 Sell(s, 1, 41);
                 Sell(s, 2, 26);
+                Assert.True(NGUIHost.Click(Shop + "Close"));
+                SocialJobTests.Relogin(s, "trade2_buyer");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.IsShow());
+                Pad_PlayerShop pad = GUIManager._Pad_PlayerShop;
                 Assert.True(NGUIHost.Click(Shop + "Buy/ListBtn"));
                 s.RunUntil(() => pad.BuyItems[1].NowBuyItem.transform.parent.gameObject.activeSelf);
                 Assert.Equal(new[] { "52", "41" }, pad.BuyItems.Take(2).Select(r => r.BuyAllPrice.text));
@@ -122,21 +129,23 @@ namespace Game.Tests
                 s.RunUntil(() => !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Item) == had + 2);
                 Assert.Equal(48, PlayerManager.characterInfo.yb);
-                // The seller (the same player here) collects the 52 when the panel opens again.
-                Assert.True(NGUIHost.Click(Shop + "Close"));
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
-                s.RunUntil(() => PlayerManager.characterInfo.yb == 100);
 
-                // Taken back, the last listing leaves the market: the history's search finds nothing,
-                // shows so, and its row goes.
+                // The seller collects the 52 as its panel opens, and takes its last listing back: the
+                // market's search finds nothing, shows so, and its row goes.
+                Assert.True(NGUIHost.Click(Shop + "Close"));
+                SocialJobTests.Relogin(s, "trade2");
+                pad = OpenShop(s);
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 152 && pad.SellLog.text == "经验药水 52\n经验药水 52\n经验药水 41\n");
+                Assert.True(NGUIHost.Click(Shop + "Buy/ListBtn"));
+                s.RunUntil(() => pad.BuyItems[0].BuyAllPrice.text == "41");
                 Assert.True(NGUIHost.Click(Shop + "MyShop/Shelf/Shelf(Clone)"));
                 Assert.True(NGUIHost.Click(Shop + "OffSell/GetBackBtn"));
                 s.RunUntil(() => pad.ShelfNum.text == "0/9");
-                Assert.True(pad.BuyItems[1].NowBuyItem.transform.parent.gameObject.activeSelf);
                 Assert.True(NGUIHost.Click(Shop + "Buy/FilterBtn"));
-                Assert.True(NGUIHost.Click(Shop + "Filter/History/0"));
+                Assert.True(NGUIHost.Type(Shop + "Filter/Input", "经验药水"));
+                Assert.True(NGUIHost.Click(Shop + "Filter/SearchBtn"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Shop + "Null/Label: label \"没有找到该物品\""));
-                Assert.False(pad.BuyItems[1].NowBuyItem.transform.parent.gameObject.activeSelf);
+                Assert.False(pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
             }
         }
 
