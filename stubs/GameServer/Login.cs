@@ -200,6 +200,8 @@ namespace GameServer
                 MapID = _data.mapId,
                 MountState = _data.mountState,
                 GuildID = GuildOf(client)?.guild.GuildID ?? 0,
+                TradeMarketOpen = MarketOf(state).shopName == null ? 0 : 1,
+                TradeMarketName = MarketOf(state).shopName ?? "",
             };
             login.FighterProperty = new obretix_wwPlayerFighterPropertyMsg
             {

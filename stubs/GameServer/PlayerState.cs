@@ -349,7 +349,12 @@ namespace GameServer
                 }
             },
             // shop: the trade market and the shop's purchases (Shop.cs), VIP, the rebate hall, the boss auction
-            [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim().Length > 0 ? 1 : 0,
+            [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) =>
+            {
+                string name = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim();
+                ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = name.Length > 0 ? 1 : 0;
+                MarketOf(state).shopName = name.Length > 0 ? name : MarketOf(state).shopName;
+            },
             [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
             [typeof(obretix_wwC_TRADE_MARKET_LOG)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_LOG)reply).LogList.AddRange(MarketOf(state).log),
             [typeof(obretix_wwjjdg_wwC_SHOP_BUY_LOG)] = (state, request, reply) => ShopBuyLog(state, (obretix_wwjjdg_wwS_SHOP_BUY_LOG)reply),

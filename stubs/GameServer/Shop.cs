@@ -15,6 +15,10 @@ namespace GameServer
         /// </summary>
         private class Market
         {
+            /// <summary>
+            /// The shop's name once opened (the login data's TradeMarketOpen/TradeMarketName).
+            /// </summary>
+            public string shopName;
             public long vipEndTime;
             /// <summary>
             /// The rebate hall: the level investment and the levels claimed, the week investment's

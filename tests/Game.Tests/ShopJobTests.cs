@@ -134,7 +134,10 @@ namespace Game.Tests
                 // market's search finds nothing, shows so, and its row goes.
                 Assert.True(NGUIHost.Click(Shop + "Close"));
                 SocialJobTests.Relogin(s, "trade2");
-                pad = OpenShop(s);
+                // Its shop stays open across the login: the panel opens on its shelf.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => GUIManager._Pad_PlayerShop.MyShopPanel.activeSelf);
+                pad = GUIManager._Pad_PlayerShop;
                 s.RunUntil(() => PlayerManager.characterInfo.yb == 152 && pad.SellLog.text == "经验药水 52\n经验药水 52\n经验药水 41\n");
                 Assert.True(NGUIHost.Click(Shop + "Buy/ListBtn"));
                 s.RunUntil(() => pad.BuyItems[0].BuyAllPrice.text == "41");
