@@ -42,6 +42,13 @@ namespace GameServer
         private const int HoleDiamonds = 200;
 
         /// <summary>
+        /// A furnace level-up short of its level's FORGE_EXP, and one at the last t_base_forge row
+        /// (t_base_error_code).
+        /// </summary>
+        private const int ShortOfForgeExp = 4001;
+        private const int ForgeAtTop = 4002;
+
+        /// <summary>
         /// A blood-pool drug used adds this much to the pool per item.
         /// </summary>
         private const int BloodPerDrug = 100;
@@ -326,11 +333,20 @@ namespace GameServer
                     Send(client, reply);
                 }
             });
+            // A level-up spends its level's FORGE_EXP; short of it, or with no next row, it is refused.
             On<obretix_wwC_FORGE_UPLEVEL>((client, state, request) =>
             {
+                Tables();
                 BagState bag = Bag(state);
+                int need = LoadConfigManager.ForgeContainer.dic[bag.forgeLevel].FORGE_EXP;
+                bool top = !LoadConfigManager.ForgeContainer.dic.ContainsKey(bag.forgeLevel + 1);
+                if (top || bag.forgeExp < need)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = top ? ForgeAtTop : ShortOfForgeExp });
+                    return;
+                }
                 bag.forgeLevel++;
-                bag.forgeExp = 0;
+                bag.forgeExp -= need;
                 Send(client, new obretix_wwS_FORGE_UPLEVEL { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp });
             });
             // The fused reward is the t_base_forge_reward rows of groups 1 and 4 in turn (GET_ITEM, MIN_NUM).

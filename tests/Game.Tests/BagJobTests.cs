@@ -161,11 +161,17 @@ namespace Game.Tests
             {
                 Pad_Bag bag = GUIManager._Pad_Bag;
                 s.RunUntil(() => bag.FurnaceLevelLabel.text == "1");
+                // Without level 1's FORGE_EXP (10) the level-up is refused; a start (level 1's cost,
+                // answered after it) gives BASIC_EXP 10, which the level-up then spends.
                 NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
-                s.RunUntil(() => bag.FurnaceLevelLabel.text == "2");
                 NGUIHost.Click(Bag + "Furnace/OpenBtn");
                 s.RunUntil(() => bag.CostItemList[0].uiIcon.spriteName == "10705");
+                Assert.Equal("1", bag.FurnaceLevelLabel.text);
+                Assert.EndsWith("/1", bag.CostItemList[0].uiNum.text);
                 Assert.False(bag.FurnaceOpenBtn.activeSelf);
+                NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
+                s.RunUntil(() => bag.FurnaceLevelLabel.text == "2");
+                Assert.Equal("0", bag.FurnaceExpLabel.text);
                 // Refining is open from level 55.
                 Sync(s, RewardTypeConstant.LEVEL, 55);
                 s.RunUntil(() => PlayerManager.characterInfo.level == 55);
@@ -176,6 +182,10 @@ namespace Game.Tests
                 NGUIHost.Click(Bag + "Furnace/RewardBtn");
                 s.RunUntil(() => bag.FurnaceOpenBtn.activeSelf);
                 Assert.False(bag.SelectSprite.activeSelf);
+                // Level 2 is t_base_forge's last: the level-up is refused and a start pays level 2's cost.
+                NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
+                NGUIHost.Click(Bag + "Furnace/OpenBtn");
+                s.RunUntil(() => bag.CostItemList[0].uiNum.text.EndsWith("/2"));
             }
         }
 
