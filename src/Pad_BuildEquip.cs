@@ -2020,9 +2020,9 @@ public class Pad_BuildEquip : PadBase
             }
             else
             {
-                nowString = GetResByAwakingItem(AwakingItemList[maxLevel]);
+                nowString = GetResByAwakingItem(AwakingItemList[maxLevel - 1]);
             }
-            nextString = GetResByAwakingItem(AwakingItemList[maxLevel + 1]);
+            nextString = GetResByAwakingItem(AwakingItemList[maxLevel]);
         }
         else if (maxLevel != 0)
         {

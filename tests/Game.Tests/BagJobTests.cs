@@ -310,6 +310,11 @@ namespace Game.Tests
                 // The details show the armour's defence now (30 at +10%) and at the next level.
                 Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/DetailsBtn"));
                 Assert.Equal("33", smithy.DetailInfos[0].NowEquipAddtionInfo.text);
+                // At +2 the first awakening is the current one and the second (at +3) the next.
+                NGUIHost.Click(Smithy + "Strengthen/Content/StrengthenBtn");
+                s.RunUntil(() => Items.EquipmentPackIndexs[3].StrongLevel == 2);
+                Assert.Equal("1级觉醒[e4eaf9]防御[e4eaf9]+10", smithy.AwakeningBouns.text);
+                Assert.Equal("2级觉醒防御+30", smithy.AwakeningBouns2.text);
             }
         }
 
