@@ -78,7 +78,7 @@ namespace GameServer
         /// <summary>
         /// A guild tab exchange (TYPE 2) is paid in the player's guild contribution, NEED_NUM each:
         /// without a guild or enough of it, it is refused (ShortOfContribution; the count made so
-        /// far, unchanged).
+        /// far, unchanged). The contribution left comes with the guild info.
         /// </summary>
         private void AddMallRequests()
         {
@@ -99,6 +99,9 @@ namespace GameServer
                     int before = made;
                     made = Exchange(state, request.ShopID, request.Num, true);
                     me.Contribution -= made > before ? row.NEED_NUM * request.Num : 0;
+                    // The guild info (8101's answer, which reads no request) tells the client its
+                    // contribution left before the reply redraws the mall's Coin.
+                    _requests[8101](client, null);
                 }
                 Send(client, new obretix_wwS_SHOP_GUILD_EXCHANGE { ShopID = request.ShopID, NewNum = made });
             });

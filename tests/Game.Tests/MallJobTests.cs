@@ -43,6 +43,7 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
                 s.RunUntil(() => GameDataManager.integralmallData.GetItemNum(201) == 1);
                 Assert.Equal("0", GUIManager.PadIntegralMall.TileLefts[0].text);
+                Assert.Equal("20", GUIManager.PadIntegralMall.Coin.text);
                 Assert.True(NGUIHost.Click(Mall + "Tiles/Tile1"));
                 Assert.Contains("兑换次数已用完", NGUIHost.Screen());
                 // 20 left: one tile 2, then none.
