@@ -193,10 +193,14 @@ namespace Game.Tests
                 Pad_SevenDayTargetData seven = PadDataManager._sevendaytarget;
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App17"));
                 s.RunUntil(() => GUIManager.Pad_SevenDayTarget != null && GUIManager.Pad_SevenDayTarget.IsShow() && seven.CurDay == 1 && !seven.BoxState[1]);
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
                 Assert.True(NGUIHost.Click(pad + "Boxes/Box1"));
                 Assert.True(NGUIHost.Click(pad + "PopWindow/ClaimBtn"));
                 s.RunUntil(() => seven.BoxState[1]);
                 Assert.False(GUIManager.Pad_SevenDayTarget.PopWindow.activeSelf);
+                // The box gives the reward the panel holds for its day (t_base_common_reward 2301: three 10705).
+                Assert.Equal("1,10705,3", seven.SevenDayProgressReward[1]);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 3);
             }
         }
 
