@@ -345,6 +345,30 @@ namespace GameServer
         }
 
         /// <summary>
+        /// t_base_sevendayaim TYPE of a goal on the role's level.
+        /// </summary>
+        private const int LevelAim = 3;
+
+        /// <summary>
+        /// A level goal's progress is (target, current) as the client reads it: the last field of
+        /// its row's REQUIRE_VALUE and the role's level.
+        /// </summary>
+        private static void SevenDayProgress(ActivityState a, int level)
+        {
+            Tables();
+            foreach (obretix_wwsevenAimMsg aim in a.sevenDayAims)
+            {
+                T_base_sevendayaim row = LoadConfigManager.SevenDayAimContainer.dict[aim.AimId.ToString()];
+                if (row.TYPE == LevelAim)
+                {
+                    aim.TrackInfo.Clear();
+                    aim.TrackInfo.Add(int.Parse(row.REQUIRE_VALUE.Split(',').Last()));
+                    aim.TrackInfo.Add(level);
+                }
+            }
+        }
+
+        /// <summary>
         /// belongings.json's seven-day goals (trackInfo is a list the reply class only adds to).
         /// </summary>
         private static List<obretix_wwsevenAimMsg> SevenDayAims(JsonElement root)

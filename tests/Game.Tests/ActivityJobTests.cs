@@ -292,26 +292,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ASevenDayGoalReachedIsClaimedAndOneNotReachedIsNot()
-        {
-            using (var s = new GameSession("act_seven"))
-            {
-                var seven = PadDataManager._sevendaytarget;
-                CServicesOpenActivity.SendGetSevenDayAimData();
-                s.RunUntil(() => seven.SevenDayDynamicData.ContainsKey(101) && seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.CanReceive);
-                Assert.Equal((int)SevenDayAimState.NotReceive, seven.SevenDayDynamicData[102].State);
-                Assert.True(seven.IsShowSevenDayBtn);
-                CServicesOpenActivity.SendReceiveSevenDayAimReward(102);
-                CServicesOpenActivity.SendReceiveSevenDayAimReward(101);
-                int potions = PlayerManager.bagPacks.GetItemNum(10705);
-                s.RunUntil(() => seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.HasReceive);
-                Assert.Equal((int)SevenDayAimState.NotReceive, seven.SevenDayDynamicData[102].State);
-                // Goal 101's REWARD_INFO (one 10705) is given.
-                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 1);
-            }
-        }
-
-        [Fact]
         public void GetStrongerListsEachTabsTipsAndHidesATabWithNoneOpen()
         {
             using (var s = new GameSession("act_strong"))

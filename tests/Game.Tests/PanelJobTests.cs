@@ -150,13 +150,27 @@ namespace Game.Tests
                 Pad_SevenDayTargetData seven = PadDataManager._sevendaytarget;
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App17"));
                 s.RunUntil(() => GUIManager.Pad_SevenDayTarget != null && GUIManager.Pad_SevenDayTarget.IsShow()
-                    && seven.SevenDayDynamicData.ContainsKey(101) && seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.CanReceive
                     && GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>().Length == 2);
                 SevenDayTarget[] goals = GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>();
                 Assert.Equal(new[] { "等级达到2级", "等级达到5级" }, goals.Select(g => g.Title.text));
+                // A level-1 role reaches neither goal; a level-2 role reaches the first.
+                s.RunUntil(() => goals[0].Progress.text == "1/2");
+                Assert.Equal((int)SevenDayAimState.NotReceive, seven.SevenDayDynamicData[101].State);
                 Assert.Equal("1/5", goals[1].Progress.text);
+                Assert.True(NGUIHost.Click(pad + "CloseBtn"));
+                s.Server.NewRoleLevel = 2;
+                SocialJobTests.Relogin(s, "panels9b");
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App17"));
+                s.RunUntil(() => GUIManager.Pad_SevenDayTarget != null && GUIManager.Pad_SevenDayTarget.IsShow()
+                    && seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.CanReceive
+                    && GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>().Length == 2);
+                goals = GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>();
+                Assert.Equal("2/2", goals[0].Progress.text);
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
                 Assert.True(NGUIHost.Click(pad + "Targets/Target(Clone)#0/FunBtn"));
                 s.RunUntil(() => seven.SevenDayDynamicData[101].State == (int)SevenDayAimState.HasReceive);
+                // Its REWARD_INFO (one 10705) is given.
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 1);
                 Assert.False(goals[0].Progress.gameObject.activeSelf);
                 // Day 2's goal opens tomorrow.
                 Assert.True(NGUIHost.Click(pad + "Days/Day2"));
