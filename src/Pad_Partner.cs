@@ -765,6 +765,8 @@ public partial class Pad_Partner : PadBase
         PartnerLevelUpSliderShow.text = NowSelectPartnerData.PartnerExp.ToString() + '/' + NowSelectPartnerData.PartnerLevelUpNeedExp.ToString();
         PartnerLevelUpSlider.value = 1.0f * NowSelectPartnerData.PartnerExp / NowSelectPartnerData.PartnerLevelUpNeedExp;
         PartnerLevelUpNowLevel.text = NowSelectPartnerData.PartnerLevel.ToString();
+        // The spent item's bag sync comes before this reply: the slots show the counts left.
+        ReflashPartnerUpLevelNeedsShow();
     }
 
     public void OnPressUpLevel(bool state)

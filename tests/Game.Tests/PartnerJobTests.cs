@@ -104,6 +104,8 @@ namespace Game.Tests
                 NGUIHost.Click(Panel + "Buttons/LevelUp");
                 Assert.True(NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", true));
                 s.RunUntil(() => Partner.PartnerLevel == 3);
+                // Two of the five potions are spent: the slot shows the three left.
+                Assert.Contains(Panel + "LevelUpNeeds/0/Item/Num: label \"3/1\"", NGUIHost.Screen());
                 NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", false);
                 // A request sent just before the release may still be answered: its reply comes before the later one's.
                 Later(s);
