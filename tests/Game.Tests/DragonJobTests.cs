@@ -58,6 +58,7 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
                 s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
                 Assert.True(NGUIHost.Click(Start));
+                Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"寻龙令不足\"", NGUIHost.Screen());
                 // The rename reply comes after any roll reply would have.
                 s.Server.GiveItem(141000);
                 CServicesPlayer.SendChangeRoleName("Keyless");
