@@ -164,6 +164,7 @@ namespace Game.Tests
                 // Without level 1's FORGE_EXP (10) the level-up is refused; a start (level 1's cost,
                 // answered after it) gives BASIC_EXP 10, which the level-up then spends.
                 NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains("炼化经验不足"));
                 NGUIHost.Click(Bag + "Furnace/OpenBtn");
                 s.RunUntil(() => bag.CostItemList[0].uiIcon.spriteName == "10705");
                 Assert.Equal("1", bag.FurnaceLevelLabel.text);
@@ -184,6 +185,7 @@ namespace Game.Tests
                 Assert.False(bag.SelectSprite.activeSelf);
                 // Level 2 is t_base_forge's last: the level-up is refused and a start pays level 2's cost.
                 NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains("熔炉已达最高等级"));
                 NGUIHost.Click(Bag + "Furnace/OpenBtn");
                 s.RunUntil(() => bag.CostItemList[0].uiNum.text.EndsWith("/2"));
             }
