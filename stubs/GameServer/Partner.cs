@@ -27,21 +27,35 @@ namespace GameServer
         }
 
         /// <summary>
-        /// num of the item go into the player's bag as a new entry in the first free slot under a new
-        /// backpack id (bound unless bind is 0), sent as a bag sync.
+        /// num of the item go into the player's bag: onto its entries of the same bind flag up to the
+        /// item's MAX_NUM, the rest as new entries in the first free slots under new backpack ids
+        /// (bound unless bind is 0), sent as a bag sync.
         /// </summary>
         private static void AddToBag(Client client, PlayerState state, int itemId, int num, int bind = 1)
         {
-            int slot = 0;
-            while (state.bag.Any(i => i.ItemIndex == slot))
-            {
-                slot++;
-            }
-            int id = state.bag.Concat(state.equipment).Max(i => i.PlayerBackpackID) + 1;
-            obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = id, PlayerID = state.playerId, ItemID = itemId, ItemIndex = slot, Num = num, IsBinding = bind };
-            state.bag.Add(item);
+            Tables();
+            com.game.data.bean.T_base_item config;
+            int max = LoadConfigManager.ItemContainer.dict.TryGetValue(itemId.ToString(), out config) ? System.Math.Max(config.MAX_NUM, 1) : 1;
             obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
-            sync.BackPackList.Add(item);
+            foreach (obretix_wwPlayerBackpackMsg same in state.bag.Where(i => i.ItemID == itemId && i.IsBinding == bind && i.Num < max && num > 0))
+            {
+                int added = System.Math.Min(num, max - same.Num);
+                same.Num += added;
+                num -= added;
+                sync.BackPackList.Add(same);
+            }
+            for (int slot = 0; num > 0; slot++)
+            {
+                if (state.bag.Any(i => i.ItemIndex == slot))
+                {
+                    continue;
+                }
+                int id = state.bag.Concat(state.equipment).Max(i => i.PlayerBackpackID) + 1;
+                obretix_wwPlayerBackpackMsg item = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = id, PlayerID = state.playerId, ItemID = itemId, ItemIndex = slot, Num = System.Math.Min(num, max), IsBinding = bind };
+                num -= item.Num;
+                state.bag.Add(item);
+                sync.BackPackList.Add(item);
+            }
             Send(client, sync);
         }
 

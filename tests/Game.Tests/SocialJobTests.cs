@@ -52,8 +52,8 @@ namespace Game.Tests
                 NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/Right/GetBtn");
                 s.RunUntil(() => !mail.HaveUnreceive() && PlayerManager.bagPacks.GetItemNum(10705) == items + 2);
                 Assert.Equal(gold + 500, PlayerManager.characterInfo.gold);
-                // The attachment's entry keeps its bind flag (0: unbound).
-                Assert.Contains(PlayerManager.bagPacks.BagItemPackIndexs.Values, i => i.ItemId == 10705 && i.Num == 2 && i.IsBinding == 0);
+                // The attachment keeps its bind flag (0: unbound): it stacks onto the unbound entry.
+                Assert.Equal(0, Assert.Single(PlayerManager.bagPacks.BagItemPackIndexs.Values, i => i.ItemId == 10705).IsBinding);
                 Assert.True(pad.DeleteBtn.activeSelf);
                 Assert.False(pad.GetAwardBtn.activeSelf);
 
