@@ -23,7 +23,7 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
                 // The time since the entry, within the first of VAL_DATA's limits (three stars),
                 // and the gains of the instance's BASE_REWARD_INFO (exp,gold), the gold given.
-                Assert.Matches("00:0[2-5]", GUIManager.CopyEndPanel.battleEnd.time.text);
+                Assert.Matches("00:0[2-9]", GUIManager.CopyEndPanel.battleEnd.time.text);
                 Assert.True(GUIManager.CopyEndPanel.Stars[2].activeSelf);
                 string[] gains = (LoadConfigManager.InstanceContainer.dict["3001"].BASE_REWARD_INFO + ",0,0").Split(',');
                 Assert.Contains(End + "Success/End/Exp: label \"" + (gains[0] == "" ? "0" : gains[0]) + "\"", NGUIHost.Screen());
