@@ -237,6 +237,7 @@ namespace GameServer
         private static int TakeSevenDayAim(PlayerState state, int aimId)
         {
             Tables();
+            SevenDayProgress(state.activities, state.client.role.Level);
             int taken = TakeSevenDayReward(state.activities, aimId);
             T_base_sevendayaim row;
             if (taken == 1 && LoadConfigManager.SevenDayAimContainer.dict.TryGetValue(aimId.ToString(), out row))

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the star-sea hunt (hunts left, the marker's board index, the die thrown); the guild delivery's eight slots; the seven-day progress boxes and the goals' progress.
+// Stand-in for the game's server: the star-sea hunt (hunts left, the marker's board index, the die thrown); the guild delivery's eight slots; the seven-day progress boxes.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Message;
@@ -147,16 +147,6 @@ namespace GameServer
         private void AddPanelRequests()
         {
             AddFreightRequests();
-            // The seven-day goals asked for or claimed: their progress is the role's now (SevenDayProgress),
-            // then the state table answers.
-            foreach (System.Type[] pair in new[] { new[] { typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA), typeof(obretix_wwS_GET_SEVENDAY_AIM_DATA) }, new[] { typeof(obretix_wwC_RECEIVE_SEVENDAY_AIM_REWARD), typeof(obretix_wwS_RECEIVE_SEVENDAY_AIM_REWARD) } })
-            {
-                _requests[NetworkManager.MessageIds[pair[0].Name]] = (client, data) =>
-                {
-                    SevenDayProgress(State(client.role.PlayerID).activities, client.role.Level);
-                    Answer(client, pair[0], pair[1], data);
-                };
-            }
             // A reached day's box is taken once and gives its reward (t_base_common_reward REWARD_TYPE 23
             // of that REQUIREMENT); the reply is the boxes taken. Any other, no answer.
             On<obretix_wwC_GET_SEVENDAY_REWARDBOX>((client, state, request) =>

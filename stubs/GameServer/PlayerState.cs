@@ -248,6 +248,7 @@ namespace GameServer
             },
             [typeof(obretix_wwC_GET_SEVENDAY_AIM_DATA)] = (state, request, reply) =>
             {
+                SevenDayProgress(state.activities, state.client.role.Level);
                 ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).SevenAimMsgList.AddRange(state.activities.sevenDayAims.Select(a => a.Clone()));
                 ((obretix_wwS_GET_SEVENDAY_AIM_DATA)reply).RewardBoxState = state.sevenDayBoxes;
             },
