@@ -28,8 +28,8 @@ namespace GameServer
 
         /// <summary>
         /// The diamonds in the hunt's pool (each roll adds DragonRollDiamonds) and the last
-        /// winners of diamonds with what each won, the latest first (the pad's reward pool view
-        /// lists the first three).
+        /// winners of diamonds with what each won, the latest first (the info reply sends the
+        /// first three).
         /// </summary>
         private const int DragonRollDiamonds = 10;
         public int DragonPool;
@@ -41,18 +41,7 @@ namespace GameServer
         private void AddDragonRequests()
         {
             // C_SHOW_DRAGON_HUNT_INFO: the board (StateChanges) with the marker and the rolls left.
-            On<obretix_wwC_SHOW_DRAGON_HUNT_INFO>((client, state, request) =>
-            {
-                obretix_wwS_SHOW_DRAGON_HUNT_INFO reply = new obretix_wwS_SHOW_DRAGON_HUNT_INFO();
-                StateChanges[typeof(obretix_wwC_SHOW_DRAGON_HUNT_INFO)](state, request, reply);
-                DragonHunt hunt = Hunt(state.playerId);
-                reply.Pos = hunt.pos;
-                reply.ResTime = hunt.rolls;
-                reply.Diamond = DragonPool;
-                reply.PlayerName.AddRange(DragonLastRound.Select(w => w.Key));
-                reply.GetDiamond.AddRange(DragonLastRound.Select(w => w.Value));
-                Send(client, reply);
-            });
+            On<obretix_wwC_SHOW_DRAGON_HUNT_INFO>((client, state, request) => SendDragonInfo(client, state, request));
             // C_START_DRAGON_HUNT: one key and one roll are spent, the die (1..6) moves the marker on
             // toward the board's last slot and the pool grows; without rolls nothing moves, without
             // a key the roll is refused (104).
@@ -92,7 +81,26 @@ namespace GameServer
                     DragonLastRound.Insert(0, new KeyValuePair<string, int>(client.role.Name, slot.ItemNum));
                 }
                 Send(client, new obretix_wwS_GET_DRAGON_REWARD { ItemID = slot.ItemId, ItemNum = slot.ItemNum, Pos = request.Pos });
+                // The open board's pool label and winners are redrawn from the info reply.
+                SendDragonInfo(client, state, new obretix_wwC_SHOW_DRAGON_HUNT_INFO());
             });
+        }
+
+        /// <summary>
+        /// The info reply: the board (StateChanges) with the marker, the rolls left, the pool and
+        /// the latest three winners (the pool view has three icons).
+        /// </summary>
+        private void SendDragonInfo(Client client, PlayerState state, obretix_wwC_SHOW_DRAGON_HUNT_INFO request)
+        {
+            obretix_wwS_SHOW_DRAGON_HUNT_INFO reply = new obretix_wwS_SHOW_DRAGON_HUNT_INFO();
+            StateChanges[typeof(obretix_wwC_SHOW_DRAGON_HUNT_INFO)](state, request, reply);
+            DragonHunt hunt = Hunt(state.playerId);
+            reply.Pos = hunt.pos;
+            reply.ResTime = hunt.rolls;
+            reply.Diamond = DragonPool;
+            reply.PlayerName.AddRange(DragonLastRound.Take(3).Select(w => w.Key));
+            reply.GetDiamond.AddRange(DragonLastRound.Take(3).Select(w => w.Value));
+            Send(client, reply);
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace Game.Tests
             using (GameSession s = new GameSession("dragon1"))
             {
                 s.Server.GiveDragonKeys(3);
+                s.Server.DragonLastRound.AddRange(new[] { "A", "B", "C" }.Select(n => new System.Collections.Generic.KeyValuePair<string, int>(n, 50)));
                 s.RunUntil(() => PlayerManager.bagPacks.BagItemPackIndexs.Values.Any(i => i.ItemId == 145020));
                 Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
                 s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
@@ -31,20 +32,19 @@ namespace Game.Tests
                 Assert.Equal(99, PadDataManager._dragonData.ResTime);
                 Assert.Equal(142106, PadDataManager._dragonData.RewardItemId);
                 Assert.Equal(50, PadDataManager._dragonData.RewardItemNum);
-                Assert.True(pad.SelectSprite.activeSelf);
-                Assert.Equal(pad.RewardsList[1].RewardIcon.transform, pad.SelectSprite.transform.parent);
                 Assert.EndsWith("2/1", pad.ShowDragonItemNum.text);
                 // The slot's 50 diamonds are the role's; the roll put 10 into the pool, and the
-                // pool's winners list the player first.
+                // open board's pool lists the player first of the latest three winners; the board's
+                // last slot ended the lap, and the marker is back at the start.
                 s.RunUntil(() => PlayerManager.characterInfo.yb == 150);
-                Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
                 const string pool = "UI Root/Camera/Pad_Dragon/RewardPool/";
-                s.RunUntil(() => PadDataManager._dragonData.LastRewardNameList.Count == 1);
+                s.RunUntil(() => PadDataManager._dragonData.LastRewardNameList.FirstOrDefault() == "Hero");
+                Assert.False(pad.SelectSprite.activeSelf);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Dragon/PoolBtn"));
                 string screen = NGUIHost.Screen();
-                Assert.Contains(pool + "Pool: label \"[T1_1][T1_0]\"", screen);
-                Assert.Contains(pool + "Names: label \"Hero\"", screen);
-                Assert.Contains(pool + "Values: label \"50\"", screen);
+                Assert.Contains("UI Root/Camera/Pad_Dragon/Pool: label \"[T1_1][T1_0]\"", screen);
+                Assert.Contains(pool + "Names: label \"Hero\\n\\nA\\n\\nB\"", screen);
+                Assert.Contains(pool + "Values: label \"50\\n\\n50\\n\\n50\"", screen);
                 Assert.True(NGUIHost.Click(pool + "Bg"));
                 Assert.DoesNotContain(pool, NGUIHost.Screen());
             }
