@@ -169,7 +169,8 @@ public class BagPacks
     }
 
     /// <summary>
-    /// A shop purchase went through: newNum of itemId were bought (the new entries come with the bag sync).
+    /// A shop purchase went through: newNum of itemId were bought (the new entries come with the bag sync);
+    /// an open shop asks for the buy log again, whose answer redraws its limits.
     /// </summary>
     public void OnShopBuyBackCall(int itemId, int newNum)
     {
@@ -177,6 +178,10 @@ public class BagPacks
         if (UIToolTipManager.Instance != null && LoadConfigManager.ItemContainer.dict.TryGetValue(itemId.ToString(), out config))
         {
             UIToolTipManager.Instance.ShowPopTipMessage("购买成功: " + config.NAME + " x" + newNum);
+        }
+        if (itemId != 0 && GUIManager.PadShop != null && GUIManager.PadShop.IsShow())
+        {
+            CServicesShop.SendShopBuyLog();
         }
     }
 
