@@ -16,12 +16,11 @@ namespace GameServer
             /// </summary>
             public readonly Dictionary<int, int> exchanges = new Dictionary<int, int>();
             /// <summary>
-            /// The ruins board: the step count from the start (1 = first square), the throws made,
-            /// the cooldown's end (seconds since the epoch, 0 none) and the throws still to be
+            /// The ruins board: the step count from the start (1 = first square), the cooldown's
+            /// end (seconds since the epoch, 0 none) and the throws still to be
             /// bought with bound diamonds.
             /// </summary>
             public int ruinsIndex = 1;
-            public int ruinsThrows;
             public int ruinsCooldown;
             public int ruinsBindBuys = RuinsBindBuys;
         }
@@ -33,13 +32,14 @@ namespace GameServer
         private const int RuinsMaxCooldown = 1800;
         private const int RuinsBindBuys = 5;
         /// <summary>
-        /// Resetting the cooldown costs this many diamonds (Pad_Ruins.OnClickMin's dialog).
+        /// Resetting the cooldown costs this many diamonds (Pad_Ruins.OnClickMin's dialog); a cooldown
+        /// already over is reset for nothing.
         /// </summary>
         private const int RuinsResetDiamonds = 25;
 
         private static int RuinsReset(PlayerState state)
         {
-            if (Pay(state.client, state, 2, RuinsResetDiamonds))
+            if (state.ruinsCooldown <= NowSeconds() || Pay(state.client, state, 2, RuinsResetDiamonds))
             {
                 state.ruinsCooldown = 0;
             }
@@ -121,7 +121,7 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A throw, with throws left and the cooldown not too far ahead: the dice fall 1 to 6 in turn
+        /// A throw, with throws left and the cooldown not too far ahead: the die is rolled (1 to 6)
         /// and the walker moves that many squares, given the square's ITEM (t_base_yiji). A refused
         /// throw answers the unchanged index.
         /// </summary>
@@ -131,7 +131,7 @@ namespace GameServer
             int now = NowSeconds();
             if (state.ruinsTimes > 0 && state.ruinsCooldown - now <= RuinsMaxCooldown)
             {
-                reply.RandomNum = state.ruinsThrows++ % 6 + 1;
+                reply.RandomNum = Random.Shared.Next(1, 7);
                 state.ruinsIndex += reply.RandomNum;
                 T_base_yiji square = LoadConfigManager.xxyjContainer.list.Find(r => r.ID == state.ruinsIndex);
                 GiveReward(state.client, state, square == null ? null : square.ITEM);

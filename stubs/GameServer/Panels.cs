@@ -14,6 +14,11 @@ namespace GameServer
         private const int StarHunts = 10;
 
         /// <summary>
+        /// A hunt with none left is refused with this code (t_base_error_code).
+        /// </summary>
+        private const int NoStarHuntsLeft = 11102;
+
+        /// <summary>
         /// A player's hunt: hunts left, the marker's index (0 the start) and the last die.
         /// </summary>
         private class StarHunt
@@ -166,16 +171,17 @@ namespace GameServer
                 StarHunt hunt = StarHuntOf(state.playerId);
                 Send(client, new obretix_wwS_SHOW_XINGHAI_HUNT_INFO { HuntTime = hunt.hunts, Index = hunt.index });
             });
-            // A hunt spends one, the die falls 1 to 6 in turn and moves the marker on; none left, no answer.
+            // A hunt spends one, the die is rolled (1 to 6) and moves the marker on; none left, refused.
             On<obretix_wwC_START_XINGHAI_HUNT>((client, state, request) =>
             {
                 StarHunt hunt = StarHuntOf(state.playerId);
                 if (hunt.hunts < 1)
                 {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoStarHuntsLeft });
                     return;
                 }
                 hunt.hunts--;
-                hunt.die = hunt.die % 6 + 1;
+                hunt.die = System.Random.Shared.Next(1, 7);
                 hunt.index += hunt.die;
                 Send(client, new obretix_wwS_START_XINGHAI_HUNT { HuntTime = hunt.hunts, Index = hunt.index, RandomNum = hunt.die });
             });

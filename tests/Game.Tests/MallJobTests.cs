@@ -96,24 +96,32 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:0");
                 Assert.Equal(1, PadDataManager._RuinsData._floor);
                 Assert.Contains(Ruins + "Board/P4/Item: sprite \"10705\"", NGUIHost.Screen());
-                // Two throws bought with diamonds.
+                // A reset with the cooldown at 00:00 takes nothing; two throws bought with diamonds
+                // (answered after it) take their 40.
+                Assert.True(NGUIHost.Click(Ruins + "ResetTimeBtn"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                 Assert.True(NGUIHost.Click(Ruins + "BuyBtn"));
                 Assert.True(NGUIHost.Click(Ruins + "BuyPanel/Plus"));
                 Assert.True(NGUIHost.Click(Ruins + "BuyPanel/OkBtn"));
                 s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:2");
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 60);
                 Assert.False(GUIManager.PadStarRuins.BuyPanel.activeSelf);
-                // A throw: the dice show 1 and the walker goes one square on; while the dice roll
-                // and it walks, the throw button sends nothing; once it has walked, it throws again.
+                // A throw: the dice show the die rolled (1..6) and the walker goes that many squares
+                // on; while the dice roll and it walks, the throw button sends nothing; once it has
+                // walked, it throws again.
                 Assert.True(NGUIHost.Click(Ruins + "RunBtn"));
-                s.RunUntil(() => PadDataManager._RuinsData._index == 2 && GUIManager.PadStarRuins.times.text == "当日剩余次数:1");
-                Assert.Equal(1, PadDataManager._RuinsData._randomNum);
+                s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:1");
+                int index = PadDataManager._RuinsData._index;
+                Assert.InRange(PadDataManager._RuinsData._randomNum, 1, 6);
+                Assert.Equal(1 + PadDataManager._RuinsData._randomNum, index);
                 Assert.True(NGUIHost.Click(Ruins + "RunBtn"));
                 // One throw bought, answered after any throw: the throws left show it sent none.
                 Assert.True(NGUIHost.Click(Ruins + "BuyBtn"));
                 Assert.True(NGUIHost.Click(Ruins + "BuyPanel/OkBtn"));
                 s.RunUntil(() => GUIManager.PadStarRuins.times.text == "当日剩余次数:2");
-                Assert.Equal(2, PadDataManager._RuinsData._index);
-                s.RunUntil(() => NGUIHost.Click(Ruins + "RunBtn") && PadDataManager._RuinsData._index == 4);
+                Assert.Equal(index, PadDataManager._RuinsData._index);
+                s.RunUntil(() => NGUIHost.Click(Ruins + "RunBtn") && PadDataManager._RuinsData._index > index);
+                Assert.Equal(index + PadDataManager._RuinsData._randomNum, PadDataManager._RuinsData._index);
                 s.RunUntil(() => GUIManager.PadStarRuins.time.text.Contains("剩余时间:") && !GUIManager.PadStarRuins.time.text.EndsWith("00:00"));
                 // The cooldown reset, confirmed in the dialog.
                 Assert.True(NGUIHost.Click(Ruins + "ResetTimeBtn"));

@@ -110,8 +110,19 @@ namespace Game.Tests
                 Assert.Equal("0", GUIManager.PadStarTreasure.IndexLab.text);
                 Assert.True(NGUIHost.Click(Pads + "Pad_StarTreasure/Start"));
                 s.RunUntil(() => GUIManager.PadStarTreasure.HuntTimeLab.text == "9");
-                Assert.Equal("1", GUIManager.PadStarTreasure.RandomNumLab.text);
-                Assert.Equal("1", GUIManager.PadStarTreasure.IndexLab.text);
+                // The die is rolled (1..6) and moves the marker that many on.
+                int die = PadDataManager._starTreasureData.RandomNum;
+                Assert.InRange(die, 1, 6);
+                Assert.Equal(die.ToString(), GUIManager.PadStarTreasure.RandomNumLab.text);
+                Assert.Equal(die.ToString(), GUIManager.PadStarTreasure.IndexLab.text);
+                // The 11th hunt is refused with its tip.
+                for (int left = 8; left >= 0; left--)
+                {
+                    Assert.True(NGUIHost.Click(Pads + "Pad_StarTreasure/Start"));
+                    s.RunUntil(() => GUIManager.PadStarTreasure.HuntTimeLab.text == left.ToString());
+                }
+                Assert.True(NGUIHost.Click(Pads + "Pad_StarTreasure/Start"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("寻宝次数已用完"));
                 Assert.True(NGUIHost.Click(Pads + "Pad_StarTreasure/Close"));
                 Assert.False(GUIManager.PadStarTreasure.IsShow());
             }
