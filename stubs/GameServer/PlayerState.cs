@@ -353,6 +353,10 @@ namespace GameServer
             [typeof(obretix_wwC_TRADE_MARKET_OPEN)] = (state, request, reply) =>
             {
                 string name = ((obretix_wwC_TRADE_MARKET_OPEN)request).Name.Trim();
+                if (name.Length == 0)
+                {
+                    Send(state.client, new obretix_wwS_EXCEPTION_MSG { Code = BlankShopName });
+                }
                 ((obretix_wwS_TRADE_MARKET_OPEN)reply).Success = name.Length > 0 ? 1 : 0;
                 MarketOf(state).shopName = name.Length > 0 ? name : MarketOf(state).shopName;
             },

@@ -58,6 +58,12 @@ namespace GameServer
         /// </summary>
         private const int LogSell = 1, LogBuy = 2, LogGetBack = 3;
 
+        /// <summary>
+        /// Refusals (t_base_error_code): a shop opened with a blank name, a purchase of a listing no
+        /// longer on the market, an auction bid not above the lot's top one.
+        /// </summary>
+        private const int BlankShopName = 8520, ListingGone = 8509, BidNotAbove = 3040;
+
         private static readonly ConditionalWeakTable<PlayerState, Market> Markets = new ConditionalWeakTable<PlayerState, Market>();
 
         private static Market MarketOf(PlayerState state)
@@ -404,9 +410,15 @@ namespace GameServer
             On<C_TRADE_MARKET_GET_ITEMPRICE>((client, state, request) => Send(client, new S_TRADE_MARKET_GET_ITEMPRICE { ItemID = request.ItemID, ItemPrice = Listings(request.ItemID).Select(l => l.Diamond).FirstOrDefault() }));
             // The buyer pays the listing's diamonds to its seller's earnings, which the seller collects
             // (C_TRADE_MARKET_RECEIVE_DIAMOND, sent as the panel opens); the seller's log gets the sale.
+            // A listing no longer on the market is refused (ListingGone).
             On<obretix_wwC_TRADE_MARKET_BUY>((client, state, request) =>
             {
                 obretix_wwTradeMarketMsg listing = Listings(0).FirstOrDefault(l => l.TradeID == request.TradeID);
+                if (listing == null)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = ListingGone });
+                    return;
+                }
                 PlayerState seller = _states.Values.FirstOrDefault(s => MarketOf(s).listings.Contains(listing));
                 obretix_wwTradeMarketMsg bought = listing != null && Pay(client, state, 2, listing.TotalDiamond) ? MarketTake(seller, request.TradeID, LogBuy) : null;
                 if (bought != null)
@@ -443,6 +455,11 @@ namespace GameServer
                     }
                 }
                 Send(client, new obretix_wwS_TRADE_MARKET_GET_BACK { TradeID = request.TradeID });
+                // The listing leaves every player's buy list (the rows a purchase reply removes).
+                if (back != null)
+                {
+                    SendToView(new obretix_wwS_TRADE_MARKET_BUY { TradeID = back.TradeID });
+                }
             });
             // The first top-up's gift (t_base_common_reward 3), once something was paid: into the bag,
             // and flag bit 0 tells the client it is taken.
@@ -479,15 +496,21 @@ namespace GameServer
                     Send(client, reply);
                 }
             };
-            // A bid above the lot's top one takes the lot, its diamonds held from the bidder and the
-            // outbid one's given back; every player is told.
+            // A bid above the lot's top one takes the lot, its diamonds held from the bidder (the top
+            // bidder raising its own bid pays the difference) and the outbid one's given back; every
+            // player is told. A bid not above the top one is refused (BidNotAbove).
             _requests[NetworkManager.MessageIds["obretix_wwC_AUCTION_BID"]] = (client, data) =>
             {
                 obretix_wwC_AUCTION_BID bid = obretix_wwC_AUCTION_BID.Parser.ParseFrom(data);
                 Lot lot;
-                if (_lots.TryGetValue(bid.AuctionID, out lot) && bid.Price > lot.price && Pay(client, State(client.role.PlayerID), 2, bid.Price))
+                bool own = _lots.TryGetValue(bid.AuctionID, out lot) && lot.bidderId == client.role.PlayerID;
+                if (lot != null && bid.Price <= lot.price)
                 {
-                    if (lot.bidderId != 0)
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = BidNotAbove });
+                }
+                else if (lot != null && Pay(client, State(client.role.PlayerID), 2, bid.Price - (own ? lot.price : 0)))
+                {
+                    if (lot.bidderId != 0 && !own)
                     {
                         Give(State(lot.bidderId).client, State(lot.bidderId), 2, lot.price);
                     }

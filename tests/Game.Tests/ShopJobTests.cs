@@ -52,7 +52,7 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// A blank shop name is refused; a named shop puts a bag item on sale (the bag keeps the
+        /// A blank shop name is refused with its tip; a named shop puts a bag item on sale (the bag keeps the
         /// rest), shows it on the shelf, and a shelf listing is taken back into the bag; the log
         /// lists both.
         /// </summary>
@@ -66,6 +66,7 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Type(Shop + "Open/Name", "  "));
                 Assert.True(NGUIHost.Click(Shop + "Open/OpenBtn"));
                 s.RunUntil(() => PlayerManager.characterInfo.PlayerShopName == "  ");
+                Assert.Contains("请输入店铺名称", NGUIHost.Screen());
                 Assert.Equal(0, PlayerManager.characterInfo.OpenPlayerShopState);
                 Pad_PlayerShop pad = GUIManager._Pad_PlayerShop;
                 Assert.True(pad.OpenShopPanel.activeSelf);
@@ -125,13 +126,16 @@ namespace Game.Tests
                 Assert.DoesNotContain(Shop + "Filter/History/1", NGUIHost.Screen());
 
                 int had = PlayerManager.bagPacks.GetItemNum(Item);
+                // Clicked twice: the second buy finds the listing gone and is refused with its tip.
                 Assert.True(NGUIHost.Click(Shop + "Buy/Row0/BuyBtn"));
+                Assert.True(NGUIHost.Click(Shop + "Buy/Row0/BuyBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("该商品已下架"));
                 s.RunUntil(() => !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Item) == had + 2);
                 Assert.Equal(48, PlayerManager.characterInfo.yb);
 
-                // The seller collects the 52 as its panel opens, and takes its last listing back: the
-                // market's search finds nothing, shows so, and its row goes.
+                // The seller collects the 52 as its panel opens, and takes its last listing back: its
+                // row leaves the list, and the market's search finds nothing and shows so.
                 Assert.True(NGUIHost.Click(Shop + "Close"));
                 SocialJobTests.Relogin(s, "trade2");
                 // Its shop stays open across the login: the panel opens on its shelf.
@@ -143,12 +147,11 @@ namespace Game.Tests
                 s.RunUntil(() => pad.BuyItems[0].BuyAllPrice.text == "41");
                 Assert.True(NGUIHost.Click(Shop + "MyShop/Shelf/Shelf(Clone)"));
                 Assert.True(NGUIHost.Click(Shop + "OffSell/GetBackBtn"));
-                s.RunUntil(() => pad.ShelfNum.text == "0/9");
+                s.RunUntil(() => pad.ShelfNum.text == "0/9" && !pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
                 Assert.True(NGUIHost.Click(Shop + "Buy/FilterBtn"));
                 Assert.True(NGUIHost.Type(Shop + "Filter/Input", "经验药水"));
                 Assert.True(NGUIHost.Click(Shop + "Filter/SearchBtn"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Shop + "Null/Label: label \"没有找到该物品\""));
-                Assert.False(pad.BuyItems[0].NowBuyItem.transform.parent.gameObject.activeSelf);
             }
         }
 
@@ -180,14 +183,21 @@ namespace Game.Tests
                 Assert.Contains("300", window.content.text);
                 Assert.False(NGUIHost.Click(Sale + "Bid2"));
 
-                // A bid not above the top one is refused; the first lot's bid is answered after it.
+                // A bid not above the top one is refused with its tip; the first lot's bid is answered
+                // after it.
                 Assert.True(NGUIHost.Type(Sale + "Price", "\b\b\b250"));
                 Assert.True(NGUIHost.Click(Sale + "Bid1"));
                 Assert.True(NGUIHost.Click(Sale + "Bid0"));
                 s.RunUntil(() => boss.BossAuctionInfo[11].CurMostBid == 250);
+                Assert.Contains("出价须高于当前最高价", NGUIHost.Screen());
                 Assert.Equal(300, boss.BossAuctionInfo[12].CurMostBid);
-                // The two bids are held from the 600 diamonds.
+                // The two bids are held from the 600 diamonds; raising one's own top bid takes only
+                // the difference.
                 Assert.Equal(50, PlayerManager.characterInfo.yb);
+                Assert.True(NGUIHost.Type(Sale + "Price", "\b\b\b350"));
+                Assert.True(NGUIHost.Click(Sale + "Bid1"));
+                s.RunUntil(() => boss.BossAuctionInfo[12].CurMostBid == 350);
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 0);
 
                 s.Server.CloseAuction();
                 s.RunUntil(() => !GUIManager.MainGUIPanel.AuctionBtn.activeSelf);
@@ -281,13 +291,14 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains("复活石 x1"));
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(145010) == had + 1);
                 s.RunUntil(() => NGUIHost.Screen().Contains("Pad_MainGUI/Title/Yb: label \"80\""));
-                // Opened again, the shop asks for the buy log: none of the one is left.
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_OnlineShop/Close"));
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/OnlineShop"));
+                // The open shop asks for the buy log again: none of the one is left.
                 s.RunUntil(() => NGUIHost.Screen().Contains("今日可购买：0"));
                 Assert.Equal(Color.grey, GUIManager.PadShop.Items[1].item.uiIcon.color);
 
-                // A second one is refused; entry 2 (row 304, no limit) bought after it is not.
+                // A second one is refused; entry 2 (row 304: 1000 diamonds, no limit) bought after it
+                // is not.
+                s.Server.TopUp(1000);
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 1080);
                 Assert.True(NGUIHost.Click(entry + "1"));
                 Assert.True(NGUIHost.Click(buy));
                 Assert.True(NGUIHost.Click(entry + "2"));
