@@ -14,6 +14,11 @@ namespace GameServer
         private const int StarEquipPlayerId = 1000;
 
         /// <summary>
+        /// The S_EXCEPTION_MSG code of a level-up at its table's last row (t_base_error_code).
+        /// </summary>
+        private const int AtTopLevel = 4003;
+
+        /// <summary>
         /// Each player's activated star equipment.
         /// </summary>
         private static readonly ConditionalWeakTable<PlayerState, List<obretix_wwStarPreciousInfo>> StarEquips = new ConditionalWeakTable<PlayerState, List<obretix_wwStarPreciousInfo>>();
@@ -81,6 +86,12 @@ namespace GameServer
             On<obretix_wwC_UPLV_STAR_PRECIOUS>((client, state, request) =>
             {
                 obretix_wwStarPreciousInfo star = StarEquip(state, request.PlayerStarpreciousID);
+                Tables();
+                if (star != null && !LoadConfigManager.starEquipLvContainer.dic.ContainsKey(star.StarpreciousID * 1000 + star.StarpreciousLevel + 1))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = AtTopLevel });
+                    return;
+                }
                 if (star == null || TakeOne(client, state, request.PalyerBackBagID) == null)
                 {
                     return;
@@ -123,11 +134,13 @@ namespace GameServer
                 }
                 Send(client, new obretix_wwS_STARPRECIOUS_SKILL_UPGRADE { PlayerStarpreciousID = request.PlayerStarpreciousID, SkillID = request.SkillID, NewSkillID = request.SkillID + 1 });
             });
-            // Composing takes the listed bag entries' items; the compose id names the item made into the socket.
+            // Composing pays the recipe's MONEY gold (t_base_compose, the row making that item) and takes the listed bag entries' items; the compose id names the item made into the socket.
             On<obretix_wwC_STARPRECIOUS_COMPOSE>((client, state, request) =>
             {
                 obretix_wwStarPreciousInfo star = StarEquip(state, request.PlayerStarpreciousID);
-                if (star == null)
+                Tables();
+                com.game.data.bean.T_base_compose row = LoadConfigManager.ComposeContainer.list.Find(c => c.TARGET_ITEM.Split(',')[0] == request.ComposeID.ToString());
+                if (star == null || row == null || !Pay(client, state, 1, row.MONEY))
                 {
                     return;
                 }

@@ -40,6 +40,18 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "UpLevel/Value: label \"2 (0/200)\""));
                 Assert.Contains(Pad + "Star/Level: label \"2\"", NGUIHost.Screen());
                 Assert.Equal(4, PlayerManager.bagPacks.GetBagItemByItemId(10705).Num);
+                // Level 10 is t_base_starability_level's last row: a level-up there is refused and takes nothing.
+                s.Server.GiveItem(10705, 5);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == 9);
+                for (int level = 3; level <= 10; level++)
+                {
+                    Assert.True(NGUIHost.Click(Pad + "UpLevel/Confirm"));
+                    s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Star/Level: label \"" + level + "\""));
+                }
+                Assert.True(NGUIHost.Click(Pad + "UpLevel/Confirm"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("已达最高等级"));
+                Assert.Equal(1, PlayerManager.bagPacks.GetItemNum(10705));
+                Assert.Contains(Pad + "Star/Level: label \"10\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Pad + "Close"));
                 Assert.DoesNotContain(Pad, NGUIHost.Screen());
             }
@@ -65,14 +77,16 @@ namespace Game.Tests
                 Activate(s);
                 Assert.True(NGUIHost.Click(Pad + "Star/Attach1"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Star/Attach1/Icon: sprite \"300101\""));
-                // The compose (t_base_compose 1: one 300101 into 300102) takes another from the bag.
+                // The compose (t_base_compose 1: one 300101 into 300102) takes another from the bag and its MONEY, 100 gold.
                 s.Server.GiveItem(300101);
                 s.RunUntil(() => PlayerManager.bagPacks.GetPlayerBackPackId(300101) != 0);
                 Assert.True(NGUIHost.Click(Pad + "Star/Attach1"));
+                int gold = PlayerManager.characterInfo.gold;
                 Assert.True(NGUIHost.Click(Pad + "Compose/ComposeBtn"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Star/Attach1/Icon: sprite \"300102\""));
                 Assert.DoesNotContain(Pad + "Compose/", NGUIHost.Screen());
                 Assert.Equal(0, PlayerManager.bagPacks.GetPlayerBackPackId(300101));
+                Assert.Equal(gold - 100, PlayerManager.characterInfo.gold);
             }
         }
     }
