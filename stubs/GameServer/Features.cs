@@ -1,4 +1,4 @@
-// Stand-in for the game's server: another player's info (inspect), wing refines, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star spirit draws and sockets, mech refit levels, and the treasure hunt (draws at random from belongings.json's pool, held until GetReward puts them into the bag, points for each draw pushed after it, items bought with points put into the bag); fashion activation and wing refines pay their table costs (Ledger.cs).
+// Stand-in for the game's server: another player's info (inspect), wing refines, fashions (list, activate, level up, dress, expire; changes pushed as 6505), star spirit draws and sockets, mech refit levels, and the treasure hunt (draws at random from belongings.json's pool, held until GetReward puts them into the bag, points for each draw pushed after it, items bought with points put into the bag); fashion activation and level-up (t_base_fashion_uplevel, up to its last row), mech refits (after a mech suit's activation, up to t_base_msrefit's last level) and wing refines pay their table costs (Ledger.cs).
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -107,6 +107,50 @@ namespace GameServer
                     Answer(client, typeof(obretix_wwC_WING_XILIAN), typeof(obretix_wwS_WING_XILIAN), data);
                 }
             });
+            // A refit needs a mech suit activated (t_base_fashion TYPE 5) and pays its next level's
+            // COST_MONEY (t_base_msrefit); past the refit's last row it is refused.
+            Route<obretix_wwC_JIJIA_MODIFY>((client, data) =>
+            {
+                Tables();
+                PlayerState state = State(client.role.PlayerID);
+                int id = obretix_wwC_JIJIA_MODIFY.Parser.ParseFrom(data).Id, level;
+                Refits.GetOrCreateValue(state).TryGetValue(id, out level);
+                Dictionary<int, T_base_msrefit> rows;
+                if (!FashionsOf(client).Any(f => LoadConfigManager.FashionContainer.dict[f.FashionID].TYPE == 5))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoMechSuit });
+                }
+                else if (!LoadConfigManager.msrefitContainer.Dic.TryGetValue(id, out rows) || !rows.ContainsKey(level + 1))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = AtTopLevel });
+                }
+                else if (Pay(client, state, 1, rows[level + 1].COST_MONEY))
+                {
+                    Answer(client, typeof(obretix_wwC_JIJIA_MODIFY), typeof(obretix_wwS_JIJIA_MODIFY), data);
+                }
+            });
+            // A partner's level-up stops at its t_base_partner_pro last row; a skill learned with none chosen (0) is refused.
+            Route<obretix_wwC_PARTNER_UPLEVEL>((client, data) =>
+            {
+                Tables();
+                obretix_wwPlayerBackpackMsg partner = Partner(State(client.role.PlayerID), obretix_wwC_PARTNER_UPLEVEL.Parser.ParseFrom(data).PlayerBakcpackID);
+                T_base_partner row = partner == null ? null : LoadConfigManager.PartnerContainer.list.Find(r => r.ITEMID == partner.ItemID);
+                if (row != null && !LoadConfigManager.PartnerProContainer.dict.ContainsKey(row.PARTNER_ID * 1000 + partner.PartnerLevel + 1))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = AtTopLevel });
+                    return;
+                }
+                Answer(client, typeof(obretix_wwC_PARTNER_UPLEVEL), typeof(obretix_wwS_PARTNER_UPLEVEL), data);
+            });
+            Route<obretix_wwC_PARTNER_SKILL_UPGRADE>((client, data) =>
+            {
+                if (obretix_wwC_PARTNER_SKILL_UPGRADE.Parser.ParseFrom(data).SkillID == 0)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoSkillChosen });
+                    return;
+                }
+                Answer(client, typeof(obretix_wwC_PARTNER_SKILL_UPGRADE), typeof(obretix_wwS_PARTNER_SKILL_UPGRADE), data);
+            });
             // The type's drawn items go into the bag, then the reply tells the client they are taken.
             On<obretix_wwC_GET_XUNBAO_REWARD>((client, state, request) =>
             {
@@ -152,7 +196,20 @@ namespace GameServer
                 owned.Add(fashion);
                 SendFashion(client, fashion);
             };
-            _requests[6503] = (client, data) => ChangeFashion(client, obretix_wwC_FASHION_UPLEVEL.Parser.ParseFrom(data).PlayerFashionID, fashion => fashion.Level++);
+            // A level-up pays its t_base_fashion_uplevel row's NEED_ITEM (by fashion and level); with no row for its level the fashion is at its top.
+            _requests[6503] = (client, data) =>
+            {
+                obretix_wwPlayerFashionMsg fashion = FashionsOf(client).Find(f => f.PlayerFashionID == obretix_wwC_FASHION_UPLEVEL.Parser.ParseFrom(data).PlayerFashionID);
+                T_base_fashion_uplevel row = null;
+                if (fashion != null && !new T_base_fashion_uplevelContainer(new ByteArray(System.IO.File.ReadAllBytes(System.IO.Path.Combine(LoadConfigManager.ConfigPath, "t_base_fashion_uplevel.dat")))).dict.TryGetValue(fashion.FashionID + "_" + fashion.Level, out row))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = AtTopLevel });
+                }
+                else if (fashion != null && PayCost(client, State(client.role.PlayerID), 0, row.NEED_ITEM))
+                {
+                    ChangeFashion(client, fashion.PlayerFashionID, f => f.Level++);
+                }
+            };
             _requests[6506] = (client, data) =>
             {
                 obretix_wwC_FASHION_DRESS_UNDRESS dress = obretix_wwC_FASHION_DRESS_UNDRESS.Parser.ParseFrom(data);
@@ -200,7 +257,17 @@ namespace GameServer
         private static readonly ConditionalWeakTable<PlayerState, Dictionary<int, int>> Refits = new ConditionalWeakTable<PlayerState, Dictionary<int, int>>();
 
         /// <summary>
-        /// A refit always succeeds: one level up.
+        /// The S_EXCEPTION_MSG code of a mech refit before any mech suit is activated (t_base_error_code).
+        /// </summary>
+        private const int NoMechSuit = 4004;
+
+        /// <summary>
+        /// The S_EXCEPTION_MSG code of a partner skill learned with none chosen (t_base_error_code).
+        /// </summary>
+        private const int NoSkillChosen = 4005;
+
+        /// <summary>
+        /// A refit (paid and checked by its route) always succeeds: one level up.
         /// </summary>
         private static void RefitUp(PlayerState state, obretix_wwC_JIJIA_MODIFY request, obretix_wwS_JIJIA_MODIFY reply)
         {

@@ -123,6 +123,10 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已激活 Lv.1");
                 NGUIHost.Click(pad + "LevelUp");
                 s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已激活 Lv.2");
+                // The level-up paid its t_base_fashion_uplevel NEED_ITEM (one 10705, after the activation's one); Lv.2 is the top.
+                Assert.Equal(3, PlayerManager.bagPacks.GetItemNum(10705));
+                NGUIHost.Click(pad + "LevelUp");
+                s.RunUntil(() => NGUIHost.Screen().Contains("已达最高等级"));
                 NGUIHost.Click(pad + "Dress");
                 s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已穿戴 Lv.2");
                 Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(1));

@@ -70,11 +70,24 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Menu/Line1/App4: button"));
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App4"));
                 s.RunUntil(() => GUIManager._Pad_MechanicalArmor != null && GUIManager._Pad_MechanicalArmor.IsShow());
+                // Before a mech suit is activated the refit is refused.
+                Assert.True(NGUIHost.Click(Pads + "Pad_MechanicalArmor/Refit/RefitBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("请先激活机甲"));
+                NGUIHost.Click(Pads + "Pad_MechanicalArmor/Armor/Activate");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pads + "Pad_MechanicalArmor/Armor/State: label \"已激活\""));
+                int gold = PlayerManager.characterInfo.gold;
                 Assert.True(NGUIHost.Click(Pads + "Pad_MechanicalArmor/Refit/RefitBtn"));
                 s.RunUntil(() => GUIManager._Pad_MechanicalArmor.RefitResult.gameObject.activeSelf);
                 Assert.Equal("改装成功", GUIManager._Pad_MechanicalArmor.RefitResult.text);
                 Assert.Equal("1", GUIManager._Pad_MechanicalArmor.RefitLevel.text);
                 Assert.Equal("10", GUIManager._Pad_MechanicalArmor.RefitFightPoint.text);
+                // Each level pays its t_base_msrefit COST_MONEY (100, 200); past level 2, the last row, it is refused.
+                Assert.Equal(gold - 100, PlayerManager.characterInfo.gold);
+                Assert.True(NGUIHost.Click(Pads + "Pad_MechanicalArmor/Refit/RefitBtn"));
+                s.RunUntil(() => PlayerManager.characterInfo.gold == gold - 300);
+                Assert.True(NGUIHost.Click(Pads + "Pad_MechanicalArmor/Refit/RefitBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("已达最高等级"));
+                Assert.Equal(gold - 300, PlayerManager.characterInfo.gold);
             }
         }
 
