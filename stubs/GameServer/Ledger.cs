@@ -249,7 +249,7 @@ namespace GameServer
 
         /// <summary>
         /// The partner's aptitude raised one level, paying its level's t_base_partner_genlvl
-        /// COST_ITEM; past the table's last row, or short, it keeps its level.
+        /// COST_ITEM; past the table's last row (refused with its tip), or short, it keeps its level.
         /// </summary>
         private static int PartnerUpAptitude(PlayerState state, int playerBackpackId)
         {
@@ -259,7 +259,11 @@ namespace GameServer
             {
                 return 0;
             }
-            if (LoadConfigManager.PartnerGenlvlContainer.dic.ContainsKey(partner.ZizhiLevel + 1) && PayCost(state.client, state, 0, LoadConfigManager.PartnerGenlvlContainer.dic[partner.ZizhiLevel].COST_ITEM))
+            if (!LoadConfigManager.PartnerGenlvlContainer.dic.ContainsKey(partner.ZizhiLevel + 1))
+            {
+                Send(state.client, new obretix_wwS_EXCEPTION_MSG { Code = AtTopLevel });
+            }
+            else if (PayCost(state.client, state, 0, LoadConfigManager.PartnerGenlvlContainer.dic[partner.ZizhiLevel].COST_ITEM))
             {
                 partner.ZizhiLevel++;
             }

@@ -65,7 +65,7 @@ namespace Game.Tests
                 // The tabs' and buttons' labels.
                 Assert.Contains(Panel + "Tabs/IllustrationBtn/Label: label \"图鉴\"", screen);
                 Assert.Contains(Panel + "OnFightBtn/Label: label \"出战\"", screen);
-                Assert.Contains(Panel + "UpQualificBtn/Label: label \"提升\"", screen);
+                Assert.Contains(Panel + "UpSavvyNeeds/UpQualificBtn/Label: label \"提升\"", screen);
             }
         }
 
@@ -104,6 +104,8 @@ namespace Game.Tests
                 NGUIHost.Click(Panel + "Buttons/LevelUp");
                 Assert.True(NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", true));
                 s.RunUntil(() => Partner.PartnerLevel == 3);
+                // Level 3 is t_base_partner_pro's last row: held on, the level-ups are refused and take nothing.
+                s.RunUntil(() => NGUIHost.Screen().Contains("已达最高等级"));
                 // Two of the five potions are spent: the slot shows the three left.
                 Assert.Contains(Panel + "LevelUpNeeds/0/Item/Num: label \"3/1\"", NGUIHost.Screen());
                 NGUIHost.Press(Panel + "LevelUpNeeds/0/Use", false);
@@ -124,9 +126,13 @@ namespace Game.Tests
             using (var s = Open("partner5"))
             {
                 NGUIHost.Click(Panel + "Buttons/Qualific");
-                NGUIHost.Click(Panel + "UpQualificBtn");
+                NGUIHost.Click(Panel + "UpSavvyNeeds/UpQualificBtn");
                 s.RunUntil(() => Partner.QualificLevel == 1);
                 Assert.Equal(1, PlayerManager.bagPacks.EquipmentPackIndexs[PartnerId].QualificLevel);
+                // At the top (t_base_partner_genlvl's last row, 2) the cost and the button give way to 已满级.
+                NGUIHost.Click(Panel + "UpSavvyNeeds/UpQualificBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains(Panel + "MaxLvlLab: label \"已满级\""));
+                Assert.DoesNotContain(Panel + "UpSavvyNeeds/UpQualificBtn", NGUIHost.Screen());
             }
         }
 
@@ -149,6 +155,9 @@ namespace Game.Tests
             using (var s = Open("partner7"))
             {
                 NGUIHost.Click(Panel + "Buttons/Skill");
+                // Learning with no skill chosen is refused.
+                Assert.True(NGUIHost.Click(Panel + "LearnSkillBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("请选择要学习的技能"));
                 // A ring slot's plus lists partner 1's auto skills (t_base_partner AUTO_SKILLLIST 2001); the first is chosen.
                 Assert.True(NGUIHost.Click(Panel + "PartnerSkillsBg/0/AddSkill"));
                 // The list's entry chosen again shows the same skill.
