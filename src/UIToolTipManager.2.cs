@@ -72,7 +72,7 @@ public partial class UIToolTipManager
             bool inBag = !isPreview && item.posType == PositionType.Bag
                 && PlayerManager.bagPacks.BagItemPackIndexs.TryGetValue(item.PlayerBackpackID, out own) && own == item;
             bool isEquip = item.ItemConfig.TYPE == (int)ItemType.equip;
-            ItemTipUse.SetActive(inBag && !isEquip);
+            ItemTipUse.SetActive(inBag && !isEquip && item.ItemConfig.USE_TYPE != 0);
             ItemTipPutOn.SetActive(inBag && isEquip);
             ItemTipStore.SetActive(inBag && GUIManager._Pad_Bag != null && GUIManager._Pad_Bag.WareHousePanel.activeInHierarchy);
             ItemTipPutDown.SetActive(!isPreview && item.posType == PositionType.Body

@@ -49,6 +49,17 @@ namespace GameServer
         private const int ForgeAtTop = 4002;
 
         /// <summary>
+        /// The role level the furnace opens at (Pad_BagData.FurnaceFusionMsgReturn), and the code of a start below it.
+        /// </summary>
+        private const int ForgeOpenLevel = 55;
+        private const int ForgeClosed = 4006;
+
+        /// <summary>
+        /// The code of a use of an item with no use (t_base_item USE_TYPE 0).
+        /// </summary>
+        private const int NoUse = 4007;
+
+        /// <summary>
         /// A blood-pool drug used adds this much to the pool per item.
         /// </summary>
         private const int BloodPerDrug = 100;
@@ -72,6 +83,12 @@ namespace GameServer
             {
                 obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == request.PlayerBackpackID);
                 int num = Math.Max(request.Num, 1);
+                Tables();
+                if (item != null && LoadConfigManager.ItemContainer.dict[item.ItemID.ToString()].USE_TYPE == 0)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoUse });
+                    return;
+                }
                 if (item == null || item.Num < num)
                 {
                     return;
@@ -184,18 +201,22 @@ namespace GameServer
             });
             // Strengthening to the next level pays its t_base_strong_cost row (COST_MONEY gold, COST_ITEM);
             // a magic element (TYPE 6200, Pad_Partner's upgrade) pays t_base_partner_cost's COST_NUM
-            // copies of itself from the bag.
+            // copies of itself from the bag. A paid strengthen fails past its row's RATE (per mille): the
+            // reply keeps the level, which the client reads as a failure.
             On<obretix_wwC_BLACKSMITH_STRONG>((client, state, request) =>
             {
                 Tables();
                 obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBakcpackID);
-                com.game.data.bean.T_base_strong_cost cost;
+                com.game.data.bean.T_base_strong_cost cost = null;
                 com.game.data.bean.T_base_partner_cost copies;
                 if (item != null && (LoadConfigManager.ItemContainer.dict[item.ItemID.ToString()].TYPE == 6200
                     ? LoadConfigManager.PartnerCostContainer.dic.TryGetValue(item.StrongLevel + 1, out copies) && PayItem(client, state, item.ItemID, copies.COST_NUM)
                     : LoadConfigManager.StrongCostContainer.dict.TryGetValue((item.StrongLevel + 1).ToString(), out cost) && PayCost(client, state, cost.COST_MONEY, cost.COST_ITEM)))
                 {
-                    item.StrongLevel++;
+                    if (cost == null || _random.Next(1000) < cost.RATE)
+                    {
+                        item.StrongLevel++;
+                    }
                     Send(client, new obretix_wwS_BLACKSMITH_STRONG { PlayerBakcpackID = item.PlayerBackpackID, Location = request.Location, StrongLevel = item.StrongLevel });
                 }
             });
@@ -315,13 +336,18 @@ namespace GameServer
                 BagState bag = Bag(state);
                 Send(client, new obretix_wwS_SHOW_FORGE_INFO { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp, State = bag.forgeState, FinishNum = bag.forgeDone });
             });
-            // A start pays its level's t_base_forge NEED_ITEM (the reply lists it) and gives BASIC_EXP.
+            // A start, from role level 55 (Pad_BagData's check), pays its level's t_base_forge NEED_ITEM (the reply lists
+            // it) and gives BASIC_EXP, told as 6121 (the level and exp the client's labels read).
             On<obretix_wwC_FORGE_START>((client, state, request) =>
             {
                 Tables();
                 BagState bag = Bag(state);
                 com.game.data.bean.T_base_forge level = LoadConfigManager.ForgeContainer.dic[bag.forgeLevel];
-                if (bag.forgeState == 0 && PayCost(client, state, 0, level.NEED_ITEM))
+                if (client.role.Level < ForgeOpenLevel)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = ForgeClosed });
+                }
+                else if (bag.forgeState == 0 && PayCost(client, state, 0, level.NEED_ITEM))
                 {
                     bag.forgeState = 1;
                     bag.forgeExp += level.BASIC_EXP;
@@ -331,6 +357,7 @@ namespace GameServer
                         reply.MsgList.Add(new obretix_wwIntIntMapMsg { Key = int.Parse(e[0]), Value = int.Parse(e[1]) });
                     }
                     Send(client, reply);
+                    Send(client, new obretix_wwS_FORGE_UPLEVEL { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp });
                 }
             });
             // A level-up spends its level's FORGE_EXP; short of it, or with no next row, it is refused.

@@ -31,16 +31,6 @@ namespace Game.Tests
             type.GetMethod(sender).Invoke(null, args);
         }
 
-        /// <summary>
-        /// The server's property sync of one value.
-        /// </summary>
-        private static void Sync(GameSession s, RewardTypeConstant key, int value)
-        {
-            obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
-            sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)key, IntValue = value });
-            s.Server.SendToView(sync);
-        }
-
         private static BagPacks Items
         {
             get { return PlayerManager.bagPacks; }
@@ -117,7 +107,7 @@ namespace Game.Tests
         private const string ItemTip = "UI Root/Camera/Tips/ItemTip/";
 
         /// <summary>
-        /// A bag cell's tip uses the item: one of the five 10705 is gone.
+        /// A bag cell's tip uses the item: one of the five 10705 is gone; a gem's tip offers no use.
         /// </summary>
         [Fact]
         public void AnItemIsUsedFromItsTip()
@@ -130,6 +120,10 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(ItemTip + "Use"));
                 s.RunUntil(() => GUIManager._Pad_Bag.BagCells[0].uiNum.text == "4");
                 Assert.False(UIToolTipManager.Instance.ItemTip.activeSelf);
+                // A gem (300101, USE_TYPE 0) has no use: its tip offers none.
+                Assert.True(NGUIHost.Click(Bag + "Cells/Cell4"));
+                Assert.Equal("1", UIToolTipManager.Instance.ItemTipNum.text);
+                Assert.False(UIToolTipManager.Instance.ItemTipUse.activeSelf);
             }
         }
 
@@ -157,25 +151,26 @@ namespace Game.Tests
         [Fact]
         public void TheFurnaceOpensLevelsUpRefinesAndGivesItsReward()
         {
-            using (GameSession s = OpenBag("bag_furnace"))
+            using (GameSession s = new GameSession("bag_furnace"))
             {
+                // The furnace opens at role level 55.
+                s.Server.NewRoleLevel = 55;
+                SocialJobTests.Relogin(s, "bag_furnace55");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn"));
                 Pad_Bag bag = GUIManager._Pad_Bag;
                 s.RunUntil(() => bag.FurnaceLevelLabel.text == "1");
                 // Without level 1's FORGE_EXP (10) the level-up is refused; a start (level 1's cost,
-                // answered after it) gives BASIC_EXP 10, which the level-up then spends.
+                // answered after it) gives BASIC_EXP 10, shown at once, which the level-up then spends.
                 NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
                 s.RunUntil(() => NGUIHost.Screen().Contains("炼化经验不足"));
                 NGUIHost.Click(Bag + "Furnace/OpenBtn");
-                s.RunUntil(() => bag.CostItemList[0].uiIcon.spriteName == "10705");
+                s.RunUntil(() => bag.CostItemList[0].uiIcon.spriteName == "10705" && bag.FurnaceExpLabel.text == "10");
                 Assert.Equal("1", bag.FurnaceLevelLabel.text);
                 Assert.EndsWith("/1", bag.CostItemList[0].uiNum.text);
                 Assert.False(bag.FurnaceOpenBtn.activeSelf);
                 NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
                 s.RunUntil(() => bag.FurnaceLevelLabel.text == "2");
                 Assert.Equal("0", bag.FurnaceExpLabel.text);
-                // Refining is open from level 55.
-                Sync(s, RewardTypeConstant.LEVEL, 55);
-                s.RunUntil(() => PlayerManager.characterInfo.level == 55);
                 NGUIHost.Click(Bag + "Furnace/FusionBtn");
                 s.RunUntil(() => bag.SelectSprite.activeSelf);
                 Assert.Equal("10705", bag.LotteryItemList[bag.SelectIndex - 1].uiIcon.spriteName);
@@ -192,16 +187,14 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void RefiningIsRefusedBelowLevel55()
+        public void AFurnaceStartIsRefusedBelowLevel55()
         {
             using (GameSession s = OpenBag("bag_fusion_low"))
             {
                 NGUIHost.Click(Bag + "Furnace/OpenBtn");
-                s.RunUntil(() => !GUIManager._Pad_Bag.FurnaceOpenBtn.activeSelf);
-                NGUIHost.Click(Bag + "Furnace/FusionBtn");
-                s.RunUntil(() => PadDataManager._bagData.FurnaceTaskTimes == 1);
-                Assert.Empty(PadDataManager._bagData.RewardItemList);
-                Assert.False(GUIManager._Pad_Bag.SelectSprite.activeSelf);
+                s.RunUntil(() => NGUIHost.Screen().Contains("熔炉尚未开启"));
+                Assert.True(GUIManager._Pad_Bag.FurnaceOpenBtn.activeSelf);
+                Assert.Equal(5, Items.GetItemNum(10705));
             }
         }
 
@@ -312,9 +305,21 @@ namespace Game.Tests
                 // The details show the armour's defence now (30 at +10%) and at the next level.
                 Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/DetailsBtn"));
                 Assert.Equal("33", smithy.DetailInfos[0].NowEquipAddtionInfo.text);
+                // +2 holds at its row's RATE (800 per mille): a failure keeps +1 and redraws the need with
+                // the potions left; it is tried again with four more.
+                while (true)
+                {
+                    int left = Items.GetItemNum(10705) - 2;
+                    NGUIHost.Click(Smithy + "Strengthen/Content/StrengthenBtn");
+                    s.RunUntil(() => Items.EquipmentPackIndexs[3].StrongLevel == 2 || smithy.StrengthenNeed.transform.GetChild(0).GetComponent<GuiBagItem>().uiNum.text == "[00ff00]" + left + "[-]/2");
+                    if (Items.EquipmentPackIndexs[3].StrongLevel == 2)
+                    {
+                        break;
+                    }
+                    s.Server.GiveItem(10705, 4);
+                    s.RunUntil(() => Items.GetItemNum(10705) == left + 4);
+                }
                 // At +2 the first awakening is the current one and the second (at +3) the next.
-                NGUIHost.Click(Smithy + "Strengthen/Content/StrengthenBtn");
-                s.RunUntil(() => Items.EquipmentPackIndexs[3].StrongLevel == 2);
                 Assert.Equal("1级觉醒[e4eaf9]防御[e4eaf9]+10", smithy.AwakeningBouns.text);
                 Assert.Equal("2级觉醒防御+30", smithy.AwakeningBouns2.text);
             }
