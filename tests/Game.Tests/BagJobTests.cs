@@ -394,7 +394,8 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The strengthen tab's enchant button enchants the chosen (worn) armour.
+        /// The strengthen tab's enchant button enchants the chosen (worn) armour, then, with Items/Bag, the
+        /// bag's sword.
         /// </summary>
         [Fact]
         public void EnchantingSetsTheItemsEnchantLevel()
@@ -403,6 +404,10 @@ namespace Game.Tests
             {
                 Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/EnchantBtn"));
                 s.RunUntil(() => Items.EquipmentPackIndexs[3].enchantLevel == 1);
+                Assert.True(NGUIHost.Click(Smithy + "Items/Bag"));
+                Assert.Equal("200101", GUIManager._Pad_BuildEquip.EquipForStrengthen.uiIcon.spriteName);
+                Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/EnchantBtn"));
+                s.RunUntil(() => Items.BagItemPackIndexs[2].enchantLevel == 1);
             }
         }
 
