@@ -17,6 +17,17 @@ namespace GameServer
         private const int CodeRefused = 0;
 
         /// <summary>
+        /// S_EXCEPTION_MSG codes (t_base_error_code): a seven-day box before its day, one taken
+        /// already, a week investment day not come or taken, an offline reward claimed again, a
+        /// treasure hunt exchange beyond the points.
+        /// </summary>
+        private const int BoxDayNotReached = 4416;
+        private const int BoxTaken = 4417;
+        private const int InvestDayNotReached = 9005;
+        private const int OfflineTaken = 9801;
+        private const int PointsShort = 11402;
+
+        /// <summary>
         /// What the welfare and activity requests change: signed days and taken day rewards of
         /// the month as bits (day d is bit d-1), gifts taken by reward id, codes left to use,
         /// claimed activity-point chests, the lucky treasury's storage and logs.
@@ -39,6 +50,10 @@ namespace GameServer
             /// </summary>
             public List<obretix_wwIntIntMapMsg> activeRuns = new List<obretix_wwIntIntMapMsg>();
             public List<obretix_wwIntIntMapMsg> activeWeeks = new List<obretix_wwIntIntMapMsg>();
+            /// <summary>
+            /// The day's and the week's activity points (belongings' activeInfo at first).
+            /// </summary>
+            public obretix_wwS_ACTIVE_INFO points;
             public List<int> treasuryPool = new List<int>();
             public int treasuryDraws;
             public List<obretix_wwLuckyTreasuryStorageMsg> treasuryStorage = new List<obretix_wwLuckyTreasuryStorageMsg>();
@@ -178,7 +193,7 @@ namespace GameServer
         /// <summary>
         /// C_WELFARE_HALL_OFFLINE_GETBACK: while offline minutes are unclaimed, player.json's
         /// offlineDrop (item id, count) goes into the bag and the reply lists it; the minutes go to
-        /// 0. With none left there is no answer.
+        /// 0. With none left it is refused.
         /// </summary>
         private void AddOfflineRequests()
         {
@@ -201,6 +216,7 @@ namespace GameServer
             {
                 if (state.activities.offlineMinutes <= 0)
                 {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = OfflineTaken });
                     return;
                 }
                 state.activities.offlineMinutes = 0;
@@ -240,14 +256,17 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A run of each t_base_active row whose LINK is the given link: the run that reaches the
-        /// row's REQUIREMENT counts a day of the week and makes its box claimable.
+        /// A run of each t_base_active row whose LINK is the given link adds the row's points of a
+        /// run (ACTIVE/REQUIREMENT, as dailyItem shows them) to the day's and the week's; the run
+        /// that reaches the row's REQUIREMENT counts a day of the week and makes its box claimable.
         /// </summary>
         private static void CountRun(ActivityState a, string link)
         {
             Tables();
             foreach (T_base_active row in LoadConfigManager.ActiveContainer.list.Where(r => LoadConfigManager.LinkContainer.Dic.ContainsKey(r.LINK) && LoadConfigManager.LinkContainer.Dic[r.LINK].LINK == link))
             {
+                a.points.Active += row.ACTIVE / row.REQUIREMENT;
+                a.points.WeekActive += row.ACTIVE / row.REQUIREMENT;
                 if (++Entry(a.activeRuns, row.ACTIVE_ID).Value == row.REQUIREMENT)
                 {
                     Entry(a.activeWeeks, row.ACTIVE_ID).Value++;

@@ -122,7 +122,7 @@ namespace GameServer
                 int points = state.xunbaoPoints;
                 obretix_wwS_EXCHANGE_POINT reply = new obretix_wwS_EXCHANGE_POINT { ItemID = request.ItemID };
                 XunBaoExchange(state, request, reply);
-                Send(client, reply);
+                Send(client, state.xunbaoPoints < points ? (Google.Protobuf.IMessage)reply : new obretix_wwS_EXCEPTION_MSG { Code = PointsShort });
                 if (state.xunbaoPoints < points)
                 {
                     AddToBag(client, state, request.ItemID, 1);

@@ -44,12 +44,17 @@ namespace GameServer
 
         /// <summary>
         /// S_EXCEPTION_MSG codes: a guild war entry without a guild, a guild name empty or taken, a
-        /// guild skill at its top level.
+        /// guild skill at its top level, donations past the row's MAX_NUM a day, a guild upgrade
+        /// short of wealth or at the top level, the day's salary taken again.
         /// </summary>
         private const int NoGuild = 8100;
         private const int NoGuildName = 8105;
         private const int GuildNameTaken = 8106;
         private const int SkillAtMax = 8141;
+        private const int DonationsUsed = 8131;
+        private const int GuildWealthShort = 8133;
+        private const int GuildAtMax = 8134;
+        private const int SalaryTaken = 8135;
 
         /// <summary>
         /// The guild the other player leads, which anyone may join; guilds players create follow.
@@ -186,14 +191,20 @@ namespace GameServer
                 }
             };
             // Each donated unit (t_base_guild_donate ONCE_VALUE of gold, diamonds or its item) is
-            // paid by the donor and adds one to the guild's wealth and the donor's contribution.
+            // paid by the donor and adds one to the guild's wealth and the donor's contribution; the
+            // day's units of a type stop at its row's MAX_NUM (0: no limit).
             _requests[8131] = (client, data) =>
             {
                 obretix_wwC_GUILD_DONATE donate = obretix_wwC_GUILD_DONATE.Parser.ParseFrom(data);
                 Tables();
                 GuildState g = GuildOf(client);
                 T_base_guild_donate row;
-                if (g != null && donate.Num > 0 && LoadConfigManager.GuildDonateContainer.dict.TryGetValue(donate.Type.ToString(), out row)
+                LoadConfigManager.GuildDonateContainer.dict.TryGetValue(donate.Type.ToString(), out row);
+                if (g != null && row != null && row.MAX_NUM > 0 && DonationsToday(g, client.role.PlayerID, donate.Type) + donate.Num > row.MAX_NUM)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = DonationsUsed });
+                }
+                else if (g != null && donate.Num > 0 && row != null
                     && (row.ITEM_ID > 0 ? PayItem(client, State(client.role.PlayerID), row.ITEM_ID, donate.Num * row.ONCE_VALUE)
                         : Pay(client, State(client.role.PlayerID), donate.Type == 1 ? 1 : 2, donate.Num * row.ONCE_VALUE)))
                 {
@@ -310,6 +321,38 @@ namespace GameServer
                     Give(client, State(client.role.PlayerID), 1, LoadConfigManager.GuildContainer.dict[g.guild.Level.ToString()].DAILY_SALARY);
                     Send(client, new obretix_wwS_GUILD_RECEIVE_SALARY { Flag = 1 });
                 }
+                else if (g != null)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = SalaryTaken });
+                }
+            };
+            // The guild rises a level, spending the next level's CONTRIBUTION (t_base_guild) of its
+            // wealth; short of it, or at the top (no next row), it is refused.
+            _requests[8133] = (client, data) =>
+            {
+                Tables();
+                GuildState g = GuildOf(client);
+                T_base_guild next;
+                if (g == null)
+                {
+                    return;
+                }
+                if (!LoadConfigManager.GuildContainer.dict.TryGetValue((g.guild.Level + 1).ToString(), out next))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = GuildAtMax });
+                }
+                else if (g.guild.GuildWealth < next.CONTRIBUTION)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = GuildWealthShort });
+                }
+                else
+                {
+                    g.guild.GuildWealth -= next.CONTRIBUTION;
+                    g.guild.Level++;
+                    Send(client, new obretix_wwS_GUILD_UPLEVEL { Level = g.guild.Level });
+                    // The guild's info follows: its wealth, spent.
+                    _requests[8101](client, data);
+                }
             };
             _requests[8151] = (client, data) =>
             {
@@ -354,6 +397,20 @@ namespace GameServer
             }
             Send(client, new obretix_wwS_ENTER_GUILD_BATTLE { Step = 1, DoorHp = 1000, DoorMaxHp = 1000, EndTime = Now() + 30 * 60 * 1000 });
             Send(client, new obretix_wwS_GUILD_BATTLE_DOOR_OPEN { Step = 1 });
+        }
+
+        /// <summary>
+        /// The units of that donation type the member gave today.
+        /// </summary>
+        private static int DonationsToday(GuildState g, int playerId, int type)
+        {
+            Dictionary<int, int> times;
+            int num = 0;
+            if (g.donations.TryGetValue(playerId, out times))
+            {
+                times.TryGetValue(type, out num);
+            }
+            return num;
         }
 
         private GuildState GuildOf(Client client)

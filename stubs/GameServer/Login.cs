@@ -217,18 +217,21 @@ namespace GameServer
             login.PlayerExt = new obretix_wwPlayerExtMsg { BackpackSize = _data.backpackSize, StorageSize = _data.storageSize };
             login.PlayerExt.JijiaCollection.AddRange(_data.armorStates);
             login.PlayerExt.SumExitTime = state.activities.offlineMinutes;
-            login.obretix_wwVipMsg = new obretix_wwVipMsg { Diamond = state.diamond };
+            // The first-VIP gift is answered as taken while VIP time exists (C_VIP_RECEIVE_FIRST).
+            login.obretix_wwVipMsg = new obretix_wwVipMsg { Diamond = state.diamond, VipEndTime = MarketOf(state).vipEndTime, Flag = MarketOf(state).vipEndTime > 0 ? 1 : 0 };
             login.obretix_wwOtherDataMsg = new obretix_wwOtherDataMsg
             {
                 ServerTime = Now(),
                 OpenServerDate = Now() - _data.openServerDays * 86400000L,
-                WorldLevel = role.Level,
+                WorldLevel = WorldLevel(),
                 CreateTime = role.CreateTime,
             };
             login.DailyDataMsg = new obretix_wwPlayerDailyDataMsg();
             login.obretix_wwPlayerWealthExtMsg = WealthExt(state);
             // 0: the player left no battle to be sent back into (SEnterMap.ExitBattleHandler).
             login.ExitBattleMsg.Add(new obretix_wwStringIntMapMsg { Key = "exitBattleType", Value = 0 });
+            // Today's gold donations to the role's guild (ClanData.InitGuildDailyData).
+            login.DailyDataMsg.MoneyDonateTimes = GuildOf(client) == null ? 0 : DonationsToday(GuildOf(client), role.PlayerID, 1);
             Send(client, new obretix_wwS_USER_REQUEST_DATA_NEW { LoginData = login });
 
             obretix_wwS_GET_BACKPACK_LIST bag = new obretix_wwS_GET_BACKPACK_LIST();
@@ -246,11 +249,31 @@ namespace GameServer
             Send(client, instances);
             SendStarEquips(client, state);
             SendRebateHall(client, state);
-            // Unread mail is announced: the client asks for its inbox on that notice alone.
+            // Unread mail is announced: the client asks for its inbox on that notice alone; read
+            // mails are sent as its inbox, without the new-mail tip.
             if (state.mails.Any(m => m.State == 0))
             {
                 Send(client, new obretix_wwS_NOTICE_HAVE_NEW_MAIL());
             }
+            else if (state.mails.Count > 0)
+            {
+                obretix_wwS_GET_INBOX_PAGE_LIST inbox = new obretix_wwS_GET_INBOX_PAGE_LIST();
+                StateChanges[typeof(obretix_wwC_GET_INBOX_PAGE_LIST)](state, null, inbox);
+                Send(client, inbox);
+            }
+            // The day's guild salary already taken (its red dot stays off).
+            if (GuildOf(client) != null && GuildOf(client).salaried.Contains(role.PlayerID))
+            {
+                Send(client, new obretix_wwS_GUILD_RECEIVE_SALARY { Flag = 1 });
+            }
+        }
+
+        /// <summary>
+        /// The server's world level: the average level of its roles.
+        /// </summary>
+        private int WorldLevel()
+        {
+            return (int)_accounts.Values.SelectMany(roles => roles).Average(r => r.Level);
         }
 
         private void EnterMap(Client client, obretix_wwC_ENTER_MAP request)

@@ -148,12 +148,13 @@ namespace GameServer
         {
             AddFreightRequests();
             // A reached day's box is taken once and gives its reward (t_base_common_reward REWARD_TYPE 23
-            // of that REQUIREMENT); the reply is the boxes taken. Any other, no answer.
+            // of that REQUIREMENT); the reply is the boxes taken. Any other is refused.
             On<obretix_wwC_GET_SEVENDAY_REWARDBOX>((client, state, request) =>
             {
                 int bit = 1 << (request.Day - 1);
                 if (request.Day < 1 || request.Day > RoleDay(client.role) || (state.sevenDayBoxes & bit) != 0)
                 {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = (state.sevenDayBoxes & bit) != 0 ? BoxTaken : BoxDayNotReached });
                     return;
                 }
                 Tables();

@@ -193,12 +193,12 @@ namespace GameServer
                     GiveReward(state.client, state, Belongings<string>("giftCodeRewards")[Belongings<string>("giftCodes").IndexOf(code)]);
                 }
             },
-            // The activity points (belongings' activeInfo) with the chests and boxes claimed and the
+            // The activity points (belongings' activeInfo, with the runs' points) with the chests and boxes claimed and the
             // Daily Active rows' runs today and days this week.
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) =>
             {
                 obretix_wwS_ACTIVE_INFO info = (obretix_wwS_ACTIVE_INFO)reply;
-                info.MergeFrom(Belongings<obretix_wwS_ACTIVE_INFO>("activeInfo")[0]);
+                info.MergeFrom(state.activities.points);
                 info.NumList.AddRange(state.activities.pointChests);
                 info.DayNumList.AddRange(state.activities.dayPointChests);
                 info.RewardState.AddRange(state.activities.boxStates);
@@ -359,11 +359,20 @@ namespace GameServer
             [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
             [typeof(obretix_wwC_TRADE_MARKET_LOG)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_LOG)reply).LogList.AddRange(MarketOf(state).log),
             [typeof(obretix_wwjjdg_wwC_SHOP_BUY_LOG)] = (state, request, reply) => ShopBuyLog(state, (obretix_wwjjdg_wwS_SHOP_BUY_LOG)reply),
-            // VIP for num months of 30 days from now or from the end of the running one; the first-VIP gift is given once.
+            // The VIP purchase of num of exchange row 101 (auto-HP's red potion): paid NEED_NUM gold
+            // each, its GET_ITEM_INFO num times into the bag, and VIP for num months of 30 days from
+            // now or from the end of the running one; the first-VIP gift is given once.
             [typeof(obretix_wwC_VIP_BUY)] = (state, request, reply) =>
             {
-                long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-                MarketOf(state).vipEndTime = System.Math.Max(now, MarketOf(state).vipEndTime) + ((obretix_wwC_VIP_BUY)request).Num * 30L * 86400000L;
+                Tables();
+                int num = ((obretix_wwC_VIP_BUY)request).Num;
+                com.game.data.bean.T_base_exchange_shop row = LoadConfigManager.ExchangeShopContainer.list.Find(r => r.SHOP_ID == 101);
+                if (num > 0 && Pay(state.client, state, 1, row.NEED_NUM * num))
+                {
+                    GiveReward(state.client, state, row.GET_ITEM_INFO, num);
+                    long now = System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                    MarketOf(state).vipEndTime = System.Math.Max(now, MarketOf(state).vipEndTime) + num * 30L * 86400000L;
+                }
                 ((obretix_wwS_VIP_BUY)reply).VipEndTime = MarketOf(state).vipEndTime;
             },
             [typeof(obretix_wwC_VIP_RECEIVE_FIRST)] = (state, request, reply) => ((obretix_wwS_VIP_RECEIVE_FIRST)reply).Flag = MarketOf(state).vipEndTime > 0 ? 1 : 0,
@@ -412,7 +421,13 @@ namespace GameServer
             [typeof(obretix_wwC_REBATE_HALL_DAY_SUM_PAY_RECEIVE)] = (state, request, reply) => ((obretix_wwS_REBATE_HALL_DAY_SUM_PAY_RECEIVE)reply).Flag = DaySumPayReceive(state),
             // welfare: the daily activities missed (belongings' missedActivities), got back at once.
             [typeof(obretix_wwC_WELFARE_HALL_RESOURCE_INFO)] = (state, request, reply) => ((obretix_wwS_WELFARE_HALL_RESOURCE_INFO)reply).DailyActivityTimes = state.activities.missedActivities,
-            [typeof(obretix_wwC_WELFARE_HALL_RESOURCE_GETBACK)] = (state, request, reply) => ((obretix_wwS_WELFARE_HALL_RESOURCE_GETBACK)reply).DailyActivityTimes = state.activities.missedActivities = 0,
+            // A get-back gives the missed activity's t_base_daily_activity REWARD_INFO once a time missed.
+            [typeof(obretix_wwC_WELFARE_HALL_RESOURCE_GETBACK)] = (state, request, reply) =>
+            {
+                Tables();
+                GiveReward(state.client, state, LoadConfigManager.DailyActivityContainer.dict[((obretix_wwC_WELFARE_HALL_RESOURCE_GETBACK)request).ActivityType.ToString()].REWARD_INFO, state.activities.missedActivities);
+                ((obretix_wwS_WELFARE_HALL_RESOURCE_GETBACK)reply).DailyActivityTimes = state.activities.missedActivities = 0;
+            },
         };
 
         /// <summary>
@@ -447,6 +462,7 @@ namespace GameServer
                     state.spiritPool = Entries<obretix_wwXingLingItem>(root, "spiritPool");
                     state.activities = new ActivityState { giftCodes = Entries<string>(root, "giftCodes"), treasuryPool = Entries<int>(root, "luckyTreasury"), instanceTimes = Entries<obretix_wwPlayerInsTimesMsg>(root, "instanceTimes"), instances = Entries<InstanceDef>(root, "instances"), worldMapId = _data.mapId, sevenDayAims = SevenDayAims(root), jctFinished = root.GetProperty("jctFinished").GetInt32(), missedActivities = root.GetProperty("missedActivities").GetInt32() };
                     state.activities.jctId = state.activities.jctFinished + 1;
+                    state.activities.points = Entries<obretix_wwS_ACTIVE_INFO>(root, "activeInfo")[0];
                     state.activities.offlineMinutes = _data.offlineMinutes;
                     state.wingSkills = Entries<int>(root, "wingSkills");
                 }

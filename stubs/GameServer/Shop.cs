@@ -234,6 +234,10 @@ namespace GameServer
                 Give(state.client, state, 3, WeekInvestDays[pos - 1]);
                 market.weekClaimed |= 1 << (pos - 1);
             }
+            else
+            {
+                Send(state.client, new obretix_wwS_EXCEPTION_MSG { Code = InvestDayNotReached });
+            }
             reply.InvestFlag = market.weekClaimed;
         }
 

@@ -192,6 +192,18 @@ namespace Game.Tests
                 // The first box (25 points, t_base_common_num_price 77) gives common reward 77: two 10705.
                 Assert.True(NGUIHost.Click(pad + "DailyActive/DayBoxes/1"));
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
+                Assert.False(GUIManager._Pad_ActiveNew.DayEffect_2.activeSelf);
+                // An experience instance run adds its row's 10 points to the day's 40 and the week's 120:
+                // the second box (50) is reached, and gives common reward 78.
+                Assert.True(NGUIHost.Click(pad + "DailyActive/Grid/00/GoTo"));
+                s.RunUntil(() => MapManager.Instance.currentId == 8);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                s.RunUntil(() => GUIManager._Pad_ActiveNew.IsShow());
+                Assert.True(NGUIHost.Click(pad + "Tabs/DailyActive"));
+                s.RunUntil(() => GUIManager._Pad_ActiveNew.DayEffect_2.activeSelf);
+                Assert.Contains(pad + "DailyActive/WeekValue: label \"130\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(pad + "DailyActive/DayBoxes/2"));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 6);
             }
         }
 

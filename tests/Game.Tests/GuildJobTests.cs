@@ -229,6 +229,50 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// The day's gold donations stop at the row's MAX_NUM and, with the salary taken, outlast a
+        /// login (a second salary is refused with its tip); guild tokens (10241) raise the wealth
+        /// that Upgrade spends.
+        /// </summary>
+        [Fact]
+        public void TheDaysDonationsAndSalaryOutlastALoginAndUpgradeSpendsTheWealth()
+        {
+            using (var s = new GameSession("guild_day"))
+            {
+                const string gx = Pad + "Clan/GongXian/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App3"));
+                s.RunUntil(() => Shows(Pad + "NoClan/List/Guild0/Name: label \"Elders\""));
+                Create(s, "Daily");
+                s.RunUntil(() => Shows(Pad + "Clan/Info/Name: label \"Daily\""));
+                s.Server.GiveItem(142101, 100000);
+                s.Server.GiveItem(10241, 1000);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10241) == 1000);
+                Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanGongXian"));
+                s.RunUntil(() => Shows(gx + "Progress/Percent: label \"0/1000\""));
+                Assert.True(NGUIHost.Click(gx + "Gold/Maximum"));
+                Assert.True(NGUIHost.Click(gx + "Gold/Donate"));
+                s.RunUntil(() => Shows(gx + "Gold/Left: label \"今日还可捐献：0\""));
+                Assert.True(NGUIHost.Click(gx + "Mpl/Maximum"));
+                Assert.True(NGUIHost.Click(gx + "Mpl/Donate"));
+                s.RunUntil(() => Shows(gx + "Progress/Percent: label \"1010/1000\""));
+                Assert.True(NGUIHost.Click(gx + "Upgrade"));
+                s.RunUntil(() => Shows(gx + "Progress/Percent: label \"10/3000\""));
+                Assert.True(Shows(gx + "Level: label \"[y2]\""));
+                Assert.True(NGUIHost.Click(gx + "Salary/Get"));
+                s.RunUntil(() => GameDataManager.clanData.salaryReceived);
+
+                Assert.True(NGUIHost.Click(Pad + "Close"));
+                SocialJobTests.Relogin(s, "guild_day");
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App3"));
+                s.RunUntil(() => Shows(Pad + "Clan/Info/Name: label \"Daily\""));
+                Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanGongXian"));
+                s.RunUntil(() => Shows(gx + "Gold/Left: label \"今日还可捐献：0\""));
+                Assert.False(Shows(gx + "Salary/Red"));
+                Assert.True(NGUIHost.Click(gx + "Salary/Get"));
+                s.RunUntil(() => Shows("Tips/PopTip/Text: label \"今日工资已领取\""));
+            }
+        }
+
         private const string Hall = "UI Root/Camera/ActivityHall/";
 
         /// <summary>
