@@ -66,6 +66,30 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// The world level is the server's (its roles' average level: 1 and 5 make 3); the boss hub
+        /// opened from the world boss row shows its bosses at that world level.
+        /// </summary>
+        [Fact]
+        public void TheBossHubOpensAtTheServersWorldLevel()
+        {
+            using (var s = new GameSession("hall_boss"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/", boss = "UI Root/Camera/Pad_Boss/";
+                s.Server.NewRoleLevel = 5;
+                SocialJobTests.Relogin(s, "hall_boss5");
+                Assert.Equal(3u, PlayerManager.characterInfo.worldlvl);
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Click(pad + "Tabs/TimeActive"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/04/Bg: texture"));
+                Assert.True(NGUIHost.Click(pad + "Content/Grid/04/Bg"));
+                Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(boss + "World/Name: label \"炎魔\""));
+                Assert.True(NGUIHost.Click(boss + "Tabs/WildBoss"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(boss + "Wild/Name: label \"狼王（1级）\""));
+            }
+        }
+
         [Fact]
         public void AnActivityAboveThePlayersLevelDoesNotTakeThePlayerThere()
         {

@@ -90,6 +90,29 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// Read mails, one still holding its attachment, are listed again at the next login (the
+        /// server sends the inbox, as no unread mail is announced).
+        /// </summary>
+        [Fact]
+        public void ReadMailsAreListedAgainAtTheNextLogin()
+        {
+            using (GameSession s = new GameSession("mail_read"))
+            {
+                MailData mail = GameDataManager.mailData;
+                s.Server.SendSystemMail("Gift", "A gift.", "6,10705,2,0");
+                s.RunUntil(() => mail.mailInbox_List.Count == 2);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6"));
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.MailCount.text == "2/100");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Mail/Grid/Row(Clone)#1"));
+                s.RunUntil(() => mail.mailState[1] != 0 && mail.mailState[2] != 0);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/CloseBtn"));
+                SocialJobTests.Relogin(s, "mail_read");
+                s.RunUntil(() => GameDataManager.mailData.mailInbox_List.Count == 2);
+                Assert.True(GameDataManager.mailData.HaveUnreceive());
+            }
+        }
+
+        /// <summary>
         /// The models of the role screen's scene (CharBuildSceneBinds) that show.
         /// </summary>
         private static string ModelsShown()

@@ -359,6 +359,9 @@ namespace Game.Tests
                     s.Frames(30);
                 }
                 s.RunUntil(() => PlayerManager.characterInfo.vipFlag == 1);
+                // The VIP is still there at the next login.
+                SocialJobTests.Relogin(s, "vip1");
+                Assert.True(PlayerManager.characterInfo.isVip);
             }
         }
 
