@@ -86,8 +86,11 @@ namespace Game.Tests
                 OpenWelfareTab(s, "ResBack");
                 s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Grid/Res(Clone)/Times: label \"2\""));
                 Assert.DoesNotContain(tab + "Tip", NGUIHost.Screen());
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
                 Assert.True(NGUIHost.Click(tab + "Grid/Res(Clone)/GetBack"));
                 s.RunUntil(() => !NGUIHost.Screen().Contains(tab + "Grid/Res(Clone)"));
+                // Each of the two missed runs gives back t_base_daily_activity 1's REWARD_INFO, a 10705.
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
                 Assert.Contains(tab + "Tip", NGUIHost.Screen());
             }
         }
@@ -107,6 +110,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(tab + "ReceiveBtn"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Exp: label \"0\""));
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
+                Assert.True(NGUIHost.Click(tab + "ReceiveBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("Tips/PopTip/Text: label \"离线奖励已领取\""));
             }
         }
 

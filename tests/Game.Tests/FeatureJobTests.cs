@@ -55,6 +55,7 @@ namespace Game.Tests
                 NGUIHost.Click(hunt + "Draw");
                 s.RunUntil(() => NGUIHost.Screen().Contains(hunt + "Jifen/Value: label \"10\""));
                 NGUIHost.Click(hunt + "Exchange/0");
+                s.RunUntil(() => NGUIHost.Screen().Contains("Tips/PopTip/Text: label \"积分不足\""));
                 NGUIHost.Click(hunt + "Draw");
                 s.RunUntil(() => NGUIHost.Screen().Contains(hunt + "Jifen/Value: label \"20\""));
                 Assert.Equal(cards, PlayerManager.bagPacks.GetItemNum(141000));

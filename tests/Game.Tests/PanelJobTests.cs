@@ -177,6 +177,10 @@ namespace Game.Tests
                 goals = GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>();
                 Assert.Equal("等级达到10级", Assert.Single(goals).Title.text);
                 Assert.False(goals[0].Progress.gameObject.activeSelf);
+                // So does day 2's box: claimed today, it is refused.
+                Assert.True(NGUIHost.Click(pad + "Boxes/Box2"));
+                Assert.True(NGUIHost.Click(pad + "PopWindow/ClaimBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("Tips/PopTip/Text: label \"未到领取天数\""));
             }
         }
     

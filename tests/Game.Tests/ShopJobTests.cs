@@ -535,8 +535,9 @@ namespace Game.Tests
                 s.RunUntil(() => hall.WeekCurDay.text == "1/7");
                 Assert.Equal("已购买", hall.RushBuyBtnLab.text);
                 Assert.True(days.Skip(1).All(d => d.FunBtn.isGray()));
-                // Tomorrow's share is not paid yet; today's claim is answered after it.
-                NGUIHost.Click(Hall + "Week/Grid/" + days[1].name + "/Btn");
+                // Tomorrow's share is refused with its tip; today's is paid.
+                NGUIHost.Click(Hall + "Week/Grid/" + days[1].name + "#1/Btn");
+                s.RunUntil(() => NGUIHost.Screen().Contains("Tips/PopTip/Text: label \"未到领取天数\""));
                 Assert.True(NGUIHost.Click(Hall + "Week/Grid/" + days[0].name + "/Btn"));
                 s.RunUntil(() => days[0].BtnLab.text == "已领取");
                 Assert.NotEqual("已领取", days[1].BtnLab.text);
