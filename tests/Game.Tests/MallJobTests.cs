@@ -30,12 +30,11 @@ namespace Game.Tests
             using (var s = new GameSession("mall1"))
             {
                 // The guild panel's join and donation (not this area's screens): 30 contribution,
-                // paid with 300000 gold claimed from a mail.
-                s.Server.SendSystemMail("Gold", "For the guild.", "1,300000");
-                s.RunUntil(() => GameDataManager.mailData.mailInbox_List.Count == 2);
-                CServicesMail.SendReceiveAttachemntByIds(2);
+                // paid with 30 guild tokens (a day's gold donations stop at 10).
+                s.Server.GiveItem(10241, 30);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10241) == 30);
                 CServicesGuild.SendGuildJoin(1);
-                CServicesGuild.SendGuildDonate(1, 30);
+                CServicesGuild.SendGuildDonate(6, 30);
                 s.RunUntil(() => GameDataManager.clanData.GetSelfInfoInGuild().currentContribution == 30);
                 OpenMall(s);
                 Assert.Equal(2, GUIManager.PadIntegralMall.CurrentToggle);
