@@ -193,8 +193,8 @@ namespace GameServer
                     GiveReward(state.client, state, Belongings<string>("giftCodeRewards")[Belongings<string>("giftCodes").IndexOf(code)]);
                 }
             },
-            // The activity points (belongings' activeInfo, with the runs' points) with the chests and boxes claimed and the
-            // Daily Active rows' runs today and days this week.
+            // The activity points (belongings' activeInfo, and what runs added) with the chests and
+            // boxes claimed and the Daily Active rows' runs today and days this week.
             [typeof(obretix_wwC_ACTIVE_INFO)] = (state, request, reply) =>
             {
                 obretix_wwS_ACTIVE_INFO info = (obretix_wwS_ACTIVE_INFO)reply;
