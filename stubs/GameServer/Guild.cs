@@ -1,4 +1,4 @@
-// Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, auto-agree, kick, quit, disband, notice, donations, salary, buildings, skills, guild tasks, the guild war's entry and record).
+// Stand-in for the game's server: guilds (list, create, join, info and members, applicants, positions, auto-agree, kick, quit, disband, notice, donations, salary, upgrade, buildings, skills, guild tasks, the guild war's entry and record).
 using System.Collections.Generic;
 using System.Linq;
 using com.game.data.bean;
