@@ -128,7 +128,6 @@ namespace GameServer
             string[] pos = row.POS.Split(',');
             Send(client, new obretix_wwS_ENTER_MAP { MapID = row.SCENE_ID, Line = _data.line, PosX = int.Parse(pos[0]), PosY = int.Parse(pos[1]), BattleType = _data.battleType });
             EnterView(client, row.SCENE_ID);
-            ShowBosses(client, row.SCENE_ID);
         }
     }
 }

@@ -245,7 +245,8 @@ namespace GameServer
         /// belongings.json aroundPlayers and aroundMonsters, who stand on the world map (player.json
         /// mapId; on another map the players leave its view, the monsters are out of reach), the
         /// players on that map (it enters their view at the map's entry point; those of the map it
-        /// left leave) and its fighting partner.
+        /// left leave), its fighting partner and the hub's bosses up there (Boss.cs), at the login's
+        /// map entry as after a transfer.
         /// </summary>
         private void EnterView(Client client, int mapId)
         {
@@ -293,6 +294,7 @@ namespace GameServer
                 around.PartnerList.Add(partner);
             }
             Send(client, around);
+            ShowBosses(client, mapId);
         }
 
         /// <summary>

@@ -77,7 +77,6 @@ namespace GameServer
             {
                 Send(client, new obretix_wwS_ENTER_MAP { MapID = request.ObjID, Line = _data.line, PosX = _data.posX, PosY = _data.posY, BattleType = _data.battleType });
                 EnterView(client, request.ObjID);
-                ShowBosses(client, request.ObjID);
                 // A transfer onto the experience instance's map is a run of the Daily Active row whose
                 // link goes there (t_base_active 1, 完成一次经验副本).
                 if (request.ObjID == ExperienceMap)

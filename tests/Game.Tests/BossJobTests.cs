@@ -135,9 +135,9 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The world boss's Challenge carries the player to the boss's map at the boss (a transfer
-        /// to it, type 7), where it and the wild boss stand; the wild boss fought down (the switch
-        /// button locks it) is dead for its RELIVE_TIME (300 s), counted down in the hub; the lucky
+        /// The world boss and the wild boss stand in view on the login's map; the world boss's
+        /// Challenge carries the player to the boss's map at the boss (a transfer to it, type 7);
+        /// the wild boss fought down (the switch button locks it) is dead for its RELIVE_TIME (300 s), counted down in the hub; the lucky
         /// boss (the first wild boss up, else the first) is walked to from there.
         /// </summary>
         [Fact]
@@ -145,13 +145,15 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession("boss_go"))
             {
+                // Both stand on the login's map: in view from the login on.
+                s.RunUntil(() => MonsterManager.Instance.MonsterControllers.ContainsKey("boss3003") && MonsterManager.Instance.MonsterControllers.ContainsKey("boss3001"));
                 Open(s);
                 Pad_Boss pad = GUIManager.Pad_Boss;
                 Assert.True(NGUIHost.Click(Pad + "World/Challenge"));
                 s.RunUntil(() => pad == null || !pad.gameObject.activeInHierarchy);
                 MonsterController boss = null;
                 s.RunUntil(() => MonsterManager.Instance.MonsterControllers.TryGetValue("boss3003", out boss) && boss != null && boss.IsValid()
-                    && MonsterManager.Instance.MonsterControllers.ContainsKey("boss3001"));
+                    && MonsterManager.Instance.MonsterControllers.ContainsKey("boss3001") && APP.GetRealGamePos(PlayController.Instance.CacheTrans.position).x < 75);
                 // At the boss's POS (70,70 on map 1001).
                 UnityEngine.Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
                 Assert.InRange(me.x, 65, 75);
