@@ -299,8 +299,8 @@ namespace Game.Tests
                 Assert.Equal("横扫千军", pad.ReplaceItems[0].SkillName.text);
                 Assert.Equal("1", pad.SkillSlots[0].SkillLevel.text);
 
-                // At level 1, slot 2 (its lock: level 7) takes no skill and 破军斩 (1003, study
-                // level 5) is not learned; each answers "too low" (S_EXCEPTION_MSG 3001).
+                // At level 1, slot 2 (t_base_skill_catagory POS 2: level 5) takes no skill and 破军斩
+                // (1003, study level 5) is not learned; each answers "too low" (S_EXCEPTION_MSG 3001).
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row0"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Slots/Slot2"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row1"));
@@ -311,6 +311,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
                 s.RunUntil(() => PadDataManager._skillData._dicNowSkillID[1002].ID == 100202);
                 Assert.Equal("2", pad.SkillSlots[0].SkillLevel.text);
+                // The client puts the new level into slot 1 (open at level 1), and the HUD's button follows.
+                s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton1.skillId == 100202);
                 Assert.False(PadDataManager._skillData._dicNowSkillID.ContainsKey(1003));
                 Assert.Equal(0, pad.SkillSlots[1].BaseSkillID);
                 Assert.Equal(0, GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId);
