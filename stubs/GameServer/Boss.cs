@@ -84,12 +84,12 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The bosses up on the map the player enters come into its view (at their POS, full HP).
+        /// The bosses up on the map the player enters come into its view (at their POS, full HP),
+        /// with the map's other monsters (EnterView's around).
         /// </summary>
-        private void ShowBosses(Client client, int mapId)
+        private void ShowBosses(Client client, int mapId, obretix_wwS_SYN_AROUND_DATA around)
         {
             Tables();
-            obretix_wwS_SYN_AROUND_DATA around = new obretix_wwS_SYN_AROUND_DATA { MapID = mapId };
             foreach (T_base_scene_monster row in LoadConfigManager.SceneMonsterContainer.list.Where(r => r.SCENE_ID == mapId && (r.BOSS_SHOW_TYPE == WorldBoss || r.BOSS_SHOW_TYPE == WildBoss) && BossUp(r)))
             {
                 string[] pos = row.POS.Split(',');
@@ -98,7 +98,6 @@ namespace GameServer
                 ViewMonsters.GetOrCreateValue(State(client.role.PlayerID))[boss.FighterID] = boss.Clone();
                 around.MonsterList.Add(boss);
             }
-            Send(client, around);
         }
 
         /// <summary>

@@ -303,8 +303,8 @@ namespace GameServer
             {
                 around.PartnerList.Add(partner);
             }
+            ShowBosses(client, mapId, around);
             Send(client, around);
-            ShowBosses(client, mapId);
         }
 
         /// <summary>

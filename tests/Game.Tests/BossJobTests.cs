@@ -153,10 +153,10 @@ namespace Game.Tests
                 s.RunUntil(() => pad == null || !pad.gameObject.activeInHierarchy);
                 MonsterController boss = null;
                 s.RunUntil(() => MonsterManager.Instance.MonsterControllers.TryGetValue("boss3003", out boss) && boss != null && boss.IsValid()
-                    && MonsterManager.Instance.MonsterControllers.ContainsKey("boss3001") && APP.GetRealGamePos(PlayController.Instance.CacheTrans.position).x < 75);
-                // At the boss's POS (70,70 on map 1001).
+                    && MonsterManager.Instance.MonsterControllers.ContainsKey("boss3001") && APP.GetRealGamePos(PlayController.Instance.CacheTrans.position).x > 1000);
+                // At the boss's POS (1010,1010 on map 1001).
                 UnityEngine.Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
-                Assert.InRange(me.x, 65, 75);
+                Assert.InRange(me.x, 1005, 1015);
                 Assert.Equal(1001, MapManager.Instance.currentId);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
                 s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("boss3001"), 10);
