@@ -203,6 +203,7 @@ namespace GameServer
                 {
                     return;
                 }
+                GiveExp(client, state, OfflineExp(state));
                 state.activities.offlineMinutes = 0;
                 AddToBag(client, state, _data.offlineDrop[0], _data.offlineDrop[1]);
                 obretix_wwS_WELFARE_HALL_OFFLINE_GETBACK reply = new obretix_wwS_WELFARE_HALL_OFFLINE_GETBACK();

@@ -98,6 +98,8 @@ namespace GameServer
                     me.hp = Math.Min(me.hp + drug.EFFECT_VALUE * num, _data.hp);
                     Send(client, new obretix_wwS_SYN_FIGHTER_HP { FighterID = state.playerId.ToString(), Hp = me.hp });
                 }
+                // An exp potion (TYPE 1000, SUB_TYPE 1001) gives its EFFECT_VALUE of experience a use.
+                GiveExp(client, state, drug.TYPE == 1000 && drug.SUB_TYPE == 1001 ? drug.EFFECT_VALUE * num : 0);
             });
             On<obretix_wwC_MOVE_ITEM_BAG_TO_STORAGE>((client, state, request) =>
             {

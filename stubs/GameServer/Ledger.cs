@@ -1,4 +1,4 @@
-// Stand-in for the game's server: each role's ledger (gold, diamonds, bound diamonds), the one place a cost is taken or a reward given (money, table item costs and reward strings), and the state table's requests that pay or give (sign-in, gifts, packs, wing, aptitude, seven-day goals).
+// Stand-in for the game's server: each role's ledger (gold, diamonds, bound diamonds, experience and level), the one place a cost is taken or a reward given (money, table item costs and reward strings), and the state table's requests that pay or give (sign-in, gifts, packs, wing, aptitude, seven-day goals).
 using System.Collections.Generic;
 using System.Linq;
 using Com.Message;
@@ -17,6 +17,10 @@ namespace GameServer
             public int gold;
             public int diamond;
             public int bindDiamond;
+            /// <summary>
+            /// The experience gained toward the role's next level.
+            /// </summary>
+            public int exp;
             /// <summary>
             /// The connection the role last logged in on: what the state table's changes tell the
             /// client through.
@@ -72,6 +76,48 @@ namespace GameServer
             obretix_wwS_SYN_PROPERTY money = new obretix_wwS_SYN_PROPERTY();
             money.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = kind, IntValue = amount });
             Send(client, money);
+        }
+
+        /// <summary>
+        /// Gives experience: each time it reaches the need of the role's level (belongings.json
+        /// levelExp, the need of level n its n-th entry; none past its last) the role rises a level
+        /// and spends it. The client is told the gain and the new level (S_SYN_PROPERTY EXP, LEVEL:
+        /// RoleInfo.SetPlayerLevel redraws the HUD's level and its level-gated icons).
+        /// </summary>
+        private static void GiveExp(Client client, PlayerState state, int amount)
+        {
+            if (amount <= 0)
+            {
+                return;
+            }
+            List<int> needs = Belongings<int>("levelExp");
+            int level = client.role.Level;
+            state.exp += amount;
+            while (client.role.Level <= needs.Count && state.exp >= needs[client.role.Level - 1])
+            {
+                state.exp -= needs[client.role.Level - 1];
+                client.role.Level++;
+            }
+            obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+            sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.EXP, IntValue = amount });
+            if (client.role.Level != level)
+            {
+                sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LEVEL, IntValue = client.role.Level });
+            }
+            Send(client, sync);
+        }
+
+        /// <summary>
+        /// The offline reward's experience, as the welfare hall shows it (Pad_WelFare.CalExpByTime):
+        /// the t_base_offline_exp row of the role's level, EXP x min(battle value / MONHP x 0.24 x
+        /// level, 40) a minute offline.
+        /// </summary>
+        private int OfflineExp(PlayerState state)
+        {
+            Tables();
+            int level = state.client.role.Level;
+            T_base_offline_exp row = LoadConfigManager.offLineExpContainer.list.Find(r => r.LEVEL_MIN <= level && r.LEVEL_MAX >= level);
+            return row == null ? 0 : (int)(row.EXP * System.Math.Min((float)_data.battleValue / row.MONHP * 0.24f * level, 40f) * state.activities.offlineMinutes);
         }
 
         /// <summary>

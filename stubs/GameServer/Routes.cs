@@ -152,6 +152,7 @@ namespace GameServer
                         result.GetMoney = gains.Length > 1 ? int.Parse(gains[1]) : 0;
                         items = row.ITEM_REWARD_INFO;
                         Give(client, state, 1, result.GetMoney);
+                        GiveExp(client, state, result.GetExp);
                     }
                     // The items go into the bag; the end panel does not list them (ItemList): its
                     // item template (Pad_MainGUI CopyEnd/Item) has no icon or count to show them.

@@ -45,6 +45,29 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// An exp potion used from the bag gives its 100 exp: level 1's need (belongings.json
+        /// levelExp 100) raises the HUD's level to 2; level 2 needs 200, two more.
+        /// </summary>
+        [Fact]
+        public void ExpPotionsUsedRaiseTheLevelByTheLevelTable()
+        {
+            using (GameSession s = new GameSession("hud_exp"))
+            {
+                Assert.True(NGUIHost.Click(Hud + "BagBtn"));
+                s.Frames(1);
+                for (int used = 1; used <= 3; used++)
+                {
+                    Assert.True(NGUIHost.Click(Hud + "Bag/Cells/Cell0"));
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Tips/ItemTip/Use"));
+                    s.RunUntil(() => GUIManager._Pad_Bag.BagCells[0].uiNum.text == (5 - used).ToString());
+                    s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "Head/Level: label \"" + (used < 3 ? 2 : 3) + "\""));
+                }
+                s.Frames(10);
+                Assert.Contains(Hud + "Head/Level: label \"3\"", NGUIHost.Screen());
+            }
+        }
+
         [Fact]
         public void TheArmourEntryOpensItsPanelOnceItsBackgroundIsLoaded()
         {

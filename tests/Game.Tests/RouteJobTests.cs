@@ -30,6 +30,8 @@ namespace Game.Tests
                 string gold = gains[0] == "" ? "0" : gains[1];
                 Assert.Contains(End + "Success/End/Gold: label \"" + gold + "\"", NGUIHost.Screen());
                 s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/Title/Gold: label \"" + (1000 + int.Parse(gold)) + "\""));
+                // Its 100 exp are level 1's need (belongings.json levelExp): the HUD shows level 2.
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/Head/Level: label \"2\""));
                 Assert.True(NGUIHost.Click(End + "Success/ExitBtn"));
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && PlayerManager.characterInfo.PlayerBattleType == (BattleType)1);
             }
