@@ -225,7 +225,7 @@ namespace GameServer
                 WorldLevel = role.Level,
                 CreateTime = role.CreateTime,
             };
-            login.DailyDataMsg = new obretix_wwPlayerDailyDataMsg();
+            login.DailyDataMsg = new obretix_wwPlayerDailyDataMsg { DailyExpTask = state.dailyFinished };
             login.obretix_wwPlayerWealthExtMsg = WealthExt(state);
             // 0: the player left no battle to be sent back into (SEnterMap.ExitBattleHandler).
             login.ExitBattleMsg.Add(new obretix_wwStringIntMapMsg { Key = "exitBattleType", Value = 0 });

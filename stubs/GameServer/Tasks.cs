@@ -125,8 +125,8 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Handing in a task held: it goes, and the next of the task chain is given. A task not
-        /// held changes nothing (SubmitTaskID stays 0).
+        /// Handing in a task held: it goes, its REWARD_INFO (t_base_game_task) is given, and the next
+        /// of the task chain is given. A task not held changes nothing (SubmitTaskID stays 0).
         /// </summary>
         private static void SubmitTask(PlayerState state, int taskId, obretix_wwS_SUBMIT_TASK reply)
         {
@@ -135,6 +135,8 @@ namespace GameServer
                 return;
             }
             reply.SubmitTaskID = taskId;
+            Tables();
+            GiveReward(state.client, state, LoadConfigManager.GameTaskContainer.dict[taskId].REWARD_INFO);
             List<obretix_wwPlayerTaskMsg> chain = Belongings<obretix_wwPlayerTaskMsg>("taskChain");
             int i = chain.FindIndex(t => t.TaskID == taskId);
             if (i >= 0 && i + 1 < chain.Count)
@@ -178,7 +180,8 @@ namespace GameServer
         private const int MaxStar = 5;
 
         /// <summary>
-        /// Handing in a daily task held: it goes, counts as finished, and the next of the daily chain is offered.
+        /// Handing in a daily task held: it goes, counts as finished, its REWARD_INFO (t_base_daily_task)
+        /// is given, and the next of the daily chain is offered.
         /// </summary>
         private static void SubmitDaily(PlayerState state, int taskId, obretix_wwS_SUBMIT_DAILY_TASK reply)
         {
@@ -188,6 +191,8 @@ namespace GameServer
             }
             reply.SubmitState = 1;
             state.dailyFinished++;
+            Tables();
+            GiveReward(state.client, state, LoadConfigManager.DailyTaskContainer.dict[taskId].REWARD_INFO);
             List<obretix_wwPlayerAcceptTaskMsg> chain = Belongings<obretix_wwPlayerAcceptTaskMsg>("dailyChain");
             int i = chain.FindIndex(t => t.TaskID == taskId);
             if (i >= 0 && i + 1 < chain.Count)

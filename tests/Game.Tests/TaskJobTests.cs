@@ -134,7 +134,11 @@ namespace Game.Tests
                 s.RunUntil(() => HoldsDaily(500002));
                 Assert.False(HoldsDaily(500001));
                 Assert.Contains("对话:[url=AutoMis_500002_1]村长[/url]", Tracker());
-                // The daily handed in is counted on the tracker's daily title.
+                // The daily handed in is counted on the tracker's daily title, after a login too; each
+                // task's REWARD_INFO gold is given (1000 the main task's, 500 the daily's).
+                s.RunUntil(() => Tracker().Contains("[日常][-]1/ 10"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/Title/Gold: label \"2500\""));
+                SocialJobTests.Relogin(s, "daily");
                 s.RunUntil(() => Tracker().Contains("[日常][-]1/ 10"));
             }
         }
