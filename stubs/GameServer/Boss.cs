@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the boss hub's requests (bosses' dead times, the current lucky boss, the last auctions' sales), the hub's bosses on their maps (a kill records the dead time; a transfer to a boss, type 7), and the entries left after an instance entry.
+// Stand-in for the game's server: the boss hub's requests (bosses' dead times, the current lucky boss, the personal boss's sweep, the last auctions' sales), the hub's bosses on their maps (a kill records the dead time; a transfer to a boss, type 7), and the entries left after an instance entry.
 using System;
 using System.Linq;
 using Com.Message;
@@ -49,6 +49,32 @@ namespace GameServer
                 T_base_scene_monster[] wild = LoadConfigManager.SceneMonsterContainer.list.Where(r => r.BOSS_SHOW_TYPE == WildBoss).ToArray();
                 Send(client, new obretix_wwS_GET_LUCK_BOSS { SceneMonsterID = LuckBossId != 0 ? LuckBossId : (wild.FirstOrDefault(BossUp) ?? wild[0]).SCENE_MONSTER_ID });
             };
+            // A personal boss swept (the hub's VIP sweep) uses times entries of its instance's kind and
+            // gives times what a win gives (BASE_REWARD_INFO "exp,gold", ITEM_REWARD_INFO), named in the
+            // answer (its first item), on which the hub redraws the entries left; short of entries it is
+            // refused (NoEntriesLeft).
+            Route<obretix_wwC_INSTANCE_SWEEP>((client, data) =>
+            {
+                obretix_wwC_INSTANCE_SWEEP request = obretix_wwC_INSTANCE_SWEEP.Parser.ParseFrom(data);
+                PlayerState state = State(client.role.PlayerID);
+                obretix_wwPlayerInsTimesMsg times = EntriesOf(state.activities, request.InstanceID);
+                int n = Math.Max(request.Times, 1);
+                T_base_instance row;
+                Tables();
+                if (times == null || times.Times < n || !LoadConfigManager.InstanceContainer.dict.TryGetValue(request.InstanceID.ToString(), out row))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoEntriesLeft });
+                    return;
+                }
+                times.Times -= n;
+                string[] gains = row.BASE_REWARD_INFO.Split(','), item = row.ITEM_REWARD_INFO.Split(';')[0].Split(',');
+                obretix_wwS_INSTANCE_SWEEP reply = new obretix_wwS_INSTANCE_SWEEP { InstanceID = request.InstanceID, GetExp = int.Parse(gains[0]) * n, GetMoney = int.Parse(gains[1]) * n, GetItemID = int.Parse(item[1]), GetItemNum = (item.Length > 2 ? int.Parse(item[2]) : 1) * n };
+                Give(client, state, 1, reply.GetMoney);
+                GiveExp(client, state, reply.GetExp);
+                GiveReward(client, state, row.ITEM_REWARD_INFO, n);
+                SendInstanceTimes(client, request.InstanceID);
+                Send(client, reply);
+            });
             // The lots sold at the last auctions' ends (Shop.cs).
             _requests[NetworkManager.MessageIds["obretix_wwC_AUCTION_GET_LAST15"]] = (client, data) =>
             {

@@ -111,7 +111,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void OnlyAVipSweepsAPersonalBoss()
+        public void OnlyAVipSweepsAPersonalBossAndASweepCountsAnEntryAndGivesTheWinsGains()
         {
             using (GameSession s = new GameSession("boss_sweep"))
             {
@@ -120,6 +120,13 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Name: label \"树妖\""));
                 Assert.True(NGUIHost.Click(Pad + "Personal/SaoDang"));
                 Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"VIP可以免费扫荡\"", NGUIHost.Screen());
+                // A VIP's sweep uses an entry of instance 3001 and gives its win's 50 gold and 10705.
+                s.Server.SendToView(new Com.Message.obretix_wwS_VIP_BUY { VipEndTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + 86400000L });
+                s.RunUntil(() => PlayerManager.characterInfo.isVip);
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(Pad + "Personal/SaoDang"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Times: label \"1/2\"") && PlayerManager.bagPacks.GetItemNum(10705) == potions + 1);
+                Assert.Contains("UI Root/Camera/Pad_MainGUI/Title/Gold: label \"1050\"", NGUIHost.Screen());
             }
         }
 
