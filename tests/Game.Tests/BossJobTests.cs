@@ -111,7 +111,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void OnlyAVipSweepsAPersonalBoss()
+        public void OnlyAVipSweepsAPersonalBossAndASweepCountsAnEntryAndGivesTheWinsGains()
         {
             using (GameSession s = new GameSession("boss_sweep"))
             {
@@ -120,6 +120,13 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Name: label \"树妖\""));
                 Assert.True(NGUIHost.Click(Pad + "Personal/SaoDang"));
                 Assert.Contains("UI Root/Camera/Tips/PopTip/Text: label \"VIP可以免费扫荡\"", NGUIHost.Screen());
+                // A VIP's sweep uses an entry of instance 3001 and gives its win's 50 gold and 10705.
+                s.Server.SendToView(new Com.Message.obretix_wwS_VIP_BUY { VipEndTime = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() + 86400000L });
+                s.RunUntil(() => PlayerManager.characterInfo.isVip);
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(Pad + "Personal/SaoDang"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Personal/Times: label \"1/2\"") && PlayerManager.bagPacks.GetItemNum(10705) == potions + 1);
+                Assert.Contains("UI Root/Camera/Pad_MainGUI/Title/Gold: label \"1050\"", NGUIHost.Screen());
             }
         }
 
@@ -135,9 +142,9 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// The world boss's Challenge carries the player to the boss's map at the boss (a transfer
-        /// to it, type 7), where it and the wild boss stand; the wild boss fought down (the switch
-        /// button locks it) is dead for its RELIVE_TIME (300 s), counted down in the hub; the lucky
+        /// The world boss and the wild boss stand in view on the login's map; the world boss's
+        /// Challenge carries the player to the boss's map at the boss (a transfer to it, type 7);
+        /// the wild boss fought down (the switch button locks it) is dead for its RELIVE_TIME (300 s), counted down in the hub; the lucky
         /// boss (the first wild boss up, else the first) is walked to from there.
         /// </summary>
         [Fact]
@@ -145,16 +152,18 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession("boss_go"))
             {
+                // Both stand on the login's map: in view from the login on.
+                s.RunUntil(() => MonsterManager.Instance.MonsterControllers.ContainsKey("boss3003") && MonsterManager.Instance.MonsterControllers.ContainsKey("boss3001"));
                 Open(s);
                 Pad_Boss pad = GUIManager.Pad_Boss;
                 Assert.True(NGUIHost.Click(Pad + "World/Challenge"));
                 s.RunUntil(() => pad == null || !pad.gameObject.activeInHierarchy);
                 MonsterController boss = null;
                 s.RunUntil(() => MonsterManager.Instance.MonsterControllers.TryGetValue("boss3003", out boss) && boss != null && boss.IsValid()
-                    && MonsterManager.Instance.MonsterControllers.ContainsKey("boss3001"));
-                // At the boss's POS (70,70 on map 1001).
+                    && MonsterManager.Instance.MonsterControllers.ContainsKey("boss3001") && APP.GetRealGamePos(PlayController.Instance.CacheTrans.position).x > 1000);
+                // At the boss's POS (1010,1010 on map 1001).
                 UnityEngine.Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
-                Assert.InRange(me.x, 65, 75);
+                Assert.InRange(me.x, 1005, 1015);
                 Assert.Equal(1001, MapManager.Instance.currentId);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
                 s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("boss3001"), 10);
