@@ -123,8 +123,8 @@ namespace GameServer
                 obretix_wwC_SYN_POS pos = obretix_wwC_SYN_POS.Parser.ParseFrom(data);
                 Move(client, new[] { pos.PosX, pos.PosY });
             });
-            // A skill whose STUDY_LEVEL is above the player's level is not learned; a slot that opens
-            // at a level above it takes no skill.
+            // A skill whose STUDY_LEVEL is above the player's level is not learned; a slot whose lock
+            // names a level above it takes no new skill (the skill it holds, upgraded, is put back).
             Route<obretix_wwC_ZD_SKILL_UPGRADE>((client, data) =>
             {
                 T_base_zd_skill skill;
@@ -133,8 +133,9 @@ namespace GameServer
             });
             Route<obretix_wwC_PUT_ON_SKILL_POS>((client, data) =>
             {
-                int pos = obretix_wwC_PUT_ON_SKILL_POS.Parser.ParseFrom(data).Pos;
-                AnswerAllowed(client, SlotLevel(pos) <= client.role.Level, typeof(obretix_wwC_PUT_ON_SKILL_POS), typeof(obretix_wwS_PUT_ON_SKILL_POS), data);
+                obretix_wwC_PUT_ON_SKILL_POS put = obretix_wwC_PUT_ON_SKILL_POS.Parser.ParseFrom(data);
+                bool held = State(client.role.PlayerID).skillPos.Any(p => p.Pos == put.Pos && p.TargetID == put.TargetID);
+                AnswerAllowed(client, held || put.Pos < 1 || put.Pos >= SlotLevels.Length || SlotLevels[put.Pos] <= client.role.Level, typeof(obretix_wwC_PUT_ON_SKILL_POS), typeof(obretix_wwS_PUT_ON_SKILL_POS), data);
             });
         }
 
@@ -142,16 +143,6 @@ namespace GameServer
         /// The level each skill slot (1 to 4) opens at, as its lock on the HUD says.
         /// </summary>
         private static readonly int[] SlotLevels = { 0, PlayerSkillUseController.SkillPosLv1, PlayerSkillUseController.SkillPosLv2, PlayerSkillUseController.SkillPosLv3, PlayerSkillUseController.SkillPosLv4 };
-
-        /// <summary>
-        /// The level a skill slot opens at: the STUDY_LEVEL of the t_base_skill_catagory row whose POS
-        /// it is (slot 1, 1002's, at level 1, where a new role's first skill sits), else its HUD lock's.
-        /// </summary>
-        private static int SlotLevel(int pos)
-        {
-            T_base_skill_catagory row = LoadConfigManager.SkillCatagoryContainer.list.Find(c => c.POS == pos);
-            return row != null ? row.STUDY_LEVEL : pos < 1 || pos >= SlotLevels.Length ? 0 : SlotLevels[pos];
-        }
 
         /// <summary>
         /// Answers the request when the player's level allows it, else refuses it with LevelTooLow.
