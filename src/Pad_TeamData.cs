@@ -121,8 +121,7 @@ public class Pad_TeamData : PadData_base
         ApplyList.RemoveAll(a => a.PlayerID == ListTeamdata[ListTeamdata.Count - 1].cid);
         if (ApplyList.Count == 0)
         {
-            GUIManager.MainGUIPanel.RemoveTipIcon(TipsIconType.Team1);
-            GUIManager.MainGUIPanel.ApplyTeamRed(false);
+            ClearApplyTip();
         }
         RefreshTeamList();
     }
@@ -179,12 +178,17 @@ public class Pad_TeamData : PadData_base
         FollowState = 0;
         FollowTeamLeaderState = 0;
         TeamMateState = 0;
+        ClearApplyTip();
         RefreshTeamList();
     }
 
     public void ResApplyTeamData(obretix_wwS_GET_APPLY_LIST msg)
     {
         ApplyList = new List<obretix_wwApplyjjdg_wwTeamPlayerMsg>(msg.PlayerMsg);
+        if (ApplyList.Count == 0)
+        {
+            ClearApplyTip();
+        }
         RefreshTeamList();
     }
 
@@ -347,6 +351,19 @@ public class Pad_TeamData : PadData_base
         if (GUIManager._Pad_Team != null)
         {
             GUIManager._Pad_Team.Refresh();
+        }
+    }
+
+    /// <summary>
+    /// No application is left (the last one answered, or the team left): the 入队申请 tip and the
+    /// red dot go.
+    /// </summary>
+    private void ClearApplyTip()
+    {
+        if (GUIManager.MainGUIPanel != null)
+        {
+            GUIManager.MainGUIPanel.RemoveTipIcon(TipsIconType.Team1);
+            GUIManager.MainGUIPanel.ApplyTeamRed(false);
         }
     }
 

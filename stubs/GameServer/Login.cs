@@ -29,7 +29,7 @@ namespace GameServer
         /// </summary>
         private readonly Dictionary<string, List<obretix_wwRoleMsg>> _accounts = new Dictionary<string, List<obretix_wwRoleMsg>>();
         private readonly PlayerData _data = PlayerData.Load();
-        private int _nextPlayerId = 10001;
+        private int _nextPlayerId = (int)(Now() / 1000);
 
         /// <summary>
         /// When not 0, a player is sent S_USER_LOGOUT with this reason right after entering the map

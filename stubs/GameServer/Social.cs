@@ -26,30 +26,99 @@ namespace GameServer
         /// </summary>
         private const int InTeam = 5214;
 
+        /// <summary>
+        /// The S_EXCEPTION_MSG codes for a team invite of a role not in game, and to the inviter
+        /// of a role that refused.
+        /// </summary>
+        private const int NotInGame = 5215;
+        private const int InviteRefused = 5230;
+
         private void AddSocialRequests()
         {
             AddGuildRequests();
-            // An invited player accepts at once and joins the player's team; a player without a
-            // team, or inviting one already in it, is told so (the client creates a team before
+            // An invited player joins the player's team: the other player at once, a role in game
+            // when it agrees (5229) to the invitation it is sent; a player without a team, inviting
+            // one already in it or a role not in game, is told so (the client creates a team before
             // inviting: ClanMember.OnClickaddTeam).
             _requests[5213] = (client, data) =>
             {
                 PlayerState state = State(client.role.PlayerID);
+                int invitee = obretix_wwC_INVITE_JOIN_TEAM.Parser.ParseFrom(data).InviteePlayerID;
                 if (state.teamId == 0)
                 {
                     Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoTeam });
                 }
-                else if (state.mates.Exists(m => m.PlayerID == obretix_wwC_INVITE_JOIN_TEAM.Parser.ParseFrom(data).InviteePlayerID))
+                else if (TeamIds(State(state.teamId)).Contains(invitee))
                 {
                     Send(client, new obretix_wwS_EXCEPTION_MSG { Code = InTeam });
                 }
-                else if (obretix_wwC_INVITE_JOIN_TEAM.Parser.ParseFrom(data).InviteePlayerID == Other.PlayerID)
+                else if (invitee == Other.PlayerID)
                 {
-                    state.mates.Add(Other);
-                    Send(client, new obretix_wwS_SOME_BODY_JOIN_MY_TEAM { PlayerMsg = TeamPlayer(state.teamId, Other) });
+                    JoinTeam(State(state.teamId), Other);
+                }
+                else if (Online(invitee) != null)
+                {
+                    Send(Online(invitee), new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = client.role.PlayerID, PlayerName = client.role.Name });
+                }
+                else
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NotInGame });
                 }
             };
-            // The team's data: the player, its leader, first (with its name and looks), then the mates.
+            // The invited role agrees: it joins the inviter's team and is told its team and leader
+            // (its client then asks for the team); or it refuses, and the inviter is told.
+            _requests[5229] = (client, data) =>
+            {
+                PlayerState inviter = State(obretix_wwC_AGREE_INVITE_TEAM.Parser.ParseFrom(data).InvitePlayerID);
+                if (inviter.teamId != 0)
+                {
+                    PlayerState owner = State(inviter.teamId);
+                    JoinTeam(owner, FindPlayer(client.role.PlayerID));
+                    State(client.role.PlayerID).teamId = owner.playerId;
+                    Send(client, new obretix_wwS_SOME_BODY_JOIN_TEAM { TeamID = owner.playerId, FighterID = Leader(owner).ToString() });
+                }
+            };
+            _requests[5230] = (client, data) =>
+            {
+                Client inviter = Online(obretix_wwC_REFUSE_INVITE_TEAM.Parser.ParseFrom(data).InvitePlayerID);
+                if (inviter != null)
+                {
+                    Send(inviter, new obretix_wwS_EXCEPTION_MSG { Code = InviteRefused });
+                }
+            };
+            // The leader removes a member, who leaves the team, or makes a member the leader; every
+            // member in game is told.
+            _requests[5231] = (client, data) =>
+            {
+                PlayerState owner = LedTeam(client);
+                int target = obretix_wwC_REMOVE_TEAM_PLAYER.Parser.ParseFrom(data).TargetPlayerID;
+                if (owner != null && owner.mates.Exists(m => m.PlayerID == target))
+                {
+                    LeaveTeam(owner, target);
+                }
+            };
+            // A member leaves the team of its owner (the owner's team ends with its leaving).
+            _requests[5207] = (client, data) =>
+            {
+                PlayerState state = State(client.role.PlayerID);
+                if (state.teamId != 0 && state.teamId != state.playerId)
+                {
+                    LeaveTeam(State(state.teamId), state.playerId);
+                }
+                Answer(client, typeof(obretix_wwC_LEAVE_TEAM), typeof(obretix_wwS_LEAVE_TEAM), data);
+            };
+            _requests[5233] = (client, data) =>
+            {
+                PlayerState owner = LedTeam(client);
+                int target = obretix_wwC_CHANGE_TEAM_LEADER.Parser.ParseFrom(data).TargetPlayerID;
+                if (owner != null && TeamIds(owner).Contains(target))
+                {
+                    owner.leaderId = target;
+                    SendToTeam(owner, new obretix_wwS_TEAM_LEADER_CHANGE { FighterID = target.ToString(), TeamID = owner.playerId });
+                }
+            };
+            // The team's data: its leader, the team's owner (with its name and looks) first, then
+            // the other members.
             _requests[5201] = (client, data) =>
             {
                 // Asked before a player is chosen again (a reconnection), it is answered empty.
@@ -57,11 +126,10 @@ namespace GameServer
                 obretix_wwS_REQ_TEAM_DATA team = new obretix_wwS_REQ_TEAM_DATA();
                 if (state != null && state.teamId != 0)
                 {
-                    obretix_wwBasePlayerMsg self = new obretix_wwBasePlayerMsg();
-                    Copy(client.role, self);
-                    team.FighterID = self.PlayerID.ToString();
-                    team.PlayerMsg.Add(TeamPlayer(state.teamId, self));
-                    state.mates.ForEach(mate => team.PlayerMsg.Add(TeamPlayer(state.teamId, mate)));
+                    PlayerState owner = State(state.teamId);
+                    team.FighterID = Leader(owner).ToString();
+                    team.PlayerMsg.Add(TeamPlayer(owner.playerId, FindPlayer(owner.playerId)));
+                    owner.mates.ForEach(mate => team.PlayerMsg.Add(TeamPlayer(owner.playerId, mate)));
                 }
                 Send(client, team);
             };
@@ -92,10 +160,20 @@ namespace GameServer
             };
             // Adding by name and searching find a role of the server, or the other player, by its
             // exact name; the role's friends are kept for the server's run and listed on request.
+            // The list holds the recent contacts first, latest first (Contact 1: a friend as its
+            // friend entry, another as type 0), then the other friends.
             _requests[8701] = (client, data) =>
             {
+                PlayerState state = State(client.role.PlayerID);
                 obretix_wwS_RELATION_GET_LIST list = new obretix_wwS_RELATION_GET_LIST();
-                list.MsgList.AddRange(State(client.role.PlayerID).friends);
+                foreach (obretix_wwBasePlayerMsg player in state.contacts.Select(FindPlayer).Where(p => p != null))
+                {
+                    obretix_wwPlayerRelationMsg contact = state.friends.Find(f => f.PlayerMsg.PlayerID == player.PlayerID)?.Clone()
+                        ?? new obretix_wwPlayerRelationMsg { PlayerMsg = player, Online = Online(player.PlayerID) != null || player == Other ? 1 : 0, Gender = player.Gender };
+                    contact.Contact = 1;
+                    list.MsgList.Add(contact);
+                }
+                list.MsgList.AddRange(state.friends.Where(f => !state.contacts.Contains(f.PlayerMsg.PlayerID)));
                 Send(client, list);
             };
             _requests[8704] = (client, data) =>
@@ -128,17 +206,42 @@ namespace GameServer
                 }
                 Send(client, found);
             };
-            // A private line comes back to its sender as delivered.
+            // A private line comes back to its sender naming its target, and reaches the target
+            // in game naming its sender; each is the other's latest contact.
             _requests[8712] = (client, data) =>
             {
                 obretix_wwC_RELATION_CHAT chat = obretix_wwC_RELATION_CHAT.Parser.ParseFrom(data);
-                Send(client, new obretix_wwS_RELATION_CHAT { Content = chat.Content, SendPlayerID = client.role.PlayerID, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, PlayerMsg = Other, Online = 1 });
+                obretix_wwBasePlayerMsg target = FindPlayer(chat.ReceivePlayerID);
+                if (target == null)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoSuchPlayer });
+                    return;
+                }
+                Client to = Online(target.PlayerID);
+                obretix_wwS_RELATION_CHAT line = new obretix_wwS_RELATION_CHAT { Content = chat.Content, SendPlayerID = client.role.PlayerID, ReceivePlayerID = target.PlayerID, IsLink = chat.IsLink, PlayerMsg = target, Online = to != null || target == Other ? 1 : 0 };
+                Send(client, line);
+                Contact(client.role.PlayerID, target.PlayerID);
+                if (target != Other)
+                {
+                    Contact(target.PlayerID, client.role.PlayerID);
+                }
+                if (to != null)
+                {
+                    line.PlayerMsg = FindPlayer(client.role.PlayerID);
+                    line.Online = 1;
+                    Send(to, line);
+                }
             };
-            // A chat line goes out with its sender's id and name.
+            // A chat line goes out with its sender's id and name: a world line (type 1) to every
+            // role in game, another to its sender.
             _requests[7001] = (client, data) =>
             {
                 obretix_wwC_SEND_CHAT chat = obretix_wwC_SEND_CHAT.Parser.ParseFrom(data);
-                Send(client, new obretix_wwS_SEND_CHAT { ChatType = chat.ChatType, Content = chat.Content, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, SendPlayerID = client.role.PlayerID, PlayerName = client.role.Name, PlayerLevel = client.role.Level });
+                obretix_wwS_SEND_CHAT line = new obretix_wwS_SEND_CHAT { ChatType = chat.ChatType, Content = chat.Content, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, SendPlayerID = client.role.PlayerID, PlayerName = client.role.Name, PlayerLevel = client.role.Level };
+                foreach (Client to in chat.ChatType == 1 ? _clients.Values.Where(c => c.mapId != 0).ToList() : new List<Client> { client })
+                {
+                    Send(to, line);
+                }
             };
             // The camp war runs 30 minutes from its first entry; an entrant gets the war's ranking
             // (points, then entry order) and those already in it the new ranking.
@@ -158,10 +261,21 @@ namespace GameServer
                 }
             };
             // The war hall's records: the last camp war's winner and top three, the camp war's points
-            // and the player's rank in it, the last guild war's winning guild and its fighters.
+            // and the player's rank in it (or at the last one's end), the last guild war's winning
+            // guild and its fighters, the player's place in it; whether the player has claimed the
+            // reward of its rank. A fighter of the last war claims that war's reward once: its row's
+            // REWARD_INFO in t_base_daily_activity.
             _requests[3430] = (client, data) => Send(client, _campRecord);
-            _requests[3436] = (client, data) => Send(client, CampWarRank(client, new obretix_wwS_REQ_CAMP_WAR_RANK_DATA { WinCamp = _campRecord.WinCamp, EndTime = _campEnd }));
-            _requests[3501] = (client, data) => Send(client, _guildRecord);
+            _requests[3436] = (client, data) => Send(client, CampWarRank(client, new obretix_wwS_REQ_CAMP_WAR_RANK_DATA { WinCamp = _campRecord.WinCamp, EndTime = _campEnd, RewardFlag = _campClaimed.Contains(client.role.PlayerID) ? 1 : 0 }));
+            _requests[3501] = (client, data) =>
+            {
+                obretix_wwS_REQ_GUILD_BATTLE_DATA record = _guildRecord.Clone();
+                record.RewardPosition = _guildRanks.GetValueOrDefault(client.role.PlayerID);
+                record.ReceiveFlag = _guildClaimed.Contains(client.role.PlayerID) ? 1 : 0;
+                Send(client, record);
+            };
+            _requests[3438] = (client, data) => ClaimWarReward(client, _campRanks, _campClaimed, CampWarActivity, new obretix_wwS_RECEIVE_CAMP_WAR_REWARD());
+            _requests[3506] = (client, data) => ClaimWarReward(client, _guildRanks, _guildClaimed, GuildWarActivity, new obretix_wwS_RECEIVE_GUILD_BATTLE_REWARD());
             foreach (int id in RankFields.Keys)
             {
                 Type[] pair = _pairs[id];
@@ -179,6 +293,35 @@ namespace GameServer
         private readonly obretix_wwS_REQ_CAMP_WAR_DATA _campRecord = new obretix_wwS_REQ_CAMP_WAR_DATA();
 
         /// <summary>
+        /// Each fighter's rank at the last camp war's end, its guild's place (the winner 1) at the
+        /// last guild war's end; those who have claimed the war's reward.
+        /// </summary>
+        private readonly Dictionary<int, int> _campRanks = new Dictionary<int, int>();
+        private readonly HashSet<int> _campClaimed = new HashSet<int>();
+        private readonly Dictionary<int, int> _guildRanks = new Dictionary<int, int>();
+        private readonly HashSet<int> _guildClaimed = new HashSet<int>();
+
+        /// <summary>
+        /// The wars' rows in t_base_daily_activity, and the S_EXCEPTION_MSG code for a claim
+        /// without a rank or claimed already.
+        /// </summary>
+        private const int CampWarActivity = 61;
+        private const int GuildWarActivity = 60;
+        private const int NoWarReward = 3438;
+
+        private void ClaimWarReward(Client client, Dictionary<int, int> ranks, HashSet<int> claimed, int activityId, IMessage reply)
+        {
+            if (!ranks.ContainsKey(client.role.PlayerID) || !claimed.Add(client.role.PlayerID))
+            {
+                Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoWarReward });
+                return;
+            }
+            Tables();
+            GiveReward(client, State(client.role.PlayerID), LoadConfigManager.DailyActivityContainer.list.Find(r => r.ACTIVITY_ID == activityId).REWARD_INFO);
+            Send(client, reply);
+        }
+
+        /// <summary>
         /// Fills a camp war ranking message (its rows, the camps' points, the player's rank and
         /// points) from the war under way, ranked by points, then by entry.
         /// </summary>
@@ -189,7 +332,7 @@ namespace GameServer
             int mine = _campIds.IndexOf(client.role.PlayerID);
             obretix_wwS_REFRESH_CAMP_WAR_RANK rank = new obretix_wwS_REFRESH_CAMP_WAR_RANK
             {
-                MyRank = mine < 0 ? 0 : _campWar[mine].Rank,
+                MyRank = mine < 0 ? _campRanks.GetValueOrDefault(client.role.PlayerID) : _campWar[mine].Rank,
                 MyPoint = mine < 0 ? 0 : _campWar[mine].Point,
                 Camp0Point = _campWar.Where(p => p.Camp == 0).Sum(p => p.Point),
                 Camp1Point = _campWar.Where(p => p.Camp == 1).Sum(p => p.Point),
@@ -221,14 +364,19 @@ namespace GameServer
             }
             if (_guildWar.Count > 0 && _guildWar.All(_warLeft.Contains))
             {
+                // Guilds are placed as EndGuildWar picks the winner: most fighters, then first in.
+                List<GuildState> placed = _guildWar.Select(GuildOf).Where(g => g != null).GroupBy(g => g).OrderByDescending(g => g.Count()).Select(g => g.Key).ToList();
+                _guildRanks.Clear();
+                _guildClaimed.Clear();
+                _guildWar.Where(id => GuildOf(id) != null).ToList().ForEach(id => _guildRanks[id] = placed.IndexOf(GuildOf(id)) + 1);
                 EndGuildWar();
             }
         }
 
         /// <summary>
         /// The camp with more points (then more fighters) wins, its win count going on from a
-        /// previous win; the top three are recorded; each fighter still in game is told the war is
-        /// over (1 won, 0 lost).
+        /// previous win; the top three are recorded, and each fighter's rank kept for its reward;
+        /// each fighter still in game is told the war is over (1 won, 0 lost).
         /// </summary>
         private void EndCampWar()
         {
@@ -236,7 +384,11 @@ namespace GameServer
             _campRecord.WinNum = _campRecord.WinCamp == winner && _campRecord.WinNum > 0 ? _campRecord.WinNum + 1 : 1;
             _campRecord.WinCamp = winner;
             _campRecord.DataMsg.Clear();
-            foreach (obretix_wwCampWarPointRankMsg p in _campWar.OrderByDescending(p => p.Point).Take(3))
+            List<obretix_wwCampWarPointRankMsg> ranked = _campWar.OrderByDescending(p => p.Point).ToList();
+            _campRanks.Clear();
+            _campClaimed.Clear();
+            ranked.ForEach(p => _campRanks[_campIds[_campWar.IndexOf(p)]] = ranked.IndexOf(p) + 1);
+            foreach (obretix_wwCampWarPointRankMsg p in ranked.Take(3))
             {
                 obretix_wwBasePlayerMsg player = FindPlayer(_campIds[_campWar.IndexOf(p)]);
                 _campRecord.DataMsg.Add(new obretix_wwCampWarDataMsg { Rank = _campRecord.DataMsg.Count + 1, PlayerID = player.PlayerID, PlayerName = player.Name, Career = player.Career, Gender = player.Gender, Camp = player.Camp });
@@ -276,6 +428,86 @@ namespace GameServer
             /// The role's friends (relation type 1).
             /// </summary>
             public List<obretix_wwPlayerRelationMsg> friends = new List<obretix_wwPlayerRelationMsg>();
+            /// <summary>
+            /// The roles it has talked with privately, the latest first (its recent contacts).
+            /// </summary>
+            public List<int> contacts = new List<int>();
+            /// <summary>
+            /// For a team's owner (the player whose id the team takes, keeping its mates): the member
+            /// made leader; the owner leads while it is not a member.
+            /// </summary>
+            public int leaderId;
+        }
+
+        /// <summary>
+        /// The other role becomes the role's latest contact.
+        /// </summary>
+        private void Contact(int playerId, int other)
+        {
+            List<int> contacts = State(playerId).contacts;
+            contacts.Remove(other);
+            contacts.Insert(0, other);
+        }
+
+        /// <summary>
+        /// The client of the role while that role is in game (on a map), or null.
+        /// </summary>
+        private Client Online(int playerId)
+        {
+            PlayerState state;
+            return _states.TryGetValue(playerId, out state) && state.client != null && state.client.mapId != 0 && state.client.role?.PlayerID == playerId ? state.client : null;
+        }
+
+        /// <summary>
+        /// The ids of a team's members (its owner, then its mates) and its leader's.
+        /// </summary>
+        private static List<int> TeamIds(PlayerState owner)
+        {
+            return owner.mates.Select(m => m.PlayerID).Prepend(owner.playerId).ToList();
+        }
+
+        private static int Leader(PlayerState owner)
+        {
+            return owner.mates.Exists(m => m.PlayerID == owner.leaderId) ? owner.leaderId : owner.playerId;
+        }
+
+        /// <summary>
+        /// The owner of the team the client's player leads, or null.
+        /// </summary>
+        private PlayerState LedTeam(Client client)
+        {
+            PlayerState state = State(client.role.PlayerID);
+            return state.teamId != 0 && Leader(State(state.teamId)) == client.role.PlayerID ? State(state.teamId) : null;
+        }
+
+        private void SendToTeam(PlayerState owner, IMessage msg)
+        {
+            foreach (Client member in TeamIds(owner).Select(Online).Where(c => c != null))
+            {
+                Send(member, msg);
+            }
+        }
+
+        /// <summary>
+        /// A mate leaves the team: the members in game, it too, are told.
+        /// </summary>
+        private void LeaveTeam(PlayerState owner, int playerId)
+        {
+            SendToTeam(owner, new obretix_wwS_SOME_BODY_LEAVE_TEAM { PlayerID = playerId, FighterID = playerId.ToString(), TeamID = owner.playerId });
+            owner.mates.RemoveAll(m => m.PlayerID == playerId);
+            if (_states.ContainsKey(playerId))
+            {
+                State(playerId).teamId = 0;
+            }
+        }
+
+        /// <summary>
+        /// A player joins the team: the members in game are told.
+        /// </summary>
+        private void JoinTeam(PlayerState owner, obretix_wwBasePlayerMsg player)
+        {
+            SendToTeam(owner, new obretix_wwS_SOME_BODY_JOIN_MY_TEAM { PlayerMsg = TeamPlayer(owner.playerId, player) });
+            owner.mates.Add(player);
         }
 
         /// <summary>
@@ -375,6 +607,16 @@ namespace GameServer
                 : id == 4307 || id == 4309 || id == 4311 ? 0 : p.Combat;
         }
 
+        /// <summary>
+        /// The role's partner: the one fighting, else the first worn; null for none (the other player).
+        /// </summary>
+        private obretix_wwPlayerBackpackMsg PartnerOf(int playerId)
+        {
+            PlayerState state;
+            Tables();
+            return _states.TryGetValue(playerId, out state) ? state.equipment.Where(i => LoadConfigManager.PartnerContainer.list.Exists(r => r.ITEMID == i.ItemID)).OrderByDescending(i => i.PartnerFightStatus).FirstOrDefault() : null;
+        }
+
         private int RankValue(int id, GuildState g)
         {
             return id == 4317 ? g.guild.GuildWealth : g.members.Sum(m => m.Combat);
@@ -409,7 +651,9 @@ namespace GameServer
             }
             else
             {
-                foreach (obretix_wwBasePlayerMsg p in Players().Append(Other).OrderByDescending(p => RankValue(id, p)))
+                // The partner ranking's rows carry the partner of each role that has one.
+                PropertyInfo partnerId = rowType.GetProperty("PartnerID");
+                foreach (obretix_wwBasePlayerMsg p in Players().Append(Other).Where(p => partnerId == null || PartnerOf(p.PlayerID) != null).OrderByDescending(p => RankValue(id, p)))
                 {
                     IMessage row = (IMessage)Activator.CreateInstance(rowType);
                     obretix_wwBaseRankMsg player = new obretix_wwBaseRankMsg { PlayerName = p.Name, Rank = rows.Count + 1 };
@@ -417,6 +661,12 @@ namespace GameServer
                     player.GuildName = GuildOf(p.PlayerID)?.guild.GuildName ?? string.Empty;
                     baseMsg.SetValue(row, player);
                     value.SetValue(row, RankValue(id, p));
+                    if (partnerId != null)
+                    {
+                        obretix_wwPlayerBackpackMsg partner = PartnerOf(p.PlayerID);
+                        partnerId.SetValue(row, LoadConfigManager.PartnerContainer.list.Find(r => r.ITEMID == partner.ItemID).PARTNER_ID);
+                        rowType.GetProperty("PartnerBackpackID").SetValue(row, partner.PlayerBackpackID);
+                    }
                     rows.Add(row);
                     if (p.PlayerID == client.role.PlayerID)
                     {
