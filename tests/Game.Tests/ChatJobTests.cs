@@ -1,4 +1,5 @@
 using System.Linq;
+using Com.Message;
 using Xunit;
 
 namespace Game.Tests
@@ -24,11 +25,16 @@ namespace Game.Tests
             Assert.True(NGUIHost.Click(Room + "Send"));
         }
 
+        /// <summary>
+        /// A world line reaches every role in game: another role's line shows in the room too.
+        /// </summary>
         [Fact]
         public void ALineSentFromTheChatRoomShowsFilteredThereAndOnTheHudAndABlankOneIsNotSent()
         {
             using (var s = new GameSession("chat1"))
+            using (var other = new CombatJobTests.OtherPlayer(s, "Talker"))
             {
+                s.RunUntil(() => other.Got<obretix_wwS_ENTER_MAP>() != null);
                 Assert.DoesNotContain(Room, NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Hud + "ChatOut/Open"));
                 Assert.Contains(Room + "Input: input \"\"", NGUIHost.Screen());
@@ -39,6 +45,10 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Room + "Lines: label \"Hero: hello ****\""));
                 Assert.Contains("hello ****", HudTalk());
                 Assert.Contains(Room + "Input: input \"\"", NGUIHost.Screen());
+                s.RunUntil(() => other.Got<obretix_wwS_SEND_CHAT>() != null);
+                Assert.Equal("hello ****", other.Got<obretix_wwS_SEND_CHAT>().Content);
+                other.Send(new obretix_wwC_SEND_CHAT { ChatType = 1, Content = "hi Hero" });
+                s.RunUntil(() => NGUIHost.Screen().Contains(Room + "Lines: label \"Hero: hello ****\\nTalker: hi Hero\""));
 
                 Assert.True(NGUIHost.Click(Room + "Close"));
                 Assert.DoesNotContain(Room, NGUIHost.Screen());

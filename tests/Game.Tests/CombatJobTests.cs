@@ -387,7 +387,7 @@ namespace Game.Tests
         /// A second player, on a connection of its own as a second game's: it logs in, makes a
         /// career-2 role named as its account and enters the world map; what it is sent is kept.
         /// </summary>
-        private sealed class OtherPlayer : IDisposable
+        internal sealed class OtherPlayer : IDisposable
         {
             private readonly Connection connection;
             private readonly ConcurrentQueue<MsgProcesser> received = new ConcurrentQueue<MsgProcesser>();

@@ -288,6 +288,16 @@ namespace Game.Tests
                 Assert.True(Shows(Hall + "Guild/WinNum: label \"1\""));
                 Assert.True(Shows(Hall + "Camp/Winner: label \"" + PlayerManager.characterInfo.camp + "\""));
                 Assert.True(Shows(Hall + "Camp/Top/1: label \"Hero\""));
+
+                // Each war's fighter claims its reward once (its row's REWARD_INFO: one 10705).
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(Hall + "Camp/Reward"));
+                Assert.True(NGUIHost.Click(Hall + "Guild/Reward"));
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
+                Assert.True(NGUIHost.Click(Hall + "Close"));
+                OpenHall(s, "TimeActive", "05", "阵营战");
+                s.RunUntil(() => Shows(Hall + "Camp/MyRank: label \"1\""));
+                Assert.True(Shows(Hall + "Camp/Reward: button disabled") && Shows(Hall + "Guild/Reward: button disabled"));
             }
         }
     }

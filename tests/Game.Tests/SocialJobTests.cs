@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Com.Message;
 using UnityEngine;
 using Xunit;
 
@@ -128,16 +129,16 @@ namespace Game.Tests
         private const string SocialPanel = "UI Root/Camera/Pad_SocialInfo/";
 
         /// <summary>
-        /// On the add page: searches Mate by name and adds the row found as a friend.
+        /// On the add page: searches Mate (or another role) by name and adds the row found as a friend.
         /// </summary>
-        private static FriendCtr AddMate(GameSession s, Pad_SocialInfo pad)
+        private static FriendCtr AddMate(GameSession s, Pad_SocialInfo pad, string name = "Mate", int id = Mate)
         {
-            NGUIHost.Type(SocialPanel + "Friend/Add/SearchInput", "Mate");
+            NGUIHost.Type(SocialPanel + "Friend/Add/SearchInput", name);
             NGUIHost.Click(SocialPanel + "Friend/Add/SearchBtn");
             s.RunUntil(() => ShownRows(pad.SearchGrid.transform) == 1);
             FriendCtr found = pad.SearchGrid.transform.GetChild(0).GetComponent<FriendCtr>();
             NGUIHost.Click(PathOf(found.AddBtn.transform));
-            s.RunUntil(() => PadDataManager._socialData.CheckIsFriend(Mate));
+            s.RunUntil(() => PadDataManager._socialData.CheckIsFriend((uint)id));
             return found;
         }
 
@@ -176,6 +177,40 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(SocialPanel + "OperatePad/Grid/3"));
                 s.RunUntil(() => !social.CheckIsFriend(Mate));
                 Assert.Equal(0, ShownRows(pad.FriendsGrid.transform));
+            }
+        }
+
+        /// <summary>
+        /// A private line to a role in game reaches it naming its sender, and the role's answer
+        /// shows in the talk; logged in again, the recent page lists the role talked with.
+        /// </summary>
+        [Fact]
+        public void APrivateLineReachesTheRoleInGameAndTheRecentPageListsItAfterRelogin()
+        {
+            using (var s = new GameSession("friend_pal"))
+            using (var other = new CombatJobTests.OtherPlayer(s, "Pal"))
+            {
+                s.RunUntil(() => other.Got<obretix_wwS_ENTER_MAP>() != null);
+                int pal = int.Parse(other.Id);
+                Pad_SocialInfo pad = OpenFriendPage(s, "03");
+                AddMate(s, pad, "Pal", pal);
+                NGUIHost.Click(SocialPanel + "Friend/Pages/02");
+                s.Frames(1);
+                NGUIHost.Click(PathOf(pad.FriendsGrid.transform.GetChild(0)));
+                NGUIHost.Type(SocialPanel + "Friend/Right/Input", "hi Pal");
+                NGUIHost.Click(SocialPanel + "Friend/Right/SendBtn");
+                s.RunUntil(() => other.Got<obretix_wwS_RELATION_CHAT>() != null);
+                Assert.Equal("Hero", other.Got<obretix_wwS_RELATION_CHAT>().PlayerMsg.Name);
+                Assert.Equal("hi Pal", other.Got<obretix_wwS_RELATION_CHAT>().Content);
+                other.Send(new obretix_wwC_RELATION_CHAT { Content = "hi Hero", ReceivePlayerID = (int)PlayerManager.characterInfo.cid });
+                s.RunUntil(() => ShownRows(pad.TalkGrid.transform) == 2);
+                PadDataManager._socialData.DeleteChatData(PlayerManager.characterInfo.cid + "_" + pal);
+                NGUIHost.Click(SocialPanel + "CloseBtn");
+
+                Relogin(s, "friend_pal");
+                pad = OpenFriendPage(s, "01");
+                s.RunUntil(() => ShownRows(pad.CurrentGrid.transform) == 1);
+                Assert.Equal("Pal", pad.CurrentGrid.transform.GetChild(0).GetComponent<FriendCtr>().NameLab.text);
             }
         }
 
@@ -224,6 +259,12 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(rank + "Row(Clone)/Name: label \"Mate\""));
                 Assert.Contains(rank + "Row(Clone)/Value: label \"10\"", NGUIHost.Screen());
                 Assert.Contains(rank + "Row(Clone)#1/Name: label \"Hero\"", NGUIHost.Screen());
+
+                // The partner tab lists the roles with a partner (not Mate), each row its partner.
+                Assert.True(NGUIHost.Click("UI Root/Camera/pad_rank/Tabs/Partner"));
+                s.RunUntil(() => GUIManager.PadRank.grid.transform.GetChild(0).GetComponent<rank_card>().PartnerID == 1);
+                Assert.Equal(1, ShownRows(GUIManager.PadRank.grid.transform));
+                Assert.Contains(rank + "Row(Clone)/Name: label \"Hero\"", NGUIHost.Screen());
 
                 Assert.True(NGUIHost.Click("UI Root/Camera/pad_rank/Tabs/Guild"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(rank + "Row(Clone)/Name: label \"Elders\""));

@@ -1,4 +1,5 @@
 using System.Linq;
+using Com.Message;
 using UnityEngine;
 using Xunit;
 
@@ -34,9 +35,10 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// Finds "Mate" in the social panel's add page and adds it; the friends page then lists it.
+        /// Finds "Mate" (or another role) in the social panel's add page and adds it; the friends
+        /// page then lists it.
         /// </summary>
-        private static void AddMate(GameSession s)
+        private static void AddMate(GameSession s, string name = "Mate", int id = 90001)
         {
             Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App6"));
             s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
@@ -44,16 +46,16 @@ namespace Game.Tests
             NGUIHost.Click(Social + "Tabs/FriendBtn");
             s.Frames(1);
             // Holders outlive a session in one test process: Mate may be a friend already.
-            if (!PadDataManager._socialData.CheckIsFriend(90001))
+            if (!PadDataManager._socialData.CheckIsFriend((uint)id))
             {
                 NGUIHost.Click(Social + "Friend/Pages/03");
                 s.Frames(1);
-                NGUIHost.Type(Social + "Friend/Add/SearchInput", "Mate");
+                NGUIHost.Type(Social + "Friend/Add/SearchInput", name);
                 NGUIHost.Click(Social + "Friend/Add/SearchBtn");
                 Transform found = GUIManager._Pad_SocialInfo.SearchGrid.transform;
                 s.RunUntil(() => ShownRows(found) == 1);
                 Assert.True(NGUIHost.Click(PathOf(found.GetChild(0).GetComponent<FriendCtr>().AddBtn.transform)));
-                s.RunUntil(() => PadDataManager._socialData.CheckIsFriend(90001));
+                s.RunUntil(() => PadDataManager._socialData.CheckIsFriend((uint)id));
             }
             NGUIHost.Click(Social + "Friend/Pages/02");
             s.Frames(1);
@@ -88,6 +90,14 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Members/MemberRow(Clone)#1/Name: label \"Mate\"")
                     && !NGUIHost.Screen().Contains(Team + "Applies/ApplyRow(Clone)/Name"));
                 Assert.Equal(2, ShownRows(GUIManager.MainGUIPanel.hasTeamList));
+                // The last applicant agreed: its 入队申请 tip goes.
+                s.RunUntil(() => !NGUIHost.Screen().Contains("入队申请"));
+
+                // The HUD row's menu removes Mate from the team.
+                Assert.True(NGUIHost.Click(Row + "#1/Menu"));
+                Assert.True(NGUIHost.Click(Row + "#1/Arr/Remove"));
+                s.RunUntil(() => ShownRows(GUIManager.MainGUIPanel.hasTeamList) == 1);
+                Assert.DoesNotContain(Team + "Members/MemberRow(Clone)#1/Name", NGUIHost.Screen());
 
                 Assert.True(NGUIHost.Click(Team + "Disband"));
                 s.RunUntil(() => !PadDataManager._teamData.SelfHasTeam);
@@ -123,10 +133,50 @@ namespace Game.Tests
                 s.RunUntil(() => PadDataManager._teamData.isFollowTeamLeaderState);
                 Assert.False(NGUIHost.Click(Row + "/Arr/Leave"));
 
+                // Mate's row menu makes it the leader: the leader's mark moves to its row.
+                Assert.True(NGUIHost.Click(Row + "#1/Menu"));
+                Assert.True(NGUIHost.Click(Row + "#1/Arr/UpLead"));
+                s.RunUntil(() => !PadDataManager._teamData.IsLeader);
+                Assert.True(GUIManager.MainGUIPanel.hasTeamList.GetChild(1).Find("Leader").gameObject.activeSelf);
+                Assert.False(GUIManager.MainGUIPanel.hasTeamList.GetChild(0).Find("Leader").gameObject.activeSelf);
+
                 Assert.True(NGUIHost.Click(Row + "/Menu"));
                 Assert.True(NGUIHost.Click(Row + "/Arr/Leave"));
                 s.RunUntil(() => !PadDataManager._teamData.SelfHasTeam);
                 Assert.Contains(Hud + "Team/NoTeam/Create/Label", NGUIHost.Screen());
+            }
+        }
+
+        /// <summary>
+        /// A role in game invited from the friend pad is sent the invitation and joins on its
+        /// agreement; removed from the HUD row, it is told; a role not in game is not invited.
+        /// </summary>
+        [Fact]
+        public void ARoleInGameInvitedJoinsOnItsAgreementAndIsRemovedAndARoleOutOfGameIsRefused()
+        {
+            using (var s = new GameSession("tj_role"))
+            {
+                CombatJobTests.OtherPlayer other = new CombatJobTests.OtherPlayer(s, "Joiner");
+                s.RunUntil(() => other.Got<obretix_wwS_ENTER_MAP>() != null);
+                CreateTeam(s);
+                NGUIHost.Click(Team + "Close");
+                AddMate(s, "Joiner", int.Parse(other.Id));
+                InviteMate();
+                s.RunUntil(() => other.Got<obretix_wwS_SOME_BODY_INVITE_JOIN>() != null);
+                Assert.Equal("Hero", other.Got<obretix_wwS_SOME_BODY_INVITE_JOIN>().PlayerName);
+                other.Send(new obretix_wwC_AGREE_INVITE_TEAM { InvitePlayerID = (int)PlayerManager.characterInfo.cid });
+                s.RunUntil(() => NGUIHost.Screen().Contains(Row + "#1/Name: label \"Joiner\""));
+                Assert.Equal(PlayerManager.characterInfo.fighterId, other.Got<obretix_wwS_SOME_BODY_JOIN_TEAM>().FighterID);
+
+                Assert.True(NGUIHost.Click(Row + "#1/Menu"));
+                Assert.True(NGUIHost.Click(Row + "#1/Arr/Remove"));
+                s.RunUntil(() => ShownRows(GUIManager.MainGUIPanel.hasTeamList) == 1 && other.Got<obretix_wwS_SOME_BODY_LEAVE_TEAM>() != null);
+                Assert.Equal(other.Id, other.Got<obretix_wwS_SOME_BODY_LEAVE_TEAM>().FighterID);
+
+                other.Dispose();
+                s.RunUntil(() => !RemotePlayerManager.Instance.RemotePlayerControllers.ContainsKey(other.Id));
+                InviteMate();
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/PopTip/Text: label \"对方不在线\""));
             }
         }
 
@@ -154,6 +204,12 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Members/MemberRow(Clone)/Leader: label \"队长\""));
                 Assert.Contains(Team + "Members/MemberRow(Clone)/Name: label \"Hero\"", NGUIHost.Screen());
                 Assert.DoesNotContain(Team + "NoTeam:", NGUIHost.Screen());
+
+                // Disbanded with Mate's application unanswered, its 入队申请 tip goes too.
+                s.RunUntil(() => NGUIHost.Screen().Contains("/Name: label \"入队申请\""));
+                Assert.True(NGUIHost.Click(Team + "Disband"));
+                s.RunUntil(() => !PadDataManager._teamData.SelfHasTeam);
+                Assert.DoesNotContain("入队申请", NGUIHost.Screen());
             }
         }
     }
