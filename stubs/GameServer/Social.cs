@@ -92,20 +92,31 @@ namespace GameServer
             {
                 PlayerState owner = LedTeam(client);
                 int target = obretix_wwC_REMOVE_TEAM_PLAYER.Parser.ParseFrom(data).TargetPlayerID;
-                if (owner != null && owner.mates.Exists(m => m.PlayerID == target))
+                if (owner != null && TeamIds(owner).Contains(target))
                 {
                     LeaveTeam(owner, target);
                 }
             };
-            // A member leaves the team of its owner (the owner's team ends with its leaving).
+            // A member leaves its team; the leader disbands it, and its other members leave it too.
             _requests[5207] = (client, data) =>
             {
                 PlayerState state = State(client.role.PlayerID);
-                if (state.teamId != 0 && state.teamId != state.playerId)
+                if (state.teamId != 0)
                 {
                     LeaveTeam(State(state.teamId), state.playerId);
                 }
                 Answer(client, typeof(obretix_wwC_LEAVE_TEAM), typeof(obretix_wwS_LEAVE_TEAM), data);
+            };
+            _requests[5248] = (client, data) =>
+            {
+                PlayerState owner = LedTeam(client);
+                foreach (int id in owner == null ? new List<int>() : TeamIds(owner).Where(id => id != client.role.PlayerID && _states.ContainsKey(id)))
+                {
+                    Tell(id, new obretix_wwS_SOME_BODY_LEAVE_TEAM { PlayerID = id, FighterID = id.ToString(), TeamID = owner.playerId });
+                    State(id).teamId = 0;
+                }
+                owner?.mates.Clear();
+                Answer(client, typeof(obretix_wwC_DISBAND_TEAM), typeof(obretix_wwS_DISBAND_TEAM), data);
             };
             _requests[5233] = (client, data) =>
             {
@@ -482,22 +493,52 @@ namespace GameServer
 
         private void SendToTeam(PlayerState owner, IMessage msg)
         {
-            foreach (Client member in TeamIds(owner).Select(Online).Where(c => c != null))
-            {
-                Send(member, msg);
-            }
+            TeamIds(owner).ForEach(id => Tell(id, msg));
         }
 
         /// <summary>
-        /// A mate leaves the team: the members in game, it too, are told.
+        /// A member leaves the team: the members in game, it too, are told. The owner leaving hands
+        /// the team (mates, leader) to the leader, or else to its first mate that is a role; the
+        /// leader leaving makes the new owner leader.
         /// </summary>
         private void LeaveTeam(PlayerState owner, int playerId)
         {
             SendToTeam(owner, new obretix_wwS_SOME_BODY_LEAVE_TEAM { PlayerID = playerId, FighterID = playerId.ToString(), TeamID = owner.playerId });
+            int leader = Leader(owner);
             owner.mates.RemoveAll(m => m.PlayerID == playerId);
             if (_states.ContainsKey(playerId))
             {
                 State(playerId).teamId = 0;
+            }
+            obretix_wwBasePlayerMsg heir = owner.mates.OrderByDescending(m => m.PlayerID == leader).FirstOrDefault(m => m != Other);
+            if (playerId == owner.playerId)
+            {
+                List<obretix_wwBasePlayerMsg> mates = owner.mates;
+                owner.mates = new List<obretix_wwBasePlayerMsg>();
+                if (heir == null)
+                {
+                    return;
+                }
+                owner = State(heir.PlayerID);
+                owner.mates = mates.Where(m => m != heir).ToList();
+                owner.leaderId = leader;
+                TeamIds(owner).Where(_states.ContainsKey).ToList().ForEach(id => State(id).teamId = heir.PlayerID);
+            }
+            if (leader == playerId)
+            {
+                SendToTeam(owner, new obretix_wwS_TEAM_LEADER_CHANGE { FighterID = Leader(owner).ToString(), TeamID = owner.playerId });
+            }
+        }
+
+        /// <summary>
+        /// Sends to the role when it is in game.
+        /// </summary>
+        private void Tell(int playerId, IMessage msg)
+        {
+            Client client = Online(playerId);
+            if (client != null)
+            {
+                Send(client, msg);
             }
         }
 

@@ -148,8 +148,8 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// A role in game invited from the friend pad is sent the invitation and joins on its
-        /// agreement; removed from the HUD row, it is told; a role not in game is not invited.
+        /// A role in game invited from the friend pad is sent the invitation, and refuses it or joins
+        /// on its agreement; removed from the HUD row, it is told; a role not in game is not invited.
         /// </summary>
         [Fact]
         public void ARoleInGameInvitedJoinsOnItsAgreementAndIsRemovedAndARoleOutOfGameIsRefused()
@@ -164,6 +164,10 @@ namespace Game.Tests
                 InviteMate();
                 s.RunUntil(() => other.Got<obretix_wwS_SOME_BODY_INVITE_JOIN>() != null);
                 Assert.Equal("Hero", other.Got<obretix_wwS_SOME_BODY_INVITE_JOIN>().PlayerName);
+                // Refused, the inviter is told; invited again, it agrees.
+                other.Send(new obretix_wwC_REFUSE_INVITE_TEAM { InvitePlayerID = (int)PlayerManager.characterInfo.cid });
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/PopTip/Text: label \"对方拒绝了你的组队邀请\""));
+                InviteMate();
                 other.Send(new obretix_wwC_AGREE_INVITE_TEAM { InvitePlayerID = (int)PlayerManager.characterInfo.cid });
                 s.RunUntil(() => NGUIHost.Screen().Contains(Row + "#1/Name: label \"Joiner\""));
                 Assert.Equal(PlayerManager.characterInfo.fighterId, other.Got<obretix_wwS_SOME_BODY_JOIN_TEAM>().FighterID);
