@@ -70,9 +70,9 @@ namespace GameServer
             _requests[5229] = (client, data) =>
             {
                 PlayerState inviter = State(obretix_wwC_AGREE_INVITE_TEAM.Parser.ParseFrom(data).InvitePlayerID);
-                if (inviter.teamId != 0)
+                PlayerState owner = inviter.teamId == 0 ? null : State(inviter.teamId);
+                if (owner != null && !TeamIds(owner).Contains(client.role.PlayerID))
                 {
-                    PlayerState owner = State(inviter.teamId);
                     JoinTeam(owner, FindPlayer(client.role.PlayerID));
                     State(client.role.PlayerID).teamId = owner.playerId;
                     Send(client, new obretix_wwS_SOME_BODY_JOIN_TEAM { TeamID = owner.playerId, FighterID = Leader(owner).ToString() });
@@ -470,7 +470,7 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The ids of a team's members (its owner, then its mates) and its leader's.
+        /// The ids of a team's members (its owner, then its mates); its leader's id.
         /// </summary>
         private static List<int> TeamIds(PlayerState owner)
         {

@@ -209,11 +209,12 @@ namespace Game.Tests
                 Assert.Contains(Team + "Members/MemberRow(Clone)/Name: label \"Hero\"", NGUIHost.Screen());
                 Assert.DoesNotContain(Team + "NoTeam:", NGUIHost.Screen());
 
-                // Disbanded with Mate's application unanswered, its 入队申请 tip goes too.
-                s.RunUntil(() => NGUIHost.Screen().Contains("/Name: label \"入队申请\""));
+                // Disbanded with Mate's application unanswered, its 入队申请 tip and red dot go too.
+                s.RunUntil(() => GUIManager.MainGUIPanel.redPoit.activeSelf);
                 Assert.True(NGUIHost.Click(Team + "Disband"));
                 s.RunUntil(() => !PadDataManager._teamData.SelfHasTeam);
                 Assert.DoesNotContain("入队申请", NGUIHost.Screen());
+                Assert.False(GUIManager.MainGUIPanel.redPoit.activeSelf);
             }
         }
     }
