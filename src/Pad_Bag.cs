@@ -277,6 +277,19 @@ public class Pad_Bag : PadBase
         {
             Slot[i].spriteName = string.Empty;
         }
+        SetDrugsEquipped();
+    }
+
+    /// <summary>
+    /// Each drug entry reads 卸下 while a quick slot holds its drug, 装备 otherwise.
+    /// </summary>
+    private void SetDrugsEquipped()
+    {
+        for (int i = 0; i < DrugItems.Length; i++)
+        {
+            DrugItems[i].IsEquip = DrugItems[i].ID != 0 && System.Array.IndexOf(SlotIndex, DrugItems[i].ID) >= 0;
+            DrugItems[i].EquipStatusChanged = true;
+        }
     }
 
     /// <summary>
@@ -300,6 +313,7 @@ public class Pad_Bag : PadBase
                 Slot[i].spriteName = config.ICON;
             }
         }
+        SetDrugsEquipped();
         SetBloodPool(msg.BloodPool);
     }
 

@@ -211,9 +211,20 @@ namespace Game.Tests
             using (GameSession s = OpenBag("bag_drugs"))
             {
                 Pad_Bag bag = GUIManager._Pad_Bag;
+                // The slots as the server keeps them come first (the blood pool with them).
+                s.RunUntil(() => bag.BloodPoolNum.text != "");
                 Assert.True(NGUIHost.Click(Bag + "Drugs/a/UseBtn"));
                 Assert.Equal(110001, bag.SlotIndex[0]);
                 Assert.Equal("110001", bag.Slot[0].spriteName);
+                // Taken out, the drug's entry reads 装备 again and fills the slot again.
+                s.Frames(1);
+                Assert.Contains(Bag + "Drugs/a/UseBtn/Name: label \"卸下\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Bag + "Drugs/a/UseBtn"));
+                Assert.Equal(0, bag.SlotIndex[0]);
+                s.Frames(1);
+                Assert.Contains(Bag + "Drugs/a/UseBtn/Name: label \"装备\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Bag + "Drugs/a/UseBtn"));
+                Assert.Equal(110001, bag.SlotIndex[0]);
                 Assert.True(NGUIHost.Click(Bag + "Drugs/a#1/UseBtn"));
                 s.RunUntil(() => bag.BloodPoolNum.text == "100");
                 Assert.Equal(1, Items.BagItemPackIndexs[5].Num);
