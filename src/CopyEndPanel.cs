@@ -16,6 +16,11 @@ public class CopyEndPanel : PadBase
     public GameObject RetryBtn;
     public GuiBagItem TempBagItem;
 
+    /// <summary>
+    /// The tower floor being climbed (S_ENTER_JCT's JctID, set as the tower's guide shows it).
+    /// </summary>
+    public int JctId;
+
     public void ShowSimpleSucess(obretix_wwBattleResultMsg msg)
     {
         ShowCopySuccess(msg.Valuation, msg);
@@ -82,14 +87,15 @@ public class CopyEndPanel : PadBase
     }
 
     /// <summary>
-    /// A tower floor ended: a win shows the rewards and the next-floor button.
+    /// A tower floor ended: a win shows the rewards and, below t_base_jct's last floor, the
+    /// next-floor button.
     /// </summary>
     public void ShowJctResult(obretix_wwS_BATTLE_RESULT msg)
     {
         if (msg.ResultMsg != null && msg.ResultMsg.IsWin == 1)
         {
             ShowCopySuccess(msg.ResultMsg.Valuation, msg.ResultMsg);
-            NextBtn.SetActive(true);
+            NextBtn.SetActive(LoadConfigManager.JctContainer.dict.ContainsKey((JctId + 1).ToString()));
         }
         else
         {

@@ -216,6 +216,7 @@ public class CopyGuidePanel : PadBase
     public void OnEnterJct(int jctID, int endTime)
     {
         _endTm = endTime;
+        GUIManager.CopyEndPanel.JctId = jctID;
         ShowGuide(towerGuide);
         towerGuide.OnEnterTower(jctID, endTime);
     }

@@ -51,8 +51,12 @@ public class GundamPanel : MonoBehaviour
         GiftRed.SetActive(hasGift);
     }
 
+    /// <summary>
+    /// The page closes as the tower starts; opened again, it asks for the record (History) anew.
+    /// </summary>
     public void OnClickEnter()
     {
+        GUIManager.pad_CopyMap.ShowPad(false);
         GUIManager.MainGUIPanel.InitLoadObj(CServicesJct.SendEnterJct);
     }
 }

@@ -43,6 +43,20 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/Time: label \"0"));
                 // The next floor above the one cleared.
                 Assert.Equal(2, GameDataManager.copymapData._towerInfo.id);
+                // The page closed as the tower started. Floor 2, the top, won offers no Next; the
+                // guide's Exit leaves, and the page opened again reads the new record.
+                Assert.False(GUIManager.pad_CopyMap.IsShow());
+                const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/";
+                Assert.True(NGUIHost.Click(Guide + "InfoBtn"));
+                Assert.Contains(Guide + "Tips/Label", NGUIHost.Screen());
+                s.Server.FinishInstance(true);
+                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
+                Assert.False(GUIManager.CopyEndPanel.NextBtn.activeSelf);
+                Assert.True(NGUIHost.Click(Guide + "ExitBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Tower/History: label \"第1重2层\""));
             }
         }
 

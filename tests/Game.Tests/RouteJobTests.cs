@@ -58,10 +58,12 @@ namespace Game.Tests
                 s.RunUntil(() => PlayerManager.characterInfo.PlayerBattleType == BattleType.BATTLE_TYPE_JCT && GUIManager.CopyGuidePanel.IsShow());
                 int potions = PlayerManager.bagPacks.GetItemNum(10705);
                 s.Server.FinishInstance(true);
-                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow() && GUIManager.CopyEndPanel.NextBtn.activeSelf);
+                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
                 // Floor 2, t_base_jct's last, drops its DROP_INFO into the bag.
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
-                Assert.True(NGUIHost.Click(End + "Success/NextBtn"));
+                // The end panel offers no Next at the top; asked for all the same, the floor is refused.
+                Assert.False(GUIManager.CopyEndPanel.NextBtn.activeSelf);
+                CServicesJct.SendEnterNextjct();
                 // The floor cleared (2) is the tower's record; no floor 3 is entered.
                 CServicesJct.SendReqJctData();
                 s.RunUntil(() => GameDataManager.copymapData._towerInfo != null && GameDataManager.copymapData._towerInfo.finishedId == 2);
