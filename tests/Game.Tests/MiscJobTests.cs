@@ -142,17 +142,29 @@ namespace Game.Tests
 
         /// <summary>
         /// "Pick up all" on the settings panel switches its four kinds together and is stored in
-        /// PlayerPrefs, so the next login's panel shows it again.
+        /// PlayerPrefs, so the next login's panel shows it again; so are the system tab's display
+        /// level (one of ShowLevel0..3), player count and switches.
         /// </summary>
         [Fact]
         public void ASettingChangedOnThePanelIsBackAtTheNextLogin()
         {
             bool before;
+            bool summoner;
+            const string system = "UI Root/Camera/Pad_SystemSet/PanelSystem/";
             using (var s = new GameSession("settings"))
             {
                 Pad_SystemSet pad = OpenSettings(s);
                 before = PadDataManager._systemSetData.AutoPickAll;
                 Assert.Equal(before, pad.autoPickAll.value);
+                Assert.Contains("UI Root/Camera/Pad_SystemSet/Tabs/SystemBtn/Label: label \"系统\"", NGUIHost.Screen());
+                Assert.Contains(system + "DrawQualityTips: label \"推荐画质：高清\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(system + "ShowLevel1"));
+                Assert.False(pad.showLevel2.value);
+                Assert.Equal("1", PlayerPrefs.GetString("ShowLevel"));
+                Assert.True(NGUIHost.Drag(system + "ShowPlayerNum", -100, 0));
+                Assert.Contains(system + "showPlayerLabel: label \"5\"", NGUIHost.Screen());
+                summoner = PadDataManager._systemSetData.HideSummoner;
+                Assert.True(NGUIHost.Click(system + "hideSummoner"));
 
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/OffLineBtn"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelAfk/autoPickAll"));
@@ -169,6 +181,11 @@ namespace Game.Tests
                 Pad_SystemSet pad = OpenSettings(s);
                 Assert.Equal(!before, PadDataManager._systemSetData.AutoPickAll);
                 Assert.Equal(!before, pad.autoPickAll.value);
+                Assert.True(pad.showLevel1.value && !pad.showLevel2.value);
+                Assert.Contains(system + "showPlayerLabel: label \"5\"", NGUIHost.Screen());
+                Assert.Equal(!summoner, pad.hideSummoner.value);
+                // The default display level back.
+                Assert.True(NGUIHost.Click(system + "ShowLevel2"));
             }
         }
     }
