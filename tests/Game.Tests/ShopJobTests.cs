@@ -236,6 +236,9 @@ namespace Game.Tests
                 GameObject sdk = new GameObject("AnySDK");
                 sdk.AddComponent<anysdk.AnySDK_PayPlugin>();
                 Pad_RebateHall hall = OpenHall(s, "DailyTehui");
+                // The box of REQUIREMENT 3 reads its language.txt [tehui] price and texts.
+                Assert.Contains(Hall + "Tehui/Scroll/Grid/Tehui(Clone)#1/Price: label \"¥3\"", NGUIHost.Screen());
+                Assert.Contains(Hall + "Tehui/Scroll/Grid/Tehui(Clone)#1/BuyDes: label \"每日限购一次\"", NGUIHost.Screen());
                 int diamonds = PlayerManager.characterInfo.yb;
                 StringWriter log = new StringWriter();
                 TextWriter stdout = Console.Out;
