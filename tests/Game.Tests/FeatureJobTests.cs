@@ -201,6 +201,7 @@ namespace Game.Tests
                 }
                 // The top level hides the level-up.
                 s.RunUntil(() => GUIManager._Pad_Wingraising.MaxLable.activeSelf);
+                Assert.Contains(Wing + "Wing/Max: label \"已满阶\"", NGUIHost.Screen());
                 Assert.Equal("苍穹之翼+18", GUIManager._Pad_Wingraising.Topbg_Name.text);
                 Assert.False(NGUIHost.Click(Wing + "Wing/UpLevelBtn"));
                 Assert.True(NGUIHost.Click(Wing + "Tabs/xilianTog"));
