@@ -184,8 +184,10 @@ namespace Game.Tests
                 Assert.True(pad.showLevel1.value && !pad.showLevel2.value);
                 Assert.Contains(system + "showPlayerLabel: label \"5\"", NGUIHost.Screen());
                 Assert.Equal(!summoner, pad.hideSummoner.value);
-                // The default display level back.
+                // The default display level and player count back.
                 Assert.True(NGUIHost.Click(system + "ShowLevel2"));
+                Assert.True(NGUIHost.Drag(system + "ShowPlayerNum", 45, 0));
+                Assert.Equal("25", PlayerPrefs.GetString("ShowPlayerNum"));
             }
         }
     }
