@@ -48,7 +48,7 @@ namespace Game.Tests
                 Assert.False(GUIManager.pad_CopyMap.IsShow());
                 const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/";
                 Assert.True(NGUIHost.Click(Guide + "InfoBtn"));
-                Assert.Contains(Guide + "Tips/Label", NGUIHost.Screen());
+                Assert.Contains(Guide + "Tips/Label: label \"击败本层全部怪物即可通关\"", NGUIHost.Screen());
                 s.Server.FinishInstance(true);
                 s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
                 Assert.False(GUIManager.CopyEndPanel.NextBtn.activeSelf);
