@@ -17,7 +17,7 @@ public class Pad_SpliceArmorData : PadData_base
 
     /// <summary>
     /// Shows the main screen's splicing entry with the tasks done so far ("进度 n/6") until every
-    /// reward is taken, and its red dot.
+    /// reward is taken, and its red dot; an open splicing panel redraws its tiles.
     /// </summary>
     public void InitSpliceArmorShow()
     {
@@ -40,6 +40,10 @@ public class Pad_SpliceArmorData : PadData_base
         }
         GUIManager.MainGUIPanel.SpliceArmorShow(ArmorStateList.Count > 0 && !allTaken, step);
         GUIManager.MainGUIPanel.CheckSpliceArmorRedPoint();
+        if (GUIManager._Pad_SpliceArmor != null && GUIManager._Pad_SpliceArmor.IsShow())
+        {
+            GUIManager._Pad_SpliceArmor.ShowTasks();
+        }
     }
 
     /// <summary>

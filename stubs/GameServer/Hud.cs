@@ -1,6 +1,7 @@
 // Stand-in for the game's server: the main screen's armour-splicing tasks (a task done, its reward taken).
 using System.Collections.Generic;
 using Com.Message;
+using com.game.data.bean;
 
 namespace GameServer
 {
@@ -12,9 +13,16 @@ namespace GameServer
         /// </summary>
         private readonly Dictionary<int, int[]> _armorStates = new Dictionary<int, int[]>();
 
+        /// <summary>
+        /// S_EXCEPTION_MSG code of a claim of a task not done or already taken.
+        /// </summary>
+        private const int NoArmorReward = 4201;
+
         private void AddHudRequests()
         {
-            // C_GET_JIJIA_REWARD: a done task's reward is taken; any other task is left as it is.
+            // C_GET_JIJIA_REWARD: a done task's reward (t_base_common_reward REWARD_TYPE 24 whose
+            // REQUIREMENT is the task's number, idx + 1) is given and the task taken (state 2); any
+            // other task is refused (NoArmorReward).
             _requests[NetworkManager.MessageIds["obretix_wwC_GET_JIJIA_REWARD"]] = (client, data) =>
             {
                 int idx = obretix_wwC_GET_JIJIA_REWARD.Parser.ParseFrom(data).Idx;
@@ -22,7 +30,14 @@ namespace GameServer
                 if (idx >= 0 && idx < states.Length && states[idx] == 1)
                 {
                     states[idx] = 2;
+                    Tables();
+                    T_base_common_reward row = LoadConfigManager.CommonRewardContainer.list.Find(r => r.REWARD_TYPE == 24 && r.REQUIREMENT == idx + 1);
+                    GiveReward(client, State(client.role.PlayerID), row == null ? null : row.REWARD);
                     Send(client, new obretix_wwS_JIJIA_COLLECTION { Idx = idx, State = 2 });
+                }
+                else
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoArmorReward });
                 }
             };
         }

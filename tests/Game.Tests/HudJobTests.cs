@@ -66,9 +66,20 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "SpliceArmor/Red: sprite"));
                 Assert.Contains(Hud + "SpliceArmor/Label: label \"进度 1/6\"", NGUIHost.Screen());
 
-                CServicesMsRefit.SendSpliceArmorGetReward(0);
+                // The push opens the panel: the done tile's light-up plays (its lit background fills) and it
+                // offers its reward.
+                const string Tasks = "UI Root/Camera/Pad_SpliceArmor/Tasks/";
+                s.RunUntil(() => NGUIHost.Screen().Contains(Tasks + "Task0/State: label \"领取\""));
+                Assert.Contains(Tasks + "Task1/State: label \"未完成\"", NGUIHost.Screen());
+                s.RunUntil(() => GUIManager._Pad_SpliceArmor.ArmorTaskShowList[0].bgTex.GetComponent<EffectFlowLightForTex>().Effect.TexBg.fillAmount >= 1f);
+
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(Tasks + "Task0/Tex"));
                 s.RunUntil(() => !NGUIHost.Screen().Contains(Hud + "SpliceArmor/Red: sprite"));
+                Assert.Contains(Tasks + "Task0/State: label \"已领取\"", NGUIHost.Screen());
                 Assert.Contains(Hud + "SpliceArmor/Label: label \"进度 1/6\"", NGUIHost.Screen());
+                // Task 1's reward (t_base_common_reward 2401): two 10705.
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
             }
         }
 
