@@ -216,7 +216,12 @@ public partial class UIToolTipManager
             }
             BossIns icon = Instantiate(WorldBossIconTemplate, TipSpriteGrid.transform);
             icon.gameObject.SetActive(true);
-            icon.SetInfo(mon, new TimeData((int)boss.Value.ToSeconds()));
+            // The icon counts down in mm:ss (BossIns), so hours and days are carried in the minutes:
+            // 17 h reads 1020:00, not 00:00.
+            TimeData left = new TimeData((int)boss.Value.ToSeconds());
+            left.Min += (left.Day * 24 + left.Hour) * 60;
+            left.Day = left.Hour = 0;
+            icon.SetInfo(mon, left);
         }
         TipSpriteGrid.repositionNow = true;
     }

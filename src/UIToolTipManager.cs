@@ -172,6 +172,11 @@ public partial class UIToolTipManager : MonoBehaviour
         if (BuffPad != null && BuffPad.activeSelf)
         {
             UpdateBuffTime();
+            // The buff has run out (00:00:00): its tip closes.
+            if (buffEndTime > 0 && buffEndTime <= APP.Instance.timer.GetServerMilliseconds())
+            {
+                BuffPad.SetActive(false);
+            }
         }
         if (RollTip != null && RollTip.activeSelf && Time.time >= rollEndTime)
         {

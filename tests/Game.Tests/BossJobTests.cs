@@ -32,7 +32,10 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession())
             {
-                s.Server.BossDeadTimes[3001] = (int)(APP.Instance.timer.GetServerMilliseconds() / 1000) - 60;
+                int now = (int)(APP.Instance.timer.GetServerMilliseconds() / 1000);
+                s.Server.BossDeadTimes[3001] = now - 60;
+                // 石虎 (RELIVE_TIME 300 s) comes back in 17 h.
+                s.Server.BossDeadTimes[3002] = now + 17 * 3600 - 300;
                 Open(s);
                 s.RunUntil(() => PadDataManager._bossData.BossRefreshTime.ContainsKey(3001));
                 long left = PadDataManager._bossData.BossRefreshTime[3001].ToSeconds();
@@ -41,6 +44,8 @@ namespace Game.Tests
                 const string Icon = "UI Root/Camera/Tips/TipSprites/WorldBossIcon(Clone)/";
                 s.RunUntil(() => !NGUIHost.Screen().Contains(Icon + "CountDown: label \"\""));
                 Assert.Contains(Icon + "Name: label \"世界Boss\"", NGUIHost.Screen());
+                // The icon counts down in mm:ss: 17 h shows whole, its hours carried in the minutes.
+                Assert.Contains("WorldBossIcon(Clone)#1/CountDown: label \"1019:5", NGUIHost.Screen());
             }
         }
 

@@ -258,6 +258,11 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(Hud + "Buff"));
                 Assert.False(GUIManager.MainGUIPanel.buffWindow.activeSelf);
+
+                // At 00:00:00, a minute on, the buff's tip closes.
+                Assert.Contains("UI Root/Camera/Tips/BuffPad/Time: label", NGUIHost.Screen());
+                s.Frames(61 * 30);
+                Assert.DoesNotContain("UI Root/Camera/Tips/BuffPad/", NGUIHost.Screen());
             }
         }
 
