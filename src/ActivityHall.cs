@@ -43,7 +43,8 @@ public class ActivityHall : PadBase
 
     public void OnReqCampWarData(obretix_wwS_REQ_CAMP_WAR_DATA msg)
     {
-        CampWinLabel.text = msg.WinCamp.ToString();
+        // The winning camp's name (language.txt [campfight] camp_0, camp_1); none before a war was won.
+        CampWinLabel.text = msg.WinNum > 0 ? SystemManager.database.GetLanguagePark("campfight", "camp_" + msg.WinCamp) : string.Empty;
         CampWinNumLabel.text = msg.WinNum.ToString();
         for (int i = 0; i < CampTopNames.Count; i++)
         {

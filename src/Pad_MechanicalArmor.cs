@@ -134,7 +134,7 @@ public class Pad_MechanicalArmor : PadBase
     }
 
     /// <summary>
-    /// Lists the owned suits' fashion ids with their levels.
+    /// Lists the owned suits' names with their attributes (t_base_fashion PRO, "生命:+20").
     /// </summary>
     public void ShowFashionAttributesInfo()
     {
@@ -144,7 +144,11 @@ public class Pad_MechanicalArmor : PadBase
         {
             foreach (KeyValuePair<int, playerFashionMsg> pair in data.PFashionDic)
             {
-                sb.Append(pair.Key).Append(' ').Append(pair.Value.Level).Append('\n');
+                com.game.data.bean.T_base_fashion armor;
+                if (LoadConfigManager.FashionContainer.dict.TryGetValue(pair.Key, out armor))
+                {
+                    sb.Append(armor.NAME).Append(' ').Append(armor.PRO.GetProperty()).Append('\n');
+                }
             }
         }
         FashionAttributes.text = sb.ToString();

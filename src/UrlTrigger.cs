@@ -137,7 +137,14 @@ public class UrlTrigger : MonoBehaviour
             case "Partner": main.ShowPad_Partner(); break;
             case "BuildEquip":
             case "smithy":
-            case "compose": main.ShowPad_BuildEquip(); break;
+            case "compose":
+                main.ShowPad_BuildEquip();
+                // The tab (0 strengthen, 1 compose, 2 wash, 3 gems) is the one the smithy opens on.
+                if (tab != "" && GUIManager._Pad_BuildEquip != null)
+                {
+                    GUIManager._Pad_BuildEquip.SetCurrentToggle(tab.ToInt());
+                }
+                break;
             case "RoleInfo": main.ShowPad_RoleInfo(); break;
             case "charge": main.showOnlineShop(); break;
             case "CopyMap": main.OnClickCopyMap(); break;

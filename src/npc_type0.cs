@@ -19,9 +19,11 @@ public class npc_type0 : MonoBehaviour
     private int taskId;
     private int dailyId;
     private int offerId;
+    private int npcId;
 
     public void UpdateData(int npcId)
     {
+        this.npcId = npcId;
         T_base_npc npc = LoadConfigManager.NpcContainer.dict[npcId];
         npcName.text = npc.NAME;
         words.text = npc.CHAT;
@@ -41,8 +43,23 @@ public class npc_type0 : MonoBehaviour
             words.text = daily.DESCRIPTION;
         }
         btn_submit.SetActive(taskId != 0 || dailyId != 0);
+        ShowOffer();
+    }
+
+    /// <summary>
+    /// Each frame the page shows: a star refresh replaces the task's message
+    /// (MissionData.GetRefreshTaskStar), whose new star the offer then reads.
+    /// </summary>
+    void Update()
+    {
+        ShowOffer();
+    }
+
+    private void ShowOffer()
+    {
+        T_base_daily_task daily;
         offerId = 0;
-        foreach (obretix_wwPlayerAcceptTaskMsg msg in data.mAcceptTask)
+        foreach (obretix_wwPlayerAcceptTaskMsg msg in PadDataManager._missionData.mAcceptTask)
         {
             if (LoadConfigManager.DailyTaskContainer.dict.TryGetValue(msg.TaskID, out daily) && daily.START_NPC_ID == npcId)
             {

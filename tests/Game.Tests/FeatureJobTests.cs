@@ -163,6 +163,8 @@ namespace Game.Tests
                 Assert.Contains(pad + "Armor/State: label \"未激活\"", NGUIHost.Screen());
                 NGUIHost.Click(pad + "Armor/Activate");
                 s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/State: label \"已激活\""));
+                // The owned suit's attributes (t_base_fashion PRO "1,20").
+                s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/Attributes: label \"机甲·赤焰 生命:+20\\n\""));
                 Assert.False(PadDataManager._fasionShow.Fashiondata.PFashionDic.ContainsKey(2));
                 NGUIHost.Click(pad + "Armor/Fight");
                 s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/State: label \"出战中\""));

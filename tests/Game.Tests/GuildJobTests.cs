@@ -286,7 +286,7 @@ namespace Game.Tests
                 s.RunUntil(() => Shows(Hall + "Guild/Winner: label \"Elders\""));
                 Assert.True(Shows(Hall + "Guild/Top/1: label \"Hero\""));
                 Assert.True(Shows(Hall + "Guild/WinNum: label \"1\""));
-                Assert.True(Shows(Hall + "Camp/Winner: label \"" + PlayerManager.characterInfo.camp + "\""));
+                Assert.True(Shows(Hall + "Camp/Winner: label \"" + (PlayerManager.characterInfo.camp == 0 ? "西盟" : "华盟") + "\""));
                 Assert.True(Shows(Hall + "Camp/Top/1: label \"Hero\""));
             }
         }

@@ -126,6 +126,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheWashTipOpensTheSmithyOnItsWashTab()
+        {
+            using (GameSession s = new GameSession("hud_wash"))
+            {
+                // The smithy's equipment lists, filled as it opens (on its strengthen tab), raise the
+                // wash tip (the armour, quality 4, and the bag's 10705); the tips come in no fixed order.
+                const string Smithy = "UI Root/Camera/Pad_BuildEquip/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App1"));
+                Func<string> tip = () => Enumerable.Range(0, 4).Select(i => Hud + "Tips/Tip" + i).FirstOrDefault(t => NGUIHost.Screen().Contains(t + "/Name: label \"洗练\""));
+                s.RunUntil(() => tip() != null);
+                Assert.Contains(Smithy + "Toggles/StrengthenBtn: toggle on", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click(tip()));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Smithy + "Toggles/WashEquBtn: toggle on"));
+                Assert.Contains(Smithy + "Toggles/StrengthenBtn: toggle off", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void ANewMailRaisesATipThatOpensTheMailsAndTheMailDotStaysWhileOneIsUnread()
         {
             using (GameSession s = new GameSession("hudmail"))

@@ -152,6 +152,8 @@ namespace Game.Tests
                 Assert.Contains("UI Root/Camera/TaskPanel/Table/Template(Clone): label \"[日常] 2★\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click("UI Root/Camera/TaskPanel/Close"));
                 Assert.False(GUIManager.TaskPanel.gameObject.activeSelf);
+                // The giver's page under it reads the new star.
+                s.RunUntil(() => NGUIHost.Screen().Contains(Npc + "Page0/Offer: label \"替村长问候铁匠。 2★\""));
             }
         }
 
