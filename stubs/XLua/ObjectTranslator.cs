@@ -1,6 +1,7 @@
 // Stand-in for xLua's runtime (XLua.ObjectTranslator): moves C# values on and off the Lua stack. A C# object
 // becomes a userdata whose metatable reaches its public instance fields, properties and methods (and calls it
-// if it is a delegate) by reflection; reading the userdata back gives the same object.
+// if it is a delegate) by reflection, private ones too once its type is made private_accessible; reading the
+// userdata back gives the same object.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -49,6 +50,8 @@ return setmetatable({}, { __mode = 'v' })";
         int nextId = 1;
         // Held here so the collector never frees a callback Lua still holds.
         readonly LuaCallback[] callbacks;
+        // Types whose private instance members Lua reaches as well (xlua.private_accessible).
+        readonly HashSet<Type> privateAccessible = new HashSet<Type>();
 
         internal ObjectTranslator(LuaEnv luaEnv, IntPtr L)
         {
@@ -61,6 +64,17 @@ return setmetatable({}, { __mode = 'v' })";
             lua.Call(1 + callbacks.Length, 1);
             // Weak cache: the same C# object pushed again gives the same userdata while Lua still holds it.
             cacheRef = lua.Ref(LuaRegistry.Index);
+        }
+
+        // xlua.private_accessible: Lua reaches the type's private instance fields, properties and methods too.
+        public void PrivateAccessible(Type type)
+        {
+            privateAccessible.Add(type);
+        }
+
+        BindingFlags Flags(Type type)
+        {
+            return privateAccessible.Contains(type) ? Members | BindingFlags.NonPublic : Members;
         }
 
         // Loaders for generated wrappers; one runs when an object of its type first reaches Lua.
@@ -228,9 +242,9 @@ return setmetatable({}, { __mode = 'v' })";
             return ToObject(lua, index) ?? throw new ArgumentException("expected a C# object, got a Lua " + lua.TypeName(index));
         }
 
-        static MemberInfo Member(Type type, string name, MemberTypes kind)
+        MemberInfo Member(Type type, string name, MemberTypes kind)
         {
-            foreach (MemberInfo m in type.GetMember(name, kind, Members))
+            foreach (MemberInfo m in type.GetMember(name, kind, Flags(type)))
                 if (!(m is PropertyInfo p) || p.GetIndexParameters().Length == 0)
                     return m;
             return null;
@@ -290,7 +304,7 @@ return setmetatable({}, { __mode = 'v' })";
             }
         }
 
-        // (name, o, args...): the first public method of that name whose parameters take the arguments.
+        // (name, o, args...): the first public (or reachable private) method of that name whose parameters take the arguments.
         int CallMethod(IntPtr L)
         {
             KeraLua.Lua lua = KeraLua.Lua.FromIntPtr(L);
@@ -298,7 +312,7 @@ return setmetatable({}, { __mode = 'v' })";
             {
                 string name = lua.ToString(1, false);
                 object o = Self(lua, 2);
-                foreach (MethodInfo m in o.GetType().GetMethods(Members))
+                foreach (MethodInfo m in o.GetType().GetMethods(Flags(o.GetType())))
                     if (m.Name == name && Invoke(lua, m, o, 3, out int results))
                         return results;
                 throw new MissingMethodException(o.GetType().FullName + "." + name + " taking " + (lua.GetTop() - 2) + " such arguments");

@@ -55,6 +55,15 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void APatchReachesThePrivateMembersOfTheClassItPatches()
+        {
+            Lua("xlua.hotfix('PartnerData', 'ComputePartnerAttributesPoint', function(self, id, level) self.PartnerMAXLevel = 100 self.PartnerLevel = self.PartnerMAXLevel + level end)");
+            PartnerData partner = new PartnerData();
+            partner.ComputePartnerAttributesPoint(12, 5);
+            Assert.Equal(105, partner.PartnerLevel);
+        }
+
+        [Fact]
         public void AHotfixOfAMethodWithoutASlotIsRefused()
         {
             LuaException e = Assert.Throws<LuaException>(() => Lua("xlua.hotfix('PartnerData', 'NoSuchMethod', function() end)"));
