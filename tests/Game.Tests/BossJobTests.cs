@@ -140,10 +140,36 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// Fights the boss down with the switch button (a lock and 2 s at a time); true if the
+        /// HUD's boss bar showed it meanwhile. The bar is gone with it.
+        /// </summary>
+        private static bool FightDown(GameSession s, string fighterId, string name)
+        {
+            const string Bar = "UI Root/Camera/Pad_MainGUI/BossHp/";
+            bool seen = false;
+            for (int i = 0; i < 10 && MonsterManager.Instance.MonsterInfos.ContainsKey(fighterId); i++)
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                // Frames at RunUntil's pace, so the server's answers come between them.
+                int frames = 0;
+                s.RunUntil(() =>
+                {
+                    seen |= NGUIHost.Screen().Contains(Bar + "Name: label \"" + name + "  1级\"");
+                    return ++frames == 60;
+                });
+            }
+            Assert.False(MonsterManager.Instance.MonsterInfos.ContainsKey(fighterId));
+            Assert.DoesNotContain(Bar, NGUIHost.Screen());
+            return seen;
+        }
+
+        /// <summary>
         /// The world boss's Challenge carries the player to the boss's map at the boss (a transfer
-        /// to it, type 7), where it and the wild boss stand; the wild boss fought down (the switch
-        /// button locks it) is dead for its RELIVE_TIME (300 s), counted down in the hub; the lucky
-        /// boss (the first wild boss up, else the first) is walked to from there.
+        /// to it, type 7), where it stands, the wild boss some way off; the boss fought down (the
+        /// switch button locks it) shows the HUD's boss bar while it is fought; the lucky boss (the
+        /// first wild boss up, else the first) is walked to and fought down too; each is then dead,
+        /// the world boss until its REFRESH_TIME, the wild one for its RELIVE_TIME (300 s), counted
+        /// down in the hub.
         /// </summary>
         [Fact]
         public void ChallengingTheWorldBossCarriesThePlayerToItAndTheLuckyBossIsWalkedTo()
@@ -161,15 +187,19 @@ namespace Game.Tests
                 UnityEngine.Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
                 Assert.InRange(me.x, 65, 75);
                 Assert.Equal(1001, MapManager.Instance.currentId);
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
-                s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("boss3001"), 10);
-                // The world boss beside it, fought down too.
-                for (int i = 0; i < 10 && MonsterManager.Instance.MonsterInfos.ContainsKey("boss3003"); i++)
-                {
-                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
-                    s.Frames(60);
-                }
-                Assert.False(MonsterManager.Instance.MonsterInfos.ContainsKey("boss3003"));
+                Assert.DoesNotContain("UI Root/Camera/Pad_MainGUI/BossHp/", NGUIHost.Screen());
+                // The world boss, alone within reach, fought down: its bar shows, and goes with it.
+                Assert.True(FightDown(s, "boss3003", "炎魔"));
+                Assert.True(MonsterManager.Instance.MonsterInfos.ContainsKey("boss3001"));
+
+                Open(s);
+                Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
+                Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
+                s.RunUntil(() => !GUIManager.Pad_Boss.gameObject.activeInHierarchy);
+                Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
+                s.RunUntil(() => PlayController.Instance.components.aiMgr.curAct == null, 10);
+                Assert.True(FightDown(s, "boss3001", "狼王"));
+
                 Open(s);
                 // The world boss counts to its REFRESH_TIME (noon), the wild one its RELIVE_TIME.
                 Assert.True(NGUIHost.Click(Pad + "Tabs/WorldBoss"));
@@ -177,9 +207,6 @@ namespace Game.Tests
                     + (DateTime.Today.AddHours(DateTime.Now.Hour < 12 ? 12 : 36) - DateTime.Now).ToString(@"hh\:mm")));
                 Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "RefreshTime/CountDown/Value: label \"00:04:"));
-                Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
-                s.RunUntil(() => !GUIManager.Pad_Boss.gameObject.activeInHierarchy);
-                Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
             }
         }
 
