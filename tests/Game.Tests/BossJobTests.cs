@@ -32,7 +32,10 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession())
             {
-                s.Server.BossDeadTimes[3001] = (int)(APP.Instance.timer.GetServerMilliseconds() / 1000) - 60;
+                int now = (int)(APP.Instance.timer.GetServerMilliseconds() / 1000);
+                s.Server.BossDeadTimes[3001] = now - 60;
+                // 石虎 (RELIVE_TIME 300 s) comes back in 17 h.
+                s.Server.BossDeadTimes[3002] = now + 17 * 3600 - 300;
                 Open(s);
                 s.RunUntil(() => PadDataManager._bossData.BossRefreshTime.ContainsKey(3001));
                 long left = PadDataManager._bossData.BossRefreshTime[3001].ToSeconds();
@@ -41,6 +44,8 @@ namespace Game.Tests
                 const string Icon = "UI Root/Camera/Tips/TipSprites/WorldBossIcon(Clone)/";
                 s.RunUntil(() => !NGUIHost.Screen().Contains(Icon + "CountDown: label \"\""));
                 Assert.Contains(Icon + "Name: label \"世界Boss\"", NGUIHost.Screen());
+                // The icon counts down in mm:ss: 17 h shows whole, its hours carried in the minutes.
+                Assert.Contains("WorldBossIcon(Clone)#1/CountDown: label \"1019:5", NGUIHost.Screen());
             }
         }
 
@@ -142,10 +147,37 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// Fights the boss down with the switch button (a lock and 2 s at a time); true if the
+        /// HUD's boss bar showed it meanwhile. The bar is gone with it.
+        /// </summary>
+        private static bool FightDown(GameSession s, string fighterId, string name)
+        {
+            const string Bar = "UI Root/Camera/Pad_MainGUI/BossHp/";
+            bool seen = false;
+            for (int i = 0; i < 10 && MonsterManager.Instance.MonsterInfos.ContainsKey(fighterId); i++)
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                // Frames at RunUntil's pace, so the server's answers come between them.
+                int frames = 0;
+                s.RunUntil(() =>
+                {
+                    seen |= NGUIHost.Screen().Contains(Bar + "Name: label \"" + name + "  1级\"");
+                    return ++frames == 60;
+                });
+            }
+            Assert.False(MonsterManager.Instance.MonsterInfos.ContainsKey(fighterId));
+            Assert.DoesNotContain(Bar, NGUIHost.Screen());
+            return seen;
+        }
+
+        /// <summary>
         /// The world boss and the wild boss stand in view on the login's map; the world boss's
-        /// Challenge carries the player to the boss's map at the boss (a transfer to it, type 7);
-        /// the wild boss fought down (the switch button locks it) is dead for its RELIVE_TIME (300 s), counted down in the hub; the lucky
-        /// boss (the first wild boss up, else the first) is walked to from there.
+        /// Challenge carries the player to the boss's map at the boss (a transfer
+        /// to it, type 7), where it stands, the wild boss some way off; the boss fought down (the
+        /// switch button locks it) shows the HUD's boss bar while it is fought; the lucky boss (the
+        /// first wild boss up, else the first) is walked to and fought down too; each is then dead,
+        /// the world boss until its REFRESH_TIME, the wild one for its RELIVE_TIME (300 s), counted
+        /// down in the hub.
         /// </summary>
         [Fact]
         public void ChallengingTheWorldBossCarriesThePlayerToItAndTheLuckyBossIsWalkedTo()
@@ -165,15 +197,19 @@ namespace Game.Tests
                 UnityEngine.Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
                 Assert.InRange(me.x, 1005, 1015);
                 Assert.Equal(1001, MapManager.Instance.currentId);
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
-                s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("boss3001"), 10);
-                // The world boss beside it, fought down too.
-                for (int i = 0; i < 10 && MonsterManager.Instance.MonsterInfos.ContainsKey("boss3003"); i++)
-                {
-                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
-                    s.Frames(60);
-                }
-                Assert.False(MonsterManager.Instance.MonsterInfos.ContainsKey("boss3003"));
+                Assert.DoesNotContain("UI Root/Camera/Pad_MainGUI/BossHp/", NGUIHost.Screen());
+                // The world boss, alone within reach, fought down: its bar shows, and goes with it.
+                Assert.True(FightDown(s, "boss3003", "炎魔"));
+                Assert.True(MonsterManager.Instance.MonsterInfos.ContainsKey("boss3001"));
+
+                Open(s);
+                Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
+                Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
+                s.RunUntil(() => !GUIManager.Pad_Boss.gameObject.activeInHierarchy);
+                Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
+                s.RunUntil(() => PlayController.Instance.components.aiMgr.curAct == null, 10);
+                Assert.True(FightDown(s, "boss3001", "狼王"));
+
                 Open(s);
                 // The world boss counts to its REFRESH_TIME (noon), the wild one its RELIVE_TIME.
                 Assert.True(NGUIHost.Click(Pad + "Tabs/WorldBoss"));
@@ -181,9 +217,6 @@ namespace Game.Tests
                     + (DateTime.Today.AddHours(DateTime.Now.Hour < 12 ? 12 : 36) - DateTime.Now).ToString(@"hh\:mm")));
                 Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "RefreshTime/CountDown/Value: label \"00:04:"));
-                Assert.True(NGUIHost.Click(Pad + "Luck/Challenge"));
-                s.RunUntil(() => !GUIManager.Pad_Boss.gameObject.activeInHierarchy);
-                Assert.IsType<AIActCrossMapMove>(PlayController.Instance.components.aiMgr.curAct);
             }
         }
 

@@ -89,9 +89,20 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains(Hud + "SpliceArmor/Red: sprite"));
                 Assert.Contains(Hud + "SpliceArmor/Label: label \"进度 1/6\"", NGUIHost.Screen());
 
-                CServicesMsRefit.SendSpliceArmorGetReward(0);
+                // The push opens the panel: the done tile's light-up plays (its lit background fills) and it
+                // offers its reward.
+                const string Tasks = "UI Root/Camera/Pad_SpliceArmor/Tasks/";
+                s.RunUntil(() => NGUIHost.Screen().Contains(Tasks + "Task0/State: label \"领取\""));
+                Assert.Contains(Tasks + "Task1/State: label \"未完成\"", NGUIHost.Screen());
+                s.RunUntil(() => GUIManager._Pad_SpliceArmor.ArmorTaskShowList[0].bgTex.GetComponent<EffectFlowLightForTex>().Effect.TexBg.fillAmount >= 1f);
+
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(Tasks + "Task0/Tex"));
                 s.RunUntil(() => !NGUIHost.Screen().Contains(Hud + "SpliceArmor/Red: sprite"));
+                Assert.Contains(Tasks + "Task0/State: label \"已领取\"", NGUIHost.Screen());
                 Assert.Contains(Hud + "SpliceArmor/Label: label \"进度 1/6\"", NGUIHost.Screen());
+                // Task 1's reward (t_base_common_reward 2401): two 10705.
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
             }
         }
 
@@ -134,6 +145,25 @@ namespace Game.Tests
                 Assert.Contains("Other 邀请你加入队伍", screen);
                 Assert.Contains(Hud + "Tips/Tip1/Name: label \"入队申请\"", screen);
                 Assert.DoesNotContain(Hud + "Tips/Tip2", screen);
+            }
+        }
+
+        [Fact]
+        public void TheWashTipOpensTheSmithyOnItsWashTab()
+        {
+            using (GameSession s = new GameSession("hud_wash"))
+            {
+                // The smithy's equipment lists, filled as it opens (on its strengthen tab), raise the
+                // wash tip (the armour, quality 4, and the bag's 10705); the tips come in no fixed order.
+                const string Smithy = "UI Root/Camera/Pad_BuildEquip/";
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App1"));
+                Func<string> tip = () => Enumerable.Range(0, 4).Select(i => Hud + "Tips/Tip" + i).FirstOrDefault(t => NGUIHost.Screen().Contains(t + "/Name: label \"洗练\""));
+                s.RunUntil(() => tip() != null);
+                Assert.Contains(Smithy + "Toggles/StrengthenBtn: toggle on", NGUIHost.Screen());
+
+                Assert.True(NGUIHost.Click(tip()));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Smithy + "Toggles/WashEquBtn: toggle on"));
+                Assert.Contains(Smithy + "Toggles/StrengthenBtn: toggle off", NGUIHost.Screen());
             }
         }
 
@@ -270,6 +300,11 @@ namespace Game.Tests
 
                 Assert.True(NGUIHost.Click(Hud + "Buff"));
                 Assert.False(GUIManager.MainGUIPanel.buffWindow.activeSelf);
+
+                // At 00:00:00, a minute on, the buff's tip closes.
+                Assert.Contains("UI Root/Camera/Tips/BuffPad/Time: label", NGUIHost.Screen());
+                s.Frames(61 * 30);
+                Assert.DoesNotContain("UI Root/Camera/Tips/BuffPad/", NGUIHost.Screen());
             }
         }
 
