@@ -66,7 +66,7 @@ public class PadDataManager
 
     /// <summary>
     /// Builds the holders' lists from the config tables and what the login data set (server open
-    /// time, character id), and asks for the friend list (the social holder's, read by
+    /// time, character id; the partner catalogue, whose icons the partner ranking shows), and asks for the friend list (the social holder's, read by
     /// SRelationGetListHandler); run once after login (SystemManager.InitGameData).
     /// </summary>
     public static void InitData()
@@ -77,6 +77,7 @@ public class PadDataManager
         _gameboxData.InitGameBoxData();
         _rebatehallData.InitRebateHallData();
         _starEquipData.InitData();
+        _partnerData.initIlluPartnerData();
         _roleInfoData.InitStepsData();
         _sevendaytarget.InitBaseData();
         CServicesRelation.SendRelationGetList();

@@ -265,6 +265,7 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.PadRank.grid.transform.GetChild(0).GetComponent<rank_card>().PartnerID == 1);
                 Assert.Equal(1, ShownRows(GUIManager.PadRank.grid.transform));
                 Assert.Contains(rank + "Row(Clone)/Name: label \"Hero\"", NGUIHost.Screen());
+                Assert.Contains(rank + "Row(Clone)/PartnerHead: sprite", NGUIHost.Screen());
 
                 Assert.True(NGUIHost.Click("UI Root/Camera/pad_rank/Tabs/Guild"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(rank + "Row(Clone)/Name: label \"Elders\""));
