@@ -285,13 +285,15 @@ namespace Game.Tests
                 CServicesXxyj.SendDiamondBuy(1, 1);
                 s.RunUntil(() => PadDataManager._RuinsData._times == 1);
                 Transform walker = GUIManager.PadStarRuins.people.transform;
-                Transform next = GUIManager.PadStarRuins.pointList[1].transform;
                 float start = Time.time;
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Ruins/RunBtn"));
+                s.RunUntil(() => PadDataManager._RuinsData._randomNum > 0);
+                int die = PadDataManager._RuinsData._randomNum;
+                Transform next = GUIManager.PadStarRuins.pointList[die].transform;
                 // The wheel turns 3 s; then the walker goes 2 units a second, and a square (60 px of
                 // a 720 px high screen, 2 units) takes 1/12 s.
                 s.RunUntil(() => Vector3.Distance(walker.position, next.position) < 1e-4f);
-                Assert.InRange(Time.time - start, 3f, 3.5f);
+                Assert.InRange(Time.time - start, 3f + (die - 1) / 12f, 3.5f + die / 12f);
             }
         }
 
