@@ -65,7 +65,7 @@ namespace GameServer
                     Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NotInGame });
                 }
             };
-            // The invited role agrees: it joins the inviter's team and is told its team and leader
+            // The invited role agrees: it leaves its team, joins the inviter's and is told its team and leader
             // (its client then asks for the team); or it refuses, and the inviter is told.
             _requests[5229] = (client, data) =>
             {
@@ -73,6 +73,10 @@ namespace GameServer
                 PlayerState owner = inviter.teamId == 0 ? null : State(inviter.teamId);
                 if (owner != null && !TeamIds(owner).Contains(client.role.PlayerID))
                 {
+                    if (State(client.role.PlayerID).teamId != 0)
+                    {
+                        LeaveTeam(State(State(client.role.PlayerID).teamId), client.role.PlayerID);
+                    }
                     JoinTeam(owner, FindPlayer(client.role.PlayerID));
                     State(client.role.PlayerID).teamId = owner.playerId;
                     Send(client, new obretix_wwS_SOME_BODY_JOIN_TEAM { TeamID = owner.playerId, FighterID = Leader(owner).ToString() });
