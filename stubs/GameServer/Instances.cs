@@ -1,5 +1,6 @@
 // Stand-in for the game's server: the daily events' floors (ZLDT, HLDZ: next floor, bought time), the boss hunt (JHPD: its boss, hp and exp pushes, its end), the treasure box (QZBG), the kills counted in an instance, on the ZLDT floors and the practice ground, the daily events' end (EndEvents, the martial contest's reward), and the tower's ranking.
 using System.Collections.Generic;
+using com.game.data.bean;
 using Com.Message;
 using Google.Protobuf;
 
@@ -160,7 +161,7 @@ namespace GameServer
         /// <summary>
         /// A hit on the boss hunt's boss reports its hp and the exp the damage gives; its death
         /// ends the hunt. A monster killed in an instance, on the ZLDT floors or the practice
-        /// ground counts. The dead leave the fight.
+        /// ground counts; an instance's last wave or a tower floor's monster killed wins it. The dead leave the fight.
         /// </summary>
         private void Hit(Client client, obretix_wwSkillEffectMsg hit)
         {
@@ -185,6 +186,13 @@ namespace GameServer
             BossKilled(hit.TargetFighterID);
             int battleType;
             bool inInstance = _battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance;
+            // A tower floor is cleared when its monster is killed.
+            bool battleMonster = hit.TargetFighterID.StartsWith(BattleMonster + playerId + "_");
+            if (battleMonster && _battles.ContainsKey(playerId) && battleType == Tower)
+            {
+                EndBattle(client, true);
+                return;
+            }
             IMessage over;
             bool inXlzd = _eventOver.TryGetValue(playerId, out over) && over is obretix_wwS_XLZD_ACT_OVER;
             if (!inInstance && !inXlzd && !_zldt.ContainsKey(playerId))
@@ -200,6 +208,17 @@ namespace GameServer
                 return;
             }
             Send(client, inInstance ? (IMessage)new obretix_wwS_SYN_INS_MONS_SEQ { MonsSeq = kills } : new obretix_wwS_SYN_ZLDT_KILL_NUM { KillNum = kills });
+            // An instance's waves (its MAX_SEQ) come one after another; the last one killed wins it.
+            T_base_instance row;
+            if (inInstance && battleMonster && LoadConfigManager.InstanceContainer.dict.TryGetValue(_battleEntries[playerId].Key.ToString(), out row))
+            {
+                if (kills >= row.MAX_SEQ)
+                {
+                    EndBattle(client, true);
+                    return;
+                }
+                SpawnBattleMonster(client, kills);
+            }
         }
 
         /// <summary>

@@ -24,6 +24,10 @@ namespace GameServer
         private readonly Dictionary<int, int> _battles = new Dictionary<int, int>();
         private const int SingleInstance = 2;
         private const int Tower = 4;
+        /// <summary>
+        /// A battle monster's fighter id: this, the player's id, "_" and its wave.
+        /// </summary>
+        private const string BattleMonster = "battle";
 
         /// <summary>
         /// The instance (0 the tower) each player in a battle entered, and when (server ms).
@@ -81,7 +85,7 @@ namespace GameServer
 
         /// <summary>
         /// The player is put on the battle's map (the world map: the instances' MAP_ID) with its
-        /// battle type, which tells the client how to end it.
+        /// battle type, which tells the client how to end it, and the battle's first monster.
         /// </summary>
         private void EnterBattle(Client client, int battleType, int instanceId)
         {
@@ -89,6 +93,17 @@ namespace GameServer
             _battleEntries[client.role.PlayerID] = new KeyValuePair<int, long>(instanceId, Now());
             _kills.Remove(client.role.PlayerID);
             Send(client, new obretix_wwS_ENTER_MAP { MapID = _data.mapId, Line = _data.line, PosX = _data.posX, PosY = _data.posY, InstanceID = instanceId, BattleType = battleType });
+            SpawnBattleMonster(client, 0);
+        }
+
+        /// <summary>
+        /// A battle's monster (an instance's wave, a tower floor's): of the map's monsters' kind,
+        /// 50 server units east of the entry.
+        /// </summary>
+        private void SpawnBattleMonster(Client client, int wave)
+        {
+            obretix_wwMonsterDataMsg kind = Belongings<obretix_wwMonsterDataMsg>("aroundMonsters")[0];
+            SpawnMonster(BattleMonster + client.role.PlayerID + "_" + wave, kind.MonsterID, _data.posX + 50, _data.posY, kind.Hp);
         }
 
         /// <summary>
@@ -111,55 +126,60 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Ends the battle every player in one is in: a win clears the tower floor and reports the
-        /// time since the entry, the stars (one for each of the instance's VAL_DATA time limits
-        /// met) and the gains, which the role is given: an instance's BASE_REWARD_INFO "exp,gold"
-        /// and ITEM_REWARD_INFO, a tower floor's DROP_INFO. A loss reports no stars.
+        /// Ends the battle every player in one is in (a test's own call).
         /// </summary>
         public void FinishInstance(bool win)
         {
-            Tables();
             lock (_clients)
             {
-                foreach (Client client in _clients.Values)
+                foreach (Client client in _clients.Values.Where(c => c.role != null && _battles.ContainsKey(c.role.PlayerID)).ToList())
                 {
-                    int battleType;
-                    if (client.role == null || !_battles.TryGetValue(client.role.PlayerID, out battleType))
-                    {
-                        continue;
-                    }
-                    _battles.Remove(client.role.PlayerID);
-                    PlayerState state = State(client.role.PlayerID);
-                    KeyValuePair<int, long> entry = _battleEntries[client.role.PlayerID];
-                    int seconds = (int)((Now() - entry.Value) / 1000);
-                    obretix_wwBattleResultMsg result = new obretix_wwBattleResultMsg { IsWin = win ? 1 : 0, CostTime = seconds };
-                    T_base_instance row;
-                    string items = string.Empty;
-                    if (battleType == Tower)
-                    {
-                        if (win)
-                        {
-                            state.activities.jctFinished = Math.Max(state.activities.jctFinished, state.activities.jctId);
-                            items = LoadConfigManager.JctContainer.dict[state.activities.jctId.ToString()].DROP_INFO;
-                            result.Valuation = 3;
-                        }
-                    }
-                    else if (win && LoadConfigManager.InstanceContainer.dict.TryGetValue(entry.Key.ToString(), out row))
-                    {
-                        result.Valuation = row.VAL_DATA.Split(',').Count(limit => limit.Length > 0 && seconds <= int.Parse(limit));
-                        string[] gains = (row.BASE_REWARD_INFO ?? string.Empty).Split(',');
-                        result.GetExp = gains.Length > 1 ? int.Parse(gains[0]) : 0;
-                        result.GetMoney = gains.Length > 1 ? int.Parse(gains[1]) : 0;
-                        items = row.ITEM_REWARD_INFO;
-                        Give(client, state, 1, result.GetMoney);
-                        GiveExp(client, state, result.GetExp);
-                    }
-                    // The items go into the bag; the end panel does not list them (ItemList): its
-                    // item template (Pad_MainGUI CopyEnd/Item) has no icon or count to show them.
-                    GiveReward(client, state, items);
-                    Send(client, new obretix_wwS_BATTLE_RESULT { ResultMsg = result });
+                    EndBattle(client, win);
                 }
             }
+        }
+
+        /// <summary>
+        /// The player's battle ends (won when its monsters are killed, Instances.cs): a win clears
+        /// the tower floor and reports the time since the entry, the stars (one for each of the
+        /// instance's VAL_DATA time limits met) and the gains, which the role is given: an
+        /// instance's BASE_REWARD_INFO "exp,gold" and ITEM_REWARD_INFO, a tower floor's DROP_INFO.
+        /// A loss reports no stars.
+        /// </summary>
+        private void EndBattle(Client client, bool win)
+        {
+            Tables();
+            int battleType = _battles[client.role.PlayerID];
+            _battles.Remove(client.role.PlayerID);
+            PlayerState state = State(client.role.PlayerID);
+            KeyValuePair<int, long> entry = _battleEntries[client.role.PlayerID];
+            int seconds = (int)((Now() - entry.Value) / 1000);
+            obretix_wwBattleResultMsg result = new obretix_wwBattleResultMsg { IsWin = win ? 1 : 0, CostTime = seconds };
+            T_base_instance row;
+            string items = string.Empty;
+            if (battleType == Tower)
+            {
+                if (win)
+                {
+                    state.activities.jctFinished = Math.Max(state.activities.jctFinished, state.activities.jctId);
+                    items = LoadConfigManager.JctContainer.dict[state.activities.jctId.ToString()].DROP_INFO;
+                    result.Valuation = 3;
+                }
+            }
+            else if (win && LoadConfigManager.InstanceContainer.dict.TryGetValue(entry.Key.ToString(), out row))
+            {
+                result.Valuation = row.VAL_DATA.Split(',').Count(limit => limit.Length > 0 && seconds <= int.Parse(limit));
+                string[] gains = (row.BASE_REWARD_INFO ?? string.Empty).Split(',');
+                result.GetExp = gains.Length > 1 ? int.Parse(gains[0]) : 0;
+                result.GetMoney = gains.Length > 1 ? int.Parse(gains[1]) : 0;
+                items = row.ITEM_REWARD_INFO;
+                Give(client, state, 1, result.GetMoney);
+                GiveExp(client, state, result.GetExp);
+            }
+            // The items go into the bag; the end panel does not list them (ItemList): its
+            // item template (Pad_MainGUI CopyEnd/Item) has no icon or count to show them.
+            GiveReward(client, state, items);
+            Send(client, new obretix_wwS_BATTLE_RESULT { ResultMsg = result });
         }
     }
 }

@@ -43,14 +43,15 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/Time: label \"0"));
                 // The next floor above the one cleared.
                 Assert.Equal(2, GameDataManager.copymapData._towerInfo.id);
-                // The page closed as the tower started. Floor 2, the top, won offers no Next; the
-                // guide's Exit leaves, and the page opened again reads the new record.
+                // The page closed as the tower started. Floor 2, the top, won (its monster fought
+                // down with the switch button) offers no Next; the guide's Exit leaves, and the page
+                // opened again reads the new record.
                 Assert.False(GUIManager.pad_CopyMap.IsShow());
                 const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/";
                 Assert.True(NGUIHost.Click(Guide + "InfoBtn"));
                 Assert.Contains(Guide + "Tips/Label: label \"击败本层全部怪物即可通关\"", NGUIHost.Screen());
-                s.Server.FinishInstance(true);
-                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow(), 10);
                 Assert.False(GUIManager.CopyEndPanel.NextBtn.activeSelf);
                 Assert.True(NGUIHost.Click(Guide + "ExitBtn"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
@@ -121,20 +122,6 @@ namespace Game.Tests
             s.RunUntil(() => PlayController.Instance != null && PlayController.Instance.IsValid() && MonsterManager.Instance.MonsterControllers.TryGetValue(monster, out mc) && mc != null && mc.IsValid());
             NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", true);
             NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", false);
-        }
-
-        [Fact]
-        public void AMonsterKilledInAnInstanceCountsOnTheGuide()
-        {
-            using (var s = new GameSession("ins_kill"))
-            {
-                CServicesInstance.SendEnterInstance(3001);
-                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "Battle/Count: label \"0/3\""));
-                Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
-                s.Server.SpawnMonster("k1", 2001, (int)me.x + 50, (int)me.z, 100);
-                Attack(s, "k1");
-                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "Battle/Count: label \"1/3\""));
-            }
         }
 
         private static string Boss

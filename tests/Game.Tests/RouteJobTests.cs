@@ -16,14 +16,22 @@ namespace Game.Tests
         {
             using (var s = new GameSession("rt_end"))
             {
-                CServicesInstance.SendEnterInstance(3001);
+                // Entered from the dungeon page; its waves (MAX_SEQ 3) come one after another, each
+                // fought down with the switch button, and the last one killed wins it.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyMap/Normal/Row1/EnterBtn"));
                 s.RunUntil(() => PlayerManager.characterInfo.PlayerBattleType == BattleType.BATTLE_TYPE_SINGLE_INS);
-                System.Threading.Thread.Sleep(2000);
-                s.Server.FinishInstance(true);
-                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
+                for (int i = 0; i < 20 && !GUIManager.CopyEndPanel.IsShow(); i++)
+                {
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                    int frames = 0;
+                    s.RunUntil(() => GUIManager.CopyEndPanel.IsShow() || ++frames == 60);
+                }
+                Assert.True(GUIManager.CopyEndPanel.IsShow());
+                Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"3/3\"", NGUIHost.Screen());
                 // The time since the entry, within the first of VAL_DATA's limits (three stars),
                 // and the gains of the instance's BASE_REWARD_INFO (exp,gold), the gold given.
-                Assert.Matches("00:0[2-9]", GUIManager.CopyEndPanel.battleEnd.time.text);
+                Assert.Matches("00:[0-5][0-9]", GUIManager.CopyEndPanel.battleEnd.time.text);
                 Assert.True(GUIManager.CopyEndPanel.Stars[2].activeSelf);
                 string[] gains = (LoadConfigManager.InstanceContainer.dict["3001"].BASE_REWARD_INFO + ",0,0").Split(',');
                 Assert.Contains(End + "Success/End/Exp: label \"" + (gains[0] == "" ? "0" : gains[0]) + "\"", NGUIHost.Screen());
