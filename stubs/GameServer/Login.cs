@@ -269,11 +269,15 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The server's world level: the average level of its roles.
+        /// The server's world level: the average level of its roles, up to the highest world level
+        /// each boss row's MUTATION_MONSTER ("worldLevel,monsterId;...") names.
         /// </summary>
         private int WorldLevel()
         {
-            return (int)_accounts.Values.SelectMany(roles => roles).Average(r => r.Level);
+            Tables();
+            int top = LoadConfigManager.SceneMonsterContainer.list.Where(r => !string.IsNullOrEmpty(r.MUTATION_MONSTER))
+                .Min(r => r.MUTATION_MONSTER.Split(';').Max(pair => int.Parse(pair.Split(',')[0])));
+            return Math.Min((int)_accounts.Values.SelectMany(roles => roles).Average(r => r.Level), top);
         }
 
         private void EnterMap(Client client, obretix_wwC_ENTER_MAP request)
