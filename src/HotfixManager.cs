@@ -7,10 +7,10 @@ using XLua;
 using LuaAPI = XLua.LuaDLL.Lua;
 
 /// <summary>
-/// Owns the Lua environment of the hotfix scripts. At start it gives Lua xlua.hotfix and
-/// xlua.private_accessible and runs the scripts of StreamingAssets/hotfix (*.lua, by name; none
-/// ship). xlua.hotfix(class, method, f), as xLua's, first makes the class private_accessible (Lua
-/// reaches its private instance members too), then sets its static __Hitfix0_&lt;method&gt; slot
+/// Owns the Lua environment of the hotfix scripts. At start it gives Lua xlua.hotfix and runs the
+/// scripts of StreamingAssets/hotfix (*.lua, by name; none ship). xlua.hotfix(class, method, f), as
+/// xLua's, first makes the class private_accessible (Lua reaches its private instance members too),
+/// then sets its static __Hitfix0_&lt;method&gt; slot
 /// (_c__Hitfix0_ctor for ".ctor") to a delegate of the slot's type bound to the Lua function, so
 /// the method runs f(self, args...) in place of its C# body; f nil clears the slot and the C# body
 /// runs again.
@@ -20,7 +20,7 @@ public class HotfixManager : MonoBehaviour
     static HotfixManager instance;
     public LuaEnv luaEnv;
     // Lua holds only a native pointer to this function, so the manager keeps the delegate.
-    XLua.LuaDLL.lua_CSFunction hotfix, privateAccessible;
+    XLua.LuaDLL.lua_CSFunction hotfix;
     readonly HashSet<FieldInfo> patched = new HashSet<FieldInfo>();
 
     public static HotfixManager Instance
@@ -35,12 +35,7 @@ public class HotfixManager : MonoBehaviour
         hotfix = Hotfix;
         LuaAPI.lua_pushstdcallcfunction(luaEnv.L, hotfix);
         LuaAPI.xlua_setglobal(luaEnv.L, "__hotfix");
-        privateAccessible = PrivateAccessible;
-        LuaAPI.lua_pushstdcallcfunction(luaEnv.L, privateAccessible);
-        LuaAPI.xlua_setglobal(luaEnv.L, "__private_accessible");
-        // As xLua's, xlua.hotfix first makes the class's private members reachable to the patch.
-        luaEnv.DoString("xlua = { private_accessible = function(cs) local ok, e = __private_accessible(cs) if not ok then error(e, 2) end end }\n"
-            + "xlua.hotfix = function(cs, name, f) xlua.private_accessible(cs) local ok, e = __hotfix(cs, name, f) if not ok then error(e, 2) end end", "hotfix");
+        luaEnv.DoString("xlua = { hotfix = function(cs, name, f) local ok, e = __hotfix(cs, name, f) if not ok then error(e, 2) end end }", "hotfix");
         string folder = Path.Combine(Application.streamingAssetsPath, "hotfix");
         if (!Directory.Exists(folder))
             return;
@@ -48,28 +43,6 @@ public class HotfixManager : MonoBehaviour
         Array.Sort(scripts, StringComparer.Ordinal);
         foreach (string script in scripts)
             luaEnv.DoString(File.ReadAllText(script), "@" + Path.GetFileName(script));
-    }
-
-    // __private_accessible(class name) -> true | false, message: Lua reaches the class's private
-    // instance members too.
-    int PrivateAccessible(IntPtr L)
-    {
-        try
-        {
-            string className = LuaAPI.lua_tostring(L, 1);
-            Type type = className == null ? null : typeof(HotfixManager).Assembly.GetType(className);
-            if (type == null)
-                throw new ArgumentException("no class " + className);
-            luaEnv.translator.PrivateAccessible(type);
-            LuaAPI.lua_pushboolean(L, true);
-            return 1;
-        }
-        catch (Exception e)
-        {
-            LuaAPI.lua_pushboolean(L, false);
-            LuaAPI.lua_pushstring(L, e.Message);
-            return 2;
-        }
     }
 
     // __hotfix(class name, method name, function or nil) -> true | false, message. A C# exception
@@ -83,6 +56,7 @@ public class HotfixManager : MonoBehaviour
             Type type = className == null ? null : typeof(HotfixManager).Assembly.GetType(className);
             if (type == null)
                 throw new ArgumentException("no class " + className);
+            luaEnv.translator.PrivateAccessible(type);
             string slotName = method == ".ctor" ? "_c__Hitfix0_ctor" : "__Hitfix0_" + method;
             FieldInfo slot = type.GetField(slotName, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
             if (slot == null)
