@@ -136,13 +136,22 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheHubShowsTheLuckyBossTheServerNames()
+        public void TheHubShowsTheLuckyBossTheServerNamesAndItsRewardDetails()
         {
             using (GameSession s = new GameSession())
             {
                 Open(s);
                 Assert.Equal("狼王", GUIManager.Pad_Boss.LuckBossName.text);
                 Assert.Equal("狼王出没于新手村", GUIManager.Pad_Boss.HorseRaceLabel.text);
+                // Its rank and join details open on their buttons and close on their masks.
+                Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
+                Assert.DoesNotContain(Pad + "Luck/RankInfo/", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Pad + "Luck/RankLook"));
+                Assert.True(NGUIHost.Click(Pad + "Luck/RankInfo/Mask"));
+                Assert.True(NGUIHost.Click(Pad + "Luck/JoinLook"));
+                Assert.Contains(Pad + "Luck/JoinInfo/Grid/Item(Clone)/Icon: sprite \"145010\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(Pad + "Luck/JoinInfo/Mask"));
+                Assert.DoesNotContain(Pad + "Luck/JoinInfo/", NGUIHost.Screen());
             }
         }
 
