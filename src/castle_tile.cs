@@ -64,4 +64,12 @@ public class castle_tile : MonoBehaviour
     {
         btn_bg.SetGray(!canUpgrade);
     }
+
+    /// <summary>
+    /// The upgrade button: asks the server to raise this building.
+    /// </summary>
+    public void OnClickUpgrade()
+    {
+        CServicesGuild.SendUpgradeBuild(_type);
+    }
 }

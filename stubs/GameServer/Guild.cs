@@ -44,8 +44,8 @@ namespace GameServer
 
         /// <summary>
         /// S_EXCEPTION_MSG codes: a guild war entry without a guild, a guild name empty or taken, a
-        /// guild skill at its top level, donations past the row's MAX_NUM a day, a guild upgrade
-        /// short of wealth or at the top level, the day's salary taken again.
+        /// guild skill at its top level, donations past the row's MAX_NUM a day, a guild or building
+        /// upgrade short of wealth or at the top level, the day's salary taken again.
         /// </summary>
         private const int NoGuild = 8100;
         private const int NoGuildName = 8105;
@@ -280,6 +280,37 @@ namespace GameServer
                     builds.SkillMsg.AddRange(g.buildings);
                 }
                 Send(client, builds);
+            };
+            // A building rises a level, spending its next level's MIN_MONEY (t_base_guild_jianzhu) of
+            // the guild's wealth; short of it, or at the top (no next row), it is refused.
+            _requests[NetworkManager.MessageIds["obretix_wwjjdg_wwC_GUILD_JIANZHU_UPLEVEL"]] = (client, data) =>
+            {
+                int type = obretix_wwjjdg_wwC_GUILD_JIANZHU_UPLEVEL.Parser.ParseFrom(data).Type;
+                Tables();
+                GuildState g = GuildOf(client);
+                obretix_wwIntIntMapMsg building = g == null ? null : g.buildings.Find(b => b.Key == type);
+                if (building == null)
+                {
+                    return;
+                }
+                T_base_guild_jianzhu next = LoadConfigManager.GuildBuildContainer.list.Find(r => r.TYPE == type && r.LEVEL == building.Value + 1);
+                if (next == null)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = GuildAtMax });
+                }
+                else if (g.guild.GuildWealth < next.MIN_MONEY)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = GuildWealthShort });
+                }
+                else
+                {
+                    g.guild.GuildWealth -= next.MIN_MONEY;
+                    building.Value++;
+                    // The guild's info comes first, so the castle page shows the wealth spent.
+                    _requests[8101](client, data);
+                    obretix_wwGuildPlayerMsg me = g.members.Find(m => m.PlayerID == client.role.PlayerID);
+                    Send(client, new obretix_wwjjdg_wwS_GUILD_JIANZHU_UPLEVEL { Type = type, Level = building.Value, Contribution = me.Contribution });
+                }
             };
             _requests[8139] = (client, data) =>
             {

@@ -232,7 +232,7 @@ namespace Game.Tests
         /// <summary>
         /// The day's gold donations stop at the row's MAX_NUM and, with the salary taken, outlast a
         /// login (a second salary is refused with its tip); guild tokens (10241) raise the wealth
-        /// that Upgrade spends.
+        /// that Upgrade and a building's Upgrade spend.
         /// </summary>
         [Fact]
         public void TheDaysDonationsAndSalaryOutlastALoginAndUpgradeSpendsTheWealth()
@@ -270,6 +270,25 @@ namespace Game.Tests
                 Assert.False(Shows(gx + "Salary/Red"));
                 Assert.True(NGUIHost.Click(gx + "Salary/Get"));
                 s.RunUntil(() => Shows("Tips/PopTip/Text: label \"今日工资已领取\""));
+
+                // The hall's Upgrade spends its next level's MIN_MONEY (500) of the wealth: short of it, refused.
+                const string hall = Pad + "Clan/Castle/Hall/";
+                Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanCastle"));
+                s.RunUntil(() => Shows(hall + "Cost: label \"500\""));
+                Assert.True(NGUIHost.Click(hall + "Upgrade"));
+                s.RunUntil(() => Shows("Tips/PopTip/Text: label \"门派贡献不足\""));
+                s.Server.GiveItem(10241, 490);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10241) == 490);
+                Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanGongXian"));
+                Assert.True(NGUIHost.Click(gx + "Mpl/Maximum"));
+                Assert.True(NGUIHost.Click(gx + "Mpl/Donate"));
+                s.RunUntil(() => Shows(gx + "Progress/Percent: label \"500/3000\""));
+                Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanCastle"));
+                s.RunUntil(() => Shows(Pad + "Clan/Castle/Money: label \"500\""));
+                Assert.True(NGUIHost.Click(hall + "Upgrade"));
+                s.RunUntil(() => Shows(hall + "Level: label \"2级\""));
+                Assert.True(Shows(Pad + "Clan/Castle/Money: label \"0\""));
+                Assert.True(Shows(hall + "Cost: label \"1000\""));
             }
         }
 
