@@ -27,9 +27,9 @@ namespace GameServer
         }
 
         /// <summary>
-        /// The diamonds in the hunt's pool (each roll adds DragonRollDiamonds) and the last
-        /// winners of diamonds with what each won, the latest first (the info reply sends the
-        /// first three).
+        /// The diamonds in the hunt's pool (each roll adds DragonRollDiamonds; a marker passing the
+        /// start takes them) and the last winners of diamonds with what each won, the latest first
+        /// (the info reply sends the first three).
         /// </summary>
         private const int DragonRollDiamonds = 10;
         public int DragonPool;
@@ -43,7 +43,8 @@ namespace GameServer
             // C_SHOW_DRAGON_HUNT_INFO: the board (StateChanges) with the marker and the rolls left.
             On<obretix_wwC_SHOW_DRAGON_HUNT_INFO>((client, state, request) => SendDragonInfo(client, state, request));
             // C_START_DRAGON_HUNT: one key and one roll are spent, the die (1..6) moves the marker on
-            // toward the board's last slot and the pool grows; without rolls nothing moves, without
+            // around the board and the pool grows; a marker passing the start wins the pool (the
+            // client's big reward, told before the roll reply); without rolls nothing moves, without
             // a key the roll is refused (104).
             On<obretix_wwC_START_DRAGON_HUNT>((client, state, request) =>
             {
@@ -55,13 +56,22 @@ namespace GameServer
                 int die = _dragonDie.Next(1, 7);
                 hunt.rolls -= 1;
                 DragonPool += DragonRollDiamonds;
-                hunt.pos = Math.Min(hunt.pos + die, state.dragonBoard.Count);
+                int pos = (hunt.pos - 1 + die) % state.dragonBoard.Count + 1;
+                if (pos < hunt.pos)
+                {
+                    Give(client, state, 2, DragonPool);
+                    DragonLastRound.Insert(0, new KeyValuePair<string, int>(client.role.Name, DragonPool));
+                    obretix_wwS_SYN_PROPERTY big = new obretix_wwS_SYN_PROPERTY();
+                    big.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.DRAGONBIGREWARD, IntValue = DragonPool });
+                    Send(client, big);
+                    DragonPool = 0;
+                }
+                hunt.pos = pos;
                 hunt.rewardWaiting = true;
                 Send(client, new obretix_wwS_START_DRAGON_HUNT { Pos = hunt.pos, ResTime = hunt.rolls, RandomNum = die });
             });
-            // C_GET_DRAGON_REWARD: the slot the marker stopped on gives its item once (diamonds as
-            // money, the winner listed first); the last slot ends the lap and the marker goes back
-            // to the start.
+            // C_GET_DRAGON_REWARD: the slot the marker stopped on gives its item once (currencies as
+            // money; a diamond winner is listed first).
             On<obretix_wwC_GET_DRAGON_REWARD>((client, state, request) =>
             {
                 DragonHunt hunt = Hunt(state.playerId);
@@ -71,12 +81,8 @@ namespace GameServer
                     return;
                 }
                 hunt.rewardWaiting = false;
-                if (hunt.pos == state.dragonBoard.Count)
-                {
-                    hunt.pos = 1;
-                }
                 GiveReward(client, state, "1," + slot.ItemId + "," + slot.ItemNum + ",1");
-                if (Currencies.Contains(slot.ItemId))
+                if (slot.ItemId == 142106)
                 {
                     DragonLastRound.Insert(0, new KeyValuePair<string, int>(client.role.Name, slot.ItemNum));
                 }

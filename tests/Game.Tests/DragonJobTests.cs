@@ -4,8 +4,9 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The dragon hunt (#18): the HUD entry opens the board, a roll spends a key, throws the die,
-    /// walks the marker and grows the pool, and the slot it stops on gives its reward.
+    /// The dragon hunt (#18, #47): the HUD entry opens the 19-square board, a roll spends a key,
+    /// throws the die, walks the marker around the board and grows the pool, the slot it stops on
+    /// gives its reward, and passing the start wins the pool.
     /// </summary>
     public class DragonJobTests
     {
@@ -17,34 +18,43 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession("dragon1"))
             {
-                s.Server.GiveDragonKeys(3);
+                s.Server.GiveDragonKeys(20);
                 s.Server.DragonLastRound.AddRange(new[] { "A", "B", "C" }.Select(n => new System.Collections.Generic.KeyValuePair<string, int>(n, 50)));
                 s.RunUntil(() => PlayerManager.bagPacks.BagItemPackIndexs.Values.Any(i => i.ItemId == 145020));
                 Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
                 s.RunUntil(() => GUIManager._Pad_Dragon != null && GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
                 Pad_Dragon pad = GUIManager._Pad_Dragon;
-                Assert.Equal("50", pad.RewardsListTransform.GetChild(1).Find("Label").GetComponent<UILabel>().text);
-                Assert.EndsWith("3/1", pad.ShowDragonItemNum.text);
+                Assert.Equal("1000", pad.RewardsListTransform.GetChild(1).Find("Label").GetComponent<UILabel>().text);
+                Assert.Equal("100", pad.RewardsListTransform.GetChild(18).Find("Label").GetComponent<UILabel>().text);
+                Assert.EndsWith("20/1", pad.ShowDragonItemNum.text);
 
-                Assert.True(NGUIHost.Click(Start));
-                s.RunUntil(() => PadDataManager._dragonData.RewardPos == 2);
-                Assert.Equal(2, PadDataManager._dragonData.Pos);
-                Assert.Equal(99, PadDataManager._dragonData.ResTime);
-                Assert.Equal(142106, PadDataManager._dragonData.RewardItemId);
-                Assert.Equal(50, PadDataManager._dragonData.RewardItemNum);
-                Assert.EndsWith("2/1", pad.ShowDragonItemNum.text);
-                // The slot's 50 diamonds are the role's; the roll put 10 into the pool, and the
-                // open board's pool lists the player first of the latest three winners; the board's
-                // last slot ended the lap, and the marker is back at the start.
-                s.RunUntil(() => PlayerManager.characterInfo.yb == 150);
+                // Each roll walks the die's count around the 19 squares (square 1 the start), and
+                // the square it stops on gives what its label shows; passing the start takes the
+                // pool (10 diamonds a roll) as the big reward, its winner listed first.
+                int pos = 1, rolls = 0, before;
+                do
+                {
+                    before = pos;
+                    rolls++;
+                    Assert.True(NGUIHost.Click(Start));
+                    s.RunUntil(() => PadDataManager._dragonData.ResTime == 100 - rolls && PadDataManager._dragonData.RewardPos == PadDataManager._dragonData.Pos);
+                    pos = PadDataManager._dragonData.Pos;
+                    Assert.Contains("Pad_Dragon/Dice/Face: sprite \"dice_" + (pos - before + 19) % 19 + "\"", NGUIHost.Screen());
+                    if (pos > 1)
+                    {
+                        Assert.Equal(pad.RewardsList[pos - 1].ItemId, PadDataManager._dragonData.RewardItemId.ToString());
+                        Assert.Equal(pad.RewardsList[pos - 1].RewardNum.text, PadDataManager._dragonData.RewardItemNum.ToString());
+                    }
+                }
+                while (pos > before);
+                s.RunUntil(() => pad.RewardPoolLabel.text == "[T1_0]");
                 const string pool = "UI Root/Camera/Pad_Dragon/RewardPool/";
-                s.RunUntil(() => PadDataManager._dragonData.LastRewardNameList.FirstOrDefault() == "Hero");
-                Assert.False(pad.SelectSprite.activeSelf);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Dragon/PoolBtn"));
                 string screen = NGUIHost.Screen();
-                Assert.Contains("UI Root/Camera/Pad_Dragon/Pool: label \"[T1_1][T1_0]\"", screen);
-                Assert.Contains(pool + "Names: label \"Hero\\n\\nA\\n\\nB\"", screen);
-                Assert.Contains(pool + "Values: label \"50\\n\\n50\\n\\n50\"", screen);
+                Assert.Contains("UI Root/Camera/Pad_Dragon/Pool: label \"[T1_0]\"", screen);
+                Assert.Contains("UI Root/Camera/Pad_Dragon/BigReward: label \"" + string.Concat((10 * rolls).ToString().Select(c => "[T8_" + c + "]")) + "\"", screen);
+                Assert.Contains(pool + "Names: label \"Hero\\n\\n", screen);
+                Assert.Contains(pool + "Values: label \"" + 10 * rolls + "\\n\\n", screen);
                 Assert.True(NGUIHost.Click(pool + "Bg"));
                 Assert.DoesNotContain(pool, NGUIHost.Screen());
             }
