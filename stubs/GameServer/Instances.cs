@@ -159,7 +159,7 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A hit on the boss hunt's boss reports its hp and the exp the damage gives; its death
+        /// A hit on the boss hunt's boss reports its hp and the exp the damage gives (given to the role); its death
         /// ends the hunt. A monster killed in an instance, on the ZLDT floors or the practice
         /// ground counts; an instance's last wave or a tower floor's monster killed wins it. The dead leave the fight.
         /// </summary>
@@ -171,6 +171,7 @@ namespace GameServer
             {
                 Send(client, new obretix_wwS_SYN_JHPD_BOSS_HP { FighterID = boss, Hp = hit.Hp });
                 Send(client, new obretix_wwS_SYN_JHPD_GET_EXP { AddExp = hit.Dmg });
+                GiveExp(client, State(playerId), hit.Dmg);
                 if (hit.Hp == 0)
                 {
                     _jhpdBoss.Remove(playerId);

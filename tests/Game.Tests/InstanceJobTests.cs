@@ -140,6 +140,8 @@ namespace Game.Tests
                 Attack(s, Boss);
                 s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood: label \"野狼 血量:50%\""));
                 Assert.Contains(Guide + "PointGuide/Exp: label \"100\"", NGUIHost.Screen());
+                // The role gets it: 100 is level 1's need (belongings.json levelExp).
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/Head/Level: label \"2\""));
                 // The skill's cooldown.
                 s.Frames(40);
                 Attack(s, Boss);
