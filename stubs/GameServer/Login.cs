@@ -287,7 +287,11 @@ namespace GameServer
                 return;
             }
             Send(client, new obretix_wwS_ENTER_MAP { MapID = request.MapID, Line = _data.line, PosX = _data.posX, PosY = _data.posY, BattleType = _data.battleType });
-            EnterView(client, request.MapID);
+            // After a quit the player is on that map already, in view (Routes.cs).
+            if (client.mapId != request.MapID)
+            {
+                EnterView(client, request.MapID);
+            }
             if (KickReason != 0)
             {
                 Send(client, new obretix_wwS_USER_LOGOUT { Rlt = KickReason });

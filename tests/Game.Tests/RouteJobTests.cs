@@ -46,6 +46,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AMapLeftByItsExitShowsWhoStandsOnTheWorldMap()
+        {
+            using (var s = new GameSession("rt_quit"))
+            using (var mate = new CombatJobTests.OtherPlayer(s, "Stayer"))
+            {
+                // The experience instance's map (8), from the activity hall, left by its guide's Exit.
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Click(pad + "Content/Grid/00/Bg"));
+                Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                s.RunUntil(() => MapManager.Instance.currentId == 8 && NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyGuide/ExperienceGuide/ExitBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/SystemTip/Ok"));
+                // Back on 1001, the other player standing there is in view again.
+                s.RunUntil(() => MapManager.Instance.currentId == 1001 && NGUIHost.Screen().Contains(": label \"Stayer\""));
+            }
+        }
+
+        [Fact]
         public void AnInstanceLostShowsTheFailView()
         {
             using (var s = new GameSession("rt_fail"))
