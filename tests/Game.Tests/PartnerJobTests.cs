@@ -225,6 +225,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Panel + "Panel2/GrowthQuery"));
                 Assert.True(Pad.GrowthQueryPanel.activeSelf);
                 Assert.StartsWith("1", Pad.IlluPartnerTakeGrowthLevel.text);
+                // It opens on its first tab, Good (stars 1-3).
+                Assert.Equal("3", Pad.StarMax.text);
             }
         }
 
