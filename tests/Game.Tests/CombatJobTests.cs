@@ -328,7 +328,7 @@ namespace Game.Tests
                 // Partner 1 (backpack id 30) is sent to fight from the partner panel.
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
                 s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/Panel0/OnFightBtn"));
                 s.RunUntil(() => me.components.partner != null && me.components.partner.IsValid());
                 PartnerController partner = me.components.partner;
                 Assert.Equal("partner_" + me.FighterID + "_30", partner.name);
@@ -345,7 +345,7 @@ namespace Game.Tests
                 s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m6"].hp <= 300 - 2 * Damage());
 
                 // Recalled, it leaves the view.
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/Panel0/OnFightBtn"));
                 s.RunUntil(() => me.components.partner == null && PartnerManager.Instance.PartnerControllers.Count == 0);
             }
         }
@@ -361,7 +361,7 @@ namespace Game.Tests
             {
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
                 s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/Panel0/OnFightBtn"));
                 s.RunUntil(() => PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == 30);
 
                 // The game is started again and the same role entered.
@@ -380,7 +380,7 @@ namespace Game.Tests
                 // Recalled from the panel, it leaves (the partner holder outlives the game).
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
                 s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/OnFightBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/Panel0/OnFightBtn"));
                 s.RunUntil(() => me.components.partner == null && PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == 0);
             }
         }
