@@ -319,6 +319,39 @@ namespace Game.Tests
             }
         }
 
+        [Theory]
+        [InlineData(2, "断喉")]
+        [InlineData(3, "泰山压顶")]
+        public void CareersTwoAndThreeLearnTheirSecondSkillOnTheSkillPanelAndPutItOnTheSkillBar(int career, string name)
+        {
+            using (var s = new GameSession("career" + career, career))
+            {
+                // A role of the career made at level 7: slot 2 is open and the second skill (base
+                // 1103 / 1203, study level 5) is learned.
+                s.Server.NewRoleLevel = 7;
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
+                s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
+                s.Frames(1);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelPersional/ReturnLoginBtn"));
+                s.RunUntil(() => NGUIHost.Type("UI Root/Camera/LoginPanel/Account", new string('\b', 20) + "lv7career" + career + "\n"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career" + career));
+                NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Sage");
+                NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn");
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
+                s.RunUntil(() => SystemManager.instance.IsGameDataInit && GUIManager.MainGUIPanel.gameObject.activeInHierarchy);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App0"));
+                s.RunUntil(() => GUIManager._Pad_Skill != null && GUIManager._Pad_Skill.gameObject.activeInHierarchy);
+                Assert.Equal(name, GUIManager._Pad_Skill.ReplaceItems[1].SkillName.text);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row1"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
+                int skill = (1003 + 100 * (career - 1)) * 100 + 1;
+                s.RunUntil(() => PadDataManager._skillData._dicNowSkillID.ContainsKey(skill / 100));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Slots/Slot2"));
+                s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId == skill);
+            }
+        }
+
         [Fact]
         public void ThePartnerSentToFightEntersTheViewFollowsFightsAndLeavesWhenRecalled()
         {
