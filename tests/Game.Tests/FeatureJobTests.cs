@@ -157,11 +157,21 @@ namespace Game.Tests
             using (var s = new GameSession("feature11"))
             {
                 const string pad = "UI Root/Camera/Pad_MechanicalArmor/";
-                // The mech entry shows from level 10.
+                // The HUD's red-dot pass (the partner panel runs it) raises the 改装 tip (the refit
+                // the holder finds) from level 10 (t_base_msrefit PLAYER_LEVEL), where the mech entry shows too.
+                const string partner = "UI Root/Camera/Pad_MainGUI/Menu/Line1/App5";
+                Assert.True(NGUIHost.Click(partner));
+                s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
+                s.Frames(2);
+                Assert.DoesNotContain("Name: label \"改装\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/Close"));
                 obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
                 sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LEVEL, IntValue = 10 });
                 s.Server.SendToView(sync);
                 s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/Menu/Line1/App4: button"));
+                Assert.True(NGUIHost.Click(partner));
+                s.RunUntil(() => PadDataManager._mechanicalArmorData.CanRefit);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/Close"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App4"));
                 s.RunUntil(() => GUIManager._Pad_MechanicalArmor != null && GUIManager._Pad_MechanicalArmor.IsShow());
                 Assert.Contains(pad + "Armor/Name: label \"机甲·赤焰\"", NGUIHost.Screen());
