@@ -38,6 +38,11 @@ public class GuiBagItem : MonoBehaviour
     /// clears the square quality frame.
     /// </summary>
     public bool isYuanIcon;
+    /// <summary>
+    /// Set by ShowQual: SetValue redraws the quality frame for the item it shows (the smithy calls
+    /// ShowQual before SetValue).
+    /// </summary>
+    bool isShowQual;
 
     /// <summary>
     /// Round frame sprite of the shown item's quality; "yuan_0" for an empty slot.
@@ -53,6 +58,10 @@ public class GuiBagItem : MonoBehaviour
     public void SetValue(BagItem item, bool isShowNum = true)
     {
         bagItem = item;
+        if (isShowQual)
+        {
+            ShowQual();
+        }
         if (item == null || item.ItemConfig == null)
         {
             iconName = string.Empty;
@@ -123,10 +132,12 @@ public class GuiBagItem : MonoBehaviour
     }
 
     /// <summary>
-    /// Shows the square quality frame of the shown item ("quality_" + QUALITY), none for an empty slot.
+    /// Shows the square quality frame of the shown item ("quality_" + QUALITY), none for an empty slot,
+    /// and of every item SetValue shows after.
     /// </summary>
     public void ShowQual()
     {
+        isShowQual = true;
         uiQual.spriteName = bagItem == null || bagItem.ItemConfig == null ? string.Empty : "quality_" + bagItem.ItemConfig.QUALITY;
     }
 

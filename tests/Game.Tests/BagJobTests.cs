@@ -406,7 +406,7 @@ namespace Game.Tests
 
         /// <summary>
         /// The strengthen tab's enchant button enchants the chosen (worn) armour, then, with Items/Bag, the
-        /// bag's sword.
+        /// bag's sword, listed in the armour's row with its own quality frame.
         /// </summary>
         [Fact]
         public void EnchantingSetsTheItemsEnchantLevel()
@@ -417,6 +417,7 @@ namespace Game.Tests
                 s.RunUntil(() => Items.EquipmentPackIndexs[3].enchantLevel == 1);
                 Assert.True(NGUIHost.Click(Smithy + "Items/Bag"));
                 Assert.Equal("200101", GUIManager._Pad_BuildEquip.EquipForStrengthen.uiIcon.spriteName);
+                Assert.Contains(Smithy + "Items/Scroll/Grid/0/Equip/Qual: sprite \"quality_1\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/EnchantBtn"));
                 s.RunUntil(() => Items.BagItemPackIndexs[2].enchantLevel == 1);
             }
