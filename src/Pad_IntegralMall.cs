@@ -77,9 +77,11 @@ public class Pad_IntegralMall : PadBase
     public void SetCurrentToggle(int typeid)
     {
         CurrentToggle = typeid;
-        if (typeid - 1 >= 0 && typeid - 1 < toggles.Length)
+        // Set on each tab: the group turns off only the shown tabs, and the pad may be hidden (TitleShow
+        // sets the guild tab before showing it).
+        for (int i = 0; i < toggles.Length; i++)
         {
-            toggles[typeid - 1].value = true;
+            toggles[i].Set(i == typeid - 1);
         }
         if (IsShow())
         {

@@ -61,6 +61,13 @@ namespace Game.Tests
                 // Row 101: the red potion for 1 gold.
                 Assert.Equal(110001, GUIManager.PadIntegralMall.TileItems[0].bagItem.ItemId);
                 Assert.Equal(PlayerManager.characterInfo.gold.ToString(), GUIManager.PadIntegralMall.Coin.text);
+                // Closed on the others tab and reopened on the guild tab: the others tab is off and
+                // turns on by a click.
+                Assert.True(NGUIHost.Click(Mall + "Close"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Title/IntegralMall"));
+                Assert.False(GUIManager.PadIntegralMall.toggles[0].value);
+                Assert.True(NGUIHost.Click(Mall + "Tabs/Others"));
+                Assert.Equal(1, GUIManager.PadIntegralMall.CurrentToggle);
                 Assert.True(NGUIHost.Click(Mall + "Tabs/Guild"));
                 Assert.True(NGUIHost.Click(Mall + "Tiles/Tile2"));
                 Assert.True(NGUIHost.Click(Mall + "Close"));
