@@ -107,4 +107,13 @@ public class BagItem
         }
         return score;
     }
+
+    /// <summary>
+    /// A copy of the entry (its lists shared) for a slot that shows it: what a panel sets on the slot's
+    /// item leaves the entry as it is.
+    /// </summary>
+    public BagItem Copy()
+    {
+        return (BagItem)MemberwiseClone();
+    }
 }

@@ -53,11 +53,12 @@ public class GuiBagItem : MonoBehaviour
     }
 
     /// <summary>
-    /// Shows an item, or an empty slot for null; with isShowNum its count is shown too.
+    /// Shows an item, or an empty slot for null; with isShowNum its count is shown too. The slot holds a
+    /// copy of its own (the smithy sets posType None on the item it shows).
     /// </summary>
     public void SetValue(BagItem item, bool isShowNum = true)
     {
-        bagItem = item;
+        bagItem = item == null ? null : item.Copy();
         if (isShowQual)
         {
             ShowQual();

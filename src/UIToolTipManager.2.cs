@@ -70,13 +70,13 @@ public partial class UIToolTipManager
             BagItem own;
             EquipmentItem worn;
             bool inBag = !isPreview && item.posType == PositionType.Bag
-                && PlayerManager.bagPacks.BagItemPackIndexs.TryGetValue(item.PlayerBackpackID, out own) && own == item;
+                && PlayerManager.bagPacks.BagItemPackIndexs.TryGetValue(item.PlayerBackpackID, out own) && own.ItemId == item.ItemId;
             bool isEquip = item.ItemConfig.TYPE == (int)ItemType.equip;
             ItemTipUse.SetActive(inBag && !isEquip && item.ItemConfig.USE_TYPE != 0);
             ItemTipPutOn.SetActive(inBag && isEquip);
             ItemTipStore.SetActive(inBag && GUIManager._Pad_Bag != null && GUIManager._Pad_Bag.WareHousePanel.activeInHierarchy);
             ItemTipPutDown.SetActive(!isPreview && item.posType == PositionType.Body
-                && PlayerManager.bagPacks.EquipmentPackIndexs.TryGetValue(item.PlayerBackpackID, out worn) && worn == item);
+                && PlayerManager.bagPacks.EquipmentPackIndexs.TryGetValue(item.PlayerBackpackID, out worn) && worn.ItemId == item.ItemId);
         }
         ItemTip.SetActive(isShow);
     }

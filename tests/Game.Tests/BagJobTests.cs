@@ -420,6 +420,12 @@ namespace Game.Tests
                 Assert.Contains(Smithy + "Items/Scroll/Grid/0/Equip/Qual: sprite \"quality_1\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Smithy + "Strengthen/Content/EnchantBtn"));
                 s.RunUntil(() => Items.BagItemPackIndexs[2].enchantLevel == 1);
+                // The sword listed there keeps the PutOn of its tip in the bag.
+                Assert.True(NGUIHost.Click(Smithy + "Close"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(Bag + "Cells/Cell1"));
+                Assert.True(UIToolTipManager.Instance.ItemTipPutOn.activeSelf);
             }
         }
 
