@@ -182,7 +182,8 @@ namespace Game.Tests
 
         /// <summary>
         /// A private line to a role in game reaches it naming its sender, and the role's answer
-        /// shows in the talk; logged in again, the recent page lists the role talked with.
+        /// shows in the talk; logged in again, the recent page lists the role talked with, and its
+        /// row's head opens the second operate pad.
         /// </summary>
         [Fact]
         public void APrivateLineReachesTheRoleInGameAndTheRecentPageListsItAfterRelogin()
@@ -211,6 +212,12 @@ namespace Game.Tests
                 pad = OpenFriendPage(s, "01");
                 s.RunUntil(() => ShownRows(pad.CurrentGrid.transform) == 1);
                 Assert.Equal("Pal", pad.CurrentGrid.transform.GetChild(0).GetComponent<FriendCtr>().NameLab.text);
+
+                // The recent row's head opens the second operate pad (no chat button); its third button removes the friend.
+                Assert.True(NGUIHost.Click(PathOf(pad.CurrentGrid.transform.GetChild(0).Find("Head"))));
+                Assert.Equal("删除好友", pad.OperatePad2.ParentGrid.transform.GetChild(2).Find("Label").GetComponent<UILabel>().text);
+                Assert.True(NGUIHost.Click(SocialPanel + "OperatePad2/Grid/2"));
+                s.RunUntil(() => !PadDataManager._socialData.CheckIsFriend((uint)pal));
             }
         }
 
