@@ -110,6 +110,7 @@ namespace GameServer
             [typeof(obretix_wwC_CREATE_TEAM)] = (state, request, reply) =>
             {
                 state.teamId = state.playerId;
+                state.leaderId = 0;
                 ((obretix_wwS_CREATE_TEAM)reply).TeamID = state.teamId;
             },
             [typeof(obretix_wwC_LEAVE_TEAM)] = (state, request, reply) =>

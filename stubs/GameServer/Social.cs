@@ -530,6 +530,7 @@ namespace GameServer
             }
             if (leader == playerId)
             {
+                owner.leaderId = 0;
                 SendToTeam(owner, new obretix_wwS_TEAM_LEADER_CHANGE { FighterID = Leader(owner).ToString(), TeamID = owner.playerId });
             }
         }

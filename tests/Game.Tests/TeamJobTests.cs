@@ -144,6 +144,14 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Row + "/Arr/Leave"));
                 s.RunUntil(() => !PadDataManager._teamData.SelfHasTeam);
                 Assert.Contains(Hud + "Team/NoTeam/Create/Label", NGUIHost.Screen());
+
+                // The promotion stays with the old team: Mate agreed into a new one, the creator leads it and disbands it.
+                CreateTeam(s);
+                s.RunUntil(() => NGUIHost.Click(Team + "Applies/ApplyRow(Clone)/Agree"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Team + "Members/MemberRow(Clone)#1/Name: label \"Mate\""));
+                Assert.True(PadDataManager._teamData.IsLeader);
+                Assert.True(NGUIHost.Click(Team + "Disband"));
+                s.RunUntil(() => !PadDataManager._teamData.SelfHasTeam);
             }
         }
 
