@@ -132,6 +132,16 @@ namespace GameServer
                     SendToTeam(owner, new obretix_wwS_TEAM_LEADER_CHANGE { FighterID = target.ToString(), TeamID = owner.playerId });
                 }
             };
+            // A call to follow (state 1) or its end (0) reaches every member of the caller's team in game.
+            _requests[5236] = (client, data) =>
+            {
+                PlayerState state = State(client.role.PlayerID);
+                obretix_wwS_FOLLOW_TEAMLEADER follow = new obretix_wwS_FOLLOW_TEAMLEADER { State = obretix_wwC_FOLLOW_TEAMLEADER.Parser.ParseFrom(data).State };
+                if (state.teamId != 0)
+                {
+                    SendToTeam(State(state.teamId), follow);
+                }
+            };
             // The team's data: its leader, the team's owner (with its name and looks) first, then
             // the other members.
             _requests[5201] = (client, data) =>

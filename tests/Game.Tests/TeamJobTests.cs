@@ -157,7 +157,8 @@ namespace Game.Tests
 
         /// <summary>
         /// A role in game invited from the friend pad is sent the invitation, and refuses it or joins
-        /// on its agreement; removed from the HUD row, it is told; a role not in game is not invited.
+        /// on its agreement; the call to follow reaches it; removed from the HUD row, it is told; a
+        /// role not in game is not invited.
         /// </summary>
         [Fact]
         public void ARoleInGameInvitedJoinsOnItsAgreementAndIsRemovedAndARoleOutOfGameIsRefused()
@@ -179,6 +180,10 @@ namespace Game.Tests
                 other.Send(new obretix_wwC_AGREE_INVITE_TEAM { InvitePlayerID = (int)PlayerManager.characterInfo.cid });
                 s.RunUntil(() => NGUIHost.Screen().Contains(Row + "#1/Name: label \"Joiner\""));
                 Assert.Equal(PlayerManager.characterInfo.fighterId, other.Got<obretix_wwS_SOME_BODY_JOIN_TEAM>().FighterID);
+                // The call to follow reaches the member.
+                Assert.True(NGUIHost.Click(Row + "/Menu"));
+                Assert.True(NGUIHost.Click(Row + "/Arr/CallFlo"));
+                s.RunUntil(() => other.Got<obretix_wwS_FOLLOW_TEAMLEADER>()?.State == 1);
 
                 Assert.True(NGUIHost.Click(Row + "#1/Menu"));
                 Assert.True(NGUIHost.Click(Row + "#1/Arr/Remove"));
