@@ -135,14 +135,6 @@ namespace GameServer
                 ICollection<int> ids = ((obretix_wwC_DELETE_MAIL_BY_IDS)request).MailInboxIDs;
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
-            // social: the leader accepts the other player's application (Social.cs).
-            [typeof(obretix_wwC_AGREE_APPLY_TEAM)] = (state, request, reply) =>
-            {
-                if (state.teamId != 0 && ((obretix_wwC_AGREE_APPLY_TEAM)request).ApplyPlayerID == Other.PlayerID && !state.mates.Contains(Other))
-                {
-                    state.mates.Add(Other);
-                }
-            },
             // activities
             [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_INFO)] = (state, request, reply) =>
             {

@@ -169,11 +169,21 @@ namespace GameServer
             {
                 PlayerState state = State(client.role.PlayerID);
                 obretix_wwS_GET_APPLY_LIST list = new obretix_wwS_GET_APPLY_LIST();
-                if (state.teamId != 0 && !state.mates.Contains(Other))
+                if (state.teamId != 0 && !State(state.teamId).mates.Contains(Other))
                 {
                     list.PlayerMsg.Add(new obretix_wwApplyjjdg_wwTeamPlayerMsg { PlayerID = Other.PlayerID, PlayerName = Other.Name, Level = Other.Level, Career = Other.Career, Sex = Other.Gender, Camp = Other.Camp });
                 }
                 Send(client, list);
+            };
+            // The leader accepts the other player's application: it joins the team.
+            _requests[5209] = (client, data) =>
+            {
+                PlayerState owner = LedTeam(client);
+                if (owner != null && obretix_wwC_AGREE_APPLY_TEAM.Parser.ParseFrom(data).ApplyPlayerID == Other.PlayerID && !owner.mates.Contains(Other))
+                {
+                    JoinTeam(owner, Other);
+                }
+                Answer(client, typeof(obretix_wwC_AGREE_APPLY_TEAM), typeof(obretix_wwS_AGREE_APPLY_TEAM), data);
             };
             _requests[8301] = (client, data) => UpdateMail(client, obretix_wwC_READ_INBOX_MAIL.Parser.ParseFrom(data).MailInboxID, false);
             _requests[8304] = (client, data) =>

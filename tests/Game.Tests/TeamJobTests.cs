@@ -157,8 +157,8 @@ namespace Game.Tests
 
         /// <summary>
         /// A role in game invited from the friend pad is sent the invitation, and refuses it or joins
-        /// on its agreement; the call to follow reaches it; removed from the HUD row, it is told; a
-        /// role not in game is not invited.
+        /// on its agreement; the call to follow and Mate's agreed application reach it; removed from the
+        /// HUD row, it is told; a role not in game is not invited.
         /// </summary>
         [Fact]
         public void ARoleInGameInvitedJoinsOnItsAgreementAndIsRemovedAndARoleOutOfGameIsRefused()
@@ -180,14 +180,18 @@ namespace Game.Tests
                 other.Send(new obretix_wwC_AGREE_INVITE_TEAM { InvitePlayerID = (int)PlayerManager.characterInfo.cid });
                 s.RunUntil(() => NGUIHost.Screen().Contains(Row + "#1/Name: label \"Joiner\""));
                 Assert.Equal(PlayerManager.characterInfo.fighterId, other.Got<obretix_wwS_SOME_BODY_JOIN_TEAM>().FighterID);
-                // The call to follow reaches the member.
+                // The call to follow reaches the member; so does Mate's application agreed in the team pad.
                 Assert.True(NGUIHost.Click(Row + "/Menu"));
                 Assert.True(NGUIHost.Click(Row + "/Arr/CallFlo"));
                 s.RunUntil(() => other.Got<obretix_wwS_FOLLOW_TEAMLEADER>()?.State == 1);
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App10"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_ActiveNew/Content/DailyTask/QuickTeam"));
+                Assert.True(NGUIHost.Click(Team + "Applies/ApplyRow(Clone)/Agree"));
+                s.RunUntil(() => other.Got<obretix_wwS_SOME_BODY_JOIN_MY_TEAM>()?.PlayerMsg.FighterID == "90001");
 
                 Assert.True(NGUIHost.Click(Row + "#1/Menu"));
                 Assert.True(NGUIHost.Click(Row + "#1/Arr/Remove"));
-                s.RunUntil(() => ShownRows(GUIManager.MainGUIPanel.hasTeamList) == 1 && other.Got<obretix_wwS_SOME_BODY_LEAVE_TEAM>() != null);
+                s.RunUntil(() => ShownRows(GUIManager.MainGUIPanel.hasTeamList) == 2 && other.Got<obretix_wwS_SOME_BODY_LEAVE_TEAM>() != null);
                 Assert.Equal(other.Id, other.Got<obretix_wwS_SOME_BODY_LEAVE_TEAM>().FighterID);
 
                 other.Dispose();
