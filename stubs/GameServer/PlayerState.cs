@@ -124,6 +124,7 @@ namespace GameServer
                 state.teamId = 0;
                 state.mates.Clear();
             },
+            [typeof(obretix_wwC_TEAM_FOLLOW)] = (state, request, reply) => ((obretix_wwS_TEAM_FOLLOW)reply).FollowID = state.playerId,
             [typeof(obretix_wwC_GET_INBOX_PAGE_LIST)] = (state, request, reply) =>
             {
                 obretix_wwS_GET_INBOX_PAGE_LIST page = (obretix_wwS_GET_INBOX_PAGE_LIST)reply;
