@@ -82,7 +82,7 @@ namespace GameServer
                 }
                 hunt.rewardWaiting = false;
                 GiveReward(client, state, "1," + slot.ItemId + "," + slot.ItemNum + ",1");
-                if (slot.ItemId == 142106)
+                if (slot.ItemId == Currencies[1])
                 {
                     DragonLastRound.Insert(0, new KeyValuePair<string, int>(client.role.Name, slot.ItemNum));
                 }

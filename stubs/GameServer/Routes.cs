@@ -73,9 +73,7 @@ namespace GameServer
                 LeaveEvents(client.role.PlayerID);
                 // The world map is entered first, as a transfer enters a map: its view comes before
                 // S_QUIT_MAP starts the client's map change, during which a view is dropped.
-                int world = State(client.role.PlayerID).activities.worldMapId;
-                Send(client, new obretix_wwS_ENTER_MAP { MapID = world, Line = _data.line, PosX = _data.posX, PosY = _data.posY, BattleType = _data.battleType });
-                EnterView(client, world);
+                EnterMap(client, new obretix_wwC_ENTER_MAP { MapID = State(client.role.PlayerID).activities.worldMapId });
                 Answer(client, typeof(obretix_wwC_QUIT_MAP), typeof(obretix_wwS_QUIT_MAP), data);
             });
             // The floor above the last one cleared, or the same floor again after a loss.
