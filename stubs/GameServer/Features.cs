@@ -54,12 +54,12 @@ namespace GameServer
         }
 
         /// <summary>
-        /// A draw gives the pool's next spirit, a new one numbered after those owned.
+        /// A draw gives the pool's next spirit, a new one numbered after the highest owned (fed ones are gone).
         /// </summary>
         private static void DrawSpirit(PlayerState state, obretix_wwS_DRAW_XING_LING reply)
         {
             obretix_wwXingLingItem spirit = state.spiritPool[state.spirits.Count % state.spiritPool.Count].Clone();
-            spirit.obretix_wwXingLingItemID = state.spirits.Count + 1;
+            spirit.obretix_wwXingLingItemID = state.spirits.Count == 0 ? 1 : state.spirits.Max(x => x.obretix_wwXingLingItemID) + 1;
             state.spirits.Add(spirit);
             reply.DList.Add(spirit.Clone());
         }
