@@ -49,10 +49,11 @@ public class Pad_StarEquip : PadBase
 
     /// <summary>
     /// The activate button (shown on a treasure not activated), the wear button (on an activated one not
-    /// worn), and the socket whose compose view is open.
+    /// worn), the take-off button (on the worn one), and the socket whose compose view is open.
     /// </summary>
     public GameObject ActiveBtn;
     public GameObject DressBtn;
+    public GameObject OffDressBtn;
     public int NowSelectAttachPos;
 
     /// <summary>
@@ -89,6 +90,27 @@ public class Pad_StarEquip : PadBase
         if (data != null && data.IsActive)
         {
             CServicesStarEquip.SendDressStarEquip(data.PlayerStarId);
+        }
+    }
+
+    public void OnClickOffDressBtn()
+    {
+        StarEquipData data = SelectedStarEquip();
+        if (data != null && data.IsOnDress)
+        {
+            CServicesStarEquip.SendOffDressStarEquip(data.PlayerStarId);
+        }
+    }
+
+    /// <summary>
+    /// Steps the selected treasure up once its sockets hold items of its step (StarEquipData.CheckCanUpStep).
+    /// </summary>
+    public void OnClickUpStepBtn()
+    {
+        StarEquipData data = SelectedStarEquip();
+        if (data != null && data.IsActive && data.CheckCanUpStep())
+        {
+            CServicesStarEquip.SendUpStepStarEquip(data.PlayerStarId);
         }
     }
 
@@ -162,6 +184,19 @@ public class Pad_StarEquip : PadBase
     }
 
     /// <summary>
+    /// Clears the socket whose compose view is open.
+    /// </summary>
+    public void OnClickClearBtn()
+    {
+        StarEquipData data = SelectedStarEquip();
+        int itemId;
+        if (data != null && data.StarAttachItemDic.TryGetValue(NowSelectAttachPos, out itemId) && itemId != 0)
+        {
+            CServicesStarEquip.SendInlayStarEquipClear(data.PlayerStarId, NowSelectAttachPos);
+        }
+    }
+
+    /// <summary>
     /// Selects the spirit map of that type (the server confirms the choice).
     /// </summary>
     public void OnClickSpiritMap(int type)
@@ -176,20 +211,45 @@ public class Pad_StarEquip : PadBase
     }
 
     /// <summary>
-    /// An empty spirit socket of the selected map takes the first free spirit the map accepts.
+    /// An empty spirit socket of the selected map takes the first free spirit the map accepts; a filled one
+    /// gives its spirit back.
     /// </summary>
     public void OnClickSpiritAttach(int pos)
     {
         Pad_StarEquipData star = PadDataManager._starEquipData;
         StarSpiritMapData map;
-        if (!star._dicAllStarSpiritMapData.TryGetValue(star.NowSelectStarSpiritMapID, out map) || map.SpiritAttachItemList.ContainsKey(pos))
+        if (!star._dicAllStarSpiritMapData.TryGetValue(star.NowSelectStarSpiritMapID, out map))
         {
+            return;
+        }
+        if (map.SpiritAttachItemList.ContainsKey(pos))
+        {
+            CServicesStarEquip.SendOffInlayStarSpirit(map.SpiritAttachItemList[pos]);
             return;
         }
         star.InitCanInlayStarSpiritItems(star.NowSelectStarSpiritMapID);
         if (star.CanInlayStarItems.Count > 0)
         {
             CServicesStarEquip.SendInlayStarSpirit(star.CanInlayStarItems[0], pos);
+        }
+    }
+
+    /// <summary>
+    /// Feeds the first free spirit (neither set nor chosen to compose) to the spirit in that socket of the
+    /// selected map.
+    /// </summary>
+    public void OnClickSpiritUpLevel(int pos)
+    {
+        Pad_StarEquipData star = PadDataManager._starEquipData;
+        StarSpiritMapData map;
+        if (!star._dicAllStarSpiritMapData.TryGetValue(star.NowSelectStarSpiritMapID, out map) || !map.SpiritAttachItemList.ContainsKey(pos))
+        {
+            return;
+        }
+        star.InitCanComposeSpiritItems();
+        if (star.CanInlayStarItems.Count > 0)
+        {
+            CServicesStarEquip.SendUpLevelStarSpirit(map.SpiritAttachItemList[pos], star.CanInlayStarItems.Take(1).ToList());
         }
     }
 
@@ -217,6 +277,7 @@ public class Pad_StarEquip : PadBase
         PadDataManager._starEquipData.NowSelectStarEquipPlayerStarId = data.PlayerStarId;
         ActiveBtn.SetActive(!data.IsActive);
         DressBtn.SetActive(data.IsActive && !data.IsOnDress);
+        OffDressBtn.SetActive(data.IsOnDress);
         StarName.text = data.StarName;
         StarLevel.text = data.StarLevel.ToString();
         StarFightPoint.text = data.StarFightPoint.ToString();
@@ -245,6 +306,7 @@ public class Pad_StarEquip : PadBase
     public void OnInlayStarEquipClearMsgReturn(int playerstarequipID, int spPos, int itemid)
     {
         OnInlayStarEquipMsgReturn(playerstarequipID, spPos, itemid);
+        StarAttackItemComposePanel.SetActive(false);
     }
 
     /// <summary>
@@ -298,6 +360,21 @@ public class Pad_StarEquip : PadBase
         fnUpLevelPanel.SetActive(true);
         UpLevelName.text = item.StarSkillID.ToString();
         UpLevelValue.text = item.StarSkillLevel.ToString();
+    }
+
+    /// <summary>
+    /// Asks for a level-up of the skill whose button is go (named after its index); the reply reopens its
+    /// level-up view when that is open.
+    /// </summary>
+    public void OnClickPlusSkill(GameObject go)
+    {
+        int index = go.name.ToInt();
+        if (index < 0 || index >= StarSkillList.Count || StarSkillList[index].StarSkillID == 0)
+        {
+            return;
+        }
+        NowSelectSkillIndex = index;
+        CServicesStarEquip.SendStarEquipUpgradeSkill(StarSkillList[index].PlayerStarId, StarSkillList[index].StarSkillID);
     }
 
     public void OnInlayStarSpiritMsgReturn(int starSpiritId, int pos, int itemId)

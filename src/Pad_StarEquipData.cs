@@ -760,6 +760,8 @@ public class Pad_StarEquipData : PadData_base
             _dicAllStarSpiritData[msg.XinglingItem.obretix_wwXingLingItemID].isInlay = (msg.XinglingItem.Location == 1 ? true : false);
             _dicAllStarSpiritData[msg.XinglingItem.obretix_wwXingLingItemID].Level = msg.XinglingItem.Level;
             _dicAllStarSpiritData[msg.XinglingItem.obretix_wwXingLingItemID].Type = msg.XinglingItem.Type;
+            // The need to the next level and the properties follow the new level (t_base_starrune_level).
+            _dicAllStarSpiritData[msg.XinglingItem.obretix_wwXingLingItemID].GetUpLevelData();
             for (int j = 0; j < _listAllStarSpirit.Count; j++)
             {
                 if (_listAllStarSpirit[j].playerStarSpiritID == msg.XinglingItem.obretix_wwXingLingItemID)

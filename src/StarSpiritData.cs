@@ -51,7 +51,7 @@ public class StarSpiritData
         
     }
     //解析当前属性变化跟下次升级的属性变化
-    void GetUpLevelData()
+    public void GetUpLevelData()
     {
         // Level rows are keyed "itemID_level", e.g. "5001_3".
         string upleveldatakey = ItemID + "_" + Level;
