@@ -328,27 +328,85 @@ namespace Game.Tests
             {
                 // A role of the career made at level 7: slot 2 is open and the second skill (base
                 // 1103 / 1203, study level 5) is learned.
-                s.Server.NewRoleLevel = 7;
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
-                s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
-                s.Frames(1);
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelPersional/ReturnLoginBtn"));
-                s.RunUntil(() => NGUIHost.Type("UI Root/Camera/LoginPanel/Account", new string('\b', 20) + "lv7career" + career + "\n"));
-                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career" + career));
-                NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Sage");
-                NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn");
-                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
-                s.RunUntil(() => SystemManager.instance.IsGameDataInit && GUIManager.MainGUIPanel.gameObject.activeInHierarchy);
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App0"));
-                s.RunUntil(() => GUIManager._Pad_Skill != null && GUIManager._Pad_Skill.gameObject.activeInHierarchy);
+                NewRole(s, "lv7career" + career, career, 7);
+                OpenSkillPanel(s);
                 Assert.Equal(name, GUIManager._Pad_Skill.ReplaceItems[1].SkillName.text);
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row1"));
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
                 int skill = (1003 + 100 * (career - 1)) * 100 + 1;
-                s.RunUntil(() => PadDataManager._skillData._dicNowSkillID.ContainsKey(skill / 100));
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Slots/Slot2"));
-                s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.skillbutton2.skillId == skill);
+                LearnAndSlot(s, 1, 2, skill);
+            }
+        }
+
+        /// <summary>
+        /// Back to the login screen and into the game with a new role of the career made at that
+        /// level on a new account.
+        /// </summary>
+        private static void NewRole(GameSession s, string account, int career, int level)
+        {
+            s.Server.NewRoleLevel = level;
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
+            s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
+            s.Frames(1);
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelPersional/ReturnLoginBtn"));
+            s.RunUntil(() => NGUIHost.Type("UI Root/Camera/LoginPanel/Account", new string('\b', 20) + account + "\n"));
+            s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career" + career));
+            NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Sage");
+            NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn");
+            s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
+            s.RunUntil(() => SystemManager.instance.IsGameDataInit && GUIManager.MainGUIPanel.gameObject.activeInHierarchy);
+        }
+
+        private static void OpenSkillPanel(GameSession s)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App0"));
+            s.RunUntil(() => GUIManager._Pad_Skill != null && GUIManager._Pad_Skill.gameObject.activeInHierarchy);
+        }
+
+        /// <summary>
+        /// On the open skill panel, learns the skill of row (its first level is skill) and puts it
+        /// in slot pos, until the HUD's button there holds it.
+        /// </summary>
+        private static void LearnAndSlot(GameSession s, int row, int pos, int skill)
+        {
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row" + row));
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
+            s.RunUntil(() => PadDataManager._skillData._dicNowSkillID.ContainsKey(skill / 100));
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Slots/Slot" + pos));
+            s.RunUntil(() => GUIManager.MainGUIPanel.playerskillusec.ListSkillPosData.Exists(p => p.Pos == pos && p.TargetID == skill));
+        }
+
+        [Fact]
+        public void TheSlotThreeSkillIsHeldForItsRangeAndReleasedOnTheMonstersAround()
+        {
+            using (var s = new GameSession("thirdslot"))
+            {
+                // 战神怒吼 (1004: study level 10, slot 3 from level 16) hits all enemies within 5.
+                NewRole(s, "thirdslot16", 1, 16);
+                OpenSkillPanel(s);
+                LearnAndSlot(s, 2, 3, 100401);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Close"));
+                Monster(s, "m10");
+                NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn3", true);
+                s.Frames(2);
+                NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn3", false);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m10"].hp == 300 - Damage(12000));
+            }
+        }
+
+        [Fact]
+        public void TheSlotTwoSkillHitsTheMonsterInFrontWithNoTargetLocked()
+        {
+            using (var s = new GameSession("frontal"))
+            {
+                // 破军斩 (1003, slot 2 from level 7) hits the rectangle in front of the player, which
+                // its button turns to the monster nearby; nothing was locked before.
+                NewRole(s, "frontal7", 1, 7);
+                OpenSkillPanel(s);
+                LearnAndSlot(s, 1, 2, 100301);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Close"));
+                Monster(s, "m11");
+                Tap(Skill2);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m11"].hp == 300 - Damage(20000));
             }
         }
 
