@@ -78,7 +78,7 @@ public partial class Pad_MainGUI : PadBase
 	/// Unlike _buffItemList and _buffSkillList, this list is never created here. It stays null
 	/// until some other code assigns it, and any use before then throws.
 	/// </summary>
-	List<template_main_buff> buffs;			//所有buff
+	List<template_main_buff> buffs = new List<template_main_buff>();			//所有buff
 	public RichText hornLabel;				//喇叭公告
 	public UILabel pkstate;					//当前PK模式
 	public GameObject hornBox;				//喇叭公告板
@@ -565,7 +565,7 @@ public partial class Pad_MainGUI : PadBase
 
 	#region buff相关
 	BuffState _vipBuff;
-	BuffBeiDongSkill _beiDongSkillBuff;
+	BuffBeiDongSkill _beiDongSkillBuff = new BuffBeiDongSkill();
 	List<BuffItem> _buffItemList = new List<BuffItem>();
 	List<BuffSkill> _buffSkillList = new List<BuffSkill>();
 	/// <summary>

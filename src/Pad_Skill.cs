@@ -221,6 +221,26 @@ public class Pad_Skill : PadBase
     }
 
     /// <summary>
+    /// A row's 卸下 (SkillPutOnOffBtn): its skill is taken out of the slot that holds it.
+    /// </summary>
+    public void OnClickPutOnOff(int row)
+    {
+        int pos = GetSlotOf(ReplaceItems[row].BaseSkillID);
+        if (pos != 0)
+        {
+            CServicesSkill.SendDownSkillPos(pos);
+        }
+    }
+
+    /// <summary>
+    /// A status row was clicked: its skill is to be the active status skill (SkillActivationSign).
+    /// </summary>
+    public void OnClickStatusRow(int row)
+    {
+        CServicesSkill.SendPutOnStatusSkillActivation(StatusItems[row].SkillID, (int)EStateSkill.ON);
+    }
+
+    /// <summary>
     /// Learns the chosen skill, or raises it one level (the next level's id is the current one
     /// plus one), through the request of its kind (SKILL_TYPE_OLD 1 attack, 2 qi, 3 assist).
     /// </summary>

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the monsters in the player's view, the damage a released skill deals them and their strike back, the player's hp and mp, the pushes of what happens in view (a monster appears, dies, leaves; a buff lands and ends; the players on the same map enter, move and leave; the fighting partner on entering a map; a partner sent to fight or recalled), and the player's active skills and skill slots.
+// Stand-in for the game's server: the monsters in the player's view, the damage a released skill deals them and their strike back, the player's hp and mp, the pushes of what happens in view (a monster appears, dies, leaves; a buff lands and ends; the players on the same map enter, move and leave; the fighting partner on entering a map; a partner sent to fight or recalled), and the player's active skills, skill slots (a skill put in or taken out) and the status skill switched on.
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -26,6 +26,10 @@ namespace GameServer
             public int mp;
             public int atk;
             public int def;
+            /// <summary>
+            /// The learned status skill switched on (S_PUT_ON_FZ_SKILL), 0 for none.
+            /// </summary>
+            public int statusSkill;
         }
 
         private static readonly ConditionalWeakTable<PlayerState, Fighter> Fighters = new ConditionalWeakTable<PlayerState, Fighter>();
@@ -136,6 +140,26 @@ namespace GameServer
                 obretix_wwC_PUT_ON_SKILL_POS put = obretix_wwC_PUT_ON_SKILL_POS.Parser.ParseFrom(data);
                 bool held = State(client.role.PlayerID).skillPos.Any(p => p.Pos == put.Pos && p.TargetID == put.TargetID);
                 AnswerAllowed(client, held || put.Pos < 1 || put.Pos >= SlotLevels.Length || SlotLevels[put.Pos] <= client.role.Level, typeof(obretix_wwC_PUT_ON_SKILL_POS), typeof(obretix_wwS_PUT_ON_SKILL_POS), data);
+            });
+            // The skill in slot request.Pos leaves the skill bar; an empty slot has nothing to take off.
+            On<obretix_wwC_DOWN_SKILL_POS>((client, state, request) =>
+            {
+                if (state.skillPos.RemoveAll(p => p.Pos == request.Pos) > 0)
+                {
+                    Send(client, new obretix_wwS_DOWN_SKILL_POS { Pos = request.Pos });
+                }
+            });
+            // A learned status skill becomes the one switched on; one not learned (its STUDY_LEVEL
+            // above the role's level, or not studied) is refused with LevelTooLow.
+            On<obretix_wwC_PUT_ON_FZ_SKILL>((client, state, request) =>
+            {
+                if (!state.skills.Any(s => s.SkillID == request.TargetID))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = LevelTooLow });
+                    return;
+                }
+                FighterOf(state).statusSkill = request.TargetID;
+                Send(client, new obretix_wwS_PUT_ON_FZ_SKILL { TargetID = request.TargetID });
             });
         }
 

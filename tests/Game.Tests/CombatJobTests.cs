@@ -376,6 +376,48 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheSkillPanelTakesASlottedSkillOutOfItsSlot()
+        {
+            using (var s = new GameSession("unslotter"))
+            {
+                const string button = "UI Root/Camera/Pad_Skill/Skills/Row0/PutOnOff";
+                OpenSkillPanel(s);
+                // A new role's first skill, 横扫千军 (1002), sits in slot 1.
+                Assert.Contains(button + "/Label: label \"卸下\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(button));
+                s.RunUntil(() => NGUIHost.Screen().Contains(button + "/Label: label \"装备\""));
+                Assert.Equal(0, GUIManager._Pad_Skill.SkillSlots[0].BaseSkillID);
+                Assert.Equal(0, GUIManager.MainGUIPanel.playerskillusec.skillbutton1.skillId);
+            }
+        }
+
+        [Fact]
+        public void AStatusSkillIsRefusedBeforeItIsLearnedAndSwitchedOnOnceLearned()
+        {
+            using (var s = new GameSession("stealthy", 2))
+            {
+                // 隐身 (1104, study level 10) is career 2's status skill: at level 1 it is refused.
+                OpenSkillPanel(s);
+                Assert.Contains("Pad_Skill/Status/Row0/Name: label \"隐身\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Status/Row0"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("Tips/PopTip/Text: label \"等级不足\""));
+                Assert.DoesNotContain("Pad_Skill/Status/Row0/Sign", NGUIHost.Screen());
+
+                // Learned at level 10, it is switched on: its row is marked and the HUD's buff
+                // window shows it.
+                NewRole(s, "stealthy10", 2, 10);
+                OpenSkillPanel(s);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Skills/Row2"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/UpgradeBtn"));
+                s.RunUntil(() => PadDataManager._skillData._dicNowSkillID.ContainsKey(1104));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Status/Row0"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("Pad_Skill/Status/Row0/Sign: sprite \"已激活\""));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Buff"));
+                Assert.Contains("Buff/Window/Template(Clone)#1/Icon: sprite \"buff_1104\"", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void TheSlotThreeSkillIsHeldForItsRangeAndReleasedOnTheMonstersAround()
         {
             using (var s = new GameSession("thirdslot"))
