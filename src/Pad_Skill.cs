@@ -54,6 +54,10 @@ public class Pad_Skill : PadBase
         {
             InitSkillShow();
         }
+        else
+        {
+            LuaHelper.UnloadObject("MainBg", false);
+        }
     }
 
     public void InitSkillShow()

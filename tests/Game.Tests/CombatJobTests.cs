@@ -453,6 +453,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheSkillPanelGivesItsBackgroundBackOnClose()
+        {
+            using (var s = new GameSession("reopener"))
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    OpenSkillPanel(s);
+                    s.RunUntil(() => LuaPanelManager.Instance.GetAtlas("MainBg") != null && LuaPanelManager.Instance.GetAtlas("MainBg").referenceCount == 1);
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Skill/Close"));
+                    Assert.Equal(0, LuaPanelManager.Instance.GetAtlas("MainBg").referenceCount);
+                }
+            }
+        }
+
+        [Fact]
         public void ThePartnerSentToFightEntersTheViewFollowsFightsAndLeavesWhenRecalled()
         {
             using (var s = new GameSession("master"))
