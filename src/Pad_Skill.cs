@@ -54,6 +54,10 @@ public class Pad_Skill : PadBase
         {
             InitSkillShow();
         }
+        else
+        {
+            LuaHelper.UnloadObject("MainBg", false);
+        }
     }
 
     public void InitSkillShow()
@@ -218,6 +222,26 @@ public class Pad_Skill : PadBase
     public void OnClickSkillRow(int row)
     {
         SelectSkill(ReplaceItems[row].BaseSkillID);
+    }
+
+    /// <summary>
+    /// A row's 卸下 (SkillPutOnOffBtn): its skill is taken out of the slot that holds it.
+    /// </summary>
+    public void OnClickPutOnOff(int row)
+    {
+        int pos = GetSlotOf(ReplaceItems[row].BaseSkillID);
+        if (pos != 0)
+        {
+            CServicesSkill.SendDownSkillPos(pos);
+        }
+    }
+
+    /// <summary>
+    /// A status row was clicked: its skill is to be the active status skill (SkillActivationSign).
+    /// </summary>
+    public void OnClickStatusRow(int row)
+    {
+        CServicesSkill.SendPutOnStatusSkillActivation(StatusItems[row].SkillID, (int)EStateSkill.ON);
     }
 
     /// <summary>
