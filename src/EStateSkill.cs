@@ -1,10 +1,10 @@
 /// <summary>
-/// State of a learned status skill (PlayerSkl.State: 1 learned, 2 not equipped, 3 equipped).
+/// State of a learned status skill (PlayerSkl.State; Pad_SkillData.SetStatusSkillState sets the one switched on to 1, the others to 0).
 /// </summary>
 public enum EStateSkill
 {
     /// <summary>
     /// 装备中: the status skill in effect.
     /// </summary>
-    ON = 3,
+    ON = 1,
 }

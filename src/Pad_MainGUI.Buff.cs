@@ -25,10 +25,6 @@ public partial class Pad_MainGUI : PadBase
 	/// </summary>
 	void AddBuffTemplate()
 	{
-		if (buffs == null)
-		{
-			buffs = new List<template_main_buff>();
-		}
 		while (buffs.Count < 2 + BuffItemList.Count + BuffSkillList.Count)
 		{
 			template_main_buff row = Instantiate(template_buff);

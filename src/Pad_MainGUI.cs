@@ -75,8 +75,8 @@ public partial class Pad_MainGUI : PadBase
 	public UILabel buffCount;				//buff图标下所标数字
 	public GameObject buffWindow;			//buff窗口
 	/// <summary>
-	/// Unlike _buffItemList and _buffSkillList, this list is never created here. It stays null
-	/// until some other code assigns it, and any use before then throws.
+	/// Like _buffItemList and _buffSkillList, created with the panel; the buff window adds its rows
+	/// when first shown.
 	/// </summary>
 	List<template_main_buff> buffs = new List<template_main_buff>();			//所有buff
 	public RichText hornLabel;				//喇叭公告
