@@ -159,6 +159,15 @@ public class UIPopupList : MonoBehaviour
         }
     }
 
+    /// <summary>As NGUI's: a list that starts with none chosen chooses its first item.</summary>
+    void Start()
+    {
+        if (string.IsNullOrEmpty(mSelectedItem) && items.Count > 0)
+        {
+            value = items[0];
+        }
+    }
+
     public void AddItem(string text)
     {
         AddItem(text, null);

@@ -464,6 +464,28 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// The compose tab opened by its own toggle: the page drop-down starts on its first page (as NGUI's
+        /// does), so the types and the recipes are listed and the compose button composes.
+        /// </summary>
+        [Fact]
+        public void TheComposeTabOpenedByItsToggleListsTheRecipes()
+        {
+            using (GameSession s = OpenSmithy("smithy_compose_tab"))
+            {
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
+                Assert.True(NGUIHost.Click(Smithy + "Toggles/ComposeBtn"));
+                s.Frames(1);
+                Assert.Equal("宝石合成", smithy.PageFiliter.value);
+                Assert.Equal("红宝石", smithy.TypeFiliter.value);
+                Assert.Equal("300102", smithy.TargetItem.uiIcon.spriteName);
+                Assert.Equal("一颗红宝石合成一颗2级红宝石", smithy.Des.text);
+                NGUIHost.Click(Smithy + "Compose/ComposeBtn");
+                s.RunUntil(() => Items.GetItemNum(300102) == 1);
+                Assert.Equal(0, Items.GetItemNum(300101));
+            }
+        }
+
+        /// <summary>
         /// The gem tab's compose button opens the gem page's recipe (the bag's 300101 makes a 300102);
         /// the number goes up as far as the gems allow and down again, and the preview shows the target's tip;
         /// composing tells the result. The role is female: the gems are for any gender (SEX 2).
