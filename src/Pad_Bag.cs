@@ -235,6 +235,25 @@ public class Pad_Bag : PadBase
     }
 
     /// <summary>
+    /// The reset tips (Furnace/ResetBtn): OkBtn asks for the reset, whose reply closes them; CancelBtn
+    /// closes them.
+    /// </summary>
+    public void OnClickFurnaceReset()
+    {
+        ResetTipsPanel.SetActive(true);
+    }
+
+    public void OnClickResetOk()
+    {
+        CServicesBackPack.SendResetForge();
+    }
+
+    public void OnClickResetCancel()
+    {
+        ResetTipsPanel.SetActive(false);
+    }
+
+    /// <summary>
     /// How many of an item the bag holds.
     /// </summary>
     public int GetItemNum(int itemId)

@@ -26,6 +26,10 @@ namespace GameServer
             public int forgeState;
             public int forgeDone;
             /// <summary>
+            /// Resets of the refining under way.
+            /// </summary>
+            public int forgeResets;
+            /// <summary>
             /// The fused refining's reward waiting: item id and count.
             /// </summary>
             public int[] forgeReward;
@@ -336,7 +340,7 @@ namespace GameServer
             On<obretix_wwC_SHOW_FORGE_INFO>((client, state, request) =>
             {
                 BagState bag = Bag(state);
-                Send(client, new obretix_wwS_SHOW_FORGE_INFO { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp, State = bag.forgeState, FinishNum = bag.forgeDone });
+                Send(client, new obretix_wwS_SHOW_FORGE_INFO { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp, State = bag.forgeState, FinishNum = bag.forgeDone, ResetNum = ResetsLeft(bag) });
             });
             // A start, from role level 55 (Pad_BagData's check), pays its level's t_base_forge NEED_ITEM (the reply lists
             // it) and gives BASIC_EXP, told as 6121 (the level and exp the client's labels read).
@@ -352,6 +356,7 @@ namespace GameServer
                 else if (bag.forgeState == 0 && PayCost(client, state, 0, level.NEED_ITEM))
                 {
                     bag.forgeState = 1;
+                    bag.forgeResets = 0;
                     bag.forgeExp += level.BASIC_EXP;
                     obretix_wwS_FORGE_START reply = new obretix_wwS_FORGE_START { State = bag.forgeState };
                     foreach (string[] e in level.NEED_ITEM.Split(';').Select(e => e.Split(',')))
@@ -377,6 +382,29 @@ namespace GameServer
                 bag.forgeLevel++;
                 bag.forgeExp -= need;
                 Send(client, new obretix_wwS_FORGE_UPLEVEL { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp });
+            });
+            // A reset of the refining under way pays the furnace level's RESET_COST diamonds, at most its
+            // RESET_TIMES a refining, and draws the refining's cost again at that level (NEED_ITEM); the reply
+            // tells the resets left. Below role level 55 it is refused as a start is.
+            On<obretix_wwC_RESET_FORGE>((client, state, request) =>
+            {
+                Tables();
+                BagState bag = Bag(state);
+                com.game.data.bean.T_base_forge level = LoadConfigManager.ForgeContainer.dic[bag.forgeLevel];
+                if (client.role.Level < ForgeOpenLevel)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = ForgeClosed });
+                }
+                else if (bag.forgeState == 1 && ResetsLeft(bag) > 0 && Pay(client, state, 2, level.RESET_COST))
+                {
+                    bag.forgeResets++;
+                    obretix_wwS_RESET_FORGE reply = new obretix_wwS_RESET_FORGE { ResetNum = ResetsLeft(bag) };
+                    foreach (string[] e in level.NEED_ITEM.Split(';').Select(e => e.Split(',')))
+                    {
+                        reply.MsgList.Add(new obretix_wwIntIntMapMsg { Key = int.Parse(e[0]), Value = int.Parse(e[1]) });
+                    }
+                    Send(client, reply);
+                }
             });
             // The fused reward is the t_base_forge_reward rows of groups 1 and 4 in turn (GET_ITEM, MIN_NUM).
             On<obretix_wwC_FORGE_FUSION>((client, state, request) =>
@@ -406,6 +434,15 @@ namespace GameServer
         }
 
         private readonly Random _random = new Random();
+
+        /// <summary>
+        /// The resets the refining under way has left: its furnace level's RESET_TIMES less those done.
+        /// </summary>
+        private static int ResetsLeft(BagState bag)
+        {
+            Tables();
+            return LoadConfigManager.ForgeContainer.dic[bag.forgeLevel].RESET_TIMES - bag.forgeResets;
+        }
 
         /// <summary>
         /// A wash pays the item's t_base_xilian_cost row (by the item's LEVEL and QUALITY): of the

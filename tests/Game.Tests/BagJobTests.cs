@@ -198,6 +198,47 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// A refining under way is reset from the reset tips: the furnace, levelled up since the start,
+        /// draws level 2's cost, 20 diamonds are paid and 2 of its 3 resets are left.
+        /// </summary>
+        [Fact]
+        public void TheFurnaceResetRedrawsTheRefiningsCost()
+        {
+            using (GameSession s = new GameSession("bag_reset"))
+            {
+                s.Server.NewRoleLevel = 55;
+                SocialJobTests.Relogin(s, "bag_reset55");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn"));
+                Pad_Bag bag = GUIManager._Pad_Bag;
+                s.RunUntil(() => bag.ResetTimesLabel.text == "3");
+                NGUIHost.Click(Bag + "Furnace/OpenBtn");
+                s.RunUntil(() => bag.CostItemList[0].uiNum.text.EndsWith("/1"));
+                NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
+                s.RunUntil(() => bag.FurnaceLevelLabel.text == "2");
+                Assert.True(NGUIHost.Click(Bag + "Furnace/ResetBtn"));
+                Assert.True(bag.ResetTipsPanel.activeSelf);
+                Assert.True(NGUIHost.Click(Bag + "Furnace/ResetTips/OkBtn"));
+                s.RunUntil(() => !bag.ResetTipsPanel.activeSelf);
+                Assert.EndsWith("/2", bag.CostItemList[0].uiNum.text);
+                Assert.Equal("2", bag.ResetTimesLabel.text);
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 80);
+            }
+        }
+
+        [Fact]
+        public void AFurnaceResetIsRefusedBelowLevel55()
+        {
+            using (GameSession s = OpenBag("bag_reset_low"))
+            {
+                NGUIHost.Click(Bag + "Furnace/ResetBtn");
+                NGUIHost.Click(Bag + "Furnace/ResetTips/OkBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains("熔炉尚未开启"));
+                Assert.True(GUIManager._Pad_Bag.ResetTipsPanel.activeSelf);
+                Assert.Equal(100, (int)PlayerManager.characterInfo.yb);
+            }
+        }
+
         [Fact]
         public void DrugsGoToTheQuickSlotsAndBloodDrugsFillThePool()
         {
