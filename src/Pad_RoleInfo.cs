@@ -84,6 +84,14 @@ public class Pad_RoleInfo : PadBase
         ShowPad(false);
     }
 
+    /// <summary>
+    /// UpLevelBtn: the step shown (nowStep) rises a level; the reply plays its effect.
+    /// </summary>
+    public void OnClickUpLevel()
+    {
+        CServicesEquipment.SendEquipmentUpLevel(nowStep);
+    }
+
     public override void CheckRedPoint(int index = -1)
     {
         AddRedMask(EquipTab.transform, PadDataManager._roleInfoData.CheckPadRed());

@@ -38,6 +38,10 @@ namespace GameServer
             /// their return to the bag when cleared.
             /// </summary>
             public Dictionary<(int, int), obretix_wwPlayerBackpackMsg> inlaid = new Dictionary<(int, int), obretix_wwPlayerBackpackMsg>();
+            /// <summary>
+            /// The equipment steps' levels reached, by step (none: 0).
+            /// </summary>
+            public Dictionary<int, int> steps = new Dictionary<int, int>();
         }
 
         /// <summary>
@@ -204,6 +208,34 @@ namespace GameServer
                 obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
                 sync.BackPackList.Add(item);
                 Send(client, sync);
+            });
+            // An equipment step (the role panel's) rises to its next t_base_character_class row: refused (3001)
+            // while the step before is not advanced, below the row's LIMIT_LEVEL or without equipment of its
+            // EQU_LEVEL and EQU_QUALITAT worn at each SUBTYPE position, past the step's last row (4003), or short
+            // of its ITEM; the reply tells the step's new level.
+            On<obretix_wwC_EQUIPMENT_UPLEVEL>((client, state, request) =>
+            {
+                Tables();
+                BagState bag = Bag(state);
+                int step = request.PreLevel, level, before;
+                bag.steps.TryGetValue(step, out level);
+                bag.steps.TryGetValue(step - 1, out before);
+                com.game.data.bean.T_base_character_class row = LoadConfigManager.CharacterClassContainer.list.Find(r => r.CLASS_LEVEL == step && r.UPLEVEL == level + 1);
+                if (row == null)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = AtTopLevel });
+                }
+                else if (before < 1 && LoadConfigManager.CharacterClassContainer.list.Any(r => r.CLASS_LEVEL == step - 1) || client.role.Level < int.Parse(row.LIMIT_LEVEL)
+                    || !row.SUBTYPE.Split(',').All(pos => state.equipment.Any(i => i.ItemIndex == int.Parse(pos) && LoadConfigManager.ItemContainer.dict[i.ItemID.ToString()] is com.game.data.bean.T_base_item c
+                        && c.TYPE == 6000 && c.LEVEL >= row.EQU_LEVEL && c.QUALITY >= row.EQU_QUALITAT)))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = LevelTooLow });
+                }
+                else if (PayCost(client, state, 0, row.ITEM))
+                {
+                    bag.steps[step] = level + 1;
+                    Send(client, new obretix_wwS_EQUIPMENT_UPLEVEL { AdvanceLevel = step, UpLevel = level + 1 });
+                }
             });
             // Strengthening to the next level pays its t_base_strong_cost row (COST_MONEY gold, COST_ITEM);
             // a magic element (TYPE 6200, Pad_Partner's upgrade) pays t_base_partner_cost's COST_NUM

@@ -302,6 +302,35 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// The role panel's UpLevelBtn raises the step it shows (1): the armour worn at position 2 has the
+        /// step's level and quality, one 10705 is paid and the advance effect plays. Level 2 wants five 10705: refused with the four left, paid once given one more.
+        /// </summary>
+        [Fact]
+        public void TheRolePanelRaisesTheEquipmentStep()
+        {
+            using (GameSession s = new GameSession("role_step"))
+            {
+                const string Role = "UI Root/Camera/Pad_RoleInfo/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App16"));
+                s.Frames(1);
+                Pad_RoleInfo role = GUIManager._Pad_RoleInfo;
+                Assert.True(NGUIHost.Click(Role + "UpLevelBtn"));
+                s.RunUntil(() => role.AdvanceEff.activeSelf);
+                Assert.Equal(1, PadDataManager._roleInfoData.myStepData[1].level);
+                Assert.Equal(4, Items.GetItemNum(10705));
+                NGUIHost.Click(Role + "UpLevelBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains("道具不足"));
+                Assert.False(role.UpLevelEff.activeSelf);
+                s.Server.GiveItem(10705);
+                s.RunUntil(() => Items.GetItemNum(10705) == 5);
+                NGUIHost.Click(Role + "UpLevelBtn");
+                s.RunUntil(() => role.UpLevelEff.activeSelf);
+                Assert.Equal(2, PadDataManager._roleInfoData.myStepData[1].level);
+                Assert.Equal(0, Items.GetItemNum(10705));
+            }
+        }
+
         [Fact]
         public void WearingAtAnOccupiedPositionSendsTheOldItemToTheFreedCell()
         {
