@@ -198,6 +198,47 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// A refining under way is reset from the reset tips: the furnace, levelled up since the start,
+        /// draws level 2's cost, 20 diamonds are paid and 2 of its 3 resets are left.
+        /// </summary>
+        [Fact]
+        public void TheFurnaceResetRedrawsTheRefiningsCost()
+        {
+            using (GameSession s = new GameSession("bag_reset"))
+            {
+                s.Server.NewRoleLevel = 55;
+                SocialJobTests.Relogin(s, "bag_reset55");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn"));
+                Pad_Bag bag = GUIManager._Pad_Bag;
+                s.RunUntil(() => bag.ResetTimesLabel.text == "3");
+                NGUIHost.Click(Bag + "Furnace/OpenBtn");
+                s.RunUntil(() => bag.CostItemList[0].uiNum.text.EndsWith("/1"));
+                NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
+                s.RunUntil(() => bag.FurnaceLevelLabel.text == "2");
+                Assert.True(NGUIHost.Click(Bag + "Furnace/ResetBtn"));
+                Assert.True(bag.ResetTipsPanel.activeSelf);
+                Assert.True(NGUIHost.Click(Bag + "Furnace/ResetTips/OkBtn"));
+                s.RunUntil(() => !bag.ResetTipsPanel.activeSelf);
+                Assert.EndsWith("/2", bag.CostItemList[0].uiNum.text);
+                Assert.Equal("2", bag.ResetTimesLabel.text);
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 80);
+            }
+        }
+
+        [Fact]
+        public void AFurnaceResetIsRefusedBelowLevel55()
+        {
+            using (GameSession s = OpenBag("bag_reset_low"))
+            {
+                NGUIHost.Click(Bag + "Furnace/ResetBtn");
+                NGUIHost.Click(Bag + "Furnace/ResetTips/OkBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains("熔炉尚未开启"));
+                Assert.True(GUIManager._Pad_Bag.ResetTipsPanel.activeSelf);
+                Assert.Equal(100, (int)PlayerManager.characterInfo.yb);
+            }
+        }
+
         [Fact]
         public void DrugsGoToTheQuickSlotsAndBloodDrugsFillThePool()
         {
@@ -258,6 +299,35 @@ namespace Game.Tests
                 s.RunUntil(() => role.EquipSlots[1].uiIcon.spriteName == "");
                 Assert.True(Items.BagItemPackIndexs.ContainsKey(3));
                 s.RunUntil(() => GUIManager._Pad_Bag.EquipSlots[1].uiIcon.spriteName == "");
+            }
+        }
+
+        /// <summary>
+        /// The role panel's UpLevelBtn raises the step it shows (1): the armour worn at position 2 has the
+        /// step's level and quality, one 10705 is paid and the advance effect plays. Level 2 wants five 10705: refused with the four left, paid once given one more.
+        /// </summary>
+        [Fact]
+        public void TheRolePanelRaisesTheEquipmentStep()
+        {
+            using (GameSession s = new GameSession("role_step"))
+            {
+                const string Role = "UI Root/Camera/Pad_RoleInfo/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App16"));
+                s.Frames(1);
+                Pad_RoleInfo role = GUIManager._Pad_RoleInfo;
+                Assert.True(NGUIHost.Click(Role + "UpLevelBtn"));
+                s.RunUntil(() => role.AdvanceEff.activeSelf);
+                Assert.Equal(1, PadDataManager._roleInfoData.myStepData[1].level);
+                Assert.Equal(4, Items.GetItemNum(10705));
+                NGUIHost.Click(Role + "UpLevelBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains("道具不足"));
+                Assert.False(role.UpLevelEff.activeSelf);
+                s.Server.GiveItem(10705);
+                s.RunUntil(() => Items.GetItemNum(10705) == 5);
+                NGUIHost.Click(Role + "UpLevelBtn");
+                s.RunUntil(() => role.UpLevelEff.activeSelf);
+                Assert.Equal(2, PadDataManager._roleInfoData.myStepData[1].level);
+                Assert.Equal(0, Items.GetItemNum(10705));
             }
         }
 
@@ -460,6 +530,28 @@ namespace Game.Tests
                 Assert.DoesNotContain("Pad_OnlineShop/Items/Template(Clone)#1", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Smithy + "WashSecond/Close"));
                 Assert.False(smithy.WashEuqipSecondPanel.activeSelf);
+            }
+        }
+
+        /// <summary>
+        /// The compose tab opened by its own toggle: the page drop-down starts on its first page (as NGUI's
+        /// does), so the types and the recipes are listed and the compose button composes.
+        /// </summary>
+        [Fact]
+        public void TheComposeTabOpenedByItsToggleListsTheRecipes()
+        {
+            using (GameSession s = OpenSmithy("smithy_compose_tab"))
+            {
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
+                Assert.True(NGUIHost.Click(Smithy + "Toggles/ComposeBtn"));
+                s.Frames(1);
+                Assert.Equal("宝石合成", smithy.PageFiliter.value);
+                Assert.Equal("红宝石", smithy.TypeFiliter.value);
+                Assert.Equal("300102", smithy.TargetItem.uiIcon.spriteName);
+                Assert.Equal("一颗红宝石合成一颗2级红宝石", smithy.Des.text);
+                NGUIHost.Click(Smithy + "Compose/ComposeBtn");
+                s.RunUntil(() => Items.GetItemNum(300102) == 1);
+                Assert.Equal(0, Items.GetItemNum(300101));
             }
         }
 
