@@ -68,7 +68,8 @@ public class Pad_MechanicalArmor : PadBase
     }
 
     /// <summary>
-    /// Opening asks for the fashion list: its reply (FreshArmorData) redraws the suits.
+    /// Opening asks for the fashion list: its reply (FreshArmorData) redraws the suits; and for the
+    /// refit levels: its reply (MsRefitGetInfoListMsgReturn) redraws the selected refit.
     /// </summary>
     protected override void OnEnable()
     {
@@ -76,6 +77,7 @@ public class Pad_MechanicalArmor : PadBase
         PadDataManager._mechanicalArmorData.InitMechanicalArmorInfo();
         ShowArmor();
         CServicesFashion.SendFashionGetList();
+        CServicesMsRefit.SendGetMsRefitInfoList();
     }
 
     private void ShowArmor()

@@ -601,6 +601,10 @@ public class Pad_MechanicalArmorData : PadData_base {
             // 0. CheckHasOpen and MsRefitUpgradeMsgReturn rely on this same offset.
             RefitDataDic.Add(item.Id - 1, data);
         }
+        if (GUIManager._Pad_MechanicalArmor != null)
+        {
+            GUIManager._Pad_MechanicalArmor.RefitOnClickCate(GUIManager._Pad_MechanicalArmor.RefitArmorLeftList[GUIManager._Pad_MechanicalArmor.NowSelectRefitArmorIndex].LeftStepBtn.gameObject);
+        }
     }
 
     /// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the main screen's armour-splicing tasks (a task done, its reward taken).
+// Stand-in for the game's server: the main screen's armour-splicing tasks (a task done, its reward taken); the mech's refit levels.
 using System.Collections.Generic;
 using Com.Message;
 using com.game.data.bean;
@@ -39,6 +39,16 @@ namespace GameServer
                 {
                     Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoArmorReward });
                 }
+            };
+            // C_GET_JIJIA_MODIFY_INFO: the role's refit levels (each refit ID refitted, C_JIJIA_MODIFY).
+            _requests[NetworkManager.MessageIds["obretix_wwC_GET_JIJIA_MODIFY_INFO"]] = (client, data) =>
+            {
+                obretix_wwS_GET_JIJIA_MODIFY_INFO info = new obretix_wwS_GET_JIJIA_MODIFY_INFO();
+                foreach (KeyValuePair<int, int> refit in Refits.GetOrCreateValue(State(client.role.PlayerID)))
+                {
+                    info.obretix_wwMsrefitMsg.Add(new obretix_wwMsrefitMsg { Id = refit.Key, Level = refit.Value });
+                }
+                Send(client, info);
             };
         }
 

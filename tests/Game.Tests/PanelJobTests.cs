@@ -91,6 +91,34 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Opening the panel asks the server for the role's refit levels: after a re-login the refit
+        /// tab shows the level refitted before (issue 51.8).
+        /// </summary>
+        [Fact]
+        public void TheMechPanelShowsTheRefitLevelKeptOnTheServerAfterARelogin()
+        {
+            using (GameSession s = new GameSession("panels3b"))
+            {
+                obretix_wwS_SYN_PROPERTY sync = new obretix_wwS_SYN_PROPERTY();
+                sync.MapMsg.Add(new obretix_wwIntObjMapMsg { Key = (int)RewardTypeConstant.LEVEL, IntValue = 10 });
+                s.Server.SendToView(sync);
+                s.RunUntil(() => NGUIHost.Click(Hud + "Menu/Line1/App4"));
+                s.RunUntil(() => NGUIHost.Click(Pads + "Pad_MechanicalArmor/Armor/Activate"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pads + "Pad_MechanicalArmor/Armor/State: label \"已激活\""));
+                Assert.True(NGUIHost.Click(Pads + "Pad_MechanicalArmor/Refit/RefitBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pads + "Pad_MechanicalArmor/Refit/Level: label \"1\""));
+                Assert.True(NGUIHost.Click(Pads + "Pad_MechanicalArmor/Close"));
+                // A client started anew holds no refit levels (here the holder outlives the re-login).
+                PadDataManager._mechanicalArmorData.RefitDataDic.Clear();
+                SocialJobTests.Relogin(s, "panels3b");
+                s.Server.SendToView(sync);
+                s.RunUntil(() => NGUIHost.Click(Hud + "Menu/Line1/App4"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pads + "Pad_MechanicalArmor/Refit/Level: label \"1\""));
+                Assert.Contains(Pads + "Pad_MechanicalArmor/Refit/FightPoint: label \"10\"", NGUIHost.Screen());
+            }
+        }
+
         [Fact]
         public void TheFashionPanelActivatesDressesAndUndressesAFashion()
         {
