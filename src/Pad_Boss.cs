@@ -1010,6 +1010,9 @@ public class Pad_Boss : PadBase
             // 参与奖励
             string[] joins = worldBoss.HURT_REWARD.Split(new char[] { '|' });
             LuckBossJoinInfo.InitBossJoinInfo(joins);
+            // The rank panel, as the wild tab's: the join reward and 0.2% of the HP of the boss's monster at the player's world level.
+            string hp = CurLuckBoss.MUTATION_MONSTER.Split(new char[] { ';' }).Select(o => o.Split(new char[] { ',' })).Last(o => o[0].ToInt() == PlayerManager.characterInfo.worldlvl)[1];
+            LuckBossRankInfo.InitBossRankInfo(rank, ClanData.GetBagItem(joins[0].Split(new char[] { ';' })[0].Split(new char[] { ',' })), (int)(LoadConfigManager.MonsterContainer.dict[hp].HP * 0.002));
             UtilityTools.AddRewardToGrid(TempBagItem, joins[0], LuckBossJoinRewardGrid);
             // 掉落奖励
             UtilityTools.AddRewardToGrid(TempBagItem, worldBoss.DROP_INFO, LuckBossDropRewardGrid);
