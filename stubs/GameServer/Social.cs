@@ -267,12 +267,12 @@ namespace GameServer
                     Send(to, line);
                 }
             };
-            // A chat line goes out with its sender's id and name: a world line (type 1) to every
-            // role in game, another to its sender.
+            // A chat line goes out with its sender's id, name and VIP level (1 while its VIP runs): a
+            // world line (type 1) to every role in game, another to its sender.
             _requests[7001] = (client, data) =>
             {
                 obretix_wwC_SEND_CHAT chat = obretix_wwC_SEND_CHAT.Parser.ParseFrom(data);
-                obretix_wwS_SEND_CHAT line = new obretix_wwS_SEND_CHAT { ChatType = chat.ChatType, Content = chat.Content, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, SendPlayerID = client.role.PlayerID, PlayerName = client.role.Name, PlayerLevel = client.role.Level };
+                obretix_wwS_SEND_CHAT line = new obretix_wwS_SEND_CHAT { ChatType = chat.ChatType, Content = chat.Content, ReceivePlayerID = chat.ReceivePlayerID, IsLink = chat.IsLink, SendPlayerID = client.role.PlayerID, PlayerName = client.role.Name, PlayerLevel = client.role.Level, VipLevel = MarketOf(State(client.role.PlayerID)).vipEndTime > Now() ? 1 : 0 };
                 foreach (Client to in chat.ChatType == 1 ? _clients.Values.Where(c => c.mapId != 0).ToList() : new List<Client> { client })
                 {
                     Send(to, line);

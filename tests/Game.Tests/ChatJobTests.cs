@@ -55,6 +55,33 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// A world line carries its sender's VIP level: a VIP's line shows the VIP mark on the HUD,
+        /// a line of a player without VIP none (issue 53.4).
+        /// </summary>
+        [Fact]
+        public void AVipsWorldLineShowsTheVipMark()
+        {
+            using (var s = new GameSession("chat_vip"))
+            using (var other = new CombatJobTests.OtherPlayer(s, "Patron"))
+            {
+                s.RunUntil(() => other.Got<obretix_wwS_ENTER_MAP>() != null);
+                Assert.True(NGUIHost.Click(Hud + "ChatOut/Open"));
+                Say("plain");
+                s.RunUntil(() => HudTalk().Contains("plain"));
+                other.Send(new obretix_wwC_VIP_BUY { Num = 1 });
+                s.RunUntil(() => other.Got<obretix_wwS_VIP_BUY>() != null);
+                other.Send(new obretix_wwC_SEND_CHAT { ChatType = 1, Content = "rich" });
+                s.RunUntil(() => HudTalk().Contains("rich"));
+                // The VIP's line leaves room for the mark (template_main_chat's vipspace) and shows it.
+                Assert.Contains("/Text: label \"              Patron:rich\"", HudTalk());
+                Assert.Contains("/Text: label \"         我:plain\"", HudTalk());
+                template_main_chat[] lines = GUIManager.MainGUIPanel.GetComponentsInChildren<template_main_chat>();
+                Assert.All(lines.Where(l => l.GetComponentInChildren<UILabel>().text.EndsWith("rich")), l => Assert.True(l._vip.gameObject.activeSelf));
+                Assert.All(lines.Where(l => l.GetComponentInChildren<UILabel>().text.EndsWith("plain")), l => Assert.False(l._vip.gameObject.activeSelf));
+            }
+        }
+
         [Fact]
         public void AChannelTurnedOffInTheChatSettingsKeepsItsLinesOffTheHud()
         {
