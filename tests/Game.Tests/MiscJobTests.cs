@@ -141,6 +141,38 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// The idle tab's switches and auto-HP slider are stored as they change, so the panel of a
+        /// game started anew shows them again (issue 52.4).
+        /// </summary>
+        [Fact]
+        public void AnIdleSettingChangedOnThePanelIsBackAfterARestart()
+        {
+            const string afk = "UI Root/Camera/Pad_SystemSet/PanelAfk/";
+            bool respawn;
+            using (var s = new GameSession("settings_afk"))
+            {
+                Pad_SystemSet pad = OpenSettings(s);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/OffLineBtn"));
+                s.Frames(1);
+                respawn = pad.autoRespawn.value;
+                Assert.True(NGUIHost.Click(afk + "autoRespawn"));
+                Assert.True(NGUIHost.Drag(afk + "autoHpValue", -100, 0));
+            }
+            using (var s = new GameSession("settings_afk"))
+            {
+                Pad_SystemSet pad = OpenSettings(s);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/OffLineBtn"));
+                s.Frames(1);
+                Assert.Equal(!respawn, pad.autoRespawn.value);
+                Assert.Equal(0f, pad.autoHpValue.value);
+                // Settings outlive the session: the defaults are left back.
+                Assert.True(NGUIHost.Click(afk + "autoRespawn"));
+                Assert.True(NGUIHost.Drag(afk + "autoHpValue", 50, 0));
+                Assert.Equal("0.5", PlayerPrefs.GetString("autoHpValue"));
+            }
+        }
+
+        /// <summary>
         /// "Pick up all" on the settings panel switches its four kinds together and is stored in
         /// PlayerPrefs, so the next login's panel shows it again; so are the system tab's display
         /// level (one of ShowLevel0..3), player count and switches.
