@@ -13,11 +13,19 @@ public class clan_invite_tile : MonoBehaviour
 
     public UILabel levelLab;
 
+    private int playerId;
+
     public void UpdateData(obretix_wwPlayerRelationMsg data)
     {
+        playerId = data.PlayerMsg.PlayerID;
         // Same head sprite naming as the member rows: career, then sex counted from 1.
         head.spriteName = "head_" + data.PlayerMsg.Career + "_" + (data.Gender + 1);
         nameLab.text = data.PlayerMsg.Name;
         levelLab.text = "lv." + data.PlayerMsg.Level;
+    }
+
+    public void OnClickInvite()
+    {
+        CServicesGuild.SendInvite(playerId);
     }
 }

@@ -57,6 +57,13 @@ namespace GameServer
         private const int SalaryTaken = 8135;
 
         /// <summary>
+        /// S_EXCEPTION_MSG codes: a guild invite from a plain member (only officers, as they see
+        /// the applicants), an invite of a role in a guild.
+        /// </summary>
+        private const int NoInviteRight = 8161;
+        private const int InvitedHasGuild = 8162;
+
+        /// <summary>
         /// The guild the other player leads, which anyone may join; guilds players create follow.
         /// </summary>
         private readonly List<GuildState> _guilds = new List<GuildState>
@@ -132,6 +139,40 @@ namespace GameServer
                 }
                 Send(client, joined);
             };
+            // The invite list is the role's friends; an officer's invite reaches the friend in game,
+            // who joins through C_GUILD_JOIN on agreeing. Without a guild, as a plain member, of a
+            // role in a guild or not in game, it is refused.
+            On<obretix_wwC_GET_INVITE_LIST>((client, state, request) =>
+            {
+                obretix_wwS_GET_INVITE_LIST list = new obretix_wwS_GET_INVITE_LIST();
+                list.MsgList.AddRange(state.friends);
+                Send(client, list);
+            });
+            On<obretix_wwC_INVITE_TO_GUILD>((client, state, request) =>
+            {
+                GuildState g = GuildOf(client);
+                Client invited = Online(request.PlayerID);
+                if (g == null)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoGuild });
+                }
+                else if (g.members.Find(m => m.PlayerID == client.role.PlayerID).Position >= GuildMember)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NoInviteRight });
+                }
+                else if (GuildOf(request.PlayerID) != null)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = InvitedHasGuild });
+                }
+                else if (invited == null)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = NotInGame });
+                }
+                else
+                {
+                    Send(invited, new obretix_wwS_INVITE_TO_GUILD { PlayerName = client.role.Name, GuildID = g.guild.GuildID, GuildName = g.guild.GuildName });
+                }
+            });
             _requests[8109] = (client, data) =>
             {
                 obretix_wwS_GUILD_GET_MEMEBER_LIST list = new obretix_wwS_GUILD_GET_MEMEBER_LIST();

@@ -1,4 +1,5 @@
 using System.Linq;
+using Com.Message;
 using Xunit;
 
 namespace Game.Tests
@@ -147,6 +148,61 @@ namespace Game.Tests
                 SocialJobTests.Relogin(s, "guild_lead");
                 Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App3"));
                 s.RunUntil(() => Shows("/Clan/Info/Name: label \"Keepers\""));
+            }
+        }
+
+        /// <summary>
+        /// Finds the role by name on the social panel's add page and adds it as a friend.
+        /// </summary>
+        private static void AddFriend(GameSession s, string name, int id)
+        {
+            const string social = "UI Root/Camera/Pad_SocialInfo/Friend/";
+            Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App6"));
+            s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/Tabs/FriendBtn"));
+            s.RunUntil(() => NGUIHost.Click(social + "Pages/03"));
+            NGUIHost.Type(social + "Add/SearchInput", name);
+            Assert.True(NGUIHost.Click(social + "Add/SearchBtn"));
+            UnityEngine.Transform found = GUIManager._Pad_SocialInfo.SearchGrid.transform;
+            s.RunUntil(() => found.childCount > 0 && NGUIHost.Click(social + "Add/SearchGrid/" + found.GetChild(0).name + "/AddBtn"));
+            s.RunUntil(() => PadDataManager._socialData.CheckIsFriend((uint)id));
+            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SocialInfo/CloseBtn"));
+        }
+
+        /// <summary>
+        /// The chairman's invite list shows its friends; a tile's invite reaches the friend in game,
+        /// who joins on agreeing; a friend in a guild is refused with its tip.
+        /// </summary>
+        [Fact]
+        public void AnInviteTileInvitesAFriendInGameWhoJoinsAndAFriendInAGuildIsRefused()
+        {
+            using (var s = new GameSession("guild_invite"))
+            {
+                CombatJobTests.OtherPlayer other = new CombatJobTests.OtherPlayer(s, "Joiner");
+                s.RunUntil(() => other.Got<obretix_wwS_ENTER_MAP>() != null);
+                AddFriend(s, "Joiner", int.Parse(other.Id));
+                AddFriend(s, "Mate", 90001);
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line1/App3"));
+                s.RunUntil(() => Shows(Pad + "NoClan/List/Guild0/Name: label \"Elders\""));
+                Create(s, "Hosts");
+                s.RunUntil(() => Shows(Pad + "Clan/Info/Name: label \"Hosts\""));
+                Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanMember"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(Member + "Top/btn_applyList"));
+                Assert.True(NGUIHost.Click(Member + "Invite"));
+                s.RunUntil(() => Shows(Member + "InvitePanel/Grid/Tile(Clone)#1/Name: label \"Mate\""));
+                Assert.True(NGUIHost.Click(Member + "InvitePanel/Grid/Tile(Clone)#1/Invite"));
+                s.RunUntil(() => Shows("Tips/PopTip/Text: label \"对方已有军团\""));
+
+                Assert.True(Shows(Member + "InvitePanel/Grid/Tile(Clone)/Name: label \"Joiner\""));
+                Assert.True(NGUIHost.Click(Member + "InvitePanel/Grid/Tile(Clone)/Invite"));
+                s.RunUntil(() => other.Got<obretix_wwS_INVITE_TO_GUILD>() != null);
+                Assert.Equal("Hero", other.Got<obretix_wwS_INVITE_TO_GUILD>().PlayerName);
+                Assert.Equal("Hosts", other.Got<obretix_wwS_INVITE_TO_GUILD>().GuildName);
+                other.Send(new obretix_wwC_GUILD_JOIN { GuildID = other.Got<obretix_wwS_INVITE_TO_GUILD>().GuildID });
+                s.RunUntil(() => other.Got<obretix_wwS_GUILD_JOIN>() != null);
+                Assert.True(NGUIHost.Click(Pad + "Clan/Tabs/ClanInfo"));
+                s.RunUntil(() => Shows(Pad + "Clan/Info/Members: label \"2/50\""));
+                other.Dispose();
             }
         }
 
