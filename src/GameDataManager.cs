@@ -71,5 +71,7 @@ public class GameDataManager
 		GameDataManager.copymapData = new CopyMapData();
 		// The team is the role's: a new role starts without the one an earlier role left.
 		PadDataManager._teamData = new Pad_TeamData();
+		// So is the trade market shop: its shelf cells bought (MyShelfItemNum) and listings.
+		PadDataManager._playerShopData = new Pad_PlayerShopData();
 	}
 }

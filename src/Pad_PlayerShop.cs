@@ -151,11 +151,12 @@ public class Pad_PlayerShop : PadBase
     }
 
     /// <summary>
-    /// Makes sure there are count shelf cells.
+    /// Makes sure there are count shelf cells, and a locked one past them (its click opens the
+    /// panel that buys it).
     /// </summary>
     public void AddMyShelfItem(int count)
     {
-        while (MyShelfItems.Count < count)
+        while (MyShelfItems.Count < count + 1)
         {
             GameObject go = Instantiate(MyShelfItemTemplate, MyShelfGrid);
             go.SetActive(true);
@@ -166,7 +167,12 @@ public class Pad_PlayerShop : PadBase
             cell.SellPrice = go.transform.Find("Price").GetComponent<UILabel>();
             cell.SubScript = go.transform.Find("SubScript").GetComponent<UISprite>();
             cell.SubScriptText = cell.SubScript.transform.Find("Label").GetComponent<UILabel>();
+            cell.Lock = go.transform.Find("Lock").gameObject;
             MyShelfItems.Add(cell);
+        }
+        for (int i = 0; i < MyShelfItems.Count; i++)
+        {
+            MyShelfItems[i].Lock.SetActive(i >= count);
         }
     }
 
@@ -226,11 +232,17 @@ public class Pad_PlayerShop : PadBase
     }
 
     /// <summary>
-    /// A shelf cell with a listing opens the take-back view on it.
+    /// A shelf cell with a listing opens the take-back view on it; the locked cell opens the panel
+    /// that buys it.
     /// </summary>
     public void OnClickShelfItem(GuiBagItem item)
     {
         MyShelfItem cell = MyShelfItems.Find(c => c.ShelfItem == item);
+        if (cell != null && cell.Lock.activeSelf)
+        {
+            BuyShelfGridPanel.SetActive(true);
+            return;
+        }
         if (cell == null || cell.TradeID == 0)
         {
             return;
@@ -243,6 +255,14 @@ public class Pad_PlayerShop : PadBase
     public void OnClickGetBack()
     {
         CservicesTradeMarket.SendTradeMarketGetBack(offSellTradeID);
+    }
+
+    /// <summary>
+    /// Buys one more shelf cell (the server takes its price in diamonds).
+    /// </summary>
+    public void OnClickBuyGrid()
+    {
+        CservicesTradeMarket.SendBuyMarketGrid();
     }
 
     /// <summary>

@@ -48,6 +48,11 @@ namespace GameServer
             /// </summary>
             public int earnings;
             /// <summary>
+            /// Shelf cells past the client's 4 (Pad_PlayerShopData.MyShelfItemNum = 4 + S_TRADE_MARKET_BUYGRID.Num):
+            /// a shop starts with the 9 the client shows.
+            /// </summary>
+            public int gridNum = 5;
+            /// <summary>
             /// Shop purchases: counts bought by item id, per currency (14 bound diamonds, 15 diamonds).
             /// </summary>
             public readonly Dictionary<int, Dictionary<int, int>> bought = new Dictionary<int, Dictionary<int, int>> { [14] = new Dictionary<int, int>(), [15] = new Dictionary<int, int>() };
@@ -63,6 +68,11 @@ namespace GameServer
         /// longer on the market, an auction bid not above the lot's top one.
         /// </summary>
         private const int BlankShopName = 8520, ListingGone = 8509, BidNotAbove = 3040;
+
+        /// <summary>
+        /// The t_base_common_constant key of a shelf cell's price in diamonds.
+        /// </summary>
+        private const string ShelfCellPrice = "8522";
 
         private static readonly ConditionalWeakTable<PlayerState, Market> Markets = new ConditionalWeakTable<PlayerState, Market>();
 
@@ -431,6 +441,18 @@ namespace GameServer
                     AddToBag(client, state, bought.PbMsg.ItemID, bought.Num);
                 }
                 Send(client, new obretix_wwS_TRADE_MARKET_BUY { TradeID = bought == null ? 0 : bought.TradeID });
+            });
+            // One more shelf cell for its price (ShelfCellPrice) in diamonds; short of them, refused.
+            On<obretix_wwjjdg_wwC_TRADE_MARKET_BUYGRID>((client, state, request) =>
+            {
+                Tables();
+                Market market = MarketOf(state);
+                bool paid = Pay(client, state, 2, LoadConfigManager.CommonConstantContainer.dict[ShelfCellPrice].VALUE);
+                if (paid)
+                {
+                    market.gridNum++;
+                }
+                Send(client, new obretix_wwjjdg_wwS_TRADE_MARKET_BUYGRID { Success = paid ? 1 : 0, Num = market.gridNum });
             });
             On<obretix_wwC_TRADE_MARKET_RECEIVE_DIAMOND>((client, state, request) =>
             {

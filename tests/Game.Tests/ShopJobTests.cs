@@ -92,6 +92,31 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// The shelf's locked cell opens the panel that buys it: a cell costs 60 diamonds (t_base_common_constant
+        /// 8522) of the new role's 100 and unlocks, with a locked one past it; a second, short of diamonds, is refused.
+        /// </summary>
+        [Fact]
+        public void TheLockedShelfCellBuysACellForItsDiamondsAndIsRefusedShortOfThem()
+        {
+            using (var s = new GameSession("trade_grid"))
+            {
+                Pad_PlayerShop pad = OpenShop(s);
+                s.RunUntil(() => pad.ShelfNum.text == "0/9");
+                Assert.True(NGUIHost.Click(Shop + "MyShop/Shelf/Shelf(Clone)#9"));
+                Assert.True(NGUIHost.Click(Shop + "BuyGrid/BuyBtn"));
+                s.RunUntil(() => pad.ShelfNum.text == "0/10" && !pad.BuyShelfGridPanel.activeSelf);
+                Assert.Equal(40, PlayerManager.characterInfo.yb);
+                Assert.False(pad.MyShelfItems[9].Lock.activeSelf);
+                Assert.True(NGUIHost.Click(Shop + "MyShop/Shelf/Shelf(Clone)#10"));
+                Assert.True(NGUIHost.Click(Shop + "BuyGrid/BuyBtn"));
+                s.RunUntil(() => !pad.BuyShelfGridPanel.activeSelf);
+                Assert.Contains("PopTip/Text: label \"购买失败\"", NGUIHost.Screen());
+                Assert.Equal("0/10", pad.ShelfNum.text);
+                Assert.Equal(40, PlayerManager.characterInfo.yb);
+            }
+        }
+
+        /// <summary>
         /// The market is one for the server: another role's listing is cheapest first; the filter's
         /// search by name finds the item's listings and keeps it in the history; a listing bought
         /// leaves the rows and goes into the bag, its diamonds paid to the seller, who collects them
