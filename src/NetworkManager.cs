@@ -83,6 +83,11 @@ public partial class NetworkManager : Session
         if (_conn != null)
         {
             _conn.Close();
+            // Its frames not yet handled go with it: a new game must not take the last one's.
+            lock (_MsgVec)
+            {
+                _MsgVec.Clear();
+            }
         }
         try
         {
