@@ -69,6 +69,7 @@ namespace Game.Tests
                 // Two entries a day (t_base_instance TIMES); the third is refused with its tip.
                 for (int entry = 0; entry < 2; entry++)
                 {
+                    int wolves = NGUIHost.Screen().Split("label \"野狼\"").Length;
                     Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
                     Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyMap/Normal/Row1/EnterBtn"));
                     s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GameDataManager.copymapData.CurrentInstanceID == 3001);
@@ -76,6 +77,8 @@ namespace Game.Tests
                     Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/LeaveBtn"));
                     s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                     s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
+                    // Its wave monster (a wolf) left the map with it.
+                    s.RunUntil(() => NGUIHost.Screen().Split("label \"野狼\"").Length == wolves);
                 }
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyMap/Normal/Row1/EnterBtn"));
