@@ -304,6 +304,21 @@ namespace GameServer
             }
         }
 
+        /// <summary>
+        /// A sweep clears the cleared floors again: their DROP_INFO goes into the bag, as winning
+        /// them does, and the reply lists it.
+        /// </summary>
+        private static void SweepJct(PlayerState state, obretix_wwS_SD_JCT reply)
+        {
+            Tables();
+            reply.JctID = state.activities.jctFinished;
+            foreach (T_base_jct floor in LoadConfigManager.JctContainer.list.Where(f => f.JCT_ID <= state.activities.jctFinished))
+            {
+                GiveReward(state.client, state, floor.DROP_INFO);
+                reply.ItemList.AddRange(floor.DROP_INFO.Split(';').Select(e => e.Split(',')).Where(f => f.Length > 2).Select(f => new obretix_wwPlayerBackpackMsg { ItemID = int.Parse(f[1]), Num = int.Parse(f[2]) }));
+            }
+        }
+
         private static void EnterJct(ActivityState a, obretix_wwS_ENTER_JCT reply)
         {
             reply.JctID = a.jctId;

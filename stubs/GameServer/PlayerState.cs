@@ -216,7 +216,7 @@ namespace GameServer
                 jct.JctID = state.activities.jctId;
                 jct.FinishJctID = state.activities.jctFinished;
             },
-            [typeof(obretix_wwC_SD_JCT)] = (state, request, reply) => ((obretix_wwS_SD_JCT)reply).JctID = state.activities.jctFinished,
+            [typeof(obretix_wwC_SD_JCT)] = (state, request, reply) => SweepJct(state, (obretix_wwS_SD_JCT)reply),
             [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
             [typeof(obretix_wwC_ENTER_INSTANCE)] = (state, request, reply) => EnterInstance(state.activities, ((obretix_wwC_ENTER_INSTANCE)request).InstanceID, (obretix_wwS_ENTER_INSTANCE)reply),
             [typeof(obretix_wwC_QUIT_MAP)] = (state, request, reply) => ((obretix_wwS_QUIT_MAP)reply).MapID = state.activities.worldMapId,

@@ -37,27 +37,31 @@ namespace Game.Tests
             {
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Tower/Floor2/Name: label \"第二层\""));
-                Assert.True(NGUIHost.Click(CopyMap + "/Tower/SweepBtn"));
-                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Sweep/Floor: label \"1\""));
                 Assert.True(NGUIHost.Click(CopyMap + "/Tower/EnterBtn"));
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/Time: label \"0"));
-                // The next floor above the one cleared.
-                Assert.Equal(2, GameDataManager.copymapData._towerInfo.id);
-                // The page closed as the tower started. Floor 2, the top, won (its monster fought
-                // down with the switch button) offers no Next; the guide's Exit leaves, and the page
-                // opened again reads the new record.
+                // A new role has no floor cleared: the first floor.
+                Assert.Equal(1, GameDataManager.copymapData._towerInfo.id);
+                // The page closed as the tower started. Floor 1 won (its monster fought down with
+                // the switch button) offers Next; the guide's Exit leaves, and the page opened again
+                // reads the new record.
                 Assert.False(GUIManager.pad_CopyMap.IsShow());
                 const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/";
                 Assert.True(NGUIHost.Click(Guide + "InfoBtn"));
                 Assert.Contains(Guide + "Tips/Label: label \"击败本层全部怪物即可通关\"", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
                 s.RunUntil(() => GUIManager.CopyEndPanel.IsShow(), 10);
-                Assert.False(GUIManager.CopyEndPanel.NextBtn.activeSelf);
+                Assert.True(GUIManager.CopyEndPanel.NextBtn.activeSelf);
                 Assert.True(NGUIHost.Click(Guide + "ExitBtn"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow());
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
-                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Tower/History: label \"第1重2层\""));
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Tower/History: label \"第1重1层\""));
+                // The sweep clears floor 1 again: its DROP_INFO (one 10705) is listed and put in the bag.
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(CopyMap + "/Tower/SweepBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Sweep/Floor: label \"1\""));
+                Assert.Contains(CopyMap + "/Sweep/Grid/Item(Clone)/Icon: sprite \"10705\"", NGUIHost.Screen());
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 1);
             }
         }
 

@@ -84,6 +84,12 @@ namespace Game.Tests
             {
                 CServicesJct.SendEnterJct();
                 s.RunUntil(() => PlayerManager.characterInfo.PlayerBattleType == BattleType.BATTLE_TYPE_JCT && GUIManager.CopyGuidePanel.IsShow());
+                // A new role's first floor, won, offers Next, which enters floor 2.
+                s.Server.FinishInstance(true);
+                s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
+                Assert.True(NGUIHost.Click(End + "Success/NextBtn"));
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/Time: label \"0") && NGUIHost.Screen().Contains("第一重二层\""));
+                Assert.False(GUIManager.CopyEndPanel.IsShow());
                 int potions = PlayerManager.bagPacks.GetItemNum(10705);
                 s.Server.FinishInstance(true);
                 s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
@@ -143,7 +149,7 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.CopyEndPanel.IsShow());
                 CServicesRank.SendGetJctRank(1, 1);
                 s.RunUntil(() => GameDataManager.rankData.nineRank != null);
-                Assert.Equal(2, GameDataManager.rankData.nineRank.JctID);
+                Assert.Equal(1, GameDataManager.rankData.nineRank.JctID);
                 Assert.Equal(1, GameDataManager.rankData.nineRank.PlayerRank);
                 Assert.Equal("Hero", GameDataManager.rankData.nineRank.RankList[0].BaseMsg.PlayerName);
             }
