@@ -37,4 +37,13 @@ public class TowerTemplate : MonoBehaviour
         GiftBtn.isEnabled = state == 1;
         GiftRed.SetActive(state == 1);
     }
+
+    /// <summary>
+    /// The gift button takes the floor's monster gift (type 1); the reply goes to
+    /// CopyMapData.OnAwardResult.
+    /// </summary>
+    public void OnClickGift()
+    {
+        CServicesJct.SendGetGift(1, jct.JCT_ID);
+    }
 }

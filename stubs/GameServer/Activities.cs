@@ -65,6 +65,10 @@ namespace GameServer
             /// </summary>
             public int jctId = 1;
             public int jctFinished;
+            /// <summary>
+            /// The cleared floors whose gift (C_GET_HOLD_REWARD) was taken.
+            /// </summary>
+            public List<int> jctGifts = new List<int>();
             public List<InstanceDef> instances = new List<InstanceDef>();
             /// <summary>
             /// The open-world map a player leaving an instance goes back to.

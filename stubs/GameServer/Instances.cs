@@ -63,8 +63,27 @@ namespace GameServer
         private const int QzbgBoxValue = 50;
         private const long QzbgBoxMillis = 60 * 1000;
 
+        /// <summary>
+        /// S_EXCEPTION_MSG code (t_base_error_code) of a tower floor's gift asked before the floor
+        /// is cleared; one taken already is refused with BoxTaken.
+        /// </summary>
+        private const int NoFloorGift = 3438;
+
         private void AddInstanceRequests()
         {
+            // A cleared tower floor's gift is taken once: it gives the floor's DROP_INFO.
+            On<obretix_wwC_GET_HOLD_REWARD>((client, state, request) =>
+            {
+                if (request.JctID > state.activities.jctFinished || state.activities.jctGifts.Contains(request.JctID))
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = request.JctID > state.activities.jctFinished ? NoFloorGift : BoxTaken });
+                    return;
+                }
+                Tables();
+                state.activities.jctGifts.Add(request.JctID);
+                GiveReward(client, state, LoadConfigManager.JctContainer.dict[request.JctID.ToString()].DROP_INFO);
+                Send(client, new obretix_wwS_GET_HOLD_REWARD { Type = request.Type, JctID = request.JctID, IsSucc = 1 });
+            });
             Route<obretix_wwC_ENTER_ZLDT>((client, data) =>
             {
                 obretix_wwS_ENTER_ZLDT reply = (obretix_wwS_ENTER_ZLDT)Answer(client, typeof(obretix_wwC_ENTER_ZLDT), typeof(obretix_wwS_ENTER_ZLDT), data);

@@ -215,6 +215,9 @@ namespace GameServer
                 obretix_wwS_REQ_JCT_DATA jct = (obretix_wwS_REQ_JCT_DATA)reply;
                 jct.JctID = state.activities.jctId;
                 jct.FinishJctID = state.activities.jctFinished;
+                // Each cleared floor's gift: 1 to take, 2 taken.
+                Tables();
+                jct.HoldMonsterReward.AddRange(LoadConfigManager.JctContainer.list.Where(f => f.JCT_ID <= state.activities.jctFinished).Select(f => new obretix_wwIntIntMapMsg { Key = f.JCT_ID, Value = state.activities.jctGifts.Contains(f.JCT_ID) ? 2 : 1 }));
             },
             [typeof(obretix_wwC_SD_JCT)] = (state, request, reply) => SweepJct(state, (obretix_wwS_SD_JCT)reply),
             [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),

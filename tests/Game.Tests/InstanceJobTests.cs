@@ -66,6 +66,30 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AClearedTowerFloorsGiftIsTakenOnceFromThePage()
+        {
+            using (var s = new GameSession("ins_gift"))
+            {
+                // Floor 1 cleared; back on the map, the page offers its gift, not floor 2's.
+                CServicesJct.SendEnterJct();
+                s.RunUntil(() => PlayerManager.characterInfo.PlayerBattleType == BattleType.BATTLE_TYPE_JCT && GUIManager.CopyGuidePanel.IsShow());
+                s.Server.FinishInstance(true);
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyEnd/Success/ExitBtn"));
+                s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && PlayerManager.characterInfo.PlayerBattleType == (BattleType)1);
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Tower/Floor1/Gift: button\n") && NGUIHost.Screen().Contains(CopyMap + "/Tower/Floor2/Gift: button disabled"));
+                // Tapped twice before the answer: the gift (the floor's DROP_INFO) is given once, the
+                // second tap refused, and the button goes.
+                Assert.True(NGUIHost.Click(CopyMap + "/Tower/Floor1/Gift"));
+                Assert.True(NGUIHost.Click(CopyMap + "/Tower/Floor1/Gift"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/PopTip/Text: label \"奖励已领取\""));
+                Assert.Contains(CopyMap + "/Tower/Floor1/Gift: button disabled", NGUIHost.Screen());
+                Assert.Equal(potions + 1, PlayerManager.bagPacks.GetItemNum(10705));
+            }
+        }
+
+        [Fact]
         public void AnInstanceIsEnteredWithItsGuideAndLeftBackToTheMap()
         {
             using (var s = new GameSession("ins_enter"))
