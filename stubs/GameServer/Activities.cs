@@ -65,6 +65,10 @@ namespace GameServer
             /// </summary>
             public int jctId = 1;
             public int jctFinished;
+            /// <summary>
+            /// The cleared floors whose gift (C_GET_HOLD_REWARD) was taken.
+            /// </summary>
+            public List<int> jctGifts = new List<int>();
             public List<InstanceDef> instances = new List<InstanceDef>();
             /// <summary>
             /// The open-world map a player leaving an instance goes back to.
@@ -301,6 +305,21 @@ namespace GameServer
                 times.Times++;
                 times.BuyTimes++;
                 reply.PitMsg = times;
+            }
+        }
+
+        /// <summary>
+        /// A sweep clears the cleared floors again: their DROP_INFO goes into the bag, as winning
+        /// them does, and the reply lists it.
+        /// </summary>
+        private static void SweepJct(PlayerState state, obretix_wwS_SD_JCT reply)
+        {
+            Tables();
+            reply.JctID = state.activities.jctFinished;
+            foreach (T_base_jct floor in LoadConfigManager.JctContainer.list.Where(f => f.JCT_ID <= state.activities.jctFinished))
+            {
+                GiveReward(state.client, state, floor.DROP_INFO);
+                reply.ItemList.AddRange(floor.DROP_INFO.Split(';').Select(e => e.Split(',')).Where(f => f.Length > 2).Select(f => new obretix_wwPlayerBackpackMsg { ItemID = int.Parse(f[1]), Num = int.Parse(f[2]) }));
             }
         }
 
