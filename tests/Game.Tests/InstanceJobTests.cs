@@ -71,7 +71,8 @@ namespace Game.Tests
             using (var s = new GameSession("ins_gift"))
             {
                 // Floor 1 cleared; back on the map, the page offers its gift, not floor 2's.
-                CServicesJct.SendEnterJct();
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
+                Assert.True(NGUIHost.Click(CopyMap + "/Tower/EnterBtn"));
                 s.RunUntil(() => PlayerManager.characterInfo.PlayerBattleType == BattleType.BATTLE_TYPE_JCT && GUIManager.CopyGuidePanel.IsShow());
                 s.Server.FinishInstance(true);
                 s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyEnd/Success/ExitBtn"));
