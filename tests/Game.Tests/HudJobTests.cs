@@ -128,11 +128,14 @@ namespace Game.Tests
         {
             using (GameSession s = new GameSession())
             {
-                // The login announced the welcome mail: its tip is Tip0.
+                // The login announced the welcome mail: its tip is Tip0. Two invites take one slot; a
+                // team created then gets Mate's application, which its application list keeps.
                 s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90001, PlayerName = "Mate" });
-                s.Server.SendToView(new obretix_wwS_SOME_BODY_APPLY_JOIN { ApplyPlayerID = 90002 });
                 s.Server.SendToView(new obretix_wwS_SOME_BODY_INVITE_JOIN { InvitePlayerID = 90003, PlayerName = "Other" });
                 s.RunUntil(() => PadDataManager._teamData.ResInviteJoin != null && PadDataManager._teamData.ResInviteJoin.PlayerName == "Other");
+                Assert.True(NGUIHost.Click(Hud + "Tabs/Team"));
+                Assert.True(NGUIHost.Click(Hud + "Team/NoTeam/Create"));
+                s.RunUntil(() => PadDataManager._teamData.ApplyList != null && PadDataManager._teamData.ApplyList.Count == 1);
                 string screen = NGUIHost.Screen();
                 Assert.Contains(Hud + "Tips/Tip1/Name: label \"组队邀请\"", screen);
                 Assert.Contains(Hud + "Tips/Tip1/Type: sprite \"提醒惊叹\"", screen);
