@@ -133,9 +133,8 @@ namespace Game.Tests
                 s.RunUntil(() => MapManager.Instance.currentId == 8 && NGUIHost.Screen().Contains(guide + "ExitBtn: button"));
                 Assert.True(NGUIHost.Click(guide + "ExitBtn"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Tips/SystemTip/Ok"));
-                s.RunUntil(() => MapManager.Instance.currentId == 1001);
-                s.Frames(2);
-                Assert.DoesNotContain(guide, NGUIHost.Screen());
+                // The world map is entered before S_QUIT_MAP, which closes the guide.
+                s.RunUntil(() => MapManager.Instance.currentId == 1001 && !NGUIHost.Screen().Contains(guide));
             }
         }
 
