@@ -391,9 +391,10 @@ namespace Game.Tests
                 // HP below half, changing each second: auto-HP drinks the three potions (at most one a
                 // second, counted from an earlier session's last check on the server clock); then one
                 // finds none.
+                DateTime end = DateTime.UtcNow.AddSeconds(15);
                 for (int i = 0; PlayerManager.bagPacks.GetItemNum(110001) > 0 || !PlayerManager.characterInfo.isVip; i++)
                 {
-                    Assert.True(i < 600);
+                    Assert.True(DateTime.UtcNow < end);
                     s.Server.SendToView(new obretix_wwS_SYN_FIGHTER_HP { FighterID = PlayerManager.characterInfo.fighterId, Hp = 240 - i % 2 * 10 });
                     s.Frames(30);
                 }
