@@ -304,9 +304,11 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Hud + "Buff"));
                 Assert.False(GUIManager.MainGUIPanel.buffWindow.activeSelf);
 
-                // At 00:00:00, a minute on, the buff's tip closes.
+                // At 00:00:00, a minute on, the buff's tip closes (the buff's end is on the server's clock,
+                // which the heartbeat's answers set back to the real one: the client's is set a minute on).
                 Assert.Contains("UI Root/Camera/Tips/BuffPad/Time: label", NGUIHost.Screen());
-                s.Frames(61 * 30);
+                APP.Instance.timer.SetServerTime(APP.Instance.timer.GetServerMilliseconds() + 61000);
+                s.Frames(1);
                 Assert.DoesNotContain("UI Root/Camera/Tips/BuffPad/", NGUIHost.Screen());
             }
         }

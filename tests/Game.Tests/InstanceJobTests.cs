@@ -170,8 +170,8 @@ namespace Game.Tests
                 s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood: label \"野狼 血量:100%\""));
                 Assert.True(GUIManager.CopyGuidePanel._endTm > 0);
                 Attack(s, Boss);
-                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood: label \"野狼 血量:50%\""));
-                Assert.Contains(Guide + "PointGuide/Exp: label \"100\"", NGUIHost.Screen());
+                // The hp and the exp come in two pushes.
+                s.RunUntil(() => NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood: label \"野狼 血量:50%\"") && NGUIHost.Screen().Contains(Guide + "PointGuide/Exp: label \"100\""));
                 // The role gets it: 100 is level 1's need (belongings.json levelExp).
                 s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/Head/Level: label \"2\""));
                 // The skill's cooldown.
