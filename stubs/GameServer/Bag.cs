@@ -367,6 +367,17 @@ namespace GameServer
             });
         }
 
+        /// <summary>
+        /// Lists a furnace level's refining cost (NEED_ITEM "id,num;..."), as the start's and reset's replies do.
+        /// </summary>
+        private static void AddNeedItems(IList<obretix_wwIntIntMapMsg> list, com.game.data.bean.T_base_forge level)
+        {
+            foreach (string[] e in level.NEED_ITEM.Split(';').Select(e => e.Split(',')))
+            {
+                list.Add(new obretix_wwIntIntMapMsg { Key = int.Parse(e[0]), Value = int.Parse(e[1]) });
+            }
+        }
+
         private void AddForgeRequests()
         {
             On<obretix_wwC_SHOW_FORGE_INFO>((client, state, request) =>
@@ -391,10 +402,7 @@ namespace GameServer
                     bag.forgeResets = 0;
                     bag.forgeExp += level.BASIC_EXP;
                     obretix_wwS_FORGE_START reply = new obretix_wwS_FORGE_START { State = bag.forgeState };
-                    foreach (string[] e in level.NEED_ITEM.Split(';').Select(e => e.Split(',')))
-                    {
-                        reply.MsgList.Add(new obretix_wwIntIntMapMsg { Key = int.Parse(e[0]), Value = int.Parse(e[1]) });
-                    }
+                    AddNeedItems(reply.MsgList, level);
                     Send(client, reply);
                     Send(client, new obretix_wwS_FORGE_UPLEVEL { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp });
                 }
@@ -431,10 +439,7 @@ namespace GameServer
                 {
                     bag.forgeResets++;
                     obretix_wwS_RESET_FORGE reply = new obretix_wwS_RESET_FORGE { ResetNum = ResetsLeft(bag) };
-                    foreach (string[] e in level.NEED_ITEM.Split(';').Select(e => e.Split(',')))
-                    {
-                        reply.MsgList.Add(new obretix_wwIntIntMapMsg { Key = int.Parse(e[0]), Value = int.Parse(e[1]) });
-                    }
+                    AddNeedItems(reply.MsgList, level);
                     Send(client, reply);
                 }
             });

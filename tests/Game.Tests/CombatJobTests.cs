@@ -343,17 +343,7 @@ namespace Game.Tests
         private static void NewRole(GameSession s, string account, int career, int level)
         {
             s.Server.NewRoleLevel = level;
-            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
-            s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
-            s.Frames(1);
-            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
-            Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelPersional/ReturnLoginBtn"));
-            s.RunUntil(() => NGUIHost.Type("UI Root/Camera/LoginPanel/Account", new string('\b', 20) + account + "\n"));
-            s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career" + career));
-            NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Sage");
-            NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn");
-            s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
-            s.RunUntil(() => SystemManager.instance.IsGameDataInit && GUIManager.MainGUIPanel.gameObject.activeInHierarchy);
+            SocialJobTests.Relogin(s, account, career);
         }
 
         private static void OpenSkillPanel(GameSession s)

@@ -142,17 +142,26 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Opens the panel, draws a spirit and sets it in the first socket of spirit map 1.
+        /// </summary>
+        private static void SetASpirit(GameSession s)
+        {
+            Open(s);
+            Assert.True(NGUIHost.Click(Pad + "Spirit/DrawBtn"));
+            s.RunUntil(() => PadDataManager._starEquipData._dicAllStarSpiritData.Count == 1);
+            Assert.True(NGUIHost.Click(Pad + "Spirit/Map1"));
+            s.RunUntil(() => PadDataManager._starEquipData.NowSelectStarSpiritMapID == 1);
+            Assert.True(NGUIHost.Click(Pad + "Spirit/Attach1"));
+            s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Spirit/Attach1/Icon: sprite \"10705\""));
+        }
+
         [Fact]
         public void ASpiritInASocketIsFedAFreeSpiritAndLevelsUp()
         {
             using (var s = new GameSession("star8"))
             {
-                Open(s);
-                Assert.True(NGUIHost.Click(Pad + "Spirit/DrawBtn"));
-                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarSpiritData.Count == 1);
-                Assert.True(NGUIHost.Click(Pad + "Spirit/Map1"));
-                s.RunUntil(() => PadDataManager._starEquipData.NowSelectStarSpiritMapID == 1);
-                Assert.True(NGUIHost.Click(Pad + "Spirit/Attach1"));
+                SetASpirit(s);
                 s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Spirit/Exp: label \"0/100\""));
                 // No free spirit to feed: nothing is sent.
                 Assert.True(NGUIHost.Click(Pad + "Spirit/Attach1/Add"));
@@ -178,13 +187,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("star9"))
             {
-                Open(s);
-                Assert.True(NGUIHost.Click(Pad + "Spirit/DrawBtn"));
-                s.RunUntil(() => PadDataManager._starEquipData._dicAllStarSpiritData.Count == 1);
-                Assert.True(NGUIHost.Click(Pad + "Spirit/Map1"));
-                s.RunUntil(() => PadDataManager._starEquipData.NowSelectStarSpiritMapID == 1);
-                Assert.True(NGUIHost.Click(Pad + "Spirit/Attach1"));
-                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Spirit/Attach1/Icon: sprite \"10705\""));
+                SetASpirit(s);
                 Assert.True(NGUIHost.Click(Pad + "Spirit/Attach1"));
                 s.RunUntil(() => !NGUIHost.Screen().Contains(Pad + "Spirit/Attach1/Icon: sprite \"10705\""));
                 Assert.False(PadDataManager._starEquipData._dicAllStarSpiritData[1].isInlay);
