@@ -42,8 +42,8 @@ namespace Game.Tests
                 // A new role has no floor cleared: the first floor.
                 Assert.Equal(1, GameDataManager.copymapData._towerInfo.id);
                 // The page closed as the tower started. Floor 1 won (its monster fought down with
-                // the switch button) offers Next; the guide's Exit leaves, and the page opened again
-                // reads the new record.
+                // the switch button) offers Next; the guide's Exit leaves, closing the end panel too, and
+                // the page opened again reads the new record.
                 Assert.False(GUIManager.pad_CopyMap.IsShow());
                 const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/";
                 Assert.True(NGUIHost.Click(Guide + "InfoBtn"));
@@ -54,6 +54,7 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Guide + "ExitBtn"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow());
+                Assert.DoesNotContain("Pad_MainGUI/CopyEnd/", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(CopyMap + "/Tower/History: label \"第1重1层\""));
                 // The sweep clears floor 1 again: its DROP_INFO (one 10705) is listed and put in the bag.

@@ -46,6 +46,7 @@ namespace NetSocket.Handler
 			GUIManager.MainGUIPanel.ShowMainUI();
            
 			if(GUIManager.CopyGuidePanel.IsShow()) GUIManager.CopyGuidePanel.ShowPad(false);
+			if(GUIManager.CopyEndPanel.IsShow()) GUIManager.CopyEndPanel.ShowPad(false);
 			
 			// A member of a team with two mates who is not the leader asks to follow again after
 			// leaving.
