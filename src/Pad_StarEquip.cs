@@ -399,6 +399,22 @@ public class Pad_StarEquip : PadBase
     }
 
     /// <summary>
+    /// Draws the selected spirit map's sockets from the spirits held (on the spirit list and the map choice).
+    /// </summary>
+    public void ShowSpiritMap()
+    {
+        Pad_StarEquipData star = PadDataManager._starEquipData;
+        StarSpiritMapData map;
+        star._dicAllStarSpiritMapData.TryGetValue(star.NowSelectStarSpiritMapID, out map);
+        for (int pos = 1; pos <= SpiritAttachItemList.Count; pos++)
+        {
+            int id = 0;
+            bool set = map != null && map.SpiritAttachItemList.TryGetValue(pos, out id);
+            OnInlayStarSpiritMsgReturn(id, pos, set ? star._dicAllStarSpiritData[id].ItemID : 0);
+        }
+    }
+
+    /// <summary>
     /// Shows a spirit's level and exp after it was fed or set in a socket.
     /// </summary>
     public void ShowSpiritCostlist(int starSpiritId)

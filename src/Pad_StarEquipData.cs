@@ -653,11 +653,19 @@ public class Pad_StarEquipData : PadData_base
         // _listAllStarSpirit is kept sorted by level after each change; later callers depend on
         // that order.
         _listAllStarSpirit = _listAllStarSpirit.OrderBy(o => o.Level).ToList();
+        if (GUIManager._Pad_StarEquip != null)
+        {
+            GUIManager._Pad_StarEquip.ShowSpiritMap();
+        }
     }
 
     public void OnGetStarSpiritDataMsgReturn(int currentSelectType)
     {
         NowSelectStarSpiritMapID = currentSelectType;
+        if (GUIManager._Pad_StarEquip != null)
+        {
+            GUIManager._Pad_StarEquip.ShowSpiritMap();
+        }
     }
 
     public void OnInlayStarSpiritMsgReturn(int starSpiritId, int pos, bool isInlay)

@@ -201,6 +201,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ASetSpiritIsDrawnInItsSocketAfterARelogin()
+        {
+            using (var s = new GameSession("star10"))
+            {
+                SetASpirit(s);
+                SocialJobTests.Relogin(s, "star10");
+                // The panel is built anew; the spirit list asked on opening draws the chosen map's socket.
+                Open(s);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Pad + "Spirit/Attach1/Icon: sprite \"10705\""));
+                Assert.Contains(Pad + "Spirit/Exp: label \"0/100\"", NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void AFilledSocketsGemIsComposedIntoTheNextOne()
         {
             using (var s = new GameSession("star4"))
