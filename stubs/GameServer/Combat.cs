@@ -142,8 +142,15 @@ namespace GameServer
                 AnswerAllowed(client, held || put.Pos < 1 || put.Pos >= SlotLevels.Length || SlotLevels[put.Pos] <= client.role.Level, typeof(obretix_wwC_PUT_ON_SKILL_POS), typeof(obretix_wwS_PUT_ON_SKILL_POS), data);
             });
             // The skill in slot request.Pos leaves the skill bar; an empty slot has nothing to take off.
+            // A slot whose lock names a level above the player's keeps its skill (it could not be put
+            // back): refused with LevelTooLow, as the put-on is.
             On<obretix_wwC_DOWN_SKILL_POS>((client, state, request) =>
             {
+                if (request.Pos > 0 && request.Pos < SlotLevels.Length && SlotLevels[request.Pos] > client.role.Level)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = LevelTooLow });
+                    return;
+                }
                 if (state.skillPos.RemoveAll(p => p.Pos == request.Pos) > 0)
                 {
                     Send(client, new obretix_wwS_DOWN_SKILL_POS { Pos = request.Pos });

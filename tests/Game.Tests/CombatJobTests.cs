@@ -366,14 +366,22 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TheSkillPanelTakesASlottedSkillOutOfItsSlot()
+        public void TheSkillPanelTakesASlottedSkillOutOfItsSlotOnceTheSlotIsOpen()
         {
             using (var s = new GameSession("unslotter"))
             {
                 const string button = "UI Root/Camera/Pad_Skill/Skills/Row0/PutOnOff";
                 OpenSkillPanel(s);
-                // A new role's first skill, 横扫千军 (1002), sits in slot 1.
+                // A new role's first skill, 横扫千军 (1002), sits in slot 1, which opens at level 3:
+                // at level 1 it stays there.
                 Assert.Contains(button + "/Label: label \"卸下\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click(button));
+                s.RunUntil(() => NGUIHost.Screen().Contains("Tips/PopTip/Text: label \"等级不足\""));
+                Assert.Contains(button + "/Label: label \"卸下\"", NGUIHost.Screen());
+                Assert.Equal(100201, GUIManager.MainGUIPanel.playerskillusec.skillbutton1.skillId);
+
+                NewRole(s, "unslotter3", 1, 3);
+                OpenSkillPanel(s);
                 Assert.True(NGUIHost.Click(button));
                 s.RunUntil(() => NGUIHost.Screen().Contains(button + "/Label: label \"装备\""));
                 Assert.Equal(0, GUIManager._Pad_Skill.SkillSlots[0].BaseSkillID);
