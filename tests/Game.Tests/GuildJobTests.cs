@@ -398,6 +398,10 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Ok));
                 s.RunUntil(() => Shows(Hud + "CopyGuide/CampWar/Left/MyRank: label \"1\""));
                 Assert.True(Shows(Hud + "CopyGuide/CampWar/Left/Camp1: label \"0\""));
+                // The entry asks to view a team for the war; Ok opens the team pad.
+                Assert.True(Shows("Tips/DialogTip/Text: label \"是否查看队伍，组队参加阵营战？\""));
+                Assert.True(NGUIHost.Click(Ok));
+                s.RunUntil(() => GUIManager._Pad_Team != null && GUIManager._Pad_Team.IsShow());
 
                 // Logged in again, the player has left both wars, which end with it.
                 SocialJobTests.Relogin(s, "guild_war");
