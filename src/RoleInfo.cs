@@ -225,6 +225,8 @@ public class RoleInfo : BaseAttrInfo
         bndyb = msg.BindDiamond;
         OpenPlayerShopState = msg.TradeMarketOpen;
         PlayerShopName = msg.TradeMarketName;
+        // Shelf cells are 4 plus the bought number, as the buy reply sets them.
+        PadDataManager._playerShopData.MyShelfItemNum = 4 + msg.TradeMarketGridNum;
         mountState = msg.MountState;
     }
 

@@ -202,6 +202,7 @@ namespace GameServer
                 GuildID = GuildOf(client)?.guild.GuildID ?? 0,
                 TradeMarketOpen = MarketOf(state).shopName == null ? 0 : 1,
                 TradeMarketName = MarketOf(state).shopName ?? "",
+                TradeMarketGridNum = MarketOf(state).gridNum,
             };
             login.FighterProperty = new obretix_wwPlayerFighterPropertyMsg
             {

@@ -94,6 +94,7 @@ namespace Game.Tests
         /// <summary>
         /// The shelf's locked cell opens the panel that buys it: a cell costs 60 diamonds (t_base_common_constant
         /// 8522) of the new role's 100 and unlocks, with a locked one past it; a second, short of diamonds, is refused.
+        /// The bought cell is kept after a re-login.
         /// </summary>
         [Fact]
         public void TheLockedShelfCellBuysACellForItsDiamondsAndIsRefusedShortOfThem()
@@ -113,6 +114,11 @@ namespace Game.Tests
                 Assert.Contains("PopTip/Text: label \"购买失败\"", NGUIHost.Screen());
                 Assert.Equal("0/10", pad.ShelfNum.text);
                 Assert.Equal(40, PlayerManager.characterInfo.yb);
+                // The bought cell stays across a login.
+                Assert.True(NGUIHost.Click(Shop + "Close"));
+                SocialJobTests.Relogin(s, "trade_grid");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => GUIManager._Pad_PlayerShop.MyShopPanel.activeSelf && GUIManager._Pad_PlayerShop.ShelfNum.text == "0/10");
             }
         }
 
