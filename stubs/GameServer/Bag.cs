@@ -68,6 +68,12 @@ namespace GameServer
         private const int NoUse = 4007;
 
         /// <summary>
+        /// The codes of a furnace reset with nothing refining, and of one with no resets left.
+        /// </summary>
+        private const int ForgeNotRefining = 4008;
+        private const int NoForgeResets = 4009;
+
+        /// <summary>
         /// A blood-pool drug used adds this much to the pool per item.
         /// </summary>
         private const int BloodPerDrug = 100;
@@ -425,7 +431,8 @@ namespace GameServer
             });
             // A reset of the refining under way pays the furnace level's RESET_COST diamonds, at most its
             // RESET_TIMES a refining, and draws the refining's cost again at that level (NEED_ITEM); the reply
-            // tells the resets left. Below role level 55 it is refused as a start is.
+            // tells the resets left. Below role level 55 it is refused as a start is; with nothing refining, or no
+            // resets left, it is refused too.
             On<obretix_wwC_RESET_FORGE>((client, state, request) =>
             {
                 Tables();
@@ -435,7 +442,11 @@ namespace GameServer
                 {
                     Send(client, new obretix_wwS_EXCEPTION_MSG { Code = ForgeClosed });
                 }
-                else if (bag.forgeState == 1 && ResetsLeft(bag) > 0 && Pay(client, state, 2, level.RESET_COST))
+                else if (bag.forgeState != 1 || ResetsLeft(bag) <= 0)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = bag.forgeState != 1 ? ForgeNotRefining : NoForgeResets });
+                }
+                else if (Pay(client, state, 2, level.RESET_COST))
                 {
                     bag.forgeResets++;
                     obretix_wwS_RESET_FORGE reply = new obretix_wwS_RESET_FORGE { ResetNum = ResetsLeft(bag) };

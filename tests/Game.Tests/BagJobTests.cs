@@ -212,6 +212,11 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn"));
                 Pad_Bag bag = GUIManager._Pad_Bag;
                 s.RunUntil(() => bag.ResetTimesLabel.text == "3");
+                // With nothing refining, a reset is refused with a tip.
+                NGUIHost.Click(Bag + "Furnace/ResetBtn");
+                NGUIHost.Click(Bag + "Furnace/ResetTips/OkBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains("当前没有正在炼化的物品"));
+                NGUIHost.Click(Bag + "Furnace/ResetTips/CancelBtn");
                 NGUIHost.Click(Bag + "Furnace/OpenBtn");
                 s.RunUntil(() => bag.CostItemList[0].uiNum.text.EndsWith("/1"));
                 NGUIHost.Click(Bag + "Furnace/UpLevelBtn");
@@ -223,6 +228,14 @@ namespace Game.Tests
                 Assert.EndsWith("/2", bag.CostItemList[0].uiNum.text);
                 Assert.Equal("2", bag.ResetTimesLabel.text);
                 s.RunUntil(() => PlayerManager.characterInfo.yb == 80);
+                // The other two resets spent, a fourth is refused with a tip.
+                for (int i = 0; i < 3; i++)
+                {
+                    NGUIHost.Click(Bag + "Furnace/ResetBtn");
+                    NGUIHost.Click(Bag + "Furnace/ResetTips/OkBtn");
+                }
+                s.RunUntil(() => NGUIHost.Screen().Contains("重置次数已用完"));
+                Assert.Equal("0", bag.ResetTimesLabel.text);
             }
         }
 
