@@ -132,6 +132,7 @@ public partial class UIToolTipManager
     public void TooltipBack()
     {
         ItemTip.SetActive(false);
+        LinkTip.SetActive(false);
     }
 
     /// <summary>

@@ -479,6 +479,16 @@ namespace Game.Tests
                 s.RunUntil(() => hole.item.uiIcon.spriteName == "300101");
                 Assert.False(Items.BagItemPackIndexs.ContainsKey(6));
                 Assert.False(GUIManager._Pad_BuildEquip.GemShowPanel.activeSelf);
+                // A second hole opened with no gem left in the bag shows where gems come from.
+                s.Server.TopUp(200);
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 200);
+                NGUIHost.Click(Smithy + "Baoshi/Stones/1");
+                NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok");
+                s.RunUntil(() => GUIManager._Pad_BuildEquip.InlayHoleList[1].InlayHole.activeSelf);
+                Assert.True(NGUIHost.Click(Smithy + "Baoshi/Stones/1"));
+                Assert.Contains("Tips/LinkTip/Content: label \"宝石\\n获取途径", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/LinkTip"));
+                Assert.False(UIToolTipManager.Instance.LinkTip.activeSelf);
                 NGUIHost.Click(Smithy + "Baoshi/Stones/0");
                 NGUIHost.Click(Smithy + "Baoshi/ClearBtn");
                 s.RunUntil(() => hole.InlayHole.activeSelf);
