@@ -207,6 +207,11 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/WingRaising"));
                 s.RunUntil(() => GUIManager._Pad_Wingraising != null && GUIManager._Pad_Wingraising.IsShow()
                     && GUIManager._Pad_Wingraising.Topbg_Name.text == "初生之翼");
+                // The help button shows the tab's help until the help is clicked.
+                Assert.True(NGUIHost.Click(Wing + "Help"));
+                Assert.Contains("Tips/HelpTip/Content: label \"翅膀升级可提升属性\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/HelpTip"));
+                Assert.False(UIToolTipManager.Instance.HelpTip.activeSelf);
                 Assert.False(NGUIHost.Click(Wing + "Tabs/xilianTog"));
                 // Levels 1-20 cost 21000 gold and 23 of item 10705 (t_base_wing), the refine one more.
                 s.Server.GiveItem(142101, 20000);
