@@ -26,7 +26,7 @@ namespace GameServer
             public int forgeState;
             public int forgeDone;
             /// <summary>
-            /// Resets of the refining under way.
+            /// Resets done, kept across starts as the client keeps its count (S_FORGE_START tells none).
             /// </summary>
             public int forgeResets;
             /// <summary>
@@ -405,7 +405,6 @@ namespace GameServer
                 else if (bag.forgeState == 0 && PayCost(client, state, 0, level.NEED_ITEM))
                 {
                     bag.forgeState = 1;
-                    bag.forgeResets = 0;
                     bag.forgeExp += level.BASIC_EXP;
                     obretix_wwS_FORGE_START reply = new obretix_wwS_FORGE_START { State = bag.forgeState };
                     AddNeedItems(reply.MsgList, level);
@@ -430,7 +429,7 @@ namespace GameServer
                 Send(client, new obretix_wwS_FORGE_UPLEVEL { ForgeLevel = bag.forgeLevel, ForgeExp = bag.forgeExp });
             });
             // A reset of the refining under way pays the furnace level's RESET_COST diamonds, at most its
-            // RESET_TIMES a refining, and draws the refining's cost again at that level (NEED_ITEM); the reply
+            // RESET_TIMES in all, and draws the refining's cost again at that level (NEED_ITEM); the reply
             // tells the resets left. Below role level 55 it is refused as a start is; with nothing refining, or no
             // resets left, it is refused too.
             On<obretix_wwC_RESET_FORGE>((client, state, request) =>
@@ -484,7 +483,7 @@ namespace GameServer
         private readonly Random _random = new Random();
 
         /// <summary>
-        /// The resets the refining under way has left: its furnace level's RESET_TIMES less those done.
+        /// The resets left: the furnace level's RESET_TIMES less those done.
         /// </summary>
         private static int ResetsLeft(BagState bag)
         {

@@ -236,6 +236,19 @@ namespace Game.Tests
                 }
                 s.RunUntil(() => NGUIHost.Screen().Contains("重置次数已用完"));
                 Assert.Equal("0", bag.ResetTimesLabel.text);
+                // A new refining keeps the count: the label still says 0 and a reset is refused again.
+                NGUIHost.Click(Bag + "Furnace/ResetTips/CancelBtn");
+                NGUIHost.Click(Bag + "Furnace/FusionBtn");
+                s.RunUntil(() => bag.FurnaceRewardBtn.activeSelf);
+                NGUIHost.Click(Bag + "Furnace/RewardBtn");
+                s.RunUntil(() => bag.FurnaceOpenBtn.activeSelf);
+                NGUIHost.Click(Bag + "Furnace/OpenBtn");
+                s.RunUntil(() => !bag.FurnaceOpenBtn.activeSelf && !NGUIHost.Screen().Contains("重置次数已用完"));
+                Assert.Equal("0", bag.ResetTimesLabel.text);
+                NGUIHost.Click(Bag + "Furnace/ResetBtn");
+                NGUIHost.Click(Bag + "Furnace/ResetTips/OkBtn");
+                s.RunUntil(() => NGUIHost.Screen().Contains("重置次数已用完"));
+                Assert.Equal(40, (int)PlayerManager.characterInfo.yb);
             }
         }
 
