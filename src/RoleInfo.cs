@@ -227,6 +227,8 @@ public class RoleInfo : BaseAttrInfo
         PlayerShopName = msg.TradeMarketName;
         // Shelf cells are 4 plus the bought number, as the buy reply sets them.
         PadDataManager._playerShopData.MyShelfItemNum = 4 + msg.TradeMarketGridNum;
+        // The spirit map chosen, whose sockets the star panel draws.
+        PadDataManager._starEquipData.NowSelectStarSpiritMapID = msg.XingLingType;
         mountState = msg.MountState;
     }
 

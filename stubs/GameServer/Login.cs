@@ -203,6 +203,7 @@ namespace GameServer
                 TradeMarketOpen = MarketOf(state).shopName == null ? 0 : 1,
                 TradeMarketName = MarketOf(state).shopName ?? "",
                 TradeMarketGridNum = MarketOf(state).gridNum,
+                XingLingType = SpiritMaps.GetOrCreateValue(state).Value,
             };
             login.FighterProperty = new obretix_wwPlayerFighterPropertyMsg
             {

@@ -206,6 +206,8 @@ namespace Game.Tests
             using (var s = new GameSession("star10"))
             {
                 SetASpirit(s);
+                // As in a new client process, the holder starts with no map chosen: the login tells the kept one.
+                PadDataManager._starEquipData = new Pad_StarEquipData();
                 SocialJobTests.Relogin(s, "star10");
                 // The panel is built anew; the spirit list asked on opening draws the chosen map's socket.
                 Open(s);
