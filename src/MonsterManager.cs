@@ -122,6 +122,10 @@ public class MonsterManager
         foreach (KeyValuePair<string, MonsterController> kv in MonsterControllers)
         {
             PlayerManager.Instance.Recipients.Remove(kv.Key);
+            if (HeadTextEffectManager.Instance != null)
+            {
+                HeadTextEffectManager.Instance.SetHpShowState(kv.Key, false);
+            }
             if (kv.Value != null)
             {
                 kv.Value.OnLeave();
