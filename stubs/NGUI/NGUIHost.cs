@@ -252,9 +252,9 @@ public static class NGUIHost
         {
             return null;
         }
-        // NGUI's raycast passes over objects whose collider is switched off.
+        // NGUI's raycast passes over objects whose collider is switched off, or is a box with no width or height.
         Collider col = go.GetComponent<Collider>();
-        return col != null && !col.enabled ? null : go;
+        return col != null && (!col.enabled || col is BoxCollider box && (box.size.x == 0f || box.size.y == 0f)) ? null : go;
     }
 
     static Transform Pick(List<Transform> candidates, string step)

@@ -525,8 +525,8 @@ namespace Game.Tests
 
         /// <summary>
         /// The level investment previews each level's share of the amount offered; invested (paid in
-        /// diamonds), a level reached gives its share in bound diamonds, and a raised investment pays
-        /// it the rest.
+        /// diamonds), a level reached gives its share in bound diamonds (one not reached takes no click),
+        /// and a raised investment pays it the rest.
         /// </summary>
         [Fact]
         public void RebateHallLevelInvestmentIsMadeRaisedAndAReachedLevelClaimed()
@@ -546,6 +546,8 @@ namespace Game.Tests
                 s.RunUntil(() => hall.CurInvest.text == "1000");
                 s.RunUntil(() => rows[0].state == InvestItem.State.CanReceive);
                 Assert.Equal(InvestItem.State.NotReceive, rows[1].state);
+                // Level 10's locked button (a zero-size collider) takes no click and pays nothing.
+                Assert.False(NGUIHost.Click(Hall + "Upgrade/Grid/" + rows[1].name + "/Btn"));
                 Assert.True(NGUIHost.Click(Hall + "Upgrade/Grid/" + rows[0].name + "/Btn"));
                 s.RunUntil(() => rows[0].state == InvestItem.State.HaveReceive);
                 Assert.Equal("已领取", rows[0].BtnLab.text);
@@ -581,9 +583,8 @@ namespace Game.Tests
                 s.RunUntil(() => hall.WeekCurDay.text == "1/7");
                 Assert.Equal("已购买", hall.RushBuyBtnLab.text);
                 Assert.True(days.Skip(1).All(d => d.FunBtn.isGray()));
-                // Tomorrow's share is refused with its tip; today's is paid.
-                NGUIHost.Click(Hall + "Week/Grid/" + days[1].name + "#1/Btn");
-                s.RunUntil(() => NGUIHost.Screen().Contains("Tips/PopTip/Text: label \"未到领取天数\""));
+                // Tomorrow's locked button (a zero-size collider) takes no click; today's share is paid.
+                Assert.False(NGUIHost.Click(Hall + "Week/Grid/" + days[1].name + "#1/Btn"));
                 Assert.True(NGUIHost.Click(Hall + "Week/Grid/" + days[0].name + "/Btn"));
                 s.RunUntil(() => days[0].BtnLab.text == "已领取");
                 Assert.NotEqual("已领取", days[1].BtnLab.text);
