@@ -110,8 +110,8 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(tab + "ReceiveBtn"));
                 s.RunUntil(() => NGUIHost.Screen().Contains(tab + "Exp: label \"0\""));
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(10705) == potions + 2);
-                Assert.True(NGUIHost.Click(tab + "ReceiveBtn"));
-                s.RunUntil(() => NGUIHost.Screen().Contains("Tips/PopTip/Text: label \"离线奖励已领取\""));
+                // Claimed, the button is locked (its collider has no height).
+                Assert.False(NGUIHost.Click(tab + "ReceiveBtn"));
             }
         }
 
