@@ -62,11 +62,6 @@ namespace GameServer
                 EnterBattle(client, SingleInstance, reply.InstanceID);
                 SendInstanceTimes(client, reply.InstanceID);
             });
-            Route<obretix_wwC_ENTER_JCT>((client, data) =>
-            {
-                Answer(client, typeof(obretix_wwC_ENTER_JCT), typeof(obretix_wwS_ENTER_JCT), data);
-                EnterBattle(client, Tower, 0);
-            });
             Route<obretix_wwC_QUIT_MAP>((client, data) =>
             {
                 _battles.Remove(client.role.PlayerID);
@@ -87,6 +82,7 @@ namespace GameServer
                 Answer(client, typeof(obretix_wwC_QUIT_MAP), typeof(obretix_wwS_QUIT_MAP), data);
             });
             // The floor above the last one cleared, or the same floor again after a loss.
+            Route<obretix_wwC_ENTER_JCT>((client, data) => EnterFloor(client));
             Route<obretix_wwC_ENTER_NEXT_JCT>((client, data) => EnterFloor(client));
             Route<obretix_wwC_GOON_CHALLENGE>((client, data) => EnterFloor(client));
         }

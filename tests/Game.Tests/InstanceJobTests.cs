@@ -67,7 +67,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AClearedTowerFloorsGiftIsTakenOnceFromThePage()
+        public void AClearedTowerFloorsGiftIsTakenOnceFromThePageAndEnterGoesOnAboveIt()
         {
             using (var s = new GameSession("ins_gift"))
             {
@@ -88,6 +88,10 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/PopTip/Text: label \"奖励已领取\""));
                 Assert.Contains(CopyMap + "/Tower/Floor1/Gift: button disabled", NGUIHost.Screen());
                 Assert.Equal(potions + 1, PlayerManager.bagPacks.GetItemNum(10705));
+                // Entered again, the tower starts on the floor above the cleared one.
+                Assert.True(NGUIHost.Click(CopyMap + "/Tower/EnterBtn"));
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Tower/Time: label \"0"));
+                Assert.Contains(" 第一重二层\"", NGUIHost.Screen());
             }
         }
 
