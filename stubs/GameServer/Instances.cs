@@ -179,8 +179,8 @@ namespace GameServer
 
         /// <summary>
         /// A hit on the boss hunt's boss reports its hp and the exp the damage gives (given to the role); its death
-        /// ends the hunt. A monster killed in an instance, on the ZLDT floors or the practice
-        /// ground counts; an instance's last wave or a tower floor's monster killed wins it. The dead leave the fight.
+        /// ends the hunt. An instance's own monster killed, or a monster on the ZLDT floors or the
+        /// practice ground, counts; an instance's last wave or a tower floor's monster killed wins it. The dead leave the fight.
         /// </summary>
         private void Hit(Client client, obretix_wwSkillEffectMsg hit)
         {
@@ -205,9 +205,9 @@ namespace GameServer
             MonsterDies(hit.TargetFighterID, client.role.PlayerID.ToString());
             BossKilled(hit.TargetFighterID);
             int battleType;
-            bool inInstance = _battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance;
-            // A tower floor is cleared when its monster is killed.
             bool battleMonster = hit.TargetFighterID.StartsWith(BattleMonster + playerId + "_");
+            bool inInstance = _battles.TryGetValue(playerId, out battleType) && battleType == SingleInstance && battleMonster;
+            // A tower floor is cleared when its monster is killed.
             if (battleMonster && _battles.ContainsKey(playerId) && battleType == Tower)
             {
                 EndBattle(client, true);
@@ -230,7 +230,7 @@ namespace GameServer
             Send(client, inInstance ? (IMessage)new obretix_wwS_SYN_INS_MONS_SEQ { MonsSeq = kills } : new obretix_wwS_SYN_ZLDT_KILL_NUM { KillNum = kills });
             // An instance's waves (its MAX_SEQ) come one after another; the last one killed wins it.
             T_base_instance row;
-            if (inInstance && battleMonster && LoadConfigManager.InstanceContainer.dict.TryGetValue(_battleEntries[playerId].Key.ToString(), out row))
+            if (inInstance && LoadConfigManager.InstanceContainer.dict.TryGetValue(_battleEntries[playerId].Key.ToString(), out row))
             {
                 if (kills >= row.MAX_SEQ)
                 {

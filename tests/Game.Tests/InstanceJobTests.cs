@@ -108,6 +108,22 @@ namespace Game.Tests
                     Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyMap/Normal/Row1/EnterBtn"));
                     s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GameDataManager.copymapData.CurrentInstanceID == 3001);
                     Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"0/3\"", NGUIHost.Screen());
+                    if (entry == 0)
+                    {
+                        // The world map's wolf (500 server units east and north of the entry), walked to
+                        // with the joystick and fought down with the switch button, is no wave of the instance (and is not back on the map).
+                        PlayController me = PlayController.Instance;
+                        Transform wolf = MonsterManager.Instance.MonsterControllers["m30001"].CacheTrans;
+                        Assert.True(NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Joystick", true));
+                        Assert.True(NGUIHost.Drag("UI Root/Camera/Pad_MainGUI/Joystick", 60, 60));
+                        s.RunUntil(() => Vector3.Distance(me.CacheTrans.position, wolf.position) < 5, 15);
+                        Assert.True(NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Joystick", false));
+                        Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                        s.RunUntil(() => !MonsterManager.Instance.MonsterControllers.ContainsKey("m30001"), 15);
+                        s.Frames(10);
+                        Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"0/3\"", NGUIHost.Screen());
+                        wolves--;
+                    }
                     Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/LeaveBtn"));
                     s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                     s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
