@@ -220,7 +220,6 @@ namespace GameServer
                 jct.HoldMonsterReward.AddRange(LoadConfigManager.JctContainer.list.Where(f => f.JCT_ID <= state.activities.jctFinished).Select(f => new obretix_wwIntIntMapMsg { Key = f.JCT_ID, Value = state.activities.jctGifts.Contains(f.JCT_ID) ? 2 : 1 }));
             },
             [typeof(obretix_wwC_SD_JCT)] = (state, request, reply) => SweepJct(state, (obretix_wwS_SD_JCT)reply),
-            [typeof(obretix_wwC_ENTER_JCT)] = (state, request, reply) => EnterJct(state.activities, (obretix_wwS_ENTER_JCT)reply),
             [typeof(obretix_wwC_ENTER_INSTANCE)] = (state, request, reply) => EnterInstance(state.activities, ((obretix_wwC_ENTER_INSTANCE)request).InstanceID, (obretix_wwS_ENTER_INSTANCE)reply),
             [typeof(obretix_wwC_QUIT_MAP)] = (state, request, reply) => ((obretix_wwS_QUIT_MAP)reply).MapID = state.activities.worldMapId,
             [typeof(obretix_wwC_ENTER_HLDZ)] = (state, request, reply) =>
