@@ -44,8 +44,6 @@ namespace NetSocket.Handler
 			{
 				foreach (int buffId in this._msg.BuffID)
 				{
-					// Removing while counting upward skips the entry after each removal, so two
-					// adjacent entries with the same buff ID leave one behind.
 					for (int n = 0; n < GUIManager.MainGUIPanel.BuffSkillList.Count; n++)
 					{
 						if (GUIManager.MainGUIPanel.BuffSkillList[n].BuffId == buffId)
