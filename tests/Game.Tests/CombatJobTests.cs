@@ -69,11 +69,7 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains("Hp_m1: label \"" + (300 - Damage()) + "/300\""));
 
                 // The living monster's HP label leaves with the map (issue 59.2).
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
-                s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
-                s.Frames(1);
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelPersional/ReturnLoginBtn"));
+                SocialJobTests.ReturnToLogin(s);
                 s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/LoginPanel/LoginBtn"));
                 Assert.DoesNotContain("Hp_m1", NGUIHost.Screen());
             }

@@ -71,16 +71,24 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// Returns to the login screen from the settings and enters with the account's role (a
-        /// new account's role, "Sage" of that career, is created first).
+        /// Returns to the login screen from the settings.
         /// </summary>
-        internal static void Relogin(GameSession s, string account, int career = 1)
+        internal static void ReturnToLogin(GameSession s)
         {
             Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
             s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
             s.Frames(1);
             Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
             Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelPersional/ReturnLoginBtn"));
+        }
+
+        /// <summary>
+        /// Returns to the login screen from the settings and enters with the account's role (a
+        /// new account's role, "Sage" of that career, is created first).
+        /// </summary>
+        internal static void Relogin(GameSession s, string account, int career = 1)
+        {
+            ReturnToLogin(s);
             s.RunUntil(() => NGUIHost.Type("UI Root/Camera/LoginPanel/Account", new string('\b', 20) + account + "\n"));
             s.RunUntil(() => (NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career" + career) && NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Sage") && NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn") && false)
                 || NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));

@@ -48,11 +48,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("view_roles"))
             {
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
-                s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
-                s.Frames(1);
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/PersonalBtn"));
-                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelPersional/ReturnLoginBtn"));
+                SocialJobTests.ReturnToLogin(s);
                 s.RunUntil(() => NGUIHost.Type("UI Root/Camera/LoginPanel/Account", "view_roles\n"));
                 const string roles = "UI Root/Camera/CharacterBuilder/";
                 s.RunUntil(() => NGUIHost.Click(roles + "Select/NewRoleBtn"));
