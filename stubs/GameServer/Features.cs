@@ -213,10 +213,12 @@ namespace GameServer
             _requests[6506] = (client, data) =>
             {
                 obretix_wwC_FASHION_DRESS_UNDRESS dress = obretix_wwC_FASHION_DRESS_UNDRESS.Parser.ParseFrom(data);
-                // Dressing one takes off the one worn.
+                // Dressing one takes off the worn one of its kind: a mech suit (t_base_fashion TYPE 5) or another fashion.
                 if (dress.State == 1)
                 {
-                    FashionsOf(client).FindAll(f => f.State == 1 && f.PlayerFashionID != dress.PlayerFashionID).ForEach(f => ChangeFashion(client, f.PlayerFashionID, worn => worn.State = 0));
+                    Tables();
+                    System.Func<obretix_wwPlayerFashionMsg, bool> mech = f => LoadConfigManager.FashionContainer.dict[f.FashionID].TYPE == 5;
+                    FashionsOf(client).FindAll(f => f.State == 1 && FashionsOf(client).Any(d => d.PlayerFashionID == dress.PlayerFashionID && d != f && mech(d) == mech(f))).ForEach(f => ChangeFashion(client, f.PlayerFashionID, worn => worn.State = 0));
                 }
                 ChangeFashion(client, dress.PlayerFashionID, fashion => fashion.State = dress.State);
             };
