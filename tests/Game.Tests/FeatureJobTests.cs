@@ -184,6 +184,25 @@ namespace Game.Tests
                 NGUIHost.Click(pad + "Armor/Fight");
                 s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Armor/State: label \"出战中\""));
                 Assert.Equal("机甲·赤焰", GUIManager._Pad_MechanicalArmor.WearArmorName.text);
+                // The suit is worn apart from the fashions (t_base_fashion TYPE 5): dressing one leaves it
+                // fighting, and sending it to fight again leaves the fashion worn.
+                const string show = "UI Root/Camera/Pad_FashionShow/";
+                Assert.True(NGUIHost.Click(pad + "Close"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App2"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(show + "Show/State: label \"未激活\""));
+                NGUIHost.Click(show + "Activate");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已激活 Lv.1");
+                NGUIHost.Click(show + "Dress");
+                s.RunUntil(() => GUIManager._Pad_FashionShow.StateLab.text == "已穿戴 Lv.1");
+                playerFashionMsg worn = PadDataManager._fasionShow.Fashiondata.PFashionDic[1];
+                Assert.True(NGUIHost.Click(show + "Close"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App4"));
+                s.RunUntil(() => PadDataManager._fasionShow.Fashiondata.PFashionDic[1] != worn);
+                Assert.Contains(pad + "Armor/State: label \"出战中\"", NGUIHost.Screen());
+                worn = PadDataManager._fasionShow.Fashiondata.PFashionDic[1];
+                NGUIHost.Click(pad + "Armor/Fight");
+                s.RunUntil(() => PadDataManager._fasionShow.Fashiondata.PFashionDic[1] != worn);
+                Assert.Equal(1, PadDataManager._fasionShow.Fashiondata.PFashionDic[1].State);
                 // The holder outlives the session and keeps the last worn suit when a list has none (GetFightArmor):
                 // later sessions' players wear none; the HUD outlives it too, with its armour button.
                 PadDataManager._mechanicalArmorData.NowWearArmorID = 0;
