@@ -34,8 +34,8 @@ namespace GameServer
             /// </summary>
             public int[] forgeReward;
             /// <summary>
-            /// The inlaid gems' bag entries, by the item's PlayerBackpackID and hole, kept for
-            /// their return to the bag when cleared.
+            /// The inlaid gems' bag entries (one gem each), by the item's PlayerBackpackID and hole,
+            /// kept for their return to the bag when cleared.
             /// </summary>
             public Dictionary<(int, int), obretix_wwPlayerBackpackMsg> inlaid = new Dictionary<(int, int), obretix_wwPlayerBackpackMsg>();
             /// <summary>
@@ -275,8 +275,8 @@ namespace GameServer
                     Send(client, reply);
                 }
             });
-            // The gem is named by its bag entry (Pad_BuildEquip sends the gem's PlayerBackpackID); it
-            // leaves the bag and the hole holds its item id.
+            // The gem is named by its bag entry (Pad_BuildEquip sends the gem's PlayerBackpackID); one
+            // gem of it leaves the bag (a bag sync) and the hole holds its item id.
             On<obretix_wwC_BLACKSMITH_BESET>((client, state, request) =>
             {
                 obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
@@ -284,16 +284,21 @@ namespace GameServer
                 obretix_wwPlayerBackpackMsg gem = state.bag.Find(i => i.PlayerBackpackID == request.GemID);
                 if (hole != null && hole.Value == 0 && gem != null)
                 {
-                    state.bag.Remove(gem);
-                    Bag(state).inlaid[(item.PlayerBackpackID, request.Pos)] = gem;
-                    Deleted(client, new[] { gem.PlayerBackpackID });
+                    obretix_wwPlayerBackpackMsg one = gem.Clone();
+                    one.Num = 1;
+                    if (--gem.Num == 0)
+                    {
+                        state.bag.Remove(gem);
+                    }
+                    Bag(state).inlaid[(item.PlayerBackpackID, request.Pos)] = one;
+                    BagEntryChanged(client, state, gem);
                     hole.Value = gem.ItemID;
                     obretix_wwS_BLACKSMITH_BESET reply = new obretix_wwS_BLACKSMITH_BESET { PlayerBackpackID = item.PlayerBackpackID, Location = request.Location };
                     reply.BesetMsg.AddRange(item.BesetMsg);
                     Send(client, reply);
                 }
             });
-            // A cleared gem goes back to the first free bag slot.
+            // A cleared gem goes back to the bag as a given one: onto a stack of it, or to the first free slot.
             On<obretix_wwC_BLACK_SMITH_BESET_CLEAR>((client, state, request) =>
             {
                 obretix_wwPlayerBackpackMsg item = Item(state, request.PlayerBackpackID);
@@ -301,15 +306,7 @@ namespace GameServer
                 obretix_wwPlayerBackpackMsg gem;
                 if (hole != null && Bag(state).inlaid.Remove((item.PlayerBackpackID, request.Pos), out gem))
                 {
-                    gem.ItemIndex = 0;
-                    while (state.bag.Any(i => i.ItemIndex == gem.ItemIndex))
-                    {
-                        gem.ItemIndex++;
-                    }
-                    state.bag.Add(gem);
-                    obretix_wwS_SYN_PLAYER_BACKPACK sync = new obretix_wwS_SYN_PLAYER_BACKPACK();
-                    sync.BackPackList.Add(gem);
-                    Send(client, sync);
+                    AddToBag(client, state, gem.ItemID, gem.Num, gem.IsBinding);
                 }
                 if (hole != null)
                 {
