@@ -507,6 +507,21 @@ namespace Game.Tests
                 s.RunUntil(() => hole.InlayHole.activeSelf);
                 Assert.Equal("", hole.item.uiIcon.spriteName);
                 Assert.Equal(1, Items.GetItemNum(300101));
+                // A stack of three gives one gem to each hole and keeps the rest; a clear puts that one back on it.
+                s.Server.GiveItem(300101, 2);
+                s.RunUntil(() => Items.GetItemNum(300101) == 3);
+                for (int i = 0; i < 2; i++)
+                {
+                    NGUIHost.Click(Smithy + "Baoshi/Stones/" + i);
+                    NGUIHost.Click(Smithy + "GemShow/Scroll/Grid/0");
+                    s.RunUntil(() => GUIManager._Pad_BuildEquip.InlayHoleList[i].item.uiIcon.spriteName == "300101");
+                    Assert.Equal(2 - i, Items.GetItemNum(300101));
+                }
+                NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+                NGUIHost.Click(Smithy + "Baoshi/ClearBtn");
+                s.RunUntil(() => hole.InlayHole.activeSelf);
+                Assert.Equal(2, Items.GetItemNum(300101));
+                Assert.Single(Items.BagItemPackIndexs.Values, e => e.ItemId == 300101);
             }
         }
 
