@@ -418,6 +418,9 @@ namespace GameServer
             // shop (Shop.cs): the rebate hall's claims of the top-up rebates.
             [typeof(obretix_wwC_REBATE_HALL_SINGLE_PAY_RECEIVE)] = (state, request, reply) => SinglePayReceive(state, ((obretix_wwC_REBATE_HALL_SINGLE_PAY_RECEIVE)request).RewardID, (obretix_wwS_REBATE_HALL_SINGLE_PAY_RECEIVE)reply),
             [typeof(obretix_wwC_REBATE_HALL_DAY_SUM_PAY_RECEIVE)] = (state, request, reply) => ((obretix_wwS_REBATE_HALL_DAY_SUM_PAY_RECEIVE)reply).Flag = DaySumPayReceive(state),
+            // The first top-up's cumulative tiers: the ones claimed, and a claim (the client asks for the list again).
+            [typeof(obretix_wwC_REBATE_HALL_OPEN_SUM_PAY_INFO)] = (state, request, reply) => ((obretix_wwS_REBATE_HALL_OPEN_SUM_PAY_INFO)reply).IdList.AddRange(MarketOf(state).sumPayClaimed),
+            [typeof(obretix_wwC_REBATE_HALL_OPEN_SUM_PAY_RECEIVE)] = (state, request, reply) => SumPayReceive(state, ((obretix_wwC_REBATE_HALL_OPEN_SUM_PAY_RECEIVE)request).ReawrdID),
             // welfare: the daily activities missed (belongings' missedActivities), got back at once.
             [typeof(obretix_wwC_WELFARE_HALL_RESOURCE_INFO)] = (state, request, reply) => ((obretix_wwS_WELFARE_HALL_RESOURCE_INFO)reply).DailyActivityTimes = state.activities.missedActivities,
             // A get-back gives the missed activity's t_base_daily_activity REWARD_INFO once a time missed.

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the trade market (one for the server's run: each role's listings, log and earnings; the bag synced), shop purchases, VIP time, the first top-up gift, the rebate hall (investments, top-up rebates) and the boss auction (lots, bids, the sales at its end).
+// Stand-in for the game's server: the trade market (one for the server's run: each role's listings, log and earnings; the bag synced), shop purchases, VIP time, the first top-up gift and its cumulative tiers, the rebate hall (investments, top-up rebates) and the boss auction (lots, bids, the sales at its end).
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -41,6 +41,10 @@ namespace GameServer
             /// The first top-up's gift taken (the login's and the claim's flag bit 0).
             /// </summary>
             public bool firstPayTaken;
+            /// <summary>
+            /// The first top-up's cumulative tiers claimed (t_base_open_activity TYPE 291 REWARD_IDs).
+            /// </summary>
+            public readonly List<int> sumPayClaimed = new List<int>();
             public readonly List<obretix_wwTradeMarketMsg> listings = new List<obretix_wwTradeMarketMsg>();
             public readonly List<TradeMarketLogMsg> log = new List<TradeMarketLogMsg>();
             /// <summary>
@@ -328,6 +332,22 @@ namespace GameServer
                 GiveReward(state.client, state, row.REWARD_INFO);
             }
             reply.Times = market.singlePay[reply.PayDiamond] = System.Math.Max(0, times - 1);
+        }
+
+        /// <summary>
+        /// A claim of a first top-up's cumulative tier (t_base_open_activity TYPE 291), once the total
+        /// top-up reaches its REQUIRE_VALUE, gives its REWARD_INFO once.
+        /// </summary>
+        private static void SumPayReceive(PlayerState state, int rewardId)
+        {
+            Tables();
+            T_base_open_activity row = LoadConfigManager.OpenActivityContainer.list.Find(r => r.TYPE == 291 && r.REWARD_ID == rewardId);
+            Market market = MarketOf(state);
+            if (row != null && !market.sumPayClaimed.Contains(rewardId) && market.totalPay >= int.Parse(row.REQUIRE_VALUE))
+            {
+                market.sumPayClaimed.Add(rewardId);
+                GiveReward(state.client, state, row.REWARD_INFO);
+            }
         }
 
         /// <summary>
