@@ -437,7 +437,7 @@ namespace Game.Tests
 
         /// <summary>
         /// After a top-up the first top-up gift offers its claim; claimed, the gift goes into the bag
-        /// and the panel leaves the first top-up view.
+        /// and the panel leaves the first top-up view for the cumulative tiers, a reached one claimed once.
         /// </summary>
         [Fact]
         public void FirstChargeGiftIsClaimedAfterATopUp()
@@ -455,6 +455,18 @@ namespace Game.Tests
                 s.RunUntil(() => PlayerManager.characterInfo.HaveReceiveChargeReward && !GUIManager.Pad_FirstCharge.First.activeSelf);
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(145010) == had + 5);
                 Assert.False(NGUIHost.Click(pad + "First/ReceiveBtn"));
+                // The tiers (t_base_open_activity TYPE 291): 60 is reached and claimed once, 300 is not
+                // (240 left); the HUD icon stays while tiers are unclaimed.
+                FirstChargeItem[] tiers = GUIManager.Pad_FirstCharge.ChargeItem;
+                s.RunUntil(() => tiers.Length == 4 && tiers[0].Diamond.text == "60");
+                Assert.Equal("240", GUIManager.Pad_FirstCharge.LeftDiamond.text);
+                Assert.False(NGUIHost.Click(pad + "Next/Item2/Btn"));
+                int potions = PlayerManager.bagPacks.GetItemNum(10705);
+                Assert.True(NGUIHost.Click(pad + "Next/Item1/Btn"));
+                s.RunUntil(() => tiers[3].BtnLab.text == "已领取" && tiers[3].Diamond.text == "60");
+                Assert.Equal(potions + 5, PlayerManager.bagPacks.GetItemNum(10705));
+                Assert.False(NGUIHost.Click(pad + "Next/Item4/Btn"));
+                Assert.True(GUIManager.MainGUIPanel.APPIcon[12].activeSelf);
             }
         }
 
