@@ -178,7 +178,7 @@ namespace Game.Tests
                 s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/PopTip/Text: label \"对方拒绝了你的组队邀请\""));
                 InviteMate();
                 other.Send(new obretix_wwC_AGREE_INVITE_TEAM { InvitePlayerID = (int)PlayerManager.characterInfo.cid });
-                s.RunUntil(() => NGUIHost.Screen().Contains(Row + "#1/Name: label \"Joiner\""));
+                s.RunUntil(() => NGUIHost.Screen().Contains(Row + "#1/Name: label \"Joiner\"") && other.Got<obretix_wwS_SOME_BODY_JOIN_TEAM>() != null);
                 Assert.Equal(PlayerManager.characterInfo.fighterId, other.Got<obretix_wwS_SOME_BODY_JOIN_TEAM>().FighterID);
                 // The call to follow reaches the member; so does Mate's application agreed in the team pad.
                 Assert.True(NGUIHost.Click(Row + "/Menu"));
