@@ -11,8 +11,9 @@ using UnityEngine;
 public class Pad_Bag : PadBase
 {
     /// <summary>
-    /// The bag's cells: cell i shows the item in bag slot i (BagItem.ItemIndex); the open size shows
-    /// in BagSize. A click shows the item's tip (use, put on, move to the open storage).
+    /// The bag's cells, grown to the open size as the bag shows: cell i shows the item in bag slot i
+    /// (BagItem.ItemIndex); the open size shows in BagSize. A click shows the item's tip (use, put
+    /// on, move to the open storage).
     /// </summary>
     public GuiBagItem[] BagCells = new GuiBagItem[0];
     public UILabel BagSize;
@@ -46,7 +47,8 @@ public class Pad_Bag : PadBase
     public UILabel BloodPoolNum;
 
     /// <summary>
-    /// The storage panel, opened by the storage reply; its cells are refreshed after a purchase.
+    /// The storage panel, opened by the storage reply; its cells, grown to the storage's size, are
+    /// refreshed after a purchase.
     /// </summary>
     public GameObject WareHousePanel;
     public UILabel WareHouseSize;
@@ -143,6 +145,7 @@ public class Pad_Bag : PadBase
 
     public void ShowBagItems()
     {
+        BagCells = GrowCells(BagCells, PlayerManager.bagPacks.BackpackSize, OnClickItem);
         for (int i = 0; i < BagCells.Length; i++)
         {
             BagCells[i].SetValue(null);
@@ -164,6 +167,27 @@ public class Pad_Bag : PadBase
             EquipSlots[i].SetValue(null);
         }
         PadDataManager._bagData.SetEquipments();
+    }
+
+    /// <summary>
+    /// Grows the view's cells to size with clones of its first cell, named Cell + index and clicked
+    /// as the view's own.
+    /// </summary>
+    private static GuiBagItem[] GrowCells(GuiBagItem[] cells, int size, System.Action<GuiBagItem> onClick)
+    {
+        int count = cells.Length;
+        if (count == 0 || count >= size)
+        {
+            return cells;
+        }
+        System.Array.Resize(ref cells, size);
+        for (int i = count; i < size; i++)
+        {
+            cells[i] = Instantiate(cells[0], cells[0].transform.parent);
+            cells[i].name = "Cell" + i;
+            cells[i].ActionOnClick = onClick;
+        }
+        return cells;
     }
 
     private static void SetPharmacy(PharmacyItem[] entries, List<com.game.data.bean.T_base_item> items)
@@ -362,6 +386,7 @@ public class Pad_Bag : PadBase
     public void InitWareHouse()
     {
         List<obretix_wwPlayerBackpackMsg> items = GameDataManager.itemData.storageItems;
+        WareHouseCells = GrowCells(WareHouseCells, PlayerManager.characterInfo.StorageSize, OnClickWareHouseItem);
         for (int i = 0; i < WareHouseCells.Length; i++)
         {
             com.game.data.bean.T_base_item config;

@@ -124,6 +124,15 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Bag + "Cells/Cell4"));
                 Assert.Equal("1", UIToolTipManager.Instance.ItemTipNum.text);
                 Assert.False(UIToolTipManager.Instance.ItemTipUse.activeSelf);
+                // Ten items: the tenth (a bound 10705, slot 9) has a cell of its own and is used from its tip.
+                s.Server.GiveItem(200101, 4);
+                s.Server.GiveItem(10705);
+                s.RunUntil(() => NGUIHost.Screen().Contains(Bag + "Cells/Cell9/Icon: sprite \"10705\""));
+                Assert.Equal("10/50", GUIManager._Pad_Bag.BagSize.text);
+                Assert.True(NGUIHost.Click(Bag + "Cells/Cell9"));
+                Assert.True(NGUIHost.Click(ItemTip + "Use"));
+                s.RunUntil(() => GUIManager._Pad_Bag.BagSize.text == "9/50");
+                Assert.DoesNotContain(Bag + "Cells/Cell9/Icon: sprite", NGUIHost.Screen());
             }
         }
 
@@ -145,6 +154,15 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Bag + "WareHouse/Cell0"));
                 s.RunUntil(() => Items.BagItemPackIndexs.ContainsKey(1));
                 s.RunUntil(() => GUIManager._Pad_Bag.WareHouseCells[0].uiIcon.spriteName == "");
+                // Five stored, all five show.
+                for (int i = 0; i < 5; i++)
+                {
+                    NGUIHost.Click(Bag + "Cells/Cell" + i);
+                    NGUIHost.Click(ItemTip + "Store");
+                }
+                s.RunUntil(() => NGUIHost.Screen().Contains(Bag + "WareHouse/Cell4/Icon: sprite \"300101\""));
+                Assert.Contains(Bag + "WareHouse/Cell0/Icon: sprite \"10705\"", NGUIHost.Screen());
+                Assert.Equal("5/50", GUIManager._Pad_Bag.WareHouseSize.text);
             }
         }
 
