@@ -216,7 +216,8 @@ namespace GameServer
                 MoveSpeed = _data.moveSpeed,
                 BattleValue = _data.battleValue,
             };
-            login.PlayerExt = new obretix_wwPlayerExtMsg { BackpackSize = _data.backpackSize, StorageSize = _data.storageSize };
+            // Flag bit 0: the first top-up's gift taken (RoleInfo.HaveReceiveChargeReward).
+            login.PlayerExt = new obretix_wwPlayerExtMsg { BackpackSize = _data.backpackSize, StorageSize = _data.storageSize, Flag = MarketOf(state).firstPayTaken ? 1 : 0 };
             login.PlayerExt.JijiaCollection.AddRange(_data.armorStates);
             login.PlayerExt.SumExitTime = state.activities.offlineMinutes;
             // The first-VIP gift is answered as taken while VIP time exists (C_VIP_RECEIVE_FIRST).
@@ -228,7 +229,8 @@ namespace GameServer
                 WorldLevel = WorldLevel(),
                 CreateTime = role.CreateTime,
             };
-            login.DailyDataMsg = new obretix_wwPlayerDailyDataMsg { DailyExpTask = state.dailyFinished };
+            // Flag bit 5: today's cumulative rebate claimed (Pad_RebateHallData.HaveReceiveReward).
+            login.DailyDataMsg = new obretix_wwPlayerDailyDataMsg { DailyExpTask = state.dailyFinished, Flag = MarketOf(state).dayRebateClaimed ? 1 << 5 : 0 };
             login.obretix_wwPlayerWealthExtMsg = WealthExt(state);
             // 0: the player left no battle to be sent back into (SEnterMap.ExitBattleHandler).
             login.ExitBattleMsg.Add(new obretix_wwStringIntMapMsg { Key = "exitBattleType", Value = 0 });
