@@ -437,7 +437,8 @@ namespace Game.Tests
 
         /// <summary>
         /// After a top-up the first top-up gift offers its claim; claimed, the gift goes into the bag
-        /// and the panel leaves the first top-up view for the cumulative tiers, a reached one claimed once.
+        /// and the panel leaves the first top-up view for the cumulative tiers, a reached one claimed once;
+        /// a re-login keeps the gift taken.
         /// </summary>
         [Fact]
         public void FirstChargeGiftIsClaimedAfterATopUp()
@@ -467,6 +468,13 @@ namespace Game.Tests
                 Assert.Equal(potions + 5, PlayerManager.bagPacks.GetItemNum(10705));
                 Assert.False(NGUIHost.Click(pad + "Next/Item4/Btn"));
                 Assert.True(GUIManager.MainGUIPanel.APPIcon[12].activeSelf);
+                // Logged in again, the gift still reads as taken: the panel opens on the tiers.
+                Assert.True(NGUIHost.Click(pad + "CloseBtn"));
+                SocialJobTests.Relogin(s, "first2");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App12"));
+                s.RunUntil(() => GUIManager.Pad_FirstCharge != null && GUIManager.Pad_FirstCharge.ChargeItem[3].BtnLab.text == "已领取");
+                Assert.False(GUIManager.Pad_FirstCharge.First.activeSelf);
+                Assert.False(NGUIHost.Click(pad + "First/ReceiveBtn"));
             }
         }
 
@@ -511,7 +519,7 @@ namespace Game.Tests
 
         /// <summary>
         /// Today's cumulative rebate offers a top-up until today's top-ups reach its amount; the hall
-        /// opened again then offers the claim, and the claim marks it taken.
+        /// opened again then offers the claim, and the claim marks it taken, a re-login too.
         /// </summary>
         [Fact]
         public void RebateHallDailyCumulativeRebateIsClaimedOnceTodaysTopUpsReachIt()
@@ -532,6 +540,12 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Hall + "Daily/Btn"));
                 s.RunUntil(() => hall.HaveReceiveSprite.activeSelf);
                 Assert.False(hall.DailyChargeBtnSprite.gameObject.activeSelf);
+                // Logged in again, today's claim still reads as taken.
+                Assert.True(NGUIHost.Click(Hall + "CloseBtn"));
+                SocialJobTests.Relogin(s, "rebate2");
+                hall = OpenHall(s, "DailyCharge");
+                Assert.True(hall.HaveReceiveSprite.activeSelf);
+                Assert.False(NGUIHost.Click(Hall + "Daily/Btn"));
             }
         }
 
