@@ -137,6 +137,8 @@ public class SystemManager : MonoBehaviour
                 Destroy(child.gameObject);
             }
         }
+        // The tips layer stays, its item tips closed: an open one's Use would send for the old role.
+        UIToolTipManager.Instance.TooltipBack();
         GUIManager.MainGUIPanel = null;
         // The world goes with it: the player's character (and its name tag) enters again with the
         // next login's first map; the monsters, players and partners in view leave.

@@ -75,6 +75,11 @@ namespace Game.Tests
             using (GameSession s = new GameSession("net_lost"))
             {
                 Assert.Contains("UI Root/Camera/Head_", NGUIHost.Screen());
+                // A bag item's tip is open when the connection drops.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/BagBtn"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Bag/Cells/Cell0"));
+                Assert.Contains("UI Root/Camera/Tips/ItemTip/Use", NGUIHost.Screen());
                 // The server restarts with its accounts lost: the reconnection gets 999 code 1.
                 s.Server.Stop();
                 GameServer.Server fresh = new GameServer.Server(s.Server.Port);
@@ -86,6 +91,7 @@ namespace Game.Tests
                     s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/LoginPanel/LoginBtn"));
                     Assert.DoesNotContain("UI Root/Camera/Head_", NGUIHost.Screen());
                     Assert.DoesNotContain("Pad_MainGUI", NGUIHost.Screen());
+                    Assert.DoesNotContain("Tips/ItemTip", NGUIHost.Screen());
                 }
                 finally
                 {
