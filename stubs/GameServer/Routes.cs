@@ -65,11 +65,11 @@ namespace GameServer
             Route<obretix_wwC_QUIT_MAP>((client, data) =>
             {
                 _battles.Remove(client.role.PlayerID);
-                // The battle's monster left on the map leaves the view of those who have it.
+                // The battle's monster or the boss hunt's boss left on the map leaves the view of those who have it.
                 foreach (Client other in _clients.Values.Where(c => c.role != null))
                 {
                     Dictionary<string, obretix_wwMonsterDataMsg> monsters = ViewMonsters.GetOrCreateValue(State(other.role.PlayerID));
-                    foreach (string monster in monsters.Keys.Where(id => id.StartsWith(BattleMonster + client.role.PlayerID + "_")).ToList())
+                    foreach (string monster in monsters.Keys.Where(id => id.StartsWith(BattleMonster + client.role.PlayerID + "_") || id == "jhpd" + client.role.PlayerID).ToList())
                     {
                         monsters.Remove(monster);
                         Send(other, new obretix_wwS_SOME_BODY_LEAVE_VIEM { FighterID = monster });

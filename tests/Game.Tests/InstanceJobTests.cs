@@ -159,10 +159,13 @@ namespace Game.Tests
             using (var s = new GameSession("ev_jhpd_exit"))
             {
                 Join(s, "01");
-                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood"));
+                MonsterController boss = null;
+                s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && NGUIHost.Screen().Contains(Guide + "PointGuide/BossBlood") && MonsterManager.Instance.MonsterControllers.TryGetValue(Boss, out boss) && boss.IsValidToSee());
                 Assert.True(NGUIHost.Click(Guide + "PointGuide/ExitBtn"));
                 s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
+                // Its boss left alive leaves the view.
+                s.RunUntil(() => !boss.IsValidToSee());
             }
         }
 
