@@ -68,6 +68,10 @@ public class Pad_StarEquip : PadBase
             InitStarEquipPanel(nowSelectStarEquipIndex);
             CServicesStarEquip.SendGetStarSpirit();
         }
+        else
+        {
+            LuaHelper.UnloadObject("MainBg", false);
+        }
     }
 
     public void OnClickActiveBtn()

@@ -73,6 +73,7 @@ public class Pad_XunBao : PadBase
 
     public void OnClickClose()
     {
+        LuaHelper.UnloadObject("MainBg", false);
         ShowPad(false);
     }
 }

@@ -48,6 +48,7 @@ namespace Game.Tests
             using (var s = new GameSession("feature5"))
             {
                 const string hunt = "UI Root/Camera/Pad_XunBao/";
+                int bg = MainBgCount();
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/XunBao"));
                 s.RunUntil(() => GUIManager.Pad_XunBao != null && GUIManager.Pad_XunBao.IsShow());
                 int cards = PlayerManager.bagPacks.GetItemNum(141000);
@@ -69,7 +70,18 @@ namespace Game.Tests
                 Assert.False(PadDataManager._xunBaoData.Rewards.ContainsKey(1));
                 Assert.True(NGUIHost.Click(hunt + "Close"));
                 Assert.False(GUIManager.Pad_XunBao.IsShow());
+                // Each closing gives back the background its opening took.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/XunBao"));
+                s.RunUntil(() => GUIManager.Pad_XunBao.IsShow());
+                Assert.True(NGUIHost.Click(hunt + "Close"));
+                Assert.Equal(bg, MainBgCount());
             }
+        }
+
+        static int MainBgCount()
+        {
+            LuaPanelManager.AtlasDownloadInfo adi = LuaPanelManager.Instance.GetAtlas("MainBg");
+            return adi == null ? 0 : adi.referenceCount;
         }
 
         [Fact]
@@ -77,12 +89,18 @@ namespace Game.Tests
         {
             using (var s = new GameSession("feature8"))
             {
+                int bg = MainBgCount();
                 StarJobTests.Activate(s);
                 Assert.True(NGUIHost.Click(StarJobTests.Pad + "Star/DressBtn"));
                 s.RunUntil(() => PadDataManager._starEquipData._dicAllStarEquipData[1001].IsOnDress);
                 Assert.DoesNotContain(StarJobTests.Pad + "Star/DressBtn", NGUIHost.Screen());
                 CServicesStarEquip.SendOffDressStarEquip(1001);
                 s.RunUntil(() => !PadDataManager._starEquipData._dicAllStarEquipData[1001].IsOnDress);
+                // Each closing gives back the background its opening took.
+                Assert.True(NGUIHost.Click(StarJobTests.Pad + "Close"));
+                StarJobTests.Open(s);
+                Assert.True(NGUIHost.Click(StarJobTests.Pad + "Close"));
+                Assert.Equal(bg, MainBgCount());
             }
         }
 
