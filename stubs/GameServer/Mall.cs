@@ -16,7 +16,7 @@ namespace GameServer
             /// </summary>
             public readonly Dictionary<int, int> exchanges = new Dictionary<int, int>();
             /// <summary>
-            /// The ruins board: the step count from the start (1 = first square), the cooldown's
+            /// The ruins board: the square counted over floors of 39 (1 = the first), the cooldown's
             /// end (seconds since the epoch, 0 none) and the throws still to be
             /// bought with bound diamonds.
             /// </summary>
@@ -31,6 +31,10 @@ namespace GameServer
         private const int RuinsThrowCooldown = 600;
         private const int RuinsMaxCooldown = 1800;
         private const int RuinsBindBuys = 5;
+        /// <summary>
+        /// Dice a test sets for the next ruins throws, thrown before any is rolled.
+        /// </summary>
+        public static readonly Queue<int> RuinsDice = new Queue<int>();
         /// <summary>
         /// Resetting the cooldown costs this many diamonds (Pad_Ruins.OnClickMin's dialog); a cooldown
         /// already over is reset for nothing.
@@ -122,8 +126,10 @@ namespace GameServer
 
         /// <summary>
         /// A throw, with throws left and the cooldown not too far ahead: the die is rolled (1 to 6)
-        /// and the walker moves that many squares, given the square's ITEM (t_base_yiji). A refused
-        /// throw answers the unchanged index.
+        /// and the walker moves as the client draws the board (Pad_Ruins.RollComplete): from square
+        /// 16 (the index modulo 39) onto 30 + die; from 1-30 past 30 by die + 8, on into the next
+        /// floor (31-38 skipped); else by die. It is given the square landed on's ITEM (t_base_yiji).
+        /// A refused throw answers the unchanged index.
         /// </summary>
         private static void RuinsThrow(PlayerState state, obretix_wwS_START_XINGXING reply)
         {
@@ -131,8 +137,9 @@ namespace GameServer
             int now = NowSeconds();
             if (state.ruinsTimes > 0 && state.ruinsCooldown - now <= RuinsMaxCooldown)
             {
-                reply.RandomNum = Random.Shared.Next(1, 7);
-                state.ruinsIndex += reply.RandomNum;
+                reply.RandomNum = RuinsDice.Count > 0 ? RuinsDice.Dequeue() : Random.Shared.Next(1, 7);
+                int slot = state.ruinsIndex % 39;
+                state.ruinsIndex += slot == 16 ? 14 + reply.RandomNum : slot <= 30 && slot + reply.RandomNum > 30 ? reply.RandomNum + 8 : reply.RandomNum;
                 T_base_yiji square = LoadConfigManager.xxyjContainer.list.Find(r => r.ID == state.ruinsIndex);
                 GiveReward(state.client, state, square == null ? null : square.ITEM);
                 state.ruinsTimes--;

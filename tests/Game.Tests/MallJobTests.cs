@@ -1,4 +1,6 @@
+using System.Linq;
 using com.game.data.bean;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -133,6 +135,41 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Ruins + "ResetTimeBtn"));
                 s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                 s.RunUntil(() => PadDataManager._RuinsData._time == 0 && GUIManager.PadStarRuins.time.text == "剩余时间:00:00");
+                // Dice forced (from the marker's square on) walk it to square 28; a 5 from there
+                // passes 30 to the floor's end and on to the next floor's square 2, 31-38 skipped.
+                // Three more bring it to that floor's square 16, whence a throw turns onto 31-36 and
+                // the marker walks there; the next throw is sent. Ten throws are bought (a 0 typed
+                // after the input's 1); each throw resets the cooldown.
+                s.Server.TopUp(500);
+                s.RunUntil(() => PlayerManager.characterInfo.yb == 515);
+                Assert.True(NGUIHost.Click(Ruins + "BuyBtn"));
+                NGUIHost.Type(Ruins + "BuyPanel/Input", "0");
+                Assert.True(NGUIHost.Click(Ruins + "BuyPanel/OkBtn"));
+                s.RunUntil(() => PadDataManager._RuinsData._times == 11);
+                for (int at = PadDataManager._RuinsData._index, die; at < 28; at += die)
+                {
+                    // Square 16 (which turns) is stepped over.
+                    die = System.Math.Min(28 - at, at == 10 ? 5 : 6);
+                    GameServer.Server.RuinsDice.Enqueue(die);
+                }
+                new[] { 5, 6, 6, 2 }.ToList().ForEach(GameServer.Server.RuinsDice.Enqueue);
+                int Throw()
+                {
+                    int from = PadDataManager._RuinsData._index;
+                    Assert.True(NGUIHost.Click(Ruins + "ResetTimeBtn"));
+                    s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                    s.RunUntil(() => PadDataManager._RuinsData._time == 0);
+                    s.RunUntil(() => NGUIHost.Click(Ruins + "RunBtn") && PadDataManager._RuinsData._index != from, 15);
+                    return PadDataManager._RuinsData._index;
+                }
+                while (Throw() != 28) { }
+                Assert.Equal(39 + 2, Throw());
+                while (Throw() != 39 + 16) { }
+                int landed = Throw() - 39;
+                Assert.InRange(landed, 31, 36);
+                Transform walker = GUIManager.PadStarRuins.people.transform;
+                s.RunUntil(() => Vector3.Distance(walker.position, GUIManager.PadStarRuins.pointList[landed - 1].transform.position) < 1e-4f);
+                Throw();
             }
         }
 
