@@ -92,6 +92,10 @@ public class Pad_PlayerShop : PadBase
             CservicesTradeMarket.SendSynTradeMarketDiamond();
             CservicesTradeMarket.SendTradeMarketLog();
         }
+        else
+        {
+            LuaHelper.UnloadObject("MainBg", false);
+        }
     }
 
     public override void CheckRedPoint(int index = -1)

@@ -142,7 +142,7 @@ public class Pad_WingRaising : PadBase
 
         // Textures are released by name, and this list has to match the names loaded in ShowPad to
         // free them.
-        LuaHelper.UnloadObject("fbbg", false);
+        LuaHelper.UnloadObject("MainBg", false);
         LuaHelper.UnloadObject("wingbg", false);
     }
     #endregion

@@ -78,7 +78,7 @@ namespace Game.Tests
             }
         }
 
-        static int MainBgCount()
+        internal static int MainBgCount()
         {
             LuaPanelManager.AtlasDownloadInfo adi = LuaPanelManager.Instance.GetAtlas("MainBg");
             return adi == null ? 0 : adi.referenceCount;

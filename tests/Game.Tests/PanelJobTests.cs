@@ -20,6 +20,7 @@ namespace Game.Tests
                 // The holder outlives a session: start from a new player's wing.
                 PadDataManager._wingRaisingData.CurrnLevel = 1;
                 PadDataManager._wingRaisingData.CurrnWingType = 0;
+                int bg = FeatureJobTests.MainBgCount();
                 Assert.True(NGUIHost.Click(Hud + "Entries/WingRaising"));
                 s.RunUntil(() => GUIManager._Pad_Wingraising != null && GUIManager._Pad_Wingraising.IsShow()
                     && GUIManager._Pad_Wingraising.Topbg_Name.text == "初生之翼");
@@ -35,6 +36,12 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Wing/HuanHuaBtn"));
                 s.RunUntil(() => PadDataManager._wingRaisingData.CurrnWingType == 0);
                 Assert.Equal("幻化", GUIManager._Pad_Wingraising.HuanHuaBtn.transform.GetChild(1).GetComponent<UILabel>().text);
+                // Each closing gives back the background its opening took.
+                Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Close"));
+                Assert.True(NGUIHost.Click(Hud + "Entries/WingRaising"));
+                s.RunUntil(() => GUIManager._Pad_Wingraising.IsShow());
+                Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Close"));
+                Assert.Equal(bg, FeatureJobTests.MainBgCount());
             }
         }
 

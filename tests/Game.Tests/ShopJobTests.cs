@@ -61,6 +61,7 @@ namespace Game.Tests
         {
             using (var s = new GameSession("trade0"))
             {
+                int bg = FeatureJobTests.MainBgCount();
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
                 s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.OpenShopPanel.activeSelf);
                 Assert.True(NGUIHost.Type(Shop + "Open/Name", "  "));
@@ -74,6 +75,12 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Shop + "Open/OpenBtn"));
                 s.RunUntil(() => pad.MyShopPanel.activeSelf);
                 Assert.Equal("Stall", pad.ShopName.text);
+                // More than the 5 held is refused with its tip.
+                Assert.True(NGUIHost.Click(Shop + "MyShop/Items/0"));
+                Assert.True(NGUIHost.Type(Shop + "OnSell/Num", "9"));
+                Assert.True(NGUIHost.Type(Shop + "OnSell/PriceInput", "30"));
+                Assert.True(NGUIHost.Click(Shop + "OnSell/SellBtn"));
+                s.RunUntil(() => NGUIHost.Screen().Contains("PopTip/Text: label \"道具不足\""));
                 Sell(s, 2, 30);
                 s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(Item) == 3 && pad.MyShelfItems[0].SellPrice.text == "30");
                 Assert.Equal("经验药水", pad.MyShelfItems[0].SellItemName.text);
@@ -88,6 +95,9 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Shop + "Close"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
                 s.RunUntil(() => pad.SellLog.text == "经验药水 60\n经验药水 60\n");
+                // Each closing gives back the background its opening took.
+                Assert.True(NGUIHost.Click(Shop + "Close"));
+                Assert.Equal(bg, FeatureJobTests.MainBgCount());
             }
         }
 
