@@ -416,9 +416,15 @@ namespace GameServer
             // The trade market's sale, purchase and take-back change the bag: the bag sync goes
             // before the reply, which rebuilds the sellable list from the bag. What is bought goes
             // into the bag; what is taken back returns to its entry (or as it was, when that is gone).
+            // A sale of more than the entry holds is refused (ShortOfItem).
             On<obretix_wwC_TRADE_MARKET_SELL>((client, state, request) =>
             {
                 obretix_wwPlayerBackpackMsg item = state.bag.Find(i => i.PlayerBackpackID == request.PlayerBackpackID);
+                if (item != null && request.Num > item.Num)
+                {
+                    Send(client, new obretix_wwS_EXCEPTION_MSG { Code = ShortOfItem });
+                    return;
+                }
                 obretix_wwTradeMarketMsg listing = MarketSell(state, request);
                 if (listing != null)
                 {
