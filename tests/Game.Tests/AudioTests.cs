@@ -96,6 +96,21 @@ namespace Game.Tests
         [Fact]
         public void TheMapsMusicPlaysAndChangesWithTheMap()
         {
+            // Music turned off in the saved settings (PlayerPrefs) is on for the test, then as found.
+            int musicOn = PlayerPrefs.GetInt("musicMuteInt", 1);
+            PlayerPrefs.SetInt("musicMuteInt", 1);
+            try
+            {
+                MapsMusicPlaysAndChanges();
+            }
+            finally
+            {
+                PlayerPrefs.SetInt("musicMuteInt", musicOn);
+            }
+        }
+
+        private static void MapsMusicPlaysAndChanges()
+        {
             using (var s = new GameSession("music"))
             {
                 s.RunUntil(() => MusicPlaying() == "7001");
