@@ -137,8 +137,11 @@ public class SystemManager : MonoBehaviour
                 Destroy(child.gameObject);
             }
         }
-        // The tips layer stays, its item tips closed: an open one's Use would send for the old role.
+        // The tips layer stays, its item tips, shop buy window and small tips closed: an open one's
+        // Use or Buy would send for the old role.
         UIToolTipManager.Instance.TooltipBack();
+        UIToolTipManager.Instance.ShopPad.SetActive(false);
+        UIToolTipManager.Instance.SetToolTipsHide();
         GUIManager.MainGUIPanel = null;
         // The world goes with it: the player's character (and its name tag) enters again with the
         // next login's first map; the monsters, players and partners in view leave.

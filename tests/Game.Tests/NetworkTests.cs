@@ -80,6 +80,24 @@ namespace Game.Tests
                 s.Frames(1);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Bag/Cells/Cell0"));
                 Assert.Contains("UI Root/Camera/Tips/ItemTip/Use", NGUIHost.Screen());
+                // So are a buff's details, the wing panel's help, and the settings' shop buy window and number input.
+                string me = PlayController.Instance.FighterID;
+                obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
+                buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me, FighterID = me, BuffID = 5001, Times = 1, Duration = 60000 });
+                s.Server.SendToView(buff);
+                s.RunUntil(() => NGUIHost.Screen().Contains("Pad_MainGUI/Buff/Count: label \"X1\""));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Buff"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Buff/Window/Template(Clone)#2"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/WingRaising"));
+                s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_WingRaising/Help"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/SystemSet"));
+                s.RunUntil(() => GUIManager._Pad_SystemSet != null && GUIManager._Pad_SystemSet.IsShow());
+                s.Frames(1);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/Tabs/OffLineBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelAfk/BuyBtn"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelAfk/autoPickEqpLvl"));
+                string[] tips = { "ItemTip", "BuffPad", "HelpTip", "ShopPad", "InputTips" };
+                Array.ForEach(tips, tip => Assert.Contains("UI Root/Camera/Tips/" + tip + "/", NGUIHost.Screen()));
                 // The server restarts with its accounts lost: the reconnection gets 999 code 1.
                 s.Server.Stop();
                 GameServer.Server fresh = new GameServer.Server(s.Server.Port);
@@ -91,7 +109,7 @@ namespace Game.Tests
                     s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/LoginPanel/LoginBtn"));
                     Assert.DoesNotContain("UI Root/Camera/Head_", NGUIHost.Screen());
                     Assert.DoesNotContain("Pad_MainGUI", NGUIHost.Screen());
-                    Assert.DoesNotContain("Tips/ItemTip", NGUIHost.Screen());
+                    Array.ForEach(tips, tip => Assert.DoesNotContain("Tips/" + tip, NGUIHost.Screen()));
                 }
                 finally
                 {
