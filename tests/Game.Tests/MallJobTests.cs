@@ -164,6 +164,16 @@ namespace Game.Tests
                 }
                 while (Throw() != 28) { }
                 Assert.Equal(39 + 2, Throw());
+                // Floor 2 (IDs 40-78) once walked into: its title and squares, the bar at a quarter,
+                // the four floors' top rewards; its square 8 pays its 3 gems.
+                s.RunUntil(() => NGUIHost.Screen().Contains(Ruins + "Title: texture \"ruins_2_title\""));
+                string screen = NGUIHost.Screen();
+                Assert.Contains(Ruins + "Board/P8/Item: sprite \"300101\"", screen);
+                Assert.Equal(0.25f, GUIManager.PadStarRuins.process.fillAmount);
+                Assert.Equal(4, screen.Split('\n').Count(l => l.StartsWith(Ruins + "Top/Reward") && l.Contains(": sprite")));
+                int gems = PlayerManager.bagPacks.GetItemNum(300101);
+                Assert.Equal(39 + 8, Throw());
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemNum(300101) == gems + 3);
                 while (Throw() != 39 + 16) { }
                 int landed = Throw() - 39;
                 Assert.InRange(landed, 31, 36);
