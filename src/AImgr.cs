@@ -404,7 +404,7 @@ public class AIActKillMon : AIAct
         float bestDis = float.MaxValue;
         foreach (MonsterController mon in MonsterManager.Instance.MonsterControllers.Values)
         {
-            if (mon == null || !mon.IsValid() || mon.is_collect || mon.IsCutsceneHide || !from.isEnemy(mon))
+            if (mon == null || !mon.IsValid() || mon.is_collect || mon.IsCutsceneHide || mon.IsLeaveHide || !from.isEnemy(mon))
             {
                 continue;
             }

@@ -1096,7 +1096,7 @@ public class SkillMgr
                     continue;
                 if (wTargetBc_.is_collect)
                     continue;
-                if (wTargetBc_.IsCutsceneHide)
+                if (wTargetBc_.IsCutsceneHide || wTargetBc_.IsLeaveHide)
                     continue;
                 if (!SkillProcess.CheckTargetAllianceMatch(inst, wTargetBc_, 1))
                     continue;

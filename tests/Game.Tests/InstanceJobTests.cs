@@ -130,6 +130,10 @@ namespace Game.Tests
                     // Its wave monster (a wolf) left the map with it.
                     s.RunUntil(() => NGUIHost.Screen().Split("label \"野狼\"").Length == wolves);
                 }
+                // Auto passes over the wave monster left hidden (nearer) to a wolf beside the player and hits it.
+                Wolf(s, -150);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Auto"));
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m2"].hp < 300);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line2/App15"));
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyMap/Normal/Row1/EnterBtn"));
                 s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/PopTip/Text: label \"今日进入次数已用完\""));
@@ -137,6 +141,16 @@ namespace Game.Tests
         }
 
         private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";
+
+        /// <summary>
+        /// A wolf (m2) the server puts dx server units east of the player.
+        /// </summary>
+        private static void Wolf(GameSession s, int dx)
+        {
+            Vector3 me = APP.GetRealGamePos(PlayController.Instance.CacheTrans.position);
+            s.Server.SpawnMonster("m2", 2001, (int)me.x + dx, (int)me.z, 300);
+            s.RunUntil(() => MonsterManager.Instance.MonsterControllers.ContainsKey("m2") && MonsterManager.Instance.MonsterControllers["m2"].IsValid());
+        }
 
         /// <summary>
         /// Joins a daily event from the activity hall's timed tab: its row, then the join button
@@ -164,8 +178,11 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Guide + "PointGuide/ExitBtn"));
                 s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
-                // Its boss left alive leaves the view.
+                // Its boss left alive leaves the view; the switch button passes over it to a wolf by the player and hits it.
                 s.RunUntil(() => !boss.IsValidToSee());
+                Wolf(s, -150);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m2"].hp < 300);
             }
         }
 
