@@ -109,12 +109,11 @@ public class Pad_WingRaising : PadBase
                 // The base panel is shown only after the main background has loaded, so it never
                 // appears without its backdrop.
                 base.ShowPad(isShow);
+                // The wing data is filled in a few frames after the panel shows, not straight away.
+                DelayAction(5, UpdateWingData);
             });
 
             SetCurrentToggle(0);
-            // The wing data is filled in after a delay instead of straight away; the counts used
-            // by DelayAction are not shown here.
-            DelayAction(5, UpdateWingData);
         }
         else
         {

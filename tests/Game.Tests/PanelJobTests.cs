@@ -38,8 +38,11 @@ namespace Game.Tests
                 Assert.Equal("幻化", GUIManager._Pad_Wingraising.HuanHuaBtn.transform.GetChild(1).GetComponent<UILabel>().text);
                 // Each closing gives back the background its opening took.
                 Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Close"));
+                // A reopening shows the bag's count as it is now.
+                s.Server.GiveItem(10705, 10);
+                s.RunUntil(() => PlayerManager.bagPacks.GetItemCount(10705) == 14);
                 Assert.True(NGUIHost.Click(Hud + "Entries/WingRaising"));
-                s.RunUntil(() => GUIManager._Pad_Wingraising.IsShow());
+                s.RunUntil(() => GUIManager._Pad_Wingraising.IsShow() && GUIManager._Pad_Wingraising.NeedItems[0].uiNum.text == "[00ff00]14[-]/2");
                 Assert.True(NGUIHost.Click(Pads + "Pad_WingRaising/Close"));
                 Assert.Equal(bg, FeatureJobTests.MainBgCount());
             }
