@@ -436,7 +436,7 @@ public partial class Pad_MainGUI : PadBase
 	/// </summary>
 	public void OnClickAutoGame()
 	{
-		isAuto = !PlayController.Instance.components.aiMgr.running;
+		isAuto = !PlayController.Instance.components.aiMgr.isAutoGame;
 		if (isAuto)
 		{
 			PlayController.Instance.components.aiMgr.AutoGame();

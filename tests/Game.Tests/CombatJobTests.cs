@@ -159,8 +159,18 @@ namespace Game.Tests
         {
             using (var s = new GameSession("switcher"))
             {
+                // Auto on with nothing in view: a second click turns it off, and a monster that enters after is let be.
+                const string auto = "UI Root/Camera/Pad_MainGUI/Auto";
+                Player(s);
+                Assert.True(NGUIHost.Click(auto) && NGUIHost.Click(auto));
+                Assert.False(GUIManager.MainGUIPanel.autoEffect.activeSelf);
                 Monster(s, "m7");
+                Wait(s, Time.realtimeSinceStartup, 15);
+                Assert.Equal(300, MonsterManager.Instance.MonsterInfos["m7"].hp);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                // A click of Auto during the fight turns Auto on.
+                Assert.True(NGUIHost.Click(auto));
+                Assert.True(PlayController.Instance.components.aiMgr.isAutoGame && GUIManager.MainGUIPanel.autoEffect.activeSelf);
                 // Fought down, it dies and leaves the view.
                 s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("m7"), 10);
             }
