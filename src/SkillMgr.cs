@@ -502,7 +502,7 @@ public class SkillMgr
         //计算目标对象
         if (!useBtnDir)
         {
-            if (_skillmgrtarget == null || !skillmgrtarget.IsValid())
+            if (_skillmgrtarget == null || !skillmgrtarget.IsValid() || _skillmgrtarget.IsLeaveHide)
             {
                 float searchRangePercent = 1.0f;
                 if (sr.SEARCHRANGE == 0)
@@ -748,7 +748,7 @@ public class SkillMgr
         {
             foreach (var wTargetBc_ in PlayerManager.Instance.Recipients.Values)
             {
-                if (!wTargetBc_.IsValid())
+                if (!wTargetBc_.IsValid() || wTargetBc_.IsLeaveHide)
                     continue;
                 if (wTargetBc_.is_collect)
                     continue;
@@ -823,7 +823,7 @@ public class SkillMgr
 
         foreach (var wTargetBc_ in PlayerManager.Instance.Recipients.Values)
         {
-            if (!wTargetBc_.IsValid())
+            if (!wTargetBc_.IsValid() || wTargetBc_.IsLeaveHide)
                 continue;
             if (wTargetBc_.is_collect)
                 continue;

@@ -79,9 +79,9 @@ public class SkillProcess
         foreach (var item in PlayerManager.Instance.Recipients)
         {
             BaseController ctrl = item.Value;
-            // Invalid targets, targets without a transform, and collectable objects are skipped
-            // before any distance work.
-            if (!ctrl.IsValid())
+            // Invalid targets, monsters that left the view, targets without a transform, and
+            // collectable objects are skipped before any distance work.
+            if (!ctrl.IsValid() || ctrl.IsLeaveHide)
                 continue;
             if (ctrl.CacheTrans == null)
                 continue;
@@ -228,7 +228,7 @@ public class SkillProcess
             foreach (var item in PlayerManager.Instance.Recipients)
             {
                 BaseController ctrl = item.Value;
-                if (!ctrl.IsValid())
+                if (!ctrl.IsValid() || ctrl.IsLeaveHide)
                     continue;
                 if (ctrl.is_collect)
                     continue;

@@ -108,6 +108,13 @@ namespace Game.Tests
                     Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyMap/Normal/Row1/EnterBtn"));
                     s.RunUntil(() => GUIManager.CopyGuidePanel.IsShow() && GameDataManager.copymapData.CurrentInstanceID == 3001);
                     Assert.Contains("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/Count: label \"0/3\"", NGUIHost.Screen());
+                    if (entry == 1)
+                    {
+                        // Back in view, the wave monster left hidden at the first leave is hit again.
+                        string wave = "battle" + PlayerManager.characterInfo.playerid + "_0";
+                        int hp = MonsterManager.Instance.MonsterInfos[wave].hp;
+                        Hold(s, () => MonsterManager.Instance.MonsterInfos[wave].hp < hp);
+                    }
                     if (entry == 0)
                     {
                         // The world map's wolf (500 server units east and north of the entry), walked to
@@ -127,6 +134,12 @@ namespace Game.Tests
                     Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/CopyGuide/Battle/LeaveBtn"));
                     s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
                     s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
+                    if (entry == 0)
+                    {
+                        // The held normal attack passes over the wave monster left hidden (in front) to a wolf beside the player.
+                        Wolf(s, -50);
+                        Hold(s, () => !MonsterManager.Instance.MonsterControllers.ContainsKey("m2"));
+                    }
                     // Its wave monster (a wolf) left the map with it.
                     s.RunUntil(() => NGUIHost.Screen().Split("label \"野狼\"").Length == wolves);
                 }
@@ -141,6 +154,16 @@ namespace Game.Tests
         }
 
         private const string Guide = "UI Root/Camera/Pad_MainGUI/CopyGuide/";
+
+        /// <summary>
+        /// Holds the normal attack until done() holds.
+        /// </summary>
+        private static void Hold(GameSession s, Func<bool> done)
+        {
+            NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", true);
+            s.RunUntil(done, 15);
+            NGUIHost.Press("UI Root/Camera/Pad_MainGUI/Skills/Btn0", false);
+        }
 
         /// <summary>
         /// A wolf (m2) the server puts dx server units east of the player.
@@ -180,6 +203,8 @@ namespace Game.Tests
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
                 // Its boss left alive leaves the view; the switch button passes over it to a wolf by the player and hits it.
                 s.RunUntil(() => !boss.IsValidToSee());
+                Wolf(s, -50);
+                Hold(s, () => !MonsterManager.Instance.MonsterControllers.ContainsKey("m2"));
                 Wolf(s, -150);
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
                 s.RunUntil(() => MonsterManager.Instance.MonsterInfos["m2"].hp < 300);
