@@ -203,6 +203,7 @@ namespace Game.Tests
                 s.RunUntil(() => !GUIManager.CopyGuidePanel.IsShow() && MapManager.Instance.currentId == 1001);
                 // Its boss left alive leaves the view; the switch button passes over it to a wolf by the player and hits it.
                 s.RunUntil(() => !boss.IsValidToSee());
+                // The held normal attack passes over it (in front) to a wolf beside the player too.
                 Wolf(s, -50);
                 Hold(s, () => !MonsterManager.Instance.MonsterControllers.ContainsKey("m2"));
                 Wolf(s, -150);
