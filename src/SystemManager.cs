@@ -142,7 +142,6 @@ public class SystemManager : MonoBehaviour
         UIToolTipManager.Instance.TooltipBack();
         UIToolTipManager.Instance.ShopPad.SetActive(false);
         UIToolTipManager.Instance.SetToolTipsHide();
-        GUIManager.MainGUIPanel = null;
         // The world goes with it: the player's character (and its name tag) enters again with the
         // next login's first map; the monsters, players and partners in view leave.
         if (PlayController.Instance != null)
@@ -169,6 +168,8 @@ public class SystemManager : MonoBehaviour
             Loading.UpadteStep(3, 5, false);
         }
         yield return null;
+        // The pads went at the end of the frame, their OnDisable still seeing the main screen.
+        GUIManager.MainGUIPanel = null;
         if (LoginPanel.Instance == null)
         {
             Instantiate(Resources.Load<GameObject>("UIPrefabs/LoginPanel"), uiCamera.transform).name = "LoginPanel";
