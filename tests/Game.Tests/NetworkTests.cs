@@ -69,6 +69,21 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Clicks in the next frame, as Unity's input does: a Destroy the click makes waits for
+        /// the end of that frame.
+        /// </summary>
+        private static void ClickInFrame(string path)
+        {
+            new UnityEngine.GameObject("Finger").AddComponent<UnityEngine.MonoBehaviour>().StartCoroutine(Click(path));
+        }
+
+        private static System.Collections.IEnumerator Click(string path)
+        {
+            yield return null;
+            Assert.True(NGUIHost.Click(path));
+        }
+
         [Fact]
         public void AReconnectionTheServerRefusesLeadsBackToTheLoginScreenWithoutTheOldCharacter()
         {
@@ -98,23 +113,62 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click("UI Root/Camera/Pad_SystemSet/PanelAfk/autoPickEqpLvl"));
                 string[] tips = { "ItemTip", "BuffPad", "HelpTip", "ShopPad", "InputTips" };
                 Array.ForEach(tips, tip => Assert.Contains("UI Root/Camera/Tips/" + tip + "/", NGUIHost.Screen()));
+                // And the friends/mail panel.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6"));
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
                 // The server restarts with its accounts lost: the reconnection gets 999 code 1.
                 s.Server.Stop();
                 GameServer.Server fresh = new GameServer.Server(s.Server.Port);
                 fresh.Start();
+                System.IO.StringWriter log = new System.IO.StringWriter();
+                System.IO.TextWriter stderr = Console.Error;
+                Console.SetError(log);
                 try
                 {
                     s.RunUntil(() => NGUIHost.Screen().Contains("DialogTip/Text: label \"连接已断开，请重新登录\""), 10);
-                    Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Ok"));
+                    ClickInFrame("UI Root/Camera/Tips/DialogTip/Ok");
                     s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/LoginPanel/LoginBtn"));
                     Assert.DoesNotContain("UI Root/Camera/Head_", NGUIHost.Screen());
                     Assert.DoesNotContain("Pad_MainGUI", NGUIHost.Screen());
                     Array.ForEach(tips, tip => Assert.DoesNotContain("Tips/" + tip, NGUIHost.Screen()));
+                    Assert.DoesNotContain("Exception", log.ToString());
+                    // Logged in again, the friends/mail panel opens again.
+                    NGUIHost.Type("UI Root/Camera/LoginPanel/Account", "net_lost\n");
+                    s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/Career1") && NGUIHost.Type("UI Root/Camera/CharacterBuilder/Create/Name", "Hero") && NGUIHost.Click("UI Root/Camera/CharacterBuilder/Create/CreateBtn"));
+                    s.RunUntil(() => NGUIHost.Click("UI Root/Camera/CharacterBuilder/Select/EnterBtn"));
+                    s.RunUntil(() => NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6"));
+                    s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
                 }
                 finally
                 {
+                    Console.SetError(stderr);
                     fresh.Stop();
                 }
+            }
+        }
+
+        [Fact]
+        public void AnElsewhereLoginKickWithTheFriendsPanelOpenLeadsBackToTheLoginScreen()
+        {
+            using (GameSession s = new GameSession("net_kick"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App6"));
+                s.RunUntil(() => GUIManager._Pad_SocialInfo != null && GUIManager._Pad_SocialInfo.IsShow());
+                s.Server.SendToView(new obretix_wwS_USER_LOGOUT { Rlt = 1 });
+                s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/Tips/SystemTip/Ok"));
+                System.IO.StringWriter log = new System.IO.StringWriter();
+                System.IO.TextWriter stderr = Console.Error;
+                Console.SetError(log);
+                try
+                {
+                    ClickInFrame("UI Root/Camera/Tips/SystemTip/Ok");
+                    s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/LoginPanel/LoginBtn"));
+                }
+                finally
+                {
+                    Console.SetError(stderr);
+                }
+                Assert.DoesNotContain("Exception", log.ToString());
             }
         }
     }
