@@ -439,6 +439,7 @@ public partial class Pad_MainGUI : PadBase
 		isAuto = !PlayController.Instance.components.aiMgr.isAutoGame;
 		if (isAuto)
 		{
+			PlayController.Instance.components.skillmgr.StopLockEnemyAI();
 			PlayController.Instance.components.aiMgr.AutoGame();
 		}
 		else

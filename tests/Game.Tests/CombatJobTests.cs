@@ -173,6 +173,12 @@ namespace Game.Tests
                 Assert.True(PlayController.Instance.components.aiMgr.isAutoGame && GUIManager.MainGUIPanel.autoEffect.activeSelf);
                 // Fought down, it dies and leaves the view.
                 s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("m7"), 10);
+                // Auto stays on past the locked target's death: the next monster in is fought down, and a click turns Auto off.
+                Assert.True(PlayController.Instance.components.aiMgr.isAutoGame && GUIManager.MainGUIPanel.autoEffect.activeSelf);
+                Monster(s, "m9");
+                s.RunUntil(() => !MonsterManager.Instance.MonsterInfos.ContainsKey("m9"), 10);
+                Assert.True(NGUIHost.Click(auto));
+                Assert.False(PlayController.Instance.components.aiMgr.isAutoGame || GUIManager.MainGUIPanel.autoEffect.activeSelf);
             }
             using (var s = new GameSession("swiper"))
             {
