@@ -83,6 +83,7 @@ namespace AssetBundles
             result.DisableInstantiate = false;
             result.IsPublic = true;
             result.IsMapRelevant = false;
+            result.assettype = default(AssetType);
             return result;
         }
 
