@@ -89,7 +89,7 @@ namespace Audio
             }
             set
             {
-                aManager_Music.ControlSound(value);
+                aManager_Music.ControlSound(value || bl_StopAll);
                 aManager_Music.Stop = value;
             }
         }
