@@ -11,10 +11,10 @@ public abstract class Bean<T> where T : Bean<T>
 
 	protected void writeString(ByteArray buf, string value)
 	{
-		// A null string writes nothing, so the reader falls out of step with the following fields.
+		// A null string is written as an empty string, so the reader stays in step with the following fields.
 		if (value == null)
 		{
-			return;
+			value = string.Empty;
 		}
 		buf.WriteUTF(value);
 	}
