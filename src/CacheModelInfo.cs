@@ -157,6 +157,10 @@ public class CacheModelInfo : MonoBehaviour
 		SkinnedMeshRenderer[] renders = base.GetComponentsInChildren<SkinnedMeshRenderer>(true);
 		for (int i = 0; i < renders.Length; ++i)
 		{
+			if (renders[i] == null)
+			{
+				continue;
+			}
 			bool clear = false;
 			for (int j = 0; j < this.skinnedMeshRenders.Length; ++j)
 			{
