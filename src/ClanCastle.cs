@@ -100,7 +100,10 @@ public class ClanCastle : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        money.text = GameDataManager.clanData.myGuild.GuildWealth.ToString();
+        if (GameDataManager.clanData.myGuild != null)
+        {
+            money.text = GameDataManager.clanData.myGuild.GuildWealth.ToString();
+        }
     }
 
     /// <summary>
@@ -127,15 +130,19 @@ public class ClanCastle : MonoBehaviour
                     }
                     castle_tile tile = castles[i];
                     tile.SetTypeAndLevel(info[i].Key, info[i].Value);
-                    if (tile.btn_bg.isGray())
-                    {
-                        canUpgrade = false;
-                    }
                 }
             }
             // Runs only when build info exists, because InitBuildData reads levels that
             // SetTypeAndLevel has just written.
             InitBuildData();
+            // Read after InitBuildData, which sets the buttons' grey state for these levels.
+            for (int i = 0; i < info.Count && i < castles.Length; i++)
+            {
+                if (!castles[i].btn_bg.isGray())
+                {
+                    canUpgrade = true;
+                }
+            }
         }
     }
 }
