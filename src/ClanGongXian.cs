@@ -84,7 +84,7 @@ public class ClanGongXian : MonoBehaviour
             yb.value = _yb.ToString();
             mpl.value = _mpl.ToString();
             //门主可升级
-            if (PlayerManager.characterInfo.cid == GameDataManager.clanData.myGuild.ChairmanID)
+            if (GameDataManager.clanData.myGuild != null && PlayerManager.characterInfo.cid == GameDataManager.clanData.myGuild.ChairmanID)
             {
                 btn_upgrade.SetActive(true);
             }
@@ -429,9 +429,11 @@ public class ClanGongXian : MonoBehaviour
     {
         if (PlayerManager.characterInfo.gold >= 1000000)
         {
-            // curDonaNum is compared here but is never assigned in this class.
+            // curDonaNum holds the remaining gold that may still be donated.
+            curDonaNum = GetMaxCanDonateGold();
             if (curDonaNum >= 1000000)
             {
+                CServicesGuild.SendGuildDonate(1, 1000000 / LoadConfigManager.GuildDonateContainer.dict["1"].ONCE_VALUE);
                 GameManager.audioManager.PlayUIJMTY1();
             }
             else
@@ -449,8 +451,10 @@ public class ClanGongXian : MonoBehaviour
     {
         if (PlayerManager.characterInfo.gold >= 3000000)
         {
+            curDonaNum = GetMaxCanDonateGold();
             if (curDonaNum >= 3000000)
             {
+                CServicesGuild.SendGuildDonate(1, 3000000 / LoadConfigManager.GuildDonateContainer.dict["1"].ONCE_VALUE);
                 GameManager.audioManager.PlayUIJMTY1();
             }
             else
@@ -467,8 +471,10 @@ public class ClanGongXian : MonoBehaviour
     {
         if (PlayerManager.characterInfo.gold >= 5000000)
         {
+            curDonaNum = GetMaxCanDonateGold();
             if (curDonaNum >= 5000000)
             {
+                CServicesGuild.SendGuildDonate(1, 5000000 / LoadConfigManager.GuildDonateContainer.dict["1"].ONCE_VALUE);
                 GameManager.audioManager.PlayUIJMTY1();
             }
             else
