@@ -294,8 +294,7 @@ public class ClanMember : MonoBehaviour
 	public void UpdateApplyList()
 	{
 		// Only ranks below SGR_guildMem in numeric value see requests, so plain members get an
-		// empty list. The else branch assumes memberInfos already exists and throws if this tab is
-		// the first list ever built.
+		// empty list. The else branch has nothing to hide if this tab is the first list ever built.
 		if( GameDataManager.clanData.selfInfo.position < (int) EM_ServicesGuildJob.SGR_guildMem )
 		{
 			CreatCacheList(GameDataManager.clanData.applyList.Count);
@@ -315,7 +314,7 @@ public class ClanMember : MonoBehaviour
 		else
 		{
 			// Hides every pooled row instead of removing them, keeping them for the next tab.
-			for (int i = 0; i < memberInfos.Count; i++)
+			for (int i = 0; memberInfos != null && i < memberInfos.Count; i++)
 			{
 				clanMemberinfo t = memberInfos[i];
 				t.gameObject.SetActive(false);
