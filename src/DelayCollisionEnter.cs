@@ -45,6 +45,10 @@ public class DelayCollisionEnter : MonoBehaviour
         // The method is called by name, so renaming CollisionEnter breaks the delay without any
         // compile error.
         Invoke("CollisionEnter", delayTime);//使用invoke方法在指定时间delaytime之后调用函数
+        if (colli == null)
+        {
+            colli = transform.GetComponent<Collider>();
+        }
         if (colli != null)
         {
             colli.enabled = false;//关闭碰撞
