@@ -52,6 +52,8 @@ public class EffectFlowLightForTex : MonoBehaviour
         tex.depth = 0;
         Effect.BeginEffect();
         CanBorderOn = true;
+        borderChange = true;
+        borderAlpha = 0f;
         InvokeRepeating("UpdadaBorder", 0.1f, 0.02f);
     }
 
