@@ -9,7 +9,7 @@ public class FixShaderQueue : MonoBehaviour {
         // Objects without a Renderer are taken to have a Projector, whose queue is shifted 0.1
         // seconds later instead.
         if (GetComponent<Renderer>() != null)
-            GetComponent<Renderer>().sharedMaterial.renderQueue += AddQueue;
+            GetComponent<Renderer>().material.renderQueue += AddQueue;
         else
             Invoke("SetProjectorQueue", 0.1f);
     }
