@@ -118,9 +118,13 @@ public class GS_battleTips : MonoBehaviour
 
         simple.SetActive(false);
 
-        // Unlike the guarded parse above, this runs even when VAL_DATA is empty.
-        string[] timeArr = instanceinfo.VAL_DATA.Split(',');
-        int endTime = int.Parse(timeArr[timeArr.Length - 1]);
+        // Like the parse above, this is skipped when VAL_DATA is empty, leaving the end at startTime.
+        int endTime = 0;
+        if (instanceinfo.VAL_DATA.IsNullOrEmpty() == false)
+        {
+            string[] timeArr = instanceinfo.VAL_DATA.Split(',');
+            endTime = int.Parse(timeArr[timeArr.Length - 1]);
+        }
         
         // startTime plus the last threshold, e.g. 1000 + 300 gives an end of 1300 in server
         // seconds.
