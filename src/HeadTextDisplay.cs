@@ -129,8 +129,8 @@ public class HeadTextDisplay : MonoBehaviour
 		set
 		{
 			// Shield is only shown for player characters; for other types the call is ignored.
-			// Throws if basecontroller is null.
-			if (basecontroller.ObType == ObjectType.RemoteCharacter || basecontroller.ObType == ObjectType.MyCharacter)
+			// The call is also ignored if basecontroller is null.
+			if (basecontroller != null && (basecontroller.ObType == ObjectType.RemoteCharacter || basecontroller.ObType == ObjectType.MyCharacter))
 			{
 				hdSprite.gameObject.SetActive(value);
 			}
