@@ -131,8 +131,12 @@ public class IntegralMallData
     /// <param name="msg"></param>
     public void ExChangeResult(obretix_wwS_SHOP_GUILD_EXCHANGE msg)
     { 
-        // Unlike the personal path, this throws if no full log has been received yet, and it does
-        // not check that the mall panel exists.
+        // Unlike the personal path, this records the result even if no full log has been received
+        // yet, and it does not check that the mall panel exists.
+        if (this.buyLogs == null)
+        {
+            this.buyLogs = new Dictionary<int, int>();
+        }
         if (this.buyLogs.ContainsKey(msg.ShopID))
         {
             this.buyLogs[msg.ShopID] = msg.NewNum;
