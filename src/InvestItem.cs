@@ -62,7 +62,7 @@ public class InvestItem : MonoBehaviour {
 		if (PadDataManager._rebatehallData.CurInvest != 0) {
 			// Shows what is still due: with 2000 invested, MULTI 150 and 1000 claimed, it shows
 			// 2000.
-			Num.text = ((PadDataManager._rebatehallData.CurInvest * data.MULTI / 100)-PadDataManager._rebatehallData.UpgradeInvestData [level]).ToString ();
+			Num.text = ((PadDataManager._rebatehallData.CurInvest * data.MULTI / 100)-(PadDataManager._rebatehallData.UpgradeInvestData.ContainsKey(level) ? PadDataManager._rebatehallData.UpgradeInvestData [level] : 0)).ToString ();
 		} else {
 			// Before any investment, previews the reward from the amount typed in the dropdown.
 			Num.text = ((GUIManager.Pad_RebateHall.WantInvest.text.ToInt()*data.MULTI / 100)).ToString ();
