@@ -60,6 +60,8 @@ public class InvokeIntervalEfficient : MonoBehaviour
             es.DeactivateTimeDelay = effectSettings.DeactivateTimeDelay;
             // A child's collisions go to the parent settings along with the child's own
             // EffectSettings; DestroyHandler takes this forwarding off again.
+            if (es.DestroyHandler != null)
+                es.DestroyHandler();
             EventHandler<CollisionInfo> handler = (object n, CollisionInfo e) =>
             {
                 effectSettings.OnCollisionHandler(e, es);
