@@ -84,6 +84,7 @@ public class Locomotor : MonoBehaviour
 		}
 		Vector3 start = inst.GetReadyBc().CacheTrans.position;
 		PickIndex = 0;
+		_lastMovingTM = APP.Instance.timer.getTimer();
 		//获取路径
 		List<MapGrid> mps = null;
         _movePoints.Clear();
@@ -216,8 +217,8 @@ public class Locomotor : MonoBehaviour
 		bool tonear
 		)
 	{
-		// Walks to the player's own position; tar and tonear are not used.
-		MoveTo(PlayController.Instance.GetReadyBc().CacheTrans.position, on_reach);
+		// Walks to the target's position; tonear is not used.
+		MoveTo(tar.GetReadyBc().CacheTrans.position, on_reach);
 	}
 	
 	public void moveOnPath(List<MapGrid> path, int latencyTm_s = 0, int endFace = -1, bool isFullPath = true)
