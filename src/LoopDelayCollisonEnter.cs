@@ -43,6 +43,10 @@ public class LoopDelayCollisonEnter : MonoBehaviour
     void OnEnable()
     {
         // The collider stays off until the first hit fires.
+        if (colli == null)
+        {
+            colli = transform.GetComponent<Collider>();
+        }
         if (colli != null)
         {
             colli.enabled = false;
