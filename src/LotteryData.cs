@@ -92,6 +92,7 @@ public class LotteryData
         // Full replacement: the server list is the whole storage, so the old slots are cleared
         // before copying.
         storageData.Clear();
+        storageIdDic.Clear();
         storageData.AddRange(msg.StorageMsg);
         SetIdDic();
 
@@ -128,6 +129,7 @@ public class LotteryData
     public void TidyStorageResult(Com.Message.obretix_wwS_TIDY_LT_STORAGE msg)
     {
         storageData.Clear();
+        storageIdDic.Clear();
         storageData.AddRange(msg.StorageMsg);
         SetIdDic();
 
