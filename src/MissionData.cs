@@ -1562,9 +1562,9 @@ public class MissionData : PadData_base
                 PlayController.Instance.components.aiMgr.doAct(act);                
             }
 
-            // FUN_TYPE_61 tasks are added to the daily list here whether or not a matching
-            // acceptable entry was found above.
-            if (daily_task.FUN_TYPE == FUN_TYPE_61)
+            // FUN_TYPE_61 tasks are added to the daily list here when the loop above did not
+            // already add them.
+            if (daily_task.FUN_TYPE == FUN_TYPE_61 && !mDailyTask.Contains(taskInfo))
             {
                 mDailyTask.Add(taskInfo);
             }
@@ -2410,7 +2410,7 @@ public class MissionData : PadData_base
                     var zdConfig = this.GetTransferZDSkillConfig(career, camp, skillType, skillLv, campLv);
                     // The active-skill text appends the skill level directly after the name,
                     // without a progress pair.
-                    result = "修炼:" + zdConfig.NAME + skillLv + "(已完成)[-]";
+                    result = "修炼:" + (zdConfig != null ? zdConfig.NAME : string.Empty) + skillLv + "(已完成)[-]";
                 }
                 else
                 {
