@@ -67,7 +67,7 @@ namespace NetSocket.Handler
                 // The map is reloaded when the id changes, when no map is loaded yet (id 0), when
                 // moving to the next Jct stage, or on a first start. The IsStart_Two flag is
                 // cleared so the forced reload happens only once.
-                if ((!((long)((ulong)((uint)_msg.MapID )) == MapManager.Instance.currentId || MapManager.Instance.currentId == 0)) || GameDataManager.levelData.IsJctNext || SystemManager.instance.IsStart_Two)
+                if ((!((long)((ulong)((uint)_msg.MapID )) == MapManager.Instance.currentId) || MapManager.Instance.currentId == 0) || GameDataManager.levelData.IsJctNext || SystemManager.instance.IsStart_Two)
                 {
                     SystemManager.instance.IsStart_Two = false;
                     MapManager.Instance.processMapChange(_msg.MapID);
