@@ -214,7 +214,7 @@ namespace Nordarix
 			}
 
 			isBackShifting = true;
-			StartCoroutine (_backShift (targetPos));
+			StartCoroutine ("_backShift", targetPos);
 		}
 
 		/// <summary>
