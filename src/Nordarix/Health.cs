@@ -61,7 +61,7 @@ namespace Nordarix
                 HeadTextEffectManager.Instance.UpdateHpShow(inst.FighterID, currenthp, maxHp);
                 // The partner bar on the main panel follows only the local player's own partner,
                 // not other players' partners.
-                if (PlayController.Instance.components.partner != null && inst.FighterID == PlayController.Instance.components.partner.FighterID)
+                if (GUIManager.MainGUIPanel != null && PlayController.Instance.components.partner != null && inst.FighterID == PlayController.Instance.components.partner.FighterID)
                 {
                     GUIManager.MainGUIPanel.UpdataPartnerHP(currenthp, maxHp);
                 }
@@ -109,10 +109,10 @@ namespace Nordarix
                 if (!IsBossBloodShow || bossFighterID_ != CurrentBossBloodGuid)
                 {
                     CurrentBossBloodGuid = bossFighterID_;
-                    IsBossBloodShow = true;
                     CurrentBoss = inst;
                     if (GUIManager.MainGUIPanel != null)
                     {
+                        IsBossBloodShow = true;
                         GUIManager.MainGUIPanel.SetBossHpData(bossFighterID_, name, headName, hp, maxHp,lvl,hpNumber);
                     }
                 }
