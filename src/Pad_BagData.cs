@@ -554,13 +554,18 @@ public class Pad_BagData : PadData_base
         // basic reward and is skipped here.
         foreach (KeyValuePair<int, List<T_base_forge_reward>> kv in LoadConfigManager.ForgeRewardContainer.Subdic)
         {
+            if (!kv.Value.Any(r => CheckLevelLimit(r.MIN_LVL, r.MAX_LVL)))
+            {
+                continue;
+            }
+            ItemCount = -1;
             switch (kv.Key)
             {
                 case 1:
                 case 4:
                     // Repeats random draws until this group has added TYPE_NUM entries; draws
-                    // whose level range excludes the player add nothing, so a group with no
-                    // matching row never ends the loop. Example: TempCount 4 and TYPE_NUM 3 stop
+                    // whose level range excludes the player add nothing, and a group with no
+                    // matching row is skipped. Example: TempCount 4 and TYPE_NUM 3 stop
                     // the loop at 7 entries.
                     do
                     {
@@ -576,8 +581,8 @@ public class Pad_BagData : PadData_base
                             msg.Num = val;
                             RewardItemList.Add(msg);
                         }
-                    } while (RewardItemList.Count != TempCount + ItemCount);
-                    TempCount += ItemCount;
+                    } while (ItemCount < 0 || RewardItemList.Count < TempCount + ItemCount);
+                    TempCount = RewardItemList.Count;
                     break;
                 case 2:
                 case 3:
@@ -595,8 +600,8 @@ public class Pad_BagData : PadData_base
                             msg.Num = val;
                             RewardItemList.Add(msg);
                         }
-                    } while (RewardItemList.Count != TempCount + ItemCount);
-                    TempCount += ItemCount;
+                    } while (ItemCount < 0 || RewardItemList.Count < TempCount + ItemCount);
+                    TempCount = RewardItemList.Count;
                     break;
             }
         }
