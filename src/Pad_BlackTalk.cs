@@ -102,8 +102,8 @@ public class Pad_BlackTalk : PadBase
                 yield return null;
             }
             WordLabel.text = tempWords;
-            Invoke("StartShowWords", waitfortime);
         }
+        Invoke("StartShowWords", waitfortime);
     }
 
     /// <summary>
@@ -187,13 +187,14 @@ public class Pad_BlackTalk : PadBase
 
     void WordsOver()
     {
-        if (OnFinished != null)
-        {
-            OnFinished();
-        }
-        // Cleared after the call, so the callback runs once per Show.
+        System.Action finished = OnFinished;
+        // Cleared and closed before the call, so the callback runs once per Show and may call Show again.
         OnFinished = null;
         ShowPad(false);
+        if (finished != null)
+        {
+            finished();
+        }
     }
 
     protected override void OnDisable()
