@@ -558,8 +558,7 @@ public class Pad_Boss : PadBase
             BagItem bag = ClanData.GetBagItem(lihui);
             // MUTATION_MONSTER holds "worldLevel,monsterId" pairs separated by ';'. The pair
             // matching the player's world level picks the monster config, and if several match,
-            // the last one wins. With no match, hp stays empty and the dictionary lookup below
-            // throws.
+            // the last one wins. With no match, the scene monster's own MONSTER_ID is used.
             string[] monster = CurWorldBossIns.mon.MUTATION_MONSTER.Split(new char[] { ';' });
             string hp = string.Empty;
             for (int i = 0; i < monster.Length; i++)
@@ -569,6 +568,10 @@ public class Pad_Boss : PadBase
                 {
                     hp = hpAll[1];
                 }
+            }
+            if (string.IsNullOrEmpty(hp))
+            {
+                hp = CurWorldBossIns.mon.MONSTER_ID.ToString();
             }
             var monsterCon = LoadConfigManager.MonsterContainer.dict[hp]; //根据boss配置拿到boss怪物
             // The value passed is 0.2% of the boss HP, truncated. For example, 5,000,000 HP gives
@@ -903,6 +906,10 @@ public class Pad_Boss : PadBase
                     hp = hpAll[1];
                 }
             }
+            if (string.IsNullOrEmpty(hp))
+            {
+                hp = CurWildBossIns.mon.MONSTER_ID.ToString();
+            }
             var monsterCon = LoadConfigManager.MonsterContainer.dict[hp]; //根据boss配置拿到boss怪物
             WildBossRankInfo.InitBossRankInfo(rank, bag, (int)(monsterCon.HP * 0.002));
             var baseItem = LoadConfigManager.ItemContainer.dict[rank[0].Split(new char[] { ',' })[1]];
@@ -1010,8 +1017,9 @@ public class Pad_Boss : PadBase
             // 参与奖励
             string[] joins = worldBoss.HURT_REWARD.Split(new char[] { '|' });
             LuckBossJoinInfo.InitBossJoinInfo(joins);
-            // The rank panel, as the wild tab's: the join reward and 0.2% of the HP of the boss's monster at the player's world level.
-            string hp = CurLuckBoss.MUTATION_MONSTER.Split(new char[] { ';' }).Select(o => o.Split(new char[] { ',' })).Last(o => o[0].ToInt() == PlayerManager.characterInfo.worldlvl)[1];
+            // The rank panel, as the wild tab's: the join reward and 0.2% of the HP of the boss's monster at the player's world level (its own MONSTER_ID with no match).
+            string[] pair = CurLuckBoss.MUTATION_MONSTER.Split(new char[] { ';' }).Select(o => o.Split(new char[] { ',' })).LastOrDefault(o => o[0].ToInt() == PlayerManager.characterInfo.worldlvl);
+            string hp = pair != null ? pair[1] : CurLuckBoss.MONSTER_ID.ToString();
             LuckBossRankInfo.InitBossRankInfo(rank, ClanData.GetBagItem(joins[0].Split(new char[] { ';' })[0].Split(new char[] { ',' })), (int)(LoadConfigManager.MonsterContainer.dict[hp].HP * 0.002));
             UtilityTools.AddRewardToGrid(TempBagItem, joins[0], LuckBossJoinRewardGrid);
             // 掉落奖励
