@@ -440,10 +440,9 @@ public class Pad_BuildEquipData : PadData_base
                 }
                 else
                 {
-                    // Breaks out of the whole loop, not just this item: once any item has no cost
-                    // row for its next level, the remaining items in the dictionary are skipped.
-                    // Dictionary order comes from the sort in OnStrengthenEquipGridInit.
-                    break;
+                    // Skips only this item when it has no cost row for its next level; the
+                    // remaining items in the dictionary are still checked.
+                    continue;
                 }
             }
 
@@ -759,10 +758,10 @@ public class Pad_BuildEquipData : PadData_base
                                 int haveNum = 0;
                                 foreach (var item in PlayerManager.bagPacks.BagItemPackIndexs)
                                 {
-                                    // GetItemNum of the same id is added once per bag entry, so
-                                    // haveNum is the total multiplied by the number of bag
-                                    // entries, and an empty bag gives 0.
-                                    haveNum += PlayerManager.bagPacks.GetItemNum(itemMa);
+                                    // GetItemNum already returns the bag total for the id, so
+                                    // it is taken once rather than summed per bag entry; an
+                                    // empty bag gives 0.
+                                    haveNum = PlayerManager.bagPacks.GetItemNum(itemMa);
                                 }
 
                                 if (haveNum < (itemNum * comNum))
