@@ -111,8 +111,8 @@ public class Pad_Dragon : PadBase
     float NextItem = -1;
 
     /// <summary>
-    /// Not read by the shown code. The board bounds actually used are 0..19 for marker targets and
-    /// 0..18 for reward slots.
+    /// Not read by the shown code. The board bounds actually used are the slots of RewardsList, for
+    /// marker targets and reward slots alike.
     /// </summary>
     int MaxItemNum = 36;
 
@@ -312,10 +312,10 @@ public class Pad_Dragon : PadBase
         DragonTimes.text = SystemManager.database.GetLanguagePark("dragon", "showtimes") + resTime + "/" + 100;
 
         // The server position is 1-based, so pos 1 is the start slot, index 0. Anything outside
-        // 0..19 leaves the board untouched.
+        // the board's slots leaves the board untouched.
         NextItem = pos - 1;
 
-        if (NextItem < 0 || NextItem > 19)
+        if (NextItem < 0 || NextItem >= RewardsList.Count)
         {
             return;
         }
@@ -378,9 +378,9 @@ public class Pad_Dragon : PadBase
         for (int i = 0; i < PadDataManager._dragonData.RewardList.Count; i++)
         {
             pos = PadDataManager._dragonData.RewardList[i].Pos - 1;
-            // Server positions 1..19 map to slots 0..18. One out-of-range entry stops the whole
+            // Server positions map to slots 0..RewardsList.Count-1. One out-of-range entry stops the whole
             // fill, which can leave the remaining slots stale.
-            if (pos > 18 || pos < 0)
+            if (pos >= RewardsList.Count || pos < 0)
             {
                 //奖励位置数据错误
                 return;
@@ -463,8 +463,6 @@ public class Pad_Dragon : PadBase
     /// </summary>
     public void OnStartDragonBtnClick()
     {
-        isClickStarDragon = true;
-
         GameManager.audioManager.PlayUIJMTY1();
 
         // Rolling is refused while the dice animation runs (isPlaying) and while the marker is
@@ -479,6 +477,8 @@ public class Pad_Dragon : PadBase
             UIToolTipManager.Instance.ShowPopTipMessage(SystemManager.database.GetLanguagePark("dragon", "notenough"), PopTipMsgType.SYSMSG_TYPE_MIDMSG);
             return;
         }
+
+        isClickStarDragon = true;
 
         CServicesXhmb.SendStartDragon();
 
@@ -552,6 +552,8 @@ public class Pad_Dragon : PadBase
                     {
                         OnStopDragonAction();
                         OnStopDragonAction = null;
+                        // The roll is over: later board refreshes show at once.
+                        isClickStarDragon = false;
                     }
                     break;
                 case Pad_Dragon.DragonState.OnDragon:
@@ -617,8 +619,8 @@ public class Pad_Dragon : PadBase
     void StartDragon()
     {
 
-        // A target outside 0..19 ends the run immediately, with no reward request.
-        if (SelectIndex < 0 || SelectIndex > 19)
+        // A target outside the board's slots ends the run immediately, with no reward request.
+        if (SelectIndex < 0 || SelectIndex >= RewardsList.Count)
         {
             dragonState = Pad_Dragon.DragonState.Over;
             return;
