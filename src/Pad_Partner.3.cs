@@ -295,7 +295,7 @@ public partial class Pad_Partner : PadBase
 				return;
 			}
 		}
-		// Every learned skill that is also in the manual list shows the learn-limit tip. The
+		// The first learned skill that is also in the manual list shows the learn-limit tip. The
 		// request is sent only if flag is true once the loop ends and the chosen skill is not
 		// already learned.
 		if (this.NowSelectPartnerData.PartnerLearnedSkillList.Count > 0)
@@ -306,6 +306,7 @@ public partial class Pad_Partner : PadBase
 				{
 					UIToolTipManager.Instance.ShowPopTipMessage(SystemManager.database.GetLanguagePark("partner", "learnlimit"), PopTipMsgType.SYSMSG_TYPE_RB1, 0);
 					flag = false;
+					break;
 				}
 				else
 				{
