@@ -439,7 +439,6 @@ public class Pad_PartnerData : PadData_base
                         case 0:
                             break;
                         case 1:
-                            NowFightPartnerPlayerBackpackID = pair.Value.PlayerBackpackID;
                             break;
                         case 2:
                             break;
@@ -793,6 +792,10 @@ public class Pad_PartnerData : PadData_base
     /// </summary>
     public void RefreshPartnerManualSkillShow()
     {
+        if (GUIManager.MainGUIPanel == null)
+        {
+            return;
+        }
         int skID = GetPartnerManualSkillId();
         if (skID == 0)
         {
