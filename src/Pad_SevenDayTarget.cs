@@ -107,10 +107,9 @@ public class Pad_SevenDayTargetData : PadData_base {
         }
 
         for (int i = 0; i < data.Count; i++) {
-            // An aim with no track info stops the whole loop, so aims listed after it keep their
-            // previous state and progress.
+            // An aim with no track info is skipped and keeps its previous state and progress.
             if (data[i].TrackInfo.Count <= 0) {
-                break;
+                continue;
             }
             // The last two entries of TrackInfo are read as current then target progress, so a
             // list with exactly one entry would throw here.
