@@ -340,7 +340,7 @@ public class Pad_SocialInfo : PadBase
         // for this friend.
         CurrentTalkCid = (int)buddy.fcid;
         PadDataManager._socialData.CheckCurrentList(CurrentTalkCid);
-        UpdateFriendRed(1, CurrentTalkCid, true);
+        UpdateFriendRed(1, CurrentTalkCid, false);
         CurrentBuddy = buddy;
         SelectBg.parent = tf;
         SelectBg.localPosition = Vector3.zero;
