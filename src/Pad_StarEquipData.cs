@@ -232,9 +232,9 @@ public class Pad_StarEquipData : PadData_base
             // A NewSkillID of 0 means the level-up brought no skill change.
             if(msg.NewSkillID != 0)
             {
-                // The skill list is only touched when SkillID equals NewSkillID; in any other case
+                // The skill list is only touched when SkillID differs from NewSkillID; otherwise
                 // only level and exp change.
-                if(msg.SkillID == msg.NewSkillID)
+                if(msg.SkillID != msg.NewSkillID)
                 {
                     int ksid = 0;
                     int lvl = 0;
