@@ -161,12 +161,13 @@ public class Pad_Stronger : PadBase
         }
         else if (Content.transform.childCount > 0 && Content.transform.childCount < data[index].Count)
         {
-            // Rows already present are refilled here without being re-activated, so a row hidden
-            // by an earlier shorter tab stays hidden in this branch.
+            // Rows already present are re-activated and refilled here, so a row hidden by an
+            // earlier shorter tab is shown again in this branch.
             for (int i = 0; i < data[index].Count; i++)
             {
                 if (i < Content.transform.childCount)
                 {
+                    Content.transform.GetChild(i).gameObject.SetActive(true);
                     Content.transform.GetChild(i).gameObject.GetComponent<StrongerItem>().SetInfo(data[index][i]);
                 }
                 else
