@@ -506,7 +506,7 @@ public class Pad_SystemSetData : PadData_base
 
     public int getBagPotionId(int Ptype)
     {
-        int id = 0;
+        int id = 0, bestItemId = 0;
         // This returns 0 when no usable potion is in the bag or the player's level is below every
         // potion's LEVEL. The caller treats 0 as the signal to buy instead.
         foreach (KeyValuePair<int, BagItem> kv in PlayerManager.bagPacks.BagItemPackIndexs)
@@ -515,24 +515,23 @@ public class Pad_SystemSetData : PadData_base
                 && Ptype == 1
                 && PlayerManager.characterInfo.level >= kv.Value.ItemConfig.LEVEL)
             {
-                // The first match stores a backpack slot id, but later matches are compared
-                // against ITEM_ID. The result therefore depends on how the two id ranges relate,
-                // not only on potion rank.
-                if (id == 0)
+                // Keeps the backpack slot id of the match with the highest ITEM_ID, the same
+                // ranking getShopPotionId uses.
+                if (id == 0 || bestItemId < kv.Value.ItemConfig.ITEM_ID)
+                {
                     id = kv.Value.PlayerBackpackID;
-                else
-                    if (id < kv.Value.ItemConfig.ITEM_ID)
-                    id = kv.Value.PlayerBackpackID;
+                    bestItemId = kv.Value.ItemConfig.ITEM_ID;
+                }
             }
             if (kv.Value.ItemConfig.SUB_TYPE == (int)ItemSubType.drug_magicBloodRedemption  //魔血瓶
               && Ptype == 2
               && PlayerManager.characterInfo.level >= kv.Value.ItemConfig.LEVEL)
             {
-                if (id == 0)
+                if (id == 0 || bestItemId < kv.Value.ItemConfig.ITEM_ID)
+                {
                     id = kv.Value.PlayerBackpackID;
-                else
-                    if (id < kv.Value.ItemConfig.ITEM_ID)
-                    id = kv.Value.PlayerBackpackID;
+                    bestItemId = kv.Value.ItemConfig.ITEM_ID;
+                }
             }
         }
         return id;
