@@ -123,10 +123,13 @@ public class PartnerData
             }
         }
         // Each comma-separated entry must parse as an int, or int.Parse throws.
-        for (int i = 0; i < autokill.Length; i++)
+        if (!LoadConfigManager.PartnerContainer.dict[PartnerID].AUTO_SKILLLIST.IsNullOrEmpty())
         {
-            int skill = int.Parse(autokill[i]);
-            PartnerAutoSkillList.Add(skill);
+            for (int i = 0; i < autokill.Length; i++)
+            {
+                int skill = int.Parse(autokill[i]);
+                PartnerAutoSkillList.Add(skill);
+            }
         }
     }
 
