@@ -128,10 +128,10 @@ public class PointGuide : MonoBehaviour {
     public void _updateGetEXP(int exp) {
         // Zero or negative amounts leave the total unchanged, but the label is still rewritten.
         if (exp > 0) {
-            _expF += exp;
+            _getExp += exp;
         }
 
-        this.ExpLabel.text = this._expF.ToString();
+        this.ExpLabel.text = this._getExp.ToString();
     }
 
     [XLua.DoNotGen]
@@ -191,6 +191,9 @@ public class PointGuide : MonoBehaviour {
     [XLua.DoNotGen]
     public void OnSynJHPDBossHp(string figtherId_,int hp_)
     {
+        if (figtherId_ != this._bossFightId) {
+            return;
+        }
         this._bossCurHp = hp_;
         this.UpdateBossHp();
     }
