@@ -21,6 +21,8 @@ public class ShowPowerAndAdd : MonoBehaviour
 		{
 			this.MinusPic[j].alpha = 1f;
 		}
+		this.AddPowerLabel.alpha = 1f;
+		this.MinusPowerLabel.alpha = 1f;
 		base.gameObject.SetActive(true);
 		this.currentNum = 0;
 		if (AddNum <= 0)
@@ -39,6 +41,7 @@ public class ShowPowerAndAdd : MonoBehaviour
 			}
 			else
 			{
+				this.Minus.SetActive(false);
 				base.gameObject.SetActive(false);
 			}
 		}
@@ -62,6 +65,7 @@ public class ShowPowerAndAdd : MonoBehaviour
 			}
 			else
 			{
+				this.Add.SetActive(false);
 				base.gameObject.SetActive(false);
 			}
 		}
@@ -139,6 +143,8 @@ public class ShowPowerAndAdd : MonoBehaviour
 			base.StopCoroutine("AddNumberAnimating");
 			base.StopCoroutine("MinusNumberAnimating");
 		}
+		this.Add.SetActive(false);
+		this.Minus.SetActive(false);
 		this.isRunning = false;
 		base.gameObject.SetActive(false);
 	}
