@@ -286,7 +286,23 @@ public class SkillMgr
             return skid;
         }
 
-        if (!preSkillTemplate.IsComboSkill || preSkillTemplate.LoseComboTime < Time.time)
+        // The follow-up continues only the combo the pressed skill starts: the previous skill is
+        // the pressed one or one of its follow-ups.
+        bool inCombo = false;
+        T_base_skill_release link = sr;
+        for (int i = 0; link != null && preSkillTemplate.sk != null && i < PlayerManager.Instance.DicSkillRelease.Count; i++)
+        {
+            if (link.BASE_SKILL_ID == preSkillTemplate.sk.BASE_SKILL_ID)
+            {
+                inCombo = true;
+                break;
+            }
+            if (link.NEXTSKILLID <= 0 || !PlayerManager.Instance.DicSkillRelease.TryGetValue(PlayerManager.Instance.GetBaseskillidBySkid(link.NEXTSKILLID), out link))
+            {
+                break;
+            }
+        }
+        if (!preSkillTemplate.IsComboSkill || preSkillTemplate.LoseComboTime < Time.time || !inCombo)
         {
             if (preSkillTemplate.sk != null && preSkillTemplate.sk.BASE_SKILL_ID == sr.BASE_SKILL_ID)
             {
@@ -913,17 +929,18 @@ public class SkillMgr
             var wTargetBc_ = tempWno[wids[i]];
             if (!wTargetBc_.IsValid())
                 continue;
+            if (wTargetBc_.ObType != ObjectType.Partner)
+                continue;
+            if (!SkillProcess.CheckTargetAllianceMatch(inst, wTargetBc_, 1))
+                continue;
+            // Only an enemy partner starts a partner round; the player's own partner leaves the
+            // monster round going.
             if (lastSwitchType != ObjectType.Partner)
             {
                 SwichRecord.Clear();
                 lastSwitchType = ObjectType.Partner;
                 _skillmgrtarget = null;
             }
-
-            if (wTargetBc_.ObType != ObjectType.Partner)
-                continue;
-            if (!SkillProcess.CheckTargetAllianceMatch(inst, wTargetBc_, 1))
-                continue;
 
             float _distancetemp = Math.Abs(Vector2.Distance(new Vector2(inst.MainObject.transform.position.x, inst.MainObject.transform.position.z),
                 new Vector2(wTargetBc_.MainObject.transform.position.x, wTargetBc_.MainObject.transform.position.z)));
@@ -1067,7 +1084,7 @@ public class SkillMgr
             wTarget_ = this.SwitchPlayer();
         }
 
-        if (!wTarget_)
+        if (!wTarget_ && (enemyType == ObjectType.RemoteCharacter || enemyType == ObjectType.Partner))
         {
             wTarget_ = SwitchPartner();
         }
