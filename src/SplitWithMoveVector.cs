@@ -56,6 +56,8 @@ public class SplitWithMoveVector : MonoBehaviour
             es.LayerMask = effectSettings.LayerMask;
             // A copy's hit goes to the parent's handler together with the copy itself.
             // DestroyHandler unhooks it.
+            if (es.DestroyHandler != null)
+                es.DestroyHandler();
             var handler = new EventHandler<CollisionInfo>((n, e) => { effectSettings.OnCollisionHandler(e, es); });
             es.CollisionEnter += handler;
             es.DestroyHandler = () => { es.CollisionEnter -= handler; };
