@@ -74,6 +74,8 @@ public class SplitWithTargets : MonoBehaviour
             es.LayerMask = effectSettings.LayerMask;
             // A copy's hit reaches the parent's handler along with the copy. DestroyHandler
             // unhooks it.
+            if (es.DestroyHandler != null)
+                es.DestroyHandler();
             var handler = new EventHandler<CollisionInfo>((n, e) => { effectSettings.OnCollisionHandler(e, es); });
             es.CollisionEnter += handler;
             es.DestroyHandler = () => { es.CollisionEnter -= handler; };
