@@ -35,7 +35,7 @@ public class StarSpiritMapData
     {
         // Only property IDs found in the fighter property table are summed or add power, at value
         // times BATTLE_RATE, truncated.
-        string[] arrPropertyRate = UPRO.Split(';');
+        string[] arrPropertyRate = UPRO.Split(new char[] { ';' }, System.StringSplitOptions.RemoveEmptyEntries);
         for (int i = 0; i < arrPropertyRate.Length; i++)
         {
             int id = arrPropertyRate[i].Split(',')[0].ToInt();
