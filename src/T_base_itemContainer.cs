@@ -37,12 +37,12 @@ public class T_base_itemContainer
 			{
 				if(listItem.Count > 0)
 				{
-					// A new list starts only when the SUB_TYPE changes from the one currently
-					// being collected. Grouping relies on same-sub-type records arriving
-					// consecutively.
+					// When the SUB_TYPE changes from the one currently being collected, the list
+					// already registered for that SUB_TYPE is resumed, or a new list is started.
 					if(listItem[0].SUB_TYPE != _data.SUB_TYPE)
 					{
-						listItem = new List<T_base_item>();
+						if(!_dicSub.TryGetValue(_data.SUB_TYPE, out listItem))
+							listItem = new List<T_base_item>();
 					}
 
 					listItem.Add(_data);
@@ -53,9 +53,7 @@ public class T_base_itemContainer
 				}
 
 				// Only the first list for a SUB_TYPE is registered. If that sub-type reappears
-				// after another group, the later records go into a new list that dicSub does not
-				// reference. For example, 2100, 2200, 2100 leaves the third record out of
-				// dicSub[2100].
+				// after another group, the later records are added to that same registered list.
 				if(!_dicSub.ContainsKey(_data.SUB_TYPE))
 					_dicSub.Add(_data.SUB_TYPE,listItem);
 
