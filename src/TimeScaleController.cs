@@ -115,7 +115,7 @@ public class TimeScaleController
         // A totalTm of zero or less skips the loop and resets speed to 1 straight away.
         while (passtm < curveData.totalTm)
         {
-            passtm += Time.deltaTime;
+            passtm += Time.unscaledDeltaTime;
 
             curveTm = passtm / curveData.totalTm;
 
