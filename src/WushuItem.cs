@@ -54,6 +54,8 @@ public class WushuItem : MonoBehaviour
         Level.text = CurrentLevel + "/" + MaxLevel;
         // PRO is "key,value"; the value is turned into display text by GetFightProperty.
         CurPercent = GetFightProperty(gs.PRO.split(",")[0], gs.PRO.split(",")[1].ToInt());
+        NextItem = null;
+        NextPercent = null;
         if (MaxLevel > CurrentLevel)
         {
             // The next-level row is looked up by TYPE and level joined as text, so type 3 at level
