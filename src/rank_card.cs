@@ -70,6 +70,7 @@ public class rank_card : MonoBehaviour {
         else
         {
             head.gameObject.SetActive(false);
+            headicon_par.gameObject.SetActive(false);
             this.playerid = 0;
             this.nameLab.text = string.Empty;
             flag.gameObject.SetActive(false);
