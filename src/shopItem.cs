@@ -42,6 +42,7 @@ public class shopItem : MonoBehaviour
     private void SetDate(bool isCheckLimit = false)
     {
         tpid = (int)_data.tpid;
+        lefCnt = -1;
 
         _tempShop.tpid = (uint)tpid;
         _tempShop.BASE_SHOP = _data.BASE_SHOP;
@@ -183,6 +184,7 @@ public class shopItem : MonoBehaviour
         if (this.effect != null)
         {
 
+            this.effect.gameObject.SetActive(true);
             if (eff == 2)
             {
                 effect.spriteName = "角标-热销";
