@@ -190,6 +190,48 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Whether the monster wears the selection mark of the locked target.
+        /// </summary>
+        private static bool Locked(string id)
+        {
+            return MonsterManager.Instance.MonsterControllers[id].transform.Find("SelectRoot") != null;
+        }
+
+        [Fact]
+        public void WithThePartnerOutTheSwitchButtonAndTheSwipeGoOnToTheNextMonster()
+        {
+            using (var s = new GameSession("switchpartner"))
+            {
+                PlayController me = Player(s);
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App5"));
+                s.RunUntil(() => GUIManager._Pad_Partner != null && GUIManager._Pad_Partner.IsShow());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/Panel0/OnFightBtn"));
+                s.RunUntil(() => me.components.partner != null && me.components.partner.IsValid());
+                // Two monsters beside the player, one east and one west.
+                Monster(s, "e1", 100000);
+                Vector3 at = APP.GetRealGamePos(me.CacheTrans.position);
+                s.Server.SpawnMonster("w1", 2001, (int)at.x - 50, (int)at.z, 100000);
+                s.RunUntil(() => MonsterManager.Instance.MonsterControllers.ContainsKey("w1") && MonsterManager.Instance.MonsterControllers["w1"].IsValid());
+
+                // The button locks the first, then the other, and the fight goes over to it.
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                Assert.True(Locked("e1"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                Assert.True(Locked("w1"));
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["w1"].hp < 100000, 10);
+                // So do two swipes right on the attack.
+                Assert.True(NGUIHost.Drag(NormalAttack, 80, 0));
+                Assert.True(Locked("e1"));
+                Assert.True(NGUIHost.Drag(NormalAttack, 80, 0));
+                Assert.True(Locked("w1"));
+
+                // Recalled (the partner holder outlives the game).
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Partner/Panel0/OnFightBtn"));
+                s.RunUntil(() => me.components.partner == null && PadDataManager._partnerData.NowFightPartnerPlayerBackpackID == 0);
+            }
+        }
+
         [Fact]
         public void AMonsterHitToNoHpDiesAndLeavesTheView()
         {
