@@ -233,6 +233,28 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AMonsterLockedOutOfReachIsWalkedToAtTheRunSpeedFromTheFirstFrame()
+        {
+            using (var s = new GameSession("stepper"))
+            {
+                PlayController me = Player(s);
+                // Six units east, beyond the normal attack's reach of three; the player stood still since entering.
+                Vector3 at = APP.GetRealGamePos(me.CacheTrans.position);
+                s.Server.SpawnMonster("far", 2001, (int)at.x + 150, (int)at.z, 300);
+                s.RunUntil(() => MonsterManager.Instance.MonsterControllers.ContainsKey("far") && MonsterManager.Instance.MonsterControllers["far"].IsValid());
+
+                Vector3 from = me.CacheTrans.position;
+                float since = Time.realtimeSinceStartup;
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Skills/SwitchEnemy"));
+                s.RunUntil(() => me.ObState == ObjectState.Run);
+                s.Frames(1);
+                // No jump to the path's first node: no farther than the run speed takes it in the time gone.
+                Assert.True(Util.Get2DDistance(from, me.CacheTrans.position) <= me.GetFinalMoveSpeed() * (Time.realtimeSinceStartup - since) + 0.1f);
+                s.RunUntil(() => MonsterManager.Instance.MonsterInfos["far"].hp < 300, 10);
+            }
+        }
+
+        [Fact]
         public void AMonsterHitToNoHpDiesAndLeavesTheView()
         {
             using (var s = new GameSession("slayer"))
