@@ -61,6 +61,31 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TheBoardFillsThoughStartIsClickedBeforeItArrives()
+        {
+            using (GameSession s = new GameSession("dragon3"))
+            {
+                // A filled slot is named by its index: square 2 is "1".
+                const string square2 = "UI Root/Camera/Pad_Dragon/Board/1/Label: label \"1000\"";
+                // A refused click (no key) does not hold the board back.
+                Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
+                Assert.True(NGUIHost.Click(Start));
+                s.RunUntil(() => GUIManager._Pad_Dragon.DragonTimes.text.EndsWith("100/100"));
+                Assert.Contains(square2, NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_Dragon/Close"));
+
+                // A roll holds the board back only until its marker stops.
+                s.Server.GiveDragonKeys(1);
+                s.RunUntil(() => PlayerManager.bagPacks.BagItemPackIndexs.Values.Any(i => i.ItemId == 145020));
+                Assert.True(NGUIHost.Click(Hud + "Entries/Dragon"));
+                Assert.True(NGUIHost.Click(Start));
+                // The board comes again after the stopped slot's reward, with the pool the roll grew.
+                s.RunUntil(() => GUIManager._Pad_Dragon.RewardPoolLabel.text == "[T1_1][T1_0]");
+                Assert.Contains(square2, NGUIHost.Screen());
+            }
+        }
+
+        [Fact]
         public void WithoutAKeyTheDieIsNotThrown()
         {
             using (GameSession s = new GameSession("dragon2"))
