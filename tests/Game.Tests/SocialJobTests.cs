@@ -287,5 +287,22 @@ namespace Game.Tests
                 Assert.Equal(1, ShownRows(GUIManager.PadRank.grid.transform));
             }
         }
+
+        [Fact]
+        public void AnEmptyRankingCardShowsNoPartnerOfTheListBefore()
+        {
+            using (var s = new GameSession("rank_empty"))
+            {
+                const string rank = "UI Root/Camera/pad_rank/List/";
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Entries/Rank"));
+                Assert.True(NGUIHost.Click("UI Root/Camera/pad_rank/Tabs/Partner"));
+                s.RunUntil(() => NGUIHost.Screen().Contains(rank + "Row(Clone)/PartnerHead: sprite"));
+
+                // The tower list is not here yet: its one card is empty until it comes.
+                Assert.True(NGUIHost.Click("UI Root/Camera/pad_rank/Tabs/Tower"));
+                Assert.Contains(rank + "Row(Clone)/Value: label \"暂无\"", NGUIHost.Screen());
+                Assert.DoesNotContain(rank + "Row(Clone)/PartnerHead", NGUIHost.Screen());
+            }
+        }
     }
 }
