@@ -264,6 +264,37 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Goal data sent with a goal that has no progress yet (an empty track) still updates the
+        /// goals after it: the second goal reached shows 5/5 and claimable.
+        /// </summary>
+        [Fact]
+        public void SevenDayGoalsAfterOneWithoutProgressAreUpdated()
+        {
+            using (GameSession s = new GameSession("panels_sevenempty"))
+            {
+                Pad_SevenDayTargetData seven = PadDataManager._sevendaytarget;
+                Assert.True(NGUIHost.Click(Hud + "Menu/Line2/App17"));
+                s.RunUntil(() => GUIManager.Pad_SevenDayTarget != null && GUIManager.Pad_SevenDayTarget.IsShow()
+                    && GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>().Length == 2);
+                SevenDayTarget[] goals = GUIManager.Pad_SevenDayTarget.TargetGrid.GetComponentsInChildren<SevenDayTarget>();
+                s.RunUntil(() => goals[1].Progress.text == "1/5");
+                obretix_wwS_GET_SEVENDAY_AIM_DATA data = new obretix_wwS_GET_SEVENDAY_AIM_DATA();
+                data.SevenAimMsgList.Add(new obretix_wwsevenAimMsg { AimId = 101 });
+                obretix_wwsevenAimMsg reached = new obretix_wwsevenAimMsg { AimId = 102 };
+                reached.TrackInfo.Add(5);
+                reached.TrackInfo.Add(5);
+                data.SevenAimMsgList.Add(reached);
+                s.Server.SendToView(data);
+                s.RunUntil(() => goals[1].Progress.text == "5/5");
+                Assert.Equal((int)SevenDayAimState.CanReceive, seven.SevenDayDynamicData[102].State);
+                Assert.Equal("1/2", goals[0].Progress.text);
+                // The holder outlives a session: it is left with the server's own progress.
+                CServicesOpenActivity.SendGetSevenDayAimData();
+                s.RunUntil(() => seven.SevenDayDynamicData[102].CurPro == 1);
+            }
+        }
+
         [Fact]
         public void TheSevenDayPanelClaimsAReachedDaysBox()
         {
