@@ -451,6 +451,30 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// On the bag side, the sword at +10 (t_base_strong_cost's last row) can go no higher, but the
+        /// armour listed after it still shows its red dot: its +1 needs one of the five 10705.
+        /// </summary>
+        [Fact]
+        public void AnItemAtTheTopStrongLevelLeavesTheNextItsStrengthenDot()
+        {
+            // The strengthen dots are counted until the smithy's first close, which an earlier game
+            // in this process may have made: a new program counts them.
+            PadDataManager._buildEquip.OnceCheck = true;
+            using (GameSession s = OpenSmithy("smithy_top_dot"))
+            {
+                s.Server.GiveItem(200201);
+                s.RunUntil(() => Items.BagItemPackIndexs.Values.Any(i => i.ItemId == 200201));
+                s.Server.SendToView(new obretix_wwS_BLACKSMITH_STRONG { PlayerBakcpackID = 2, Location = 1, StrongLevel = 10 });
+                s.RunUntil(() => Items.BagItemPackIndexs[2].StrongLevel == 10);
+                Assert.True(NGUIHost.Click(Smithy + "Items/Bag"));
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
+                Assert.Equal(2, smithy.BuildEquipItems[0].keyIndex);
+                Assert.False(smithy.BuildEquipItems[0].Red.activeSelf);
+                Assert.True(smithy.BuildEquipItems[1].Red.activeSelf);
+            }
+        }
+
+        /// <summary>
         /// On the gem tab, clicks the armour's first hole (closed) and confirms the opening, which
         /// costs 200 diamonds.
         /// </summary>
