@@ -148,7 +148,7 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click(Pad + "Tabs/LuckBoss"));
                 Assert.DoesNotContain(Pad + "Luck/RankInfo/", NGUIHost.Screen());
                 Assert.True(NGUIHost.Click(Pad + "Luck/RankLook"));
-                // Its row's ranks (t_base_world_boss RANK_REWARD), join reward and threshold (0.2% of 狼王's 300 HP), as the wild tab's (issue 52.6).
+                // Its row's ranks (t_base_world_boss RANK_REWARD), join reward and threshold (0.2% of 狼王's 300 HP), as the wild tab's.
                 Assert.Contains(Pad + "Luck/RankInfo/Rank2/Icon: sprite \"10705\"", NGUIHost.Screen());
                 Assert.Contains(Pad + "Luck/RankInfo/Join/Icon: sprite \"145010\"", NGUIHost.Screen());
                 Assert.Contains(Pad + "Luck/RankInfo/JoinTitle: label \"参与奖励 伤害≥0：\"", NGUIHost.Screen());

@@ -57,7 +57,7 @@ namespace Game.Tests
 
         /// <summary>
         /// A world line carries its sender's VIP level: a VIP's line shows the VIP mark on the HUD,
-        /// a line of a player without VIP none (issue 53.4).
+        /// a line of a player without VIP none.
         /// </summary>
         [Fact]
         public void AVipsWorldLineShowsTheVipMark()

@@ -68,7 +68,7 @@ namespace Game.Tests
                 Assert.Contains(HeadTextEffectManager.Instance.GetComponentsInChildren<UILabel>(), l => l.name == "Damage_m1" && l.text == "-" + Damage());
                 s.RunUntil(() => NGUIHost.Screen().Contains("Hp_m1: label \"" + (300 - Damage()) + "/300\""));
 
-                // The living monster's HP label leaves with the map (issue 59.2).
+                // The living monster's HP label leaves with the map.
                 SocialJobTests.ReturnToLogin(s);
                 s.RunUntil(() => NGUIHost.Screen().Contains("UI Root/Camera/LoginPanel/LoginBtn"));
                 Assert.DoesNotContain("Hp_m1", NGUIHost.Screen());

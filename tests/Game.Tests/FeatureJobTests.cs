@@ -5,7 +5,7 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The character features of issue #18 through their senders, the replies' handlers and the
+    /// The character features through their senders, the replies' handlers and the
     /// holders, against the server stand-in.
     /// </summary>
     public class FeatureJobTests

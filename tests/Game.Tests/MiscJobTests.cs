@@ -142,7 +142,7 @@ namespace Game.Tests
 
         /// <summary>
         /// The idle tab's switches and auto-HP slider are stored as they change, so the panel of a
-        /// game started anew shows them again (issue 52.4).
+        /// game started anew shows them again.
         /// </summary>
         [Fact]
         public void AnIdleSettingChangedOnThePanelIsBackAfterARestart()

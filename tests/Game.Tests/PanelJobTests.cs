@@ -103,7 +103,7 @@ namespace Game.Tests
 
         /// <summary>
         /// Opening the panel asks the server for the role's refit levels: after a re-login the refit
-        /// tab shows the level refitted before (issue 51.8).
+        /// tab shows the level refitted before.
         /// </summary>
         [Fact]
         public void TheMechPanelShowsTheRefitLevelKeptOnTheServerAfterARelogin()

@@ -3,7 +3,7 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// The partner jobs (issue #17): the partner panel opened from the HUD and driven through its
+    /// The partner jobs: the partner panel opened from the HUD and driven through its
     /// buttons; the replies reach Pad_PartnerData and the panel through their handlers. The new player wears
     /// partner 1 (belongings.json: backpack id 30) and exp potions (bag entry 1), which pay for level-ups and aptitude.
     /// Magic elements (t_base_item 620101, the first soul array's) are given by the server (GiveItem).

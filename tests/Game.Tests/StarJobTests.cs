@@ -3,7 +3,7 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// Star equipment and star spirits (issues #18, #30) by clicks on Pad_StarEquip (HUD
+    /// Star equipment and star spirits by clicks on Pad_StarEquip (HUD
     /// Entries/StarEquip), against the server stand-in's state of the player's star equipment.
     /// </summary>
     public class StarJobTests

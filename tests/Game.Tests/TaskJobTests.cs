@@ -5,7 +5,7 @@ using Xunit;
 namespace Game.Tests
 {
     /// <summary>
-    /// Tasks, NPCs and maps (issues #13 and #28), each job from the program's start through GameSession.
+    /// Tasks, NPCs and maps, each job from the program's start through GameSession.
     /// </summary>
     public class TaskJobTests
     {
