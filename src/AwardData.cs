@@ -4,7 +4,7 @@
 /// </summary>
 public class AwardData
 {
-    public Com.Message.obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO signInfo;
+    public Com.Message.obretix_wwS_WELFARE_HALL_SIGN_INFO signInfo;
 
     /// <summary>
     /// Signs today in; the reply comes back as S_WELFARE_HALL_SIGN.
@@ -22,7 +22,7 @@ public class AwardData
         CServicesWelfareHall.SendWelfareHallSignInfo();
     }
 
-    public void HallSignInfoResult(Com.Message.obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO msg)
+    public void HallSignInfoResult(Com.Message.obretix_wwS_WELFARE_HALL_SIGN_INFO msg)
     {
         signInfo = msg;
         if (GUIManager.PadWelFare != null)
@@ -47,12 +47,12 @@ public class AwardData
         GetHallSignInfo();
     }
 
-    public void MendeRegistResult(Com.Message.obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH msg)
+    public void MendeRegistResult(Com.Message.obretix_wwS_WELFARE_HALL_SIGN_REPLENISH msg)
     {
         GetHallSignInfo();
     }
 
-    public void GetRegistAwardResult(Com.Message.obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE msg)
+    public void GetRegistAwardResult(Com.Message.obretix_wwS_WELFARE_HALL_SIGN_RECEIVE msg)
     {
         GetHallSignInfo();
     }

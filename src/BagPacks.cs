@@ -81,7 +81,7 @@ public class BagPacks
     /// <summary>
     /// New slot and count of bag entries; an entry whose count reaches 0 is gone.
     /// </summary>
-    public void OnBackBackPart(obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART msg)
+    public void OnBackBackPart(obretix_wwS_SYN_PLAYER_BACKPACK_PART msg)
     {
         for (int i = 0; i < msg.PbList.Count; i++)
         {

@@ -115,7 +115,7 @@ internal class CServicesBlackSmith {
 	/// </summary>
 	public static void SendBlackSmithbesetReplace(int equipPlayerBackbacjId_, int pos0_, int pos_, int gemId_) {
 		// Same arguments as beset, but the new gem is sent as TargetItemID.
-		obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE msg = new obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE();
+		obretix_wwC_BLACKSMITH_BESET_REPLACE msg = new obretix_wwC_BLACKSMITH_BESET_REPLACE();
 		msg.PlayerBackpackID = equipPlayerBackbacjId_;
 		msg.Location = pos0_;
 		msg.Pos = pos_;
@@ -140,7 +140,7 @@ internal class CServicesBlackSmith {
 	/// <param name="pos_">位置</param>
 	public static void SendBlackSmithAscriptionUpLevel(int playerBackpackId_, int pos_) {
 		// Works on the same backpack id and slot as SendBlackSmithAscription.
-		obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL msg = new obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL();
+		obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL msg = new obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL();
 		msg.PlayerBackpackID = playerBackpackId_;
 		msg.Location = pos_;
 		NetworkManager.ClientHandle.Send(msg);
@@ -152,7 +152,7 @@ internal class CServicesBlackSmith {
 	/// <param name="playerBackpackId_">玩家背包id</param>
 	/// <param name="pos_">置换位置</param>
 	public static void SendBlackSmithAscriptionClear(int playerBackpackId_, int pos_) {
-		obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR msg = new obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR();
+		obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR msg = new obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR();
 		msg.PlayerBackpackID = playerBackpackId_;
 		msg.Location = pos_;
 		NetworkManager.ClientHandle.Send(msg);
@@ -185,7 +185,7 @@ internal class CServicesBlackSmith {
 	/// <param name="pos_">置换为位置</param>
 	public static void SendBlackSmithEnchantClear(int playerBackpackId_, int pos_) {
 		// Counterpart of SendBlackSmithEnchant for the same item and slot.
-		obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR msg = new obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR();
+		obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR msg = new obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR();
 		msg.PlayerBackpackID = playerBackpackId_;
 		msg.Location = pos_;
 		NetworkManager.ClientHandle.Send(msg);

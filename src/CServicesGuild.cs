@@ -191,7 +191,7 @@ public class CServicesGuild
     /// </summary>
     public static void SendGuildSkillUplevel(int type_)
     {
-        Msg.obretix_wwjjdg_wwC_GUILD_SKILL_UPLEVEL guild_skill_uplevel = new Msg.obretix_wwjjdg_wwC_GUILD_SKILL_UPLEVEL();
+        Msg.obretix_wwC_GUILD_SKILL_UPLEVEL guild_skill_uplevel = new Msg.obretix_wwC_GUILD_SKILL_UPLEVEL();
         guild_skill_uplevel.Type = type_;
         NetworkManager.ClientHandle.Send(guild_skill_uplevel);
     }
@@ -244,7 +244,7 @@ public class CServicesGuild
 
     public static void SendUpgradeBuild(int type)
     {
-        Msg.obretix_wwjjdg_wwC_GUILD_JIANZHU_UPLEVEL req = new Msg.obretix_wwjjdg_wwC_GUILD_JIANZHU_UPLEVEL();
+        Msg.obretix_wwC_GUILD_JIANZHU_UPLEVEL req = new Msg.obretix_wwC_GUILD_JIANZHU_UPLEVEL();
         req.Type = type;
         NetworkManager.ClientHandle.Send(req);
     }

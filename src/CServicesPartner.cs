@@ -38,7 +38,7 @@ public class CServicesPartner
     /// </summary>
     public static void SendParnterDetach(int playerBackpackID, int pos)
     {
-        obretix_wwjjdg_wwC_PARTNER_FUTI_DIS message = new obretix_wwjjdg_wwC_PARTNER_FUTI_DIS();
+        obretix_wwC_PARTNER_FUTI_DIS message = new obretix_wwC_PARTNER_FUTI_DIS();
         message.PlayerBackpackID = playerBackpackID;
         message.Pos = pos;
         NetworkManager.ClientHandle.Send(message);

@@ -30,7 +30,7 @@ class CServicesRelation
 
     public static void SendRelationAddFriend(string name_)
     {
-        var msg = new obretix_wwjjdg_wwC_RELATION_ADD_FRIEND();
+        var msg = new obretix_wwC_RELATION_ADD_FRIEND();
         msg.Name = name_;
         NetworkManager.ClientHandle.Send(msg);
     }
@@ -40,7 +40,7 @@ class CServicesRelation
     /// </summary>
     public static void SendRelationAddBatch(List<int> playerIdList_)
     {
-        var msg = new obretix_wwjjdg_wwC_RELATION_ADD_BATCH();
+        var msg = new obretix_wwC_RELATION_ADD_BATCH();
         if (null != playerIdList_)
         {
             foreach (int id in playerIdList_)

@@ -25,7 +25,7 @@ public class CServicesShop
 
     public static void SendShopBuyLog()
     {
-        var message = new obretix_wwjjdg_wwC_SHOP_BUY_LOG();
+        var message = new obretix_wwC_SHOP_BUY_LOG();
         NetworkManager.ClientHandle.Send(message);
     }
 

@@ -51,7 +51,7 @@ public class CServicesStarEquip
     {
         // The message type name repeats its prefix; it has to match the generated class as
         // written.
-        var sendMassage = new obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR();
+        var sendMassage = new obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR();
 
         sendMassage.PlayerStarpreciousID = playerstarequipID;
         // The clear request names the field Pos, while the inlay request calls the same slot

@@ -90,7 +90,7 @@ public class CServicesTask : MonoBehaviour
     {
         // The message type name repeats its prefix; despite the START_GATHER_MONSTER name this is
         // the reward request sent after gathering.
-        var msg = new obretix_wwjjdg_wwC_START_GATHER_MONSTER();
+        var msg = new obretix_wwC_START_GATHER_MONSTER();
 
         msg.MonsterID = monid;
 

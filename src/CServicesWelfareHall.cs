@@ -24,7 +24,7 @@ public class CServicesWelfareHall
 
     public static void SendWelfareHallSignInfo()
     {
-        obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_INFO message = new obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_INFO();
+        obretix_wwC_WELFARE_HALL_SIGN_INFO message = new obretix_wwC_WELFARE_HALL_SIGN_INFO();
         NetworkManager.ClientHandle.Send(message);
     }
 
@@ -36,7 +36,7 @@ public class CServicesWelfareHall
 
     public static void SendWelfareHallSignReplenish(int day_)
     {
-        obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH message = new obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH();
+        obretix_wwC_WELFARE_HALL_SIGN_REPLENISH message = new obretix_wwC_WELFARE_HALL_SIGN_REPLENISH();
         message.Day = day_;
         NetworkManager.ClientHandle.Send(message);
     }
@@ -44,7 +44,7 @@ public class CServicesWelfareHall
 
     public static void SendWelfareHallSignReceive(int day_)
     {
-        obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE message = new obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE();
+        obretix_wwC_WELFARE_HALL_SIGN_RECEIVE message = new obretix_wwC_WELFARE_HALL_SIGN_RECEIVE();
         message.Day = day_;
         NetworkManager.ClientHandle.Send(message);
     }

@@ -329,7 +329,7 @@ public class ClanData
         RefreshPanel();
     }
 
-    public void UpgradeSkillResult(obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL msg)
+    public void UpgradeSkillResult(obretix_wwS_GUILD_SKILL_UPLEVEL msg)
     {
         SetLevel(skillInfo, msg.Type, msg.Level);
         selfInfo.currentContribution = msg.Contribution;
@@ -348,7 +348,7 @@ public class ClanData
         }
     }
 
-    public void HandleUplevelMsg(obretix_wwjjdg_wwS_GUILD_JIANZHU_UPLEVEL msg)
+    public void HandleUplevelMsg(obretix_wwS_GUILD_JIANZHU_UPLEVEL msg)
     {
         if (buildInfo == null)
         {
@@ -389,7 +389,7 @@ public class ClanData
         }
     }
 
-    public void GuildTaskState(obretix_wwjjdg_wwS_SYN_GUILD_TASK_STATE msg)
+    public void GuildTaskState(obretix_wwS_SYN_GUILD_TASK_STATE msg)
     {
         for (int i = 0; i < msg.TaskStateList.Count; i++)
         {

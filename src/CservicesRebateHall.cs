@@ -62,7 +62,7 @@ class CservicesRebateHall
     /// </summary>
     public static void SendRebateHallWeekInvestInfo()
     {
-        obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO msg = new obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO();
+        obretix_wwC_REBATE_HALL_WEEK_INVEST_INFO msg = new obretix_wwC_REBATE_HALL_WEEK_INVEST_INFO();
         NetworkManager.ClientHandle.Send(msg);
     }
 
@@ -81,7 +81,7 @@ class CservicesRebateHall
     /// <param name="pos_">  pos:1 巴巴托斯的财富宝箱  其他的等级礼包</param>
     public static void SendRebateHallWeekInvestRecieve(int pos_)
     {
-        obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE msg = new obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE();
+        obretix_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE msg = new obretix_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE();
         msg.Pos = pos_;
         NetworkManager.ClientHandle.Send(msg);
     }
@@ -91,7 +91,7 @@ class CservicesRebateHall
     /// </summary>
     public static void SendRebateHallLevelInvestInfo()
     {
-        obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO msg = new obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO();
+        obretix_wwC_REBATE_HALL_LEVEL_INVEST_INFO msg = new obretix_wwC_REBATE_HALL_LEVEL_INVEST_INFO();
         NetworkManager.ClientHandle.Send(msg);
     }
 
@@ -112,7 +112,7 @@ class CservicesRebateHall
     /// <param name="level_"></param>
     public static void SendRebateHallLevelInvestReceive(int level_)
     {
-        obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE msg = new obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE();
+        obretix_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE msg = new obretix_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE();
         msg.Level = level_;
         NetworkManager.ClientHandle.Send(msg);
     }

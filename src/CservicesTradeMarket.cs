@@ -66,7 +66,7 @@ public class CservicesTradeMarket
 
     public static void SendTradeMarketSellAgain(int tradeID_)
     {
-        obretix_wwjjdg_wwC_TRADE_MARKET_SELL_AGAIN msg = new obretix_wwjjdg_wwC_TRADE_MARKET_SELL_AGAIN();
+        obretix_wwC_TRADE_MARKET_SELL_AGAIN msg = new obretix_wwC_TRADE_MARKET_SELL_AGAIN();
         msg.TradeID = tradeID_;
         NetworkManager.ClientHandle.Send(msg);
     }
@@ -95,7 +95,7 @@ public class CservicesTradeMarket
 
     public static void SendBuyMarketGrid()
     {
-        obretix_wwjjdg_wwC_TRADE_MARKET_BUYGRID msg = new obretix_wwjjdg_wwC_TRADE_MARKET_BUYGRID();
+        obretix_wwC_TRADE_MARKET_BUYGRID msg = new obretix_wwC_TRADE_MARKET_BUYGRID();
         NetworkManager.ClientHandle.Send(msg);
     }
 

@@ -196,7 +196,7 @@ public class MonsterManager
     /// The monster casts a skill (its skill id is looked up as a base skill when no table names
     /// it).
     /// </summary>
-    public void HandleReleaseSkill(S_SYNjjdg_wwC_RELEASE_SKILL msg)
+    public void HandleReleaseSkill(S_SYNC_RELEASE_SKILL msg)
     {
         MonsterController mc;
         if (!MonsterControllers.TryGetValue(msg.AttackID, out mc) || mc == null || !mc.IsValid())

@@ -451,7 +451,7 @@ public class Pad_Bag : PadBase
     /// <summary>
     /// The reward was collected: the lottery mark goes and the furnace shows its new state.
     /// </summary>
-    public void Getjjdg_wwRewardMsgReturn(int furnaceState)
+    public void GetRewardMsgReturn(int furnaceState)
     {
         SelectIndex = 0;
         if (SelectSprite != null)

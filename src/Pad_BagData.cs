@@ -507,12 +507,12 @@ public class Pad_BagData : PadData_base
     /// 服务器到客户端 领取奖励消息
     /// </summary>
     /// <param name="furnaceState"></param>
-    public void Getjjdg_wwRewardMsgReturn(int furnaceState)
+    public void GetRewardMsgReturn(int furnaceState)
     {
         FurnaceState = furnaceState;
         if (GUIManager._Pad_Bag != null)
         {
-            GUIManager._Pad_Bag.Getjjdg_wwRewardMsgReturn(FurnaceState);
+            GUIManager._Pad_Bag.GetRewardMsgReturn(FurnaceState);
         }
     }
 

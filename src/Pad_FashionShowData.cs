@@ -36,7 +36,7 @@ public class Pad_FashionShowData : PadData_base
     /// <summary>
     /// Sync: the listed fashions are added or updated.
     /// </summary>
-    public void Synjjdg_wwPlayerFashionMsgReturn(obretix_wwS_SYN_PLAYER_FASHION msg)
+    public void SynPlayerFashionMsgReturn(obretix_wwS_SYN_PLAYER_FASHION msg)
     {
         for (int i = 0; i < msg.FashionList.Count; i++)
         {

@@ -531,7 +531,7 @@ public class Pad_MechanicalArmorData : PadData_base {
     /// separately to both PFashionDic and PFashion so that the dictionary and the list stay in
     /// step.
     /// </summary>
-    public void Synjjdg_wwPlayerFashionMsgReturn(Com.Message.obretix_wwS_SYN_PLAYER_FASHION msg)
+    public void SynPlayerFashionMsgReturn(Com.Message.obretix_wwS_SYN_PLAYER_FASHION msg)
     {
         for (int i = 0; i < msg.FashionList.Count; i++)
         {

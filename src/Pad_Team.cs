@@ -53,7 +53,7 @@ public class Pad_Team : PadBase
         int applies = team.IsLeader ? team.ApplyList.Count : 0;
         for (int i = 0; i < applies; i++)
         {
-            obretix_wwApplyjjdg_wwTeamPlayerMsg apply = team.ApplyList[i];
+            obretix_wwApplyTeamPlayerMsg apply = team.ApplyList[i];
             Transform row = Row(applyGrid, applyTemplate, i);
             row.Find("Name").GetComponent<UILabel>().text = apply.PlayerName;
             row.Find("Level").GetComponent<UILabel>().text = apply.Level.ToString();

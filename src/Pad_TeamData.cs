@@ -60,7 +60,7 @@ public class Pad_TeamData : PadData_base
     /// <summary>
     /// For the leader: the players asking to join the team.
     /// </summary>
-    public List<obretix_wwApplyjjdg_wwTeamPlayerMsg> ApplyList = new List<obretix_wwApplyjjdg_wwTeamPlayerMsg>();
+    public List<obretix_wwApplyTeamPlayerMsg> ApplyList = new List<obretix_wwApplyTeamPlayerMsg>();
 
     /// <summary>
     /// For the leader: the members asking to become leader.
@@ -184,7 +184,7 @@ public class Pad_TeamData : PadData_base
 
     public void ResApplyTeamData(obretix_wwS_GET_APPLY_LIST msg)
     {
-        ApplyList = new List<obretix_wwApplyjjdg_wwTeamPlayerMsg>(msg.PlayerMsg);
+        ApplyList = new List<obretix_wwApplyTeamPlayerMsg>(msg.PlayerMsg);
         if (ApplyList.Count == 0)
         {
             ClearApplyTip();

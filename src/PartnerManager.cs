@@ -111,7 +111,7 @@ public class PartnerManager
     /// <summary>
     /// Another player's partner casts a skill.
     /// </summary>
-    public void HandleReleaseSkill(S_SYNjjdg_wwC_RELEASE_SKILL msg)
+    public void HandleReleaseSkill(S_SYNC_RELEASE_SKILL msg)
     {
         PartnerController pc;
         if (!PartnerControllers.TryGetValue(msg.AttackID, out pc) || pc == null || !pc.IsValid() ||

@@ -223,7 +223,7 @@ public class PlayController : MovCharacterController
     /// <summary>
     /// A cast the server makes for the player (not one it started itself) is played here.
     /// </summary>
-    public void HandleReleaseSkill(S_SYNjjdg_wwC_RELEASE_SKILL msg)
+    public void HandleReleaseSkill(S_SYNC_RELEASE_SKILL msg)
     {
         if (!IsPlayer(msg.AttackID) || !IsValid() || (sg != null && sg.ContainsTag("attack")))
         {

@@ -347,7 +347,7 @@ public class PlayerSkillUseController : MonoBehaviour {
         return 0;
     }
 
-    public Com.Message.obretix_wwSkillPosMsg Getjjdg_wwSkillPosMsg(int skillId_ , int pos_)
+    public Com.Message.obretix_wwSkillPosMsg GetSkillPosMsg(int skillId_ , int pos_)
     {
         Com.Message.obretix_wwSkillPosMsg retTempMsg = null;
 

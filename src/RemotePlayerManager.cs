@@ -129,7 +129,7 @@ public class RemotePlayerManager
     /// <summary>
     /// The first target of a cast (or null), all target ids and the aimed point in world x and z.
     /// </summary>
-    public static void ReadSkillTargets(S_SYNjjdg_wwC_RELEASE_SKILL msg, out BaseController target, out List<string> targets, out Vector2 targetPos)
+    public static void ReadSkillTargets(S_SYNC_RELEASE_SKILL msg, out BaseController target, out List<string> targets, out Vector2 targetPos)
     {
         targets = new List<string>(msg.TargetID);
         target = null;
@@ -143,7 +143,7 @@ public class RemotePlayerManager
     /// <summary>
     /// Another player casts an active skill.
     /// </summary>
-    public void HandleReleaseSkill(S_SYNjjdg_wwC_RELEASE_SKILL msg)
+    public void HandleReleaseSkill(S_SYNC_RELEASE_SKILL msg)
     {
         RemotePlayerController rc;
         if (!RemotePlayerControllers.TryGetValue(msg.AttackID, out rc) || rc == null || !rc.IsValid())

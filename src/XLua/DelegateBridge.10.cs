@@ -797,7 +797,7 @@ namespace XLua
         /// <summary>
         /// Bridge for a script function (self, skillId_, pos_) that returns a obretix_wwSkillPosMsg.
         /// </summary>
-        public Com.Message.obretix_wwSkillPosMsg ComMessagejjdg_wwSkillPosMsg(System.Object self, System.Int32 skillId_, System.Int32 pos_)
+        public Com.Message.obretix_wwSkillPosMsg ComMessageSkillPosMsg(System.Object self, System.Int32 skillId_, System.Int32 pos_)
         {
             lock (luaEnv.luaEnvLock)
             {

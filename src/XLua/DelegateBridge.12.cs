@@ -303,7 +303,7 @@ namespace XLua
 #endif
         }
         
-        public Com.Message.obretix_wwIntIntMapMsg ComMessagejjdg_wwIntIntMapMsg(System.Object self, int id, bool isNum, bool isWeek)
+        public Com.Message.obretix_wwIntIntMapMsg ComMessageIntIntMapMsg(System.Object self, int id, bool isNum, bool isWeek)
         {
             
 #if THREAD_SAFE || HOTFIX_ENABLE

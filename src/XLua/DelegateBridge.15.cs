@@ -433,7 +433,7 @@ namespace XLua
         /// Takes self and returns a Com.Message.obretix_wwS_ENTER_INSTANCE converted from the Lua
         /// result.
         /// </summary>
-        public Com.Message.obretix_wwS_ENTER_INSTANCE ComMessagejjdg_wwS_ENTER_INSTANCE(object self)
+        public Com.Message.obretix_wwS_ENTER_INSTANCE ComMessageS_ENTER_INSTANCE(object self)
         {
             lock (luaEnv.luaEnvLock)
             {

@@ -73,7 +73,7 @@ namespace XLua
         /// <summary>
         /// Same frame, with one argument and one result, converted to a list of the message type.
         /// </summary>
-        public System.Collections.Generic.List<Com.Message.obretix_wwIntIntMapMsg> SystemCollectionsGenericList_1ComMessagejjdg_wwIntIntMapMsg(object self)
+        public System.Collections.Generic.List<Com.Message.obretix_wwIntIntMapMsg> SystemCollectionsGenericList_1ComMessageIntIntMapMsg(object self)
         {
             lock ( luaEnv.luaEnvLock )
             {
@@ -250,7 +250,7 @@ namespace XLua
         /// Passes two arguments, self and mailId, and expects one result converted to the mail
         /// inbox message type.
         /// </summary>
-        public Com.Message.obretix_wwMailInboxMsg ComMessagejjdg_wwMailInboxMsg(object self, int mailId)
+        public Com.Message.obretix_wwMailInboxMsg ComMessageMailInboxMsg(object self, int mailId)
         {
             lock ( luaEnv.luaEnvLock )
             {
@@ -453,7 +453,7 @@ namespace XLua
         /// Passes two arguments, self and id_, and expects one result converted to the accept-task
         /// message.
         /// </summary>
-        public Com.Message.obretix_wwPlayerAcceptTaskMsg ComMessagejjdg_wwPlayerAcceptTaskMsg(object self, int id_)
+        public Com.Message.obretix_wwPlayerAcceptTaskMsg ComMessagePlayerAcceptTaskMsg(object self, int id_)
         {
             lock ( luaEnv.luaEnvLock )
             {

@@ -2165,7 +2165,7 @@ namespace XLua
             
             if (type == typeof(__Gen_Hotfix_Delegate414))
             {
-                return new __Gen_Hotfix_Delegate414(ComMessagejjdg_wwSkillPosMsg);
+                return new __Gen_Hotfix_Delegate414(ComMessageSkillPosMsg);
             }
             
             if (type == typeof(__Gen_Hotfix_Delegate415))
@@ -2415,7 +2415,7 @@ namespace XLua
             
             if (type == typeof(__Gen_Hotfix_Delegate464))
             {
-                return new __Gen_Hotfix_Delegate464(ComMessagejjdg_wwIntIntMapMsg);
+                return new __Gen_Hotfix_Delegate464(ComMessageIntIntMapMsg);
             }
             
             if (type == typeof(__Gen_Hotfix_Delegate465))
@@ -2930,7 +2930,7 @@ namespace XLua
             
             if (type == typeof(__Gen_Hotfix_Delegate567))
             {
-                return new __Gen_Hotfix_Delegate567(ComMessagejjdg_wwS_ENTER_INSTANCE);
+                return new __Gen_Hotfix_Delegate567(ComMessageS_ENTER_INSTANCE);
             }
             
             if (type == typeof(__Gen_Hotfix_Delegate568))
@@ -3410,7 +3410,7 @@ namespace XLua
             
             if (type == typeof(__Gen_Hotfix_Delegate663))
             {
-                return new __Gen_Hotfix_Delegate663(SystemCollectionsGenericList_1ComMessagejjdg_wwIntIntMapMsg);
+                return new __Gen_Hotfix_Delegate663(SystemCollectionsGenericList_1ComMessageIntIntMapMsg);
             }
             
             if (type == typeof(__Gen_Hotfix_Delegate664))
@@ -3445,7 +3445,7 @@ namespace XLua
             
             if (type == typeof(__Gen_Hotfix_Delegate670))
             {
-                return new __Gen_Hotfix_Delegate670(ComMessagejjdg_wwMailInboxMsg);
+                return new __Gen_Hotfix_Delegate670(ComMessageMailInboxMsg);
             }
             
             if (type == typeof(__Gen_Hotfix_Delegate671))
@@ -3485,7 +3485,7 @@ namespace XLua
             
             if (type == typeof(__Gen_Hotfix_Delegate678))
             {
-                return new __Gen_Hotfix_Delegate678(ComMessagejjdg_wwPlayerAcceptTaskMsg);
+                return new __Gen_Hotfix_Delegate678(ComMessagePlayerAcceptTaskMsg);
             }
             
             if (type == typeof(__Gen_Hotfix_Delegate679))

@@ -112,7 +112,7 @@ namespace GameServer
                 {
                     state.bag.Remove(item);
                 }
-                obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART();
+                obretix_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwS_SYN_PLAYER_BACKPACK_PART();
                 part.PbList.Add(new PlayerBackpackPartMsg { PlayerBackpackID = item.PlayerBackpackID, ItemIndex = item.ItemIndex, Num = item.Num });
                 Send(client, part);
                 if (BloodDrugs.Contains(item.ItemID))
@@ -551,7 +551,7 @@ namespace GameServer
 
         private static void Deleted(Client client, IEnumerable<int> ids)
         {
-            obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE delete = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE();
+            obretix_wwS_SYN_PLAYER_BACKPACK_DELETE delete = new obretix_wwS_SYN_PLAYER_BACKPACK_DELETE();
             foreach (int id in ids)
             {
                 delete.IdList.Add(id);

@@ -36,7 +36,7 @@ namespace GameServer
         {
             _requests[NetworkManager.MessageIds["obretix_wwC_MONSTER_DEAD_TIME"]] = (client, data) =>
             {
-                obretix_wwjjdg_wwS_MONSTER_DEAD_TIME reply = new obretix_wwjjdg_wwS_MONSTER_DEAD_TIME();
+                obretix_wwS_MONSTER_DEAD_TIME reply = new obretix_wwS_MONSTER_DEAD_TIME();
                 foreach (var dead in BossDeadTimes)
                 {
                     reply.BossDeadTimeList.Add(new obretix_wwBossDeadTimeMsg { SceneMonsterID = dead.Key, DeadTime = dead.Value });

@@ -324,9 +324,9 @@ namespace GameServer
             };
             // A building rises a level, spending its next level's MIN_MONEY (t_base_guild_jianzhu) of
             // the guild's wealth; short of it, or at the top (no next row), it is refused.
-            _requests[NetworkManager.MessageIds["obretix_wwjjdg_wwC_GUILD_JIANZHU_UPLEVEL"]] = (client, data) =>
+            _requests[NetworkManager.MessageIds["obretix_wwC_GUILD_JIANZHU_UPLEVEL"]] = (client, data) =>
             {
-                int type = obretix_wwjjdg_wwC_GUILD_JIANZHU_UPLEVEL.Parser.ParseFrom(data).Type;
+                int type = obretix_wwC_GUILD_JIANZHU_UPLEVEL.Parser.ParseFrom(data).Type;
                 Tables();
                 GuildState g = GuildOf(client);
                 obretix_wwIntIntMapMsg building = g == null ? null : g.buildings.Find(b => b.Key == type);
@@ -350,7 +350,7 @@ namespace GameServer
                     // The guild's info comes first, so the castle page shows the wealth spent.
                     _requests[8101](client, data);
                     obretix_wwGuildPlayerMsg me = g.members.Find(m => m.PlayerID == client.role.PlayerID);
-                    Send(client, new obretix_wwjjdg_wwS_GUILD_JIANZHU_UPLEVEL { Type = type, Level = building.Value, Contribution = me.Contribution });
+                    Send(client, new obretix_wwS_GUILD_JIANZHU_UPLEVEL { Type = type, Level = building.Value, Contribution = me.Contribution });
                 }
             };
             _requests[8139] = (client, data) =>
@@ -367,7 +367,7 @@ namespace GameServer
             // (no next row) it is refused.
             _requests[8141] = (client, data) =>
             {
-                int type = obretix_wwjjdg_wwC_GUILD_SKILL_UPLEVEL.Parser.ParseFrom(data).Type;
+                int type = obretix_wwC_GUILD_SKILL_UPLEVEL.Parser.ParseFrom(data).Type;
                 Tables();
                 GuildState g = GuildOf(client);
                 obretix_wwIntIntMapMsg skill = g == null ? null : g.skills.Find(s => s.Key == type);
@@ -380,7 +380,7 @@ namespace GameServer
                 {
                     skill.Value++;
                     obretix_wwGuildPlayerMsg me = g.members.Find(m => m.PlayerID == client.role.PlayerID);
-                    Send(client, new obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL { Type = type, Level = skill.Value, Contribution = me.Contribution });
+                    Send(client, new obretix_wwS_GUILD_SKILL_UPLEVEL { Type = type, Level = skill.Value, Contribution = me.Contribution });
                 }
             };
             // Today's salary (t_base_guild DAILY_SALARY of the guild's level, in gold), once a member.
@@ -443,7 +443,7 @@ namespace GameServer
                 if (task != null && task.State == 0)
                 {
                     task.State = 1;
-                    obretix_wwjjdg_wwS_SYN_GUILD_TASK_STATE state = new obretix_wwjjdg_wwS_SYN_GUILD_TASK_STATE();
+                    obretix_wwS_SYN_GUILD_TASK_STATE state = new obretix_wwS_SYN_GUILD_TASK_STATE();
                     state.TaskStateList.Add(new obretix_wwGuildTaskStateMsg { PlayerTaskID = id, State = 1, TrackInfo = task.TrackInfo });
                     Send(client, state);
                 }

@@ -137,9 +137,9 @@ namespace GameServer
                 state.mails.RemoveAll(m => ids.Contains(m.MailInboxID));
             },
             // activities
-            [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_INFO)] = (state, request, reply) =>
+            [typeof(obretix_wwC_WELFARE_HALL_SIGN_INFO)] = (state, request, reply) =>
             {
-                obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO info = (obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO)reply;
+                obretix_wwS_WELFARE_HALL_SIGN_INFO info = (obretix_wwS_WELFARE_HALL_SIGN_INFO)reply;
                 info.Sign = state.activities.signDays;
                 info.Reward = state.activities.signRewards;
             },
@@ -148,17 +148,17 @@ namespace GameServer
                 SignIn(state, DateTime.Now.Day, 0);
                 ((obretix_wwS_WELFARE_HALL_SIGN)reply).Sign = state.activities.signDays;
             },
-            [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)] = (state, request, reply) =>
+            [typeof(obretix_wwC_WELFARE_HALL_SIGN_REPLENISH)] = (state, request, reply) =>
             {
                 Tables();
-                SignIn(state, ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH)request).Day, LoadConfigManager.CommonConstantContainer.dict["11"].VALUE);
-                ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH)reply).Sign = state.activities.signDays;
+                SignIn(state, ((obretix_wwC_WELFARE_HALL_SIGN_REPLENISH)request).Day, LoadConfigManager.CommonConstantContainer.dict["11"].VALUE);
+                ((obretix_wwS_WELFARE_HALL_SIGN_REPLENISH)reply).Sign = state.activities.signDays;
             },
-            [typeof(obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE)] = (state, request, reply) =>
+            [typeof(obretix_wwC_WELFARE_HALL_SIGN_RECEIVE)] = (state, request, reply) =>
             {
-                int day = ((obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE)request).Day;
+                int day = ((obretix_wwC_WELFARE_HALL_SIGN_RECEIVE)request).Day;
                 state.activities.signRewards |= state.activities.signDays & Bit(day);
-                ((obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE)reply).Reward = state.activities.signRewards;
+                ((obretix_wwS_WELFARE_HALL_SIGN_RECEIVE)reply).Reward = state.activities.signRewards;
             },
             [typeof(obretix_wwC_GET_RECEIVED_ONLINE_TIME)] = (state, request, reply) => ((obretix_wwS_GET_RECEIVED_ONLINE_TIME)reply).RewardID.AddRange(state.activities.onlineRewards),
             [typeof(obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)] = (state, request, reply) => ClaimOnce(state, state.activities.onlineRewards, ((obretix_wwC_RECEIVE_ONLINE_TIME_REWARD)request).RewardID),
@@ -336,9 +336,9 @@ namespace GameServer
                     partner.FutiPos = futi.Pos;
                 }
             },
-            [typeof(obretix_wwjjdg_wwC_PARTNER_FUTI_DIS)] = (state, request, reply) =>
+            [typeof(obretix_wwC_PARTNER_FUTI_DIS)] = (state, request, reply) =>
             {
-                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwjjdg_wwC_PARTNER_FUTI_DIS)request).PlayerBackpackID);
+                obretix_wwPlayerBackpackMsg partner = Partner(state, ((obretix_wwC_PARTNER_FUTI_DIS)request).PlayerBackpackID);
                 if (partner != null)
                 {
                     partner.FutiPos = 0;
@@ -357,7 +357,7 @@ namespace GameServer
             },
             [typeof(obretix_wwC_TRADE_MARKET_PLAYER_LIST)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_PLAYER_LIST)reply).obretix_wwTradeMarketMsg.AddRange(MarketOf(state).listings),
             [typeof(obretix_wwC_TRADE_MARKET_LOG)] = (state, request, reply) => ((obretix_wwS_TRADE_MARKET_LOG)reply).LogList.AddRange(MarketOf(state).log),
-            [typeof(obretix_wwjjdg_wwC_SHOP_BUY_LOG)] = (state, request, reply) => ShopBuyLog(state, (obretix_wwjjdg_wwS_SHOP_BUY_LOG)reply),
+            [typeof(obretix_wwC_SHOP_BUY_LOG)] = (state, request, reply) => ShopBuyLog(state, (obretix_wwS_SHOP_BUY_LOG)reply),
             // The VIP purchase of num of exchange row 101 (auto-HP's red potion): paid NEED_NUM gold
             // each, its GET_ITEM_INFO num times into the bag, and VIP for num months of 30 days from
             // now or from the end of the running one; the first-VIP gift is given once.
@@ -386,8 +386,8 @@ namespace GameServer
                 market.levelInvest += Pay(state.client, state, 2, invest) ? invest : 0;
                 ((obretix_wwS_REBATE_HALL_LEVEL_INVEST)reply).Diamond = market.levelInvest;
             },
-            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) => LevelInvestInfo(state, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply),
-            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)] = (state, request, reply) => LevelInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)request).Level, (obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE)reply),
+            [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST_INFO)] = (state, request, reply) => LevelInvestInfo(state, (obretix_wwS_REBATE_HALL_LEVEL_INVEST_INFO)reply),
+            [typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)] = (state, request, reply) => LevelInvestReceive(state, ((obretix_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE)request).Level, (obretix_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE)reply),
             [typeof(obretix_wwC_REBATE_HALL_WEEK_INVEST)] = (state, request, reply) =>
             {
                 Market market = MarketOf(state);
@@ -398,12 +398,12 @@ namespace GameServer
                 ((obretix_wwS_REBATE_HALL_WEEK_INVEST)reply).InvestTime = market.weekInvestTime;
                 ((obretix_wwS_REBATE_HALL_WEEK_INVEST)reply).InvestFlag = market.weekClaimed;
             },
-            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO)] = (state, request, reply) =>
+            [typeof(obretix_wwC_REBATE_HALL_WEEK_INVEST_INFO)] = (state, request, reply) =>
             {
-                ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestTime = MarketOf(state).weekInvestTime;
-                ((obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestFlag = MarketOf(state).weekClaimed;
+                ((obretix_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestTime = MarketOf(state).weekInvestTime;
+                ((obretix_wwS_REBATE_HALL_WEEK_INVEST_INFO)reply).InvestFlag = MarketOf(state).weekClaimed;
             },
-            [typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)] = (state, request, reply) => WeekInvestReceive(state, ((obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)request).Pos, (obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE)reply),
+            [typeof(obretix_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)] = (state, request, reply) => WeekInvestReceive(state, ((obretix_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE)request).Pos, (obretix_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE)reply),
             // combat2: the skill panel's upgrade (an active skill learned or one level up) and a skill put in a slot.
             [typeof(obretix_wwC_ZD_SKILL_UPGRADE)] = (state, request, reply) => UpgradeSkill(state, (obretix_wwC_ZD_SKILL_UPGRADE)request, (obretix_wwS_ZD_SKILL_UPGRADE)reply),
             [typeof(obretix_wwC_PUT_ON_SKILL_POS)] = (state, request, reply) => PutOnSkill(state, (obretix_wwC_PUT_ON_SKILL_POS)request, (obretix_wwS_PUT_ON_SKILL_POS)reply),

@@ -24,12 +24,12 @@ namespace GameServer
         }
 
         /// <summary>
-        /// Enum names are class names: C_X pairs with S_X whatever prefix (obretix_ww, obretix_wwjjdg_ww
+        /// Enum names are class names: C_X pairs with S_X whatever prefix (obretix_ww
         /// or none) each carries. Requests in the state table pair even without a reply.
         /// </summary>
         private static Dictionary<int, Type[]> BuildPairs()
         {
-            Regex split = new Regex("^(?:obretix_ww)?(?:jjdg_ww)?([CS])_(.*)$");
+            Regex split = new Regex("^(?:obretix_ww)?([CS])_(.*)$");
             Dictionary<string, Type> replies = new Dictionary<string, Type>();
             foreach (string name in NetworkManager.MessageIds.Keys)
             {

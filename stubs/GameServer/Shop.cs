@@ -132,7 +132,7 @@ namespace GameServer
                 Deleted(client, new[] { item.PlayerBackpackID });
                 return;
             }
-            obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART();
+            obretix_wwS_SYN_PLAYER_BACKPACK_PART part = new obretix_wwS_SYN_PLAYER_BACKPACK_PART();
             part.PbList.Add(new PlayerBackpackPartMsg { PlayerBackpackID = item.PlayerBackpackID, ItemIndex = item.ItemIndex, Num = item.Num });
             Send(client, part);
         }
@@ -187,7 +187,7 @@ namespace GameServer
             reply.NewNum = buy.Num;
         }
 
-        private static void ShopBuyLog(PlayerState state, obretix_wwjjdg_wwS_SHOP_BUY_LOG reply)
+        private static void ShopBuyLog(PlayerState state, obretix_wwS_SHOP_BUY_LOG reply)
         {
             foreach (KeyValuePair<int, int> p in MarketOf(state).bought[14])
             {
@@ -202,7 +202,7 @@ namespace GameServer
         /// <summary>
         /// The level investment and what each level of t_base_level_invest has given (0 none yet).
         /// </summary>
-        private static void LevelInvestInfo(PlayerState state, obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO info)
+        private static void LevelInvestInfo(PlayerState state, obretix_wwS_REBATE_HALL_LEVEL_INVEST_INFO info)
         {
             Tables();
             Market market = MarketOf(state);
@@ -220,7 +220,7 @@ namespace GameServer
         /// brings what the level has given up to its share of what is invested now, so a raised
         /// investment pays the rest, in bound diamonds; the reply tells what the level has given.
         /// </summary>
-        private static void LevelInvestReceive(PlayerState state, int level, obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE reply)
+        private static void LevelInvestReceive(PlayerState state, int level, obretix_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE reply)
         {
             Tables();
             Market market = MarketOf(state);
@@ -245,7 +245,7 @@ namespace GameServer
         /// Day pos of the week investment, once it has come (day 1 is the day of the investment),
         /// gives its bound diamonds once.
         /// </summary>
-        private static void WeekInvestReceive(PlayerState state, int pos, obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE reply)
+        private static void WeekInvestReceive(PlayerState state, int pos, obretix_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE reply)
         {
             Market market = MarketOf(state);
             long days = (System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() - market.weekInvestTime) / 86400 + 1;
@@ -372,11 +372,11 @@ namespace GameServer
         /// </summary>
         private static void SendRebateHall(Client client, PlayerState state)
         {
-            obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO level = new obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO();
-            StateChanges[typeof(obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO)](state, null, level);
+            obretix_wwS_REBATE_HALL_LEVEL_INVEST_INFO level = new obretix_wwS_REBATE_HALL_LEVEL_INVEST_INFO();
+            StateChanges[typeof(obretix_wwC_REBATE_HALL_LEVEL_INVEST_INFO)](state, null, level);
             Send(client, level);
-            obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO week = new obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO();
-            StateChanges[typeof(obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO)](state, null, week);
+            obretix_wwS_REBATE_HALL_WEEK_INVEST_INFO week = new obretix_wwS_REBATE_HALL_WEEK_INVEST_INFO();
+            StateChanges[typeof(obretix_wwC_REBATE_HALL_WEEK_INVEST_INFO)](state, null, week);
             Send(client, week);
         }
 
@@ -469,7 +469,7 @@ namespace GameServer
                 Send(client, new obretix_wwS_TRADE_MARKET_BUY { TradeID = bought == null ? 0 : bought.TradeID });
             });
             // One more shelf cell for its price (ShelfCellPrice) in diamonds; short of them, refused.
-            On<obretix_wwjjdg_wwC_TRADE_MARKET_BUYGRID>((client, state, request) =>
+            On<obretix_wwC_TRADE_MARKET_BUYGRID>((client, state, request) =>
             {
                 Tables();
                 Market market = MarketOf(state);
@@ -478,7 +478,7 @@ namespace GameServer
                 {
                     market.gridNum++;
                 }
-                Send(client, new obretix_wwjjdg_wwS_TRADE_MARKET_BUYGRID { Success = paid ? 1 : 0, Num = market.gridNum });
+                Send(client, new obretix_wwS_TRADE_MARKET_BUYGRID { Success = paid ? 1 : 0, Num = market.gridNum });
             });
             On<obretix_wwC_TRADE_MARKET_RECEIVE_DIAMOND>((client, state, request) =>
             {

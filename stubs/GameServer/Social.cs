@@ -171,7 +171,7 @@ namespace GameServer
                 obretix_wwS_GET_APPLY_LIST list = new obretix_wwS_GET_APPLY_LIST();
                 if (state.teamId != 0 && !State(state.teamId).mates.Contains(Other))
                 {
-                    list.PlayerMsg.Add(new obretix_wwApplyjjdg_wwTeamPlayerMsg { PlayerID = Other.PlayerID, PlayerName = Other.Name, Level = Other.Level, Career = Other.Career, Sex = Other.Gender, Camp = Other.Camp });
+                    list.PlayerMsg.Add(new obretix_wwApplyTeamPlayerMsg { PlayerID = Other.PlayerID, PlayerName = Other.Name, Level = Other.Level, Career = Other.Career, Sex = Other.Gender, Camp = Other.Camp });
                 }
                 Send(client, list);
             };
@@ -213,7 +213,7 @@ namespace GameServer
             };
             _requests[8704] = (client, data) =>
             {
-                obretix_wwBasePlayerMsg found = FindPlayer(obretix_wwjjdg_wwC_RELATION_ADD_FRIEND.Parser.ParseFrom(data).Name);
+                obretix_wwBasePlayerMsg found = FindPlayer(obretix_wwC_RELATION_ADD_FRIEND.Parser.ParseFrom(data).Name);
                 List<obretix_wwPlayerRelationMsg> friends = State(client.role.PlayerID).friends;
                 if (found != null && found.PlayerID != client.role.PlayerID && !friends.Exists(f => f.PlayerMsg.PlayerID == found.PlayerID))
                 {

@@ -171,7 +171,7 @@ namespace GameServer
                 Send(client, new obretix_wwS_UPSTEP_STAR_PRECIOUS { PlayerStarpreciousID = star.PlayerStarpreciousID, StarpreciousStep = ++star.StarpreciousStep });
             });
             // Clearing a filled socket puts its item back into the bag.
-            On<obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR>((client, state, request) =>
+            On<obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR>((client, state, request) =>
             {
                 obretix_wwStarPreciousInfo star = StarEquip(state, request.PlayerStarpreciousID);
                 obretix_wwIntIntMapMsg socket = star == null ? null : star.PosList.FirstOrDefault(p => p.Key == request.Pos);
@@ -181,7 +181,7 @@ namespace GameServer
                 }
                 AddToBag(client, state, socket.Value, 1);
                 SetSocket(star, request.Pos, 0);
-                Send(client, new obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR { PlayerStarpreciousID = star.PlayerStarpreciousID, Pos = request.Pos });
+                Send(client, new obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR { PlayerStarpreciousID = star.PlayerStarpreciousID, Pos = request.Pos });
             });
             // Socketing takes one of the bag entry's items into the socket.
             On<obretix_wwC_INLAY_STAR_PRECIOUS>((client, state, request) =>

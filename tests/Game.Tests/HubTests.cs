@@ -17,7 +17,7 @@ namespace Game.Tests
                 Assert.Equal(2, PlayerManager.characterInfo.dailyWabaoTask);
                 Assert.Equal(5, PlayerManager.characterInfo.CampCaiji);
 
-                s.Server.SendToView(new obretix_wwjjdg_wwS_SYN_PLAYER_DAILY_DATA_RESET());
+                s.Server.SendToView(new obretix_wwS_SYN_PLAYER_DAILY_DATA_RESET());
                 s.RunUntil(() => PlayerManager.characterInfo.ForgeNum == 0);
                 Assert.Equal(0, PlayerManager.characterInfo.dailyExpTask);
                 Assert.Equal(0, PlayerManager.characterInfo.CampCaiji);

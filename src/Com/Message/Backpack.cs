@@ -122,10 +122,10 @@ namespace Com.Message {
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_BACKPACK_DECOMPOSE), global::Com.Message.obretix_wwC_BACKPACK_DECOMPOSE.Parser, new[]{ "PlayerBackpackID", "Num" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_BACKPACK_DESTORY), global::Com.Message.obretix_wwC_BACKPACK_DESTORY.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwPlayerBackpackMsg), global::Com.Message.obretix_wwPlayerBackpackMsg.Parser, new[]{ "PlayerBackpackID", "PlayerID", "ItemID", "ItemIndex", "Num", "IsBinding", "StrongLevel", "BesetMsg", "AscriptionID", "EnchantLevel", "PetChangeJobLevel", "AvoidTime", "XilianProMsg", "XilianProPreMsg", "Star", "ZizhiLevel", "PartnerLevel", "PartnerExp", "PartnerSkill", "FutiPos", "PartnerFightStatus", "PartnerRelieveTime", "WabaoMap", "WabaoPosX", "WabaoPosY", "Tizhen", "PartnerName", "AddExp" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART), global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART.Parser, new[]{ "From", "PbList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK_PART), global::Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK_PART.Parser, new[]{ "From", "PbList" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.PlayerBackpackPartMsg), global::Com.Message.PlayerBackpackPartMsg.Parser, new[]{ "PlayerBackpackID", "ItemIndex", "Num" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK), global::Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK.Parser, new[]{ "From", "BackPackList" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE), global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE.Parser, new[]{ "From", "IdList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK_DELETE), global::Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK_DELETE.Parser, new[]{ "From", "IdList" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_MOVE_ITEM_BAG_TO_STORAGE), global::Com.Message.obretix_wwC_MOVE_ITEM_BAG_TO_STORAGE.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_MOVE_ITEM_STORAGE_TO_BAG), global::Com.Message.obretix_wwC_MOVE_ITEM_STORAGE_TO_BAG.Parser, new[]{ "PlayerBackpackID" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_TIDY_STORAGE), global::Com.Message.obretix_wwC_TIDY_STORAGE.Parser, null, null, null, null),
@@ -1393,10 +1393,10 @@ namespace Com.Message {
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public sealed partial class obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART : pb::IMessage<obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART> {
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART> _parser = new pb::MessageParser<obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART>(() => new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART());
+  public sealed partial class obretix_wwS_SYN_PLAYER_BACKPACK_PART : pb::IMessage<obretix_wwS_SYN_PLAYER_BACKPACK_PART> {
+    private static readonly pb::MessageParser<obretix_wwS_SYN_PLAYER_BACKPACK_PART> _parser = new pb::MessageParser<obretix_wwS_SYN_PLAYER_BACKPACK_PART>(() => new obretix_wwS_SYN_PLAYER_BACKPACK_PART());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwS_SYN_PLAYER_BACKPACK_PART> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
@@ -1409,18 +1409,18 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART() {
+    public obretix_wwS_SYN_PLAYER_BACKPACK_PART() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART(obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART other) : this() {
+    public obretix_wwS_SYN_PLAYER_BACKPACK_PART(obretix_wwS_SYN_PLAYER_BACKPACK_PART other) : this() {
       from_ = other.from_;
       pbList_ = other.pbList_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART Clone() {
-      return new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART(this);
+    public obretix_wwS_SYN_PLAYER_BACKPACK_PART Clone() {
+      return new obretix_wwS_SYN_PLAYER_BACKPACK_PART(this);
     }
 
     /// <summary>Field number for the "from" field.</summary>
@@ -1449,11 +1449,11 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART);
+      return Equals(other as obretix_wwS_SYN_PLAYER_BACKPACK_PART);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART other) {
+    public bool Equals(obretix_wwS_SYN_PLAYER_BACKPACK_PART other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -1498,7 +1498,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART other) {
+    public void MergeFrom(obretix_wwS_SYN_PLAYER_BACKPACK_PART other) {
       if (other == null) {
         return;
       }
@@ -1838,10 +1838,10 @@ namespace Com.Message {
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public sealed partial class obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE : pb::IMessage<obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE> {
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE> _parser = new pb::MessageParser<obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE>(() => new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE());
+  public sealed partial class obretix_wwS_SYN_PLAYER_BACKPACK_DELETE : pb::IMessage<obretix_wwS_SYN_PLAYER_BACKPACK_DELETE> {
+    private static readonly pb::MessageParser<obretix_wwS_SYN_PLAYER_BACKPACK_DELETE> _parser = new pb::MessageParser<obretix_wwS_SYN_PLAYER_BACKPACK_DELETE>(() => new obretix_wwS_SYN_PLAYER_BACKPACK_DELETE());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwS_SYN_PLAYER_BACKPACK_DELETE> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
@@ -1854,18 +1854,18 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE() {
+    public obretix_wwS_SYN_PLAYER_BACKPACK_DELETE() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE(obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE other) : this() {
+    public obretix_wwS_SYN_PLAYER_BACKPACK_DELETE(obretix_wwS_SYN_PLAYER_BACKPACK_DELETE other) : this() {
       from_ = other.from_;
       idList_ = other.idList_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE Clone() {
-      return new obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE(this);
+    public obretix_wwS_SYN_PLAYER_BACKPACK_DELETE Clone() {
+      return new obretix_wwS_SYN_PLAYER_BACKPACK_DELETE(this);
     }
 
     /// <summary>Field number for the "from" field.</summary>
@@ -1891,11 +1891,11 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE);
+      return Equals(other as obretix_wwS_SYN_PLAYER_BACKPACK_DELETE);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE other) {
+    public bool Equals(obretix_wwS_SYN_PLAYER_BACKPACK_DELETE other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -1940,7 +1940,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE other) {
+    public void MergeFrom(obretix_wwS_SYN_PLAYER_BACKPACK_DELETE other) {
       if (other == null) {
         return;
       }

@@ -11,20 +11,20 @@ namespace Com.Message {
   /// proto3 default, so a zero ID is never written and the receiver cannot tell it from an unset
   /// one.
   /// </summary>
-  public sealed class obretix_wwjjdg_wwC_START_GATHER_MONSTER : pb::IMessage<obretix_wwjjdg_wwC_START_GATHER_MONSTER> {
+  public sealed class obretix_wwC_START_GATHER_MONSTER : pb::IMessage<obretix_wwC_START_GATHER_MONSTER> {
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_START_GATHER_MONSTER() {
+    public obretix_wwC_START_GATHER_MONSTER() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_START_GATHER_MONSTER(obretix_wwjjdg_wwC_START_GATHER_MONSTER other) : this() {
+    public obretix_wwC_START_GATHER_MONSTER(obretix_wwC_START_GATHER_MONSTER other) : this() {
       monsterID_ = other.monsterID_;
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_START_GATHER_MONSTER Clone() {
-      return new obretix_wwjjdg_wwC_START_GATHER_MONSTER(this);
+    public obretix_wwC_START_GATHER_MONSTER Clone() {
+      return new obretix_wwC_START_GATHER_MONSTER(this);
     }
 
     /// <summary>Field number for the "monsterID" field.</summary>
@@ -40,11 +40,11 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwC_START_GATHER_MONSTER);
+      return Equals(other as obretix_wwC_START_GATHER_MONSTER);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwC_START_GATHER_MONSTER other) {
+    public bool Equals(obretix_wwC_START_GATHER_MONSTER other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -90,7 +90,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwC_START_GATHER_MONSTER other) {
+    public void MergeFrom(obretix_wwC_START_GATHER_MONSTER other) {
       if (other == null) {
         return;
       }
@@ -120,9 +120,9 @@ namespace Com.Message {
         }
       }
     }
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwC_START_GATHER_MONSTER> _parser = new pb::MessageParser<obretix_wwjjdg_wwC_START_GATHER_MONSTER>(() => new obretix_wwjjdg_wwC_START_GATHER_MONSTER());
+    private static readonly pb::MessageParser<obretix_wwC_START_GATHER_MONSTER> _parser = new pb::MessageParser<obretix_wwC_START_GATHER_MONSTER>(() => new obretix_wwC_START_GATHER_MONSTER());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwC_START_GATHER_MONSTER> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwC_START_GATHER_MONSTER> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
@@ -140,28 +140,28 @@ namespace Com.Message {
   /// Server reply to the gathering request, with no fields. It serializes to zero bytes, any two
   /// non-null instances are equal, and every instance hashes to 1.
   /// </summary>
-  public sealed class obretix_wwjjdg_wwS_START_GATHER_MONSTER : pb::IMessage<obretix_wwjjdg_wwS_START_GATHER_MONSTER> {
+  public sealed class obretix_wwS_START_GATHER_MONSTER : pb::IMessage<obretix_wwS_START_GATHER_MONSTER> {
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_START_GATHER_MONSTER() {
+    public obretix_wwS_START_GATHER_MONSTER() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_START_GATHER_MONSTER(obretix_wwjjdg_wwS_START_GATHER_MONSTER other) : this() {
+    public obretix_wwS_START_GATHER_MONSTER(obretix_wwS_START_GATHER_MONSTER other) : this() {
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_START_GATHER_MONSTER Clone() {
-      return new obretix_wwjjdg_wwS_START_GATHER_MONSTER(this);
+    public obretix_wwS_START_GATHER_MONSTER Clone() {
+      return new obretix_wwS_START_GATHER_MONSTER(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwS_START_GATHER_MONSTER);
+      return Equals(other as obretix_wwS_START_GATHER_MONSTER);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwS_START_GATHER_MONSTER other) {
+    public bool Equals(obretix_wwS_START_GATHER_MONSTER other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -193,7 +193,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwS_START_GATHER_MONSTER other) {
+    public void MergeFrom(obretix_wwS_START_GATHER_MONSTER other) {
       if (other == null) {
         return;
       }
@@ -212,9 +212,9 @@ namespace Com.Message {
         }
       }
     }
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwS_START_GATHER_MONSTER> _parser = new pb::MessageParser<obretix_wwjjdg_wwS_START_GATHER_MONSTER>(() => new obretix_wwjjdg_wwS_START_GATHER_MONSTER());
+    private static readonly pb::MessageParser<obretix_wwS_START_GATHER_MONSTER> _parser = new pb::MessageParser<obretix_wwS_START_GATHER_MONSTER>(() => new obretix_wwS_START_GATHER_MONSTER());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwS_START_GATHER_MONSTER> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwS_START_GATHER_MONSTER> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {

@@ -89,12 +89,12 @@ namespace Com.Message {
           new pbr::FileDescriptor[] { global::Com.Message.BattleMsgReflection.Descriptor, global::Com.Message.MapReflection.Descriptor, global::Com.Message.BackpackReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_RELEASE_SKILL), global::Com.Message.obretix_wwC_RELEASE_SKILL.Parser, new[]{ "AttackID", "SkillID", "TargetID", "PosX", "PosY", "MovePosX", "MovePosY", "Direction", "MoveSkill", "PosType", "ExtData", "NoDmg" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_SYNjjdg_wwC_RELEASE_SKILL), global::Com.Message.S_SYNjjdg_wwC_RELEASE_SKILL.Parser, new[]{ "AttackID", "SkillID", "TargetID", "PosX", "PosY", "MovePosX", "MovePosY", "MoveSkill", "PosType", "ExtData" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.S_SYNC_RELEASE_SKILL), global::Com.Message.S_SYNC_RELEASE_SKILL.Parser, new[]{ "AttackID", "SkillID", "TargetID", "PosX", "PosY", "MovePosX", "MovePosY", "MoveSkill", "PosType", "ExtData" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_RELEASE_SKILL), global::Com.Message.obretix_wwS_RELEASE_SKILL.Parser, new[]{ "SkillResult" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_MONSTER_RELIVE), global::Com.Message.obretix_wwS_MONSTER_RELIVE.Parser, new[]{ "obretix_wwMonsterDataMsg" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_MONSTER_DEAD), global::Com.Message.obretix_wwS_MONSTER_DEAD.Parser, new[]{ "FigherID", "KillerID" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_MONSTER_DEAD_TIME), global::Com.Message.obretix_wwC_MONSTER_DEAD_TIME.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwS_MONSTER_DEAD_TIME), global::Com.Message.obretix_wwjjdg_wwS_MONSTER_DEAD_TIME.Parser, new[]{ "BossDeadTimeList" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_MONSTER_DEAD_TIME), global::Com.Message.obretix_wwS_MONSTER_DEAD_TIME.Parser, new[]{ "BossDeadTimeList" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_KILL_MONS_DROP), global::Com.Message.obretix_wwS_KILL_MONS_DROP.Parser, new[]{ "DropList", "IsMine" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_FETCH_KILL_MONS_REWARD), global::Com.Message.obretix_wwC_FETCH_KILL_MONS_REWARD.Parser, new[]{ "Id" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_FETCH_KILL_MONS_REWARD), global::Com.Message.obretix_wwS_FETCH_KILL_MONS_REWARD.Parser, new[]{ "DropInfo", "BackpackList" }, null, null, null),
@@ -120,8 +120,8 @@ namespace Com.Message {
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_STOP_GATHER), global::Com.Message.obretix_wwC_STOP_GATHER.Parser, new[]{ "FighterID" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_FINISH_GATHER), global::Com.Message.obretix_wwC_FINISH_GATHER.Parser, new[]{ "FighterID" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_FINISH_GATHER), global::Com.Message.obretix_wwS_FINISH_GATHER.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwC_START_GATHER_MONSTER), global::Com.Message.obretix_wwjjdg_wwC_START_GATHER_MONSTER.Parser, new[]{ "MonsterID" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwS_START_GATHER_MONSTER), global::Com.Message.obretix_wwjjdg_wwS_START_GATHER_MONSTER.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_START_GATHER_MONSTER), global::Com.Message.obretix_wwC_START_GATHER_MONSTER.Parser, new[]{ "MonsterID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_START_GATHER_MONSTER), global::Com.Message.obretix_wwS_START_GATHER_MONSTER.Parser, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_BOSS_AUCTIONID_LIST), global::Com.Message.obretix_wwS_BOSS_AUCTIONID_LIST.Parser, new[]{ "AuctionID" }, null, null, null)
           }));
     }

@@ -402,10 +402,10 @@ namespace Com.Message {
   /// <summary>
   /// 替换镶嵌件
   /// </summary>
-  public sealed class obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE : pb::IMessage<obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE> {
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE> _parser = new pb::MessageParser<obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE>(() => new obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE());
+  public sealed class obretix_wwC_BLACKSMITH_BESET_REPLACE : pb::IMessage<obretix_wwC_BLACKSMITH_BESET_REPLACE> {
+    private static readonly pb::MessageParser<obretix_wwC_BLACKSMITH_BESET_REPLACE> _parser = new pb::MessageParser<obretix_wwC_BLACKSMITH_BESET_REPLACE>(() => new obretix_wwC_BLACKSMITH_BESET_REPLACE());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwC_BLACKSMITH_BESET_REPLACE> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbd::MessageDescriptor Descriptor {
@@ -419,11 +419,11 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE() {
+    public obretix_wwC_BLACKSMITH_BESET_REPLACE() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE(obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE other) : this() {
+    public obretix_wwC_BLACKSMITH_BESET_REPLACE(obretix_wwC_BLACKSMITH_BESET_REPLACE other) : this() {
       playerBackpackID_ = other.playerBackpackID_;
       location_ = other.location_;
       pos_ = other.pos_;
@@ -432,8 +432,8 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE Clone() {
-      return new obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE(this);
+    public obretix_wwC_BLACKSMITH_BESET_REPLACE Clone() {
+      return new obretix_wwC_BLACKSMITH_BESET_REPLACE(this);
     }
 
     /// <summary>Field number for the "PlayerBackpackID" field.</summary>
@@ -482,11 +482,11 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE);
+      return Equals(other as obretix_wwC_BLACKSMITH_BESET_REPLACE);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE other) {
+    public bool Equals(obretix_wwC_BLACKSMITH_BESET_REPLACE other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -559,7 +559,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE other) {
+    public void MergeFrom(obretix_wwC_BLACKSMITH_BESET_REPLACE other) {
       if (other == null) {
         return;
       }

@@ -221,10 +221,10 @@ namespace Com.Message {
   /// Same layout as the message at index 12 without AscriptionID: two int32 fields, numbered 1 and
   /// 2, with tags 8 and 16.
   /// </summary>
-  public sealed class obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR : pb::IMessage<obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR> {
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR> _parser = new pb::MessageParser<obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR>(() => new obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR());
+  public sealed class obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR : pb::IMessage<obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR> {
+    private static readonly pb::MessageParser<obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR> _parser = new pb::MessageParser<obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR>(() => new obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
@@ -238,18 +238,18 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR() {
+    public obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR(obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR other) : this() {
+    public obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR(obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR other) : this() {
       playerBackpackID_ = other.playerBackpackID_;
       location_ = other.location_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR Clone() {
-      return new obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR(this);
+    public obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR Clone() {
+      return new obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR(this);
     }
 
     /// <summary>Field number for the "PlayerBackpackID" field.</summary>
@@ -276,11 +276,11 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR);
+      return Equals(other as obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR other) {
+    public bool Equals(obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -330,7 +330,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR other) {
+    public void MergeFrom(obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR other) {
       if (other == null) {
         return;
       }
@@ -371,10 +371,10 @@ namespace Com.Message {
   /// Same three int32 fields and tags 8, 16 and 24 as the message at index 12. The two types are
   /// still distinct and never compare equal to each other.
   /// </summary>
-  public sealed class obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR : pb::IMessage<obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR> {
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR> _parser = new pb::MessageParser<obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR>(() => new obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR());
+  public sealed class obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR : pb::IMessage<obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR> {
+    private static readonly pb::MessageParser<obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR> _parser = new pb::MessageParser<obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR>(() => new obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
@@ -388,19 +388,19 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR() {
+    public obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR(obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR other) : this() {
+    public obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR(obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR other) : this() {
       playerBackpackID_ = other.playerBackpackID_;
       location_ = other.location_;
       ascriptionID_ = other.ascriptionID_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR Clone() {
-      return new obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR(this);
+    public obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR Clone() {
+      return new obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR(this);
     }
 
     /// <summary>Field number for the "PlayerBackpackID" field.</summary>
@@ -438,11 +438,11 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR);
+      return Equals(other as obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR other) {
+    public bool Equals(obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -501,7 +501,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_CLEAR other) {
+    public void MergeFrom(obretix_wwS_BLACK_SMITH_ASCRIPTION_CLEAR other) {
       if (other == null) {
         return;
       }
@@ -548,10 +548,10 @@ namespace Com.Message {
   /// descriptor index, 15, tells them apart, so bytes written by one parse without error as the
   /// other.
   /// </summary>
-  public sealed class obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL : pb::IMessage<obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL> {
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL> _parser = new pb::MessageParser<obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL>(() => new obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL());
+  public sealed class obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL : pb::IMessage<obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL> {
+    private static readonly pb::MessageParser<obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL> _parser = new pb::MessageParser<obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL>(() => new obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
@@ -565,18 +565,18 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL() {
+    public obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL(obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL other) : this() {
+    public obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL(obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL other) : this() {
       playerBackpackID_ = other.playerBackpackID_;
       location_ = other.location_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL Clone() {
-      return new obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL(this);
+    public obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL Clone() {
+      return new obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL(this);
     }
 
     /// <summary>Field number for the "PlayerBackpackID" field.</summary>
@@ -603,11 +603,11 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL);
+      return Equals(other as obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL other) {
+    public bool Equals(obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -658,7 +658,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL other) {
+    public void MergeFrom(obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL other) {
       if (other == null) {
         return;
       }

@@ -13,15 +13,15 @@ namespace Com.Message {
     /// to 0 is indistinguishable from one never set, because 0 is the default and is never written.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public sealed class obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL : pb::IMessage<obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL>
+	public sealed class obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL : pb::IMessage<obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL>
 	{
 	  /// <summary>
 	  /// The factory creates an empty instance that the parser then fills, so parsed messages start
 	  /// from all-zero fields.
 	  /// </summary>
-	  private static readonly pb::MessageParser<obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL> _parser = new pb::MessageParser<obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL>(() => new obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL());
+	  private static readonly pb::MessageParser<obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL> _parser = new pb::MessageParser<obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL>(() => new obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL());
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	  public static pb::MessageParser<obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL> Parser { get { return _parser; } }
+	  public static pb::MessageParser<obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL> Parser { get { return _parser; } }
 
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	  public static pbr::MessageDescriptor Descriptor {
@@ -37,11 +37,11 @@ namespace Com.Message {
 	  }
 
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	  public obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL() {
+	  public obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL() {
 	  }
 
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	  public obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL(obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL other) : this() {
+	  public obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL(obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL other) : this() {
 		// Every field is an int, so the copy shares nothing with the source. Later changes to
 		// either one leave the other unchanged.
 		playerBackpackID_ = other.playerBackpackID_;
@@ -50,8 +50,8 @@ namespace Com.Message {
 	  }
 
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	  public obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL Clone() {
-		return new obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL(this);
+	  public obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL Clone() {
+		return new obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL(this);
 	  }
 
 	  /// <summary>Field number for the "playerBackpackID" field.</summary>
@@ -90,11 +90,11 @@ namespace Com.Message {
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 	  public override bool Equals(object other) {
 		// A null argument or one of another type becomes null through "as" and compares unequal.
-		return Equals(other as obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL);
+		return Equals(other as obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL);
 	  }
 
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	  public bool Equals(obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL other) {
+	  public bool Equals(obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL other) {
 		// Null is never equal. Because this check comes first, the field comparisons below never
 		// dereference null.
 		if (ReferenceEquals(other, null)) {
@@ -167,7 +167,7 @@ namespace Com.Message {
 	  }
 
 	  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	  public void MergeFrom(obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL other) {
+	  public void MergeFrom(obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL other) {
 		if (other == null) {
 		  return;
 		}

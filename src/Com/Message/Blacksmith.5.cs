@@ -9,26 +9,26 @@ namespace Com.Message {
 
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public sealed class obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR : pb::IMessage<obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR> {
+  public sealed class obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR : pb::IMessage<obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR> {
     /// <summary>
     /// The factory builds a fresh, all-zero message for each parse, so parsed messages never share
     /// state.
     /// </summary>
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR> _parser = new pb::MessageParser<obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR>(() => new obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR());
+    private static readonly pb::MessageParser<obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR> _parser = new pb::MessageParser<obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR>(() => new obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR());
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR() {
+    public obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR(obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR other) : this() {
+    public obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR(obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR other) : this() {
       // Fields are copied straight into the backing ints without going through the setters.
       playerBackpackID_ = other.playerBackpackID_;
       location_ = other.location_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
@@ -43,8 +43,8 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR Clone() {
-      return new obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR(this);
+    public obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR Clone() {
+      return new obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR(this);
     }
 
     /// <summary>Field number for the "playerBackpackID" field.</summary>
@@ -72,11 +72,11 @@ namespace Com.Message {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
       // The as-cast yields null for any other type, and the typed Equals returns false for null.
-      return Equals(other as obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR);
+      return Equals(other as obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR other) {
+    public bool Equals(obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -136,7 +136,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR other) {
+    public void MergeFrom(obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR other) {
       if (other == null) {
         return;
       }
@@ -179,22 +179,22 @@ namespace Com.Message {
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-  public sealed class obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR : pb::IMessage<obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR> {
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR> _parser = new pb::MessageParser<obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR>(() => new obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR());
+  public sealed class obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR : pb::IMessage<obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR> {
+    private static readonly pb::MessageParser<obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR> _parser = new pb::MessageParser<obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR>(() => new obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR());
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR() {
+    public obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR(obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR other) : this() {
+    public obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR(obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR other) : this() {
       playerBackpackID_ = other.playerBackpackID_;
       location_ = other.location_;
       enchantLevel_ = other.enchantLevel_;
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
@@ -207,8 +207,8 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR Clone() {
-      return new obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR(this);
+    public obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR Clone() {
+      return new obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR(this);
     }
 
     /// <summary>Field number for the "playerBackpackID" field.</summary>
@@ -246,11 +246,11 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR);
+      return Equals(other as obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR other) {
+    public bool Equals(obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -310,7 +310,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR other) {
+    public void MergeFrom(obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR other) {
       if (other == null) {
         return;
       }

@@ -458,9 +458,9 @@ namespace Com.Message {
   /// <summary>
   ///服务器广播技能
   /// </summary>
-  public sealed class S_SYNjjdg_wwC_RELEASE_SKILL : pb::IMessage<S_SYNjjdg_wwC_RELEASE_SKILL> {
-    private static readonly pb::MessageParser<S_SYNjjdg_wwC_RELEASE_SKILL> _parser = new pb::MessageParser<S_SYNjjdg_wwC_RELEASE_SKILL>(() => new S_SYNjjdg_wwC_RELEASE_SKILL());
-    public static pb::MessageParser<S_SYNjjdg_wwC_RELEASE_SKILL> Parser { get { return _parser; } }
+  public sealed class S_SYNC_RELEASE_SKILL : pb::IMessage<S_SYNC_RELEASE_SKILL> {
+    private static readonly pb::MessageParser<S_SYNC_RELEASE_SKILL> _parser = new pb::MessageParser<S_SYNC_RELEASE_SKILL>(() => new S_SYNC_RELEASE_SKILL());
+    public static pb::MessageParser<S_SYNC_RELEASE_SKILL> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
       // Index 1: this must be the second message type in the battle file descriptor.
@@ -471,13 +471,13 @@ namespace Com.Message {
       get { return Descriptor; }
     }
 
-    public S_SYNjjdg_wwC_RELEASE_SKILL() {
+    public S_SYNC_RELEASE_SKILL() {
     }
 
     /// <summary>
     /// This message has no Direction field, and the copy covers all ten of its fields.
     /// </summary>
-    public S_SYNjjdg_wwC_RELEASE_SKILL(S_SYNjjdg_wwC_RELEASE_SKILL other) : this() {
+    public S_SYNC_RELEASE_SKILL(S_SYNC_RELEASE_SKILL other) : this() {
       attackID_ = other.attackID_;
       skillID_ = other.skillID_;
       targetID_ = other.targetID_.Clone();
@@ -490,8 +490,8 @@ namespace Com.Message {
       extData_ = other.extData_;
     }
 
-    public S_SYNjjdg_wwC_RELEASE_SKILL Clone() {
-      return new S_SYNjjdg_wwC_RELEASE_SKILL(this);
+    public S_SYNC_RELEASE_SKILL Clone() {
+      return new S_SYNC_RELEASE_SKILL(this);
     }
 
     /// <summary>Field number for the "AttackID" field.</summary>
@@ -594,10 +594,10 @@ namespace Com.Message {
     }
 
     public override bool Equals(object other) {
-      return Equals(other as S_SYNjjdg_wwC_RELEASE_SKILL);
+      return Equals(other as S_SYNC_RELEASE_SKILL);
     }
 
-    public bool Equals(S_SYNjjdg_wwC_RELEASE_SKILL other) {
+    public bool Equals(S_SYNC_RELEASE_SKILL other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -713,7 +713,7 @@ namespace Com.Message {
       return size;
     }
 
-    public void MergeFrom(S_SYNjjdg_wwC_RELEASE_SKILL other) {
+    public void MergeFrom(S_SYNC_RELEASE_SKILL other) {
       if (other == null) {
         return;
       }

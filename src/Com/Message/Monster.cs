@@ -423,10 +423,10 @@ namespace Com.Message {
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public sealed class obretix_wwjjdg_wwS_MONSTER_DEAD_TIME : pb::IMessage<obretix_wwjjdg_wwS_MONSTER_DEAD_TIME> {
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwS_MONSTER_DEAD_TIME> _parser = new pb::MessageParser<obretix_wwjjdg_wwS_MONSTER_DEAD_TIME>(() => new obretix_wwjjdg_wwS_MONSTER_DEAD_TIME());
+  public sealed class obretix_wwS_MONSTER_DEAD_TIME : pb::IMessage<obretix_wwS_MONSTER_DEAD_TIME> {
+    private static readonly pb::MessageParser<obretix_wwS_MONSTER_DEAD_TIME> _parser = new pb::MessageParser<obretix_wwS_MONSTER_DEAD_TIME>(() => new obretix_wwS_MONSTER_DEAD_TIME());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public static pb::MessageParser<obretix_wwjjdg_wwS_MONSTER_DEAD_TIME> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwS_MONSTER_DEAD_TIME> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static pbr::MessageDescriptor Descriptor {
@@ -440,19 +440,19 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public obretix_wwjjdg_wwS_MONSTER_DEAD_TIME() {
+    public obretix_wwS_MONSTER_DEAD_TIME() {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public obretix_wwjjdg_wwS_MONSTER_DEAD_TIME(obretix_wwjjdg_wwS_MONSTER_DEAD_TIME other) : this() {
+    public obretix_wwS_MONSTER_DEAD_TIME(obretix_wwS_MONSTER_DEAD_TIME other) : this() {
       // Cloning the list also clones each entry, so edits to the copy's entries leave the original
       // untouched.
       bossDeadTimeList_ = other.bossDeadTimeList_.Clone();
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public obretix_wwjjdg_wwS_MONSTER_DEAD_TIME Clone() {
-      return new obretix_wwjjdg_wwS_MONSTER_DEAD_TIME(this);
+    public obretix_wwS_MONSTER_DEAD_TIME Clone() {
+      return new obretix_wwS_MONSTER_DEAD_TIME(this);
     }
 
     /// <summary>Field number for the "bossDeadTimeList" field.</summary>
@@ -470,11 +470,11 @@ namespace Com.Message {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwS_MONSTER_DEAD_TIME);
+      return Equals(other as obretix_wwS_MONSTER_DEAD_TIME);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public bool Equals(obretix_wwjjdg_wwS_MONSTER_DEAD_TIME other) {
+    public bool Equals(obretix_wwS_MONSTER_DEAD_TIME other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -510,7 +510,7 @@ namespace Com.Message {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public void MergeFrom(obretix_wwjjdg_wwS_MONSTER_DEAD_TIME other) {
+    public void MergeFrom(obretix_wwS_MONSTER_DEAD_TIME other) {
       if (other == null) {
         return;
       }

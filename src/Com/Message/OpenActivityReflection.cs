@@ -66,7 +66,7 @@ namespace Com.Message {
           new pbr::FileDescriptor[] { global::Com.Message.CommonReflection.Descriptor, global::Com.Message.PlayerMsgReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_GET_OPEN_ACT_DATA), global::Com.Message.obretix_wwC_GET_OPEN_ACT_DATA.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_GET_OPEN_ACT_DATA), global::Com.Message.obretix_wwS_GET_OPEN_ACT_DATA.Parser, new[]{ "Yljjdg_wwRewardMsg", "Kljjdg_wwRewardMsg", "LevelMsg", "MonsLogMsg", "OpenActPay" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_GET_OPEN_ACT_DATA), global::Com.Message.obretix_wwS_GET_OPEN_ACT_DATA.Parser, new[]{ "YlRewardMsg", "KlRewardMsg", "LevelMsg", "MonsLogMsg", "OpenActPay" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SYN_OPEN_ACT_PAY), global::Com.Message.obretix_wwS_SYN_OPEN_ACT_PAY.Parser, new[]{ "OpenActPay" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_GET_OPEN_ACT_REWARD_NUM), global::Com.Message.obretix_wwC_GET_OPEN_ACT_REWARD_NUM.Parser, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_GET_OPEN_ACT_REWARD_NUM), global::Com.Message.obretix_wwS_GET_OPEN_ACT_REWARD_NUM.Parser, new[]{ "RewardNum" }, null, null, null),

@@ -87,8 +87,8 @@ namespace Com.Message {
     public obretix_wwS_GET_OPEN_ACT_DATA(obretix_wwS_GET_OPEN_ACT_DATA other) : this() {
       // Lists are cloned so the copy and the original never share a list. Adding to one leaves the
       // other unchanged.
-      yljjdg_wwRewardMsg_ = other.yljjdg_wwRewardMsg_.Clone();
-      kljjdg_wwRewardMsg_ = other.kljjdg_wwRewardMsg_.Clone();
+      ylRewardMsg_ = other.ylRewardMsg_.Clone();
+      klRewardMsg_ = other.klRewardMsg_.Clone();
       levelMsg_ = other.levelMsg_.Clone();
       monsLogMsg_ = other.monsLogMsg_.Clone();
       openActPay_ = other.openActPay_;
@@ -110,22 +110,22 @@ namespace Com.Message {
       return new obretix_wwS_GET_OPEN_ACT_DATA(this);
     }
 
-    /// <summary>Field number for the "Yljjdg_wwRewardMsg" field.</summary>
-    public const int Yljjdg_wwRewardMsgFieldNumber = 1;
-    private static readonly pb::FieldCodec<global::Com.Message.obretix_wwIntIntMapMsg> _repeated_yljjdg_wwRewardMsg_codec
+    /// <summary>Field number for the "YlRewardMsg" field.</summary>
+    public const int YlRewardMsgFieldNumber = 1;
+    private static readonly pb::FieldCodec<global::Com.Message.obretix_wwIntIntMapMsg> _repeated_ylRewardMsg_codec
         = pb::FieldCodec.ForMessage(10, global::Com.Message.obretix_wwIntIntMapMsg.Parser);
-    private readonly pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg> yljjdg_wwRewardMsg_ = new pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg>();
-    public pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg> Yljjdg_wwRewardMsg {
-      get { return yljjdg_wwRewardMsg_; }
+    private readonly pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg> ylRewardMsg_ = new pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg>();
+    public pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg> YlRewardMsg {
+      get { return ylRewardMsg_; }
     }
 
-    /// <summary>Field number for the "Kljjdg_wwRewardMsg" field.</summary>
-    public const int Kljjdg_wwRewardMsgFieldNumber = 2;
-    private static readonly pb::FieldCodec<global::Com.Message.obretix_wwIntIntMapMsg> _repeated_kljjdg_wwRewardMsg_codec
+    /// <summary>Field number for the "KlRewardMsg" field.</summary>
+    public const int KlRewardMsgFieldNumber = 2;
+    private static readonly pb::FieldCodec<global::Com.Message.obretix_wwIntIntMapMsg> _repeated_klRewardMsg_codec
         = pb::FieldCodec.ForMessage(18, global::Com.Message.obretix_wwIntIntMapMsg.Parser);
-    private readonly pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg> kljjdg_wwRewardMsg_ = new pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg>();
-    public pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg> Kljjdg_wwRewardMsg {
-      get { return kljjdg_wwRewardMsg_; }
+    private readonly pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg> klRewardMsg_ = new pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg>();
+    public pbc::RepeatedField<global::Com.Message.obretix_wwIntIntMapMsg> KlRewardMsg {
+      get { return klRewardMsg_; }
     }
 
     /// <summary>Field number for the "LevelMsg" field.</summary>
@@ -173,8 +173,8 @@ namespace Com.Message {
       }
       // Lists compare element by element, so the same entries in a different order make the
       // messages unequal.
-      if(!yljjdg_wwRewardMsg_.Equals(other.yljjdg_wwRewardMsg_)) return false;
-      if(!kljjdg_wwRewardMsg_.Equals(other.kljjdg_wwRewardMsg_)) return false;
+      if(!ylRewardMsg_.Equals(other.ylRewardMsg_)) return false;
+      if(!klRewardMsg_.Equals(other.klRewardMsg_)) return false;
       if(!levelMsg_.Equals(other.levelMsg_)) return false;
       if(!monsLogMsg_.Equals(other.monsLogMsg_)) return false;
       if (OpenActPay != other.OpenActPay) return false;
@@ -183,8 +183,8 @@ namespace Com.Message {
 
     public override int GetHashCode() {
       int hash = 1;
-      hash ^= yljjdg_wwRewardMsg_.GetHashCode();
-      hash ^= kljjdg_wwRewardMsg_.GetHashCode();
+      hash ^= ylRewardMsg_.GetHashCode();
+      hash ^= klRewardMsg_.GetHashCode();
       hash ^= levelMsg_.GetHashCode();
       hash ^= monsLogMsg_.GetHashCode();
       if (OpenActPay != 0) hash ^= OpenActPay.GetHashCode();
@@ -198,8 +198,8 @@ namespace Com.Message {
     public void WriteTo(pb::CodedOutputStream output) {
       // Fields are written in field-number order. An empty list writes nothing and OpenActPay is
       // left out at zero, so an all-empty reply is zero bytes.
-      yljjdg_wwRewardMsg_.WriteTo(output, _repeated_yljjdg_wwRewardMsg_codec);
-      kljjdg_wwRewardMsg_.WriteTo(output, _repeated_kljjdg_wwRewardMsg_codec);
+      ylRewardMsg_.WriteTo(output, _repeated_ylRewardMsg_codec);
+      klRewardMsg_.WriteTo(output, _repeated_klRewardMsg_codec);
       levelMsg_.WriteTo(output, _repeated_levelMsg_codec);
       monsLogMsg_.WriteTo(output, _repeated_monsLogMsg_codec);
       if (OpenActPay != 0) {
@@ -211,8 +211,8 @@ namespace Com.Message {
 
     public int CalculateSize() {
       int size = 0;
-      size += yljjdg_wwRewardMsg_.CalculateSize(_repeated_yljjdg_wwRewardMsg_codec);
-      size += kljjdg_wwRewardMsg_.CalculateSize(_repeated_kljjdg_wwRewardMsg_codec);
+      size += ylRewardMsg_.CalculateSize(_repeated_ylRewardMsg_codec);
+      size += klRewardMsg_.CalculateSize(_repeated_klRewardMsg_codec);
       size += levelMsg_.CalculateSize(_repeated_levelMsg_codec);
       size += monsLogMsg_.CalculateSize(_repeated_monsLogMsg_codec);
       if (OpenActPay != 0) {
@@ -227,8 +227,8 @@ namespace Com.Message {
       }
       // Lists are appended to, not replaced, so merging the same reply twice doubles every list.
       // OpenActPay is copied only when it is non-zero.
-      yljjdg_wwRewardMsg_.Add(other.yljjdg_wwRewardMsg_);
-      kljjdg_wwRewardMsg_.Add(other.kljjdg_wwRewardMsg_);
+      ylRewardMsg_.Add(other.ylRewardMsg_);
+      klRewardMsg_.Add(other.klRewardMsg_);
       levelMsg_.Add(other.levelMsg_);
       monsLogMsg_.Add(other.monsLogMsg_);
       if (other.OpenActPay != 0) {
@@ -246,11 +246,11 @@ namespace Com.Message {
           case 10: {
             // Each tag 10 carries one entry. Repeated tags append, so entries keep their arrival
             // order.
-            yljjdg_wwRewardMsg_.AddEntriesFrom(input, _repeated_yljjdg_wwRewardMsg_codec);
+            ylRewardMsg_.AddEntriesFrom(input, _repeated_ylRewardMsg_codec);
             break;
           }
           case 18: {
-            kljjdg_wwRewardMsg_.AddEntriesFrom(input, _repeated_kljjdg_wwRewardMsg_codec);
+            klRewardMsg_.AddEntriesFrom(input, _repeated_klRewardMsg_codec);
             break;
           }
           // 26 is the packed form of field 3 and 24 a single unpacked varint. Both are accepted,

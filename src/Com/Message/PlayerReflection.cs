@@ -114,7 +114,7 @@ namespace Com.Message {
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_REINCARNATION), global::Com.Message.obretix_wwC_REINCARNATION.Parser, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_REINCARNATION), global::Com.Message.obretix_wwS_REINCARNATION.Parser, new[]{ "ZsLevel" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA), global::Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA.Parser, new[]{ "DailyDataMsg" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_DAILY_DATA_RESET), global::Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_DAILY_DATA_RESET.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA_RESET), global::Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA_RESET.Parser, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_GET_TITLE_DATA), global::Com.Message.obretix_wwC_GET_TITLE_DATA.Parser, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_GET_TITLE_DATA), global::Com.Message.obretix_wwS_GET_TITLE_DATA.Parser, new[]{ "TitleMsg" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_PUT_ON_TITLE), global::Com.Message.obretix_wwC_PUT_ON_TITLE.Parser, new[]{ "TitleID" }, null, null, null),

@@ -8,16 +8,16 @@ namespace Com.Message {
   /// Three int32 fields on tags 1 to 3, each sent only when non-zero; a message with all three at
   /// zero serialises to zero bytes.
   /// </summary>
-  public sealed class obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR : pb::IMessage<obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR> {
+  public sealed class obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR : pb::IMessage<obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR> {
     /// <summary>
     /// One shared parser serves every parse and builds a fresh empty instance for each one.
     /// </summary>
-    private static readonly pb::MessageParser<obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR> _parser = new pb::MessageParser<obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR>(() => new obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR());
+    private static readonly pb::MessageParser<obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR> _parser = new pb::MessageParser<obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR>(() => new obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR());
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR() {
+    public obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR() {
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR(obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR other) : this() {
+    public obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR(obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR other) : this() {
       // Every field is an int, so the copy shares no state with the source and Clone returns an
       // independent message.
       playerStarpreciousID_ = other.playerStarpreciousID_;
@@ -26,7 +26,7 @@ namespace Com.Message {
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public static pb::MessageParser<obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR> Parser { get { return _parser; } }
+    public static pb::MessageParser<obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR> Parser { get { return _parser; } }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pbr::MessageDescriptor Descriptor {
@@ -41,8 +41,8 @@ namespace Com.Message {
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR Clone() {
-      return new obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR(this);
+    public obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR Clone() {
+      return new obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR(this);
     }
     
     /// <summary>Field number for the "playerStarpreciousID" field.</summary>
@@ -80,11 +80,11 @@ namespace Com.Message {
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR);
+      return Equals(other as obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR);
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public bool Equals(obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR other) {
+    public bool Equals(obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR other) {
       // Null compares unequal and the same instance compares equal before any field is read. After
       // that every field is compared by value, which matches what GetHashCode mixes in.
       if (ReferenceEquals(other, null)) {
@@ -157,7 +157,7 @@ namespace Com.Message {
     }
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    public void MergeFrom(obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR other) {
+    public void MergeFrom(obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR other) {
       if (other == null) {
         return;
       }

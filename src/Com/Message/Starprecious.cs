@@ -12,14 +12,14 @@ namespace Com.Message {
   /// This message has three int32 fields numbered 1 to 3. Each is sent as a varint only when it is
   /// nonzero, so an all-zero instance serializes to zero bytes.
   /// </summary>
-  public sealed class obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE : pb::IMessage<obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE> {
+  public sealed class obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE : pb::IMessage<obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE> {
 
     /// <summary>
     /// One static parser is shared by every caller, and it builds each parsed message from a new
     /// instance made by the parameterless constructor.
     /// </summary>
-    private readonly static pb::MessageParser<obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE> _parser = new pb::MessageParser<obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE>(() => new obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE());
-    public static pb::MessageParser<obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE> Parser { get { return _parser; } }
+    private readonly static pb::MessageParser<obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE> _parser = new pb::MessageParser<obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE>(() => new obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE());
+    public static pb::MessageParser<obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
       // Index 5 must match this message's position in the file descriptor's message list. If the
@@ -31,21 +31,21 @@ namespace Com.Message {
       get { return Descriptor; }
     }
 
-    public obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE() {
+    public obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE() {
     }
 
     /// <summary>
     /// Every field is an int, so the copy shares no state with other, and later changes to either
     /// instance do not affect the other.
     /// </summary>
-    public obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE(obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE other) : this() {
+    public obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE(obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE other) : this() {
       playerStarpreciousID_ = other.playerStarpreciousID_;
       pos_ = other.pos_;
       targetItemID_ = other.targetItemID_;
     }
 
-    public obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE Clone() {
-      return new obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE(this);
+    public obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE Clone() {
+      return new obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE(this);
     }
 
     /// <summary>Field number for the "PlayerStarpreciousID" field.</summary>
@@ -79,14 +79,14 @@ namespace Com.Message {
     }
 
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE);
+      return Equals(other as obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE);
     }
 
     /// <summary>
     /// Equality compares every field by value, which agrees with GetHashCode because a zero field
     /// adds nothing to the hash and 0 equals 0.
     /// </summary>
-    public bool Equals(obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE other) {
+    public bool Equals(obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -152,7 +152,7 @@ namespace Com.Message {
       return size;
     }
 
-    public void MergeFrom(obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE other) {
+    public void MergeFrom(obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE other) {
       if (other == null) {
         return;
       }
@@ -523,10 +523,10 @@ namespace Com.Message {
   /// This message has two int32 fields with field numbers 1 and 3, leaving 2 unused. Each is
   /// written only when nonzero.
   /// </summary>
-  public sealed class obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR : pb::IMessage<obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR> {
+  public sealed class obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR : pb::IMessage<obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR> {
 
-    private readonly static pb::MessageParser<obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR> _parser = new pb::MessageParser<obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR>(() => new obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR());
-    public static pb::MessageParser<obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR> Parser { get { return _parser; } }
+    private readonly static pb::MessageParser<obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR> _parser = new pb::MessageParser<obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR>(() => new obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR());
+    public static pb::MessageParser<obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
       // Index 8 must match this message's position in the file descriptor's message list.
@@ -537,16 +537,16 @@ namespace Com.Message {
       get { return Descriptor; }
     }
 
-    public obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR() {
+    public obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR() {
     }
 
-    public obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR(obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR other) : this() {
+    public obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR(obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR other) : this() {
       playerStarpreciousID_ = other.playerStarpreciousID_;
       pos_ = other.pos_;
     }
 
-    public obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR Clone() {
-      return new obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR(this);
+    public obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR Clone() {
+      return new obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR(this);
     }
 
     /// <summary>Field number for the "PlayerStarpreciousID" field.</summary>
@@ -574,10 +574,10 @@ namespace Com.Message {
     }
 
     public override bool Equals(object other) {
-      return Equals(other as obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR);
+      return Equals(other as obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR);
     }
 
-    public bool Equals(obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR other) {
+    public bool Equals(obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR other) {
       if (ReferenceEquals(other, null)) {
         return false;
       }
@@ -624,7 +624,7 @@ namespace Com.Message {
       return size;
     }
 
-    public void MergeFrom(obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR other) {
+    public void MergeFrom(obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR other) {
       if (other == null) {
         return;
       }

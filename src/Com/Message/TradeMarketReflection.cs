@@ -106,14 +106,14 @@ namespace Com.Message {
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_SYN_TRADE_MARKET_UPDATE), global::Com.Message.obretix_wwS_SYN_TRADE_MARKET_UPDATE.Parser, new[]{ "UpdateMsg" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_TRADE_MARKET_LOG), global::Com.Message.obretix_wwC_TRADE_MARKET_LOG.Parser, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_TRADE_MARKET_LOG), global::Com.Message.obretix_wwS_TRADE_MARKET_LOG.Parser, new[]{ "LogList" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwC_TRADE_MARKET_SELL_AGAIN), global::Com.Message.obretix_wwjjdg_wwC_TRADE_MARKET_SELL_AGAIN.Parser, new[]{ "TradeID" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_TRADE_MARKET_SELL_AGAIN), global::Com.Message.obretix_wwC_TRADE_MARKET_SELL_AGAIN.Parser, new[]{ "TradeID" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.TradeMarketLogMsg), global::Com.Message.TradeMarketLogMsg.Parser, new[]{ "CreateTime", "RewardType", "ItemID", "Diamond", "TotalDiamond", "Operation" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwTradeMarketMsg), global::Com.Message.obretix_wwTradeMarketMsg.Parser, new[]{ "TradeID", "RewardType", "TotalDiamond", "Diamond", "PbMsg", "Num", "State" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwTradeMarketUpdateMsg), global::Com.Message.obretix_wwTradeMarketUpdateMsg.Parser, new[]{ "TradeID", "State" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_TRADE_MARKET_OPEN), global::Com.Message.obretix_wwC_TRADE_MARKET_OPEN.Parser, new[]{ "Name" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_TRADE_MARKET_OPEN), global::Com.Message.obretix_wwS_TRADE_MARKET_OPEN.Parser, new[]{ "Success", "Name" }, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwC_TRADE_MARKET_BUYGRID), global::Com.Message.obretix_wwjjdg_wwC_TRADE_MARKET_BUYGRID.Parser, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwjjdg_wwS_TRADE_MARKET_BUYGRID), global::Com.Message.obretix_wwjjdg_wwS_TRADE_MARKET_BUYGRID.Parser, new[]{ "Success", "Num" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_TRADE_MARKET_BUYGRID), global::Com.Message.obretix_wwC_TRADE_MARKET_BUYGRID.Parser, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_TRADE_MARKET_BUYGRID), global::Com.Message.obretix_wwS_TRADE_MARKET_BUYGRID.Parser, new[]{ "Success", "Num" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwC_TRADE_MARKET_SEARCH), global::Com.Message.obretix_wwC_TRADE_MARKET_SEARCH.Parser, new[]{ "ItemID" }, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Com.Message.obretix_wwS_TRADE_MARKET_SEARCH), global::Com.Message.obretix_wwS_TRADE_MARKET_SEARCH.Parser, new[]{ "obretix_wwTradeMarketMsg", "Size" }, null, null, null)
           }));

@@ -253,7 +253,7 @@ namespace Com.Message {
         /// </summary>
         [pbr::OriginalName("obretix_wwS_MONSTER_RELIVE")] SMonsterRelive = 3001,
         [pbr::OriginalName("obretix_wwC_RELEASE_SKILL")] CReleaseSkill = 3002,
-        [pbr::OriginalName("S_SYNjjdg_wwC_RELEASE_SKILL")] SSyncReleaseSkill = 3003,
+        [pbr::OriginalName("S_SYNC_RELEASE_SKILL")] SSyncReleaseSkill = 3003,
         [pbr::OriginalName("obretix_wwS_RELEASE_SKILL")] SReleaseSkill = 3005,
         [pbr::OriginalName("obretix_wwS_MONSTER_DEAD")] SMonsterDead = 3006,
         [pbr::OriginalName("obretix_wwC_MONSTER_DEAD_TIME")] CMonsterDeadTime = 3007,
@@ -262,7 +262,7 @@ namespace Com.Message {
         /// SBattleResult 3008. Because every value is explicit, moving a line changes nothing on
         /// the wire.
         /// </summary>
-        [pbr::OriginalName("obretix_wwjjdg_wwS_MONSTER_DEAD_TIME")] SMonsterDeadTime = 3009,
+        [pbr::OriginalName("obretix_wwS_MONSTER_DEAD_TIME")] SMonsterDeadTime = 3009,
         [pbr::OriginalName("obretix_wwS_BATTLE_RESULT")] SBattleResult = 3008,
         [pbr::OriginalName("obretix_wwS_KILL_MONS_DROP")] SKillMonsDrop = 3010,
         [pbr::OriginalName("obretix_wwC_FETCH_KILL_MONS_REWARD")] CFetchKillMonsReward = 3011,
@@ -305,8 +305,8 @@ namespace Com.Message {
         /// <summary>
         /// monsterserverutil 采集怪
         /// </summary>
-        [pbr::OriginalName("obretix_wwjjdg_wwC_START_GATHER_MONSTER")] CStartGatherMonster = 3035,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_START_GATHER_MONSTER")] SStartGatherMonster = 3036,
+        [pbr::OriginalName("obretix_wwC_START_GATHER_MONSTER")] CStartGatherMonster = 3035,
+        [pbr::OriginalName("obretix_wwS_START_GATHER_MONSTER")] SStartGatherMonster = 3036,
         /// <summary>
         /// auction拍卖
         /// </summary>
@@ -481,12 +481,12 @@ namespace Com.Message {
         /// <summary>
         ///弹出的cg动画
         /// </summary>
-        [pbr::OriginalName("obretix_wwS_SYN_REWARD_MSG")] SSynjjdg_wwRewardMsg = 4005,
+        [pbr::OriginalName("obretix_wwS_SYN_REWARD_MSG")] SSynRewardMsg = 4005,
         /// <summary>
         ///同步特殊属性每日数据
         /// </summary>
         [pbr::OriginalName("obretix_wwS_SYN_PLAYER_DAILY_DATA")] SSynPlayerDailyData = 4011,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_SYN_PLAYER_DAILY_DATA_RESET")] SSynPlayerDailyDataReset = 4012,
+        [pbr::OriginalName("obretix_wwS_SYN_PLAYER_DAILY_DATA_RESET")] SSynPlayerDailyDataReset = 4012,
         /// <summary>
         ///选择基本职业
         /// </summary>
@@ -733,7 +733,7 @@ namespace Com.Message {
         [pbr::OriginalName("obretix_wwS_SYN_PLAYER_BACKPACK")] SSynPlayerBackpack = 6011,
         [pbr::OriginalName("obretix_wwC_BACKPACK_DECOMPOSE")] CBackpackDecompose = 6012,
         [pbr::OriginalName("obretix_wwC_BACKPACK_DESTORY")] CBackpackDestory = 6013,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE")] SSynPlayerBackpackDelete = 6014,
+        [pbr::OriginalName("obretix_wwS_SYN_PLAYER_BACKPACK_DELETE")] SSynPlayerBackpackDelete = 6014,
         [pbr::OriginalName("obretix_wwC_BUY_SOLD_ITEM")] CBuySoldItem = 6015,
         [pbr::OriginalName("obretix_wwS_BUY_SOLD_ITEM")] SBuySoldItem = 6016,
         /// <summary>
@@ -743,7 +743,7 @@ namespace Com.Message {
         [pbr::OriginalName("obretix_wwS_SOLD_ITEM_INFO")] SSoldItemInfo = 6018,
         [pbr::OriginalName("obretix_wwC_SELECT_ITEM_INFO")] CSelectItemInfo = 6019,
         [pbr::OriginalName("obretix_wwS_SELECT_ITEM_INFO")] SSelectItemInfo = 6020,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_PART")] SSynPlayerBackpackPart = 6021,
+        [pbr::OriginalName("obretix_wwS_SYN_PLAYER_BACKPACK_PART")] SSynPlayerBackpackPart = 6021,
         /// <summary>
         ///仓库
         /// </summary>
@@ -864,23 +864,23 @@ namespace Com.Message {
         [pbr::OriginalName("obretix_wwS_BLACKSMITH_BESET")] SBlacksmithBeset = 6604,
         [pbr::OriginalName("obretix_wwC_BLACK_SMITH_BESET_CLEAR")] CBlackSmithBesetClear = 6605,
         [pbr::OriginalName("obretix_wwS_BLACK_SMITH_BESET_CLEAR")] SBlackSmithBesetClear = 6606,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_BLACKSMITH_BESET_REPLACE")] CBlacksmithBesetReplace = 6607,
+        [pbr::OriginalName("obretix_wwC_BLACKSMITH_BESET_REPLACE")] CBlacksmithBesetReplace = 6607,
         /// <summary>
         ///铸灵
         /// </summary>
         [pbr::OriginalName("obretix_wwC_BLACK_SMITH_ASCRIPTIOIN")] CBlackSmithAscriptioin = 6701,
         [pbr::OriginalName("S_BLACK_SMITH_ASCRIPTIOIN")] SBlackSmithAscriptioin = 6702,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR")] CBlackSmithAscriptioinClear = 6703,
+        [pbr::OriginalName("obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_CLEAR")] CBlackSmithAscriptioinClear = 6703,
         [pbr::OriginalName("S_BLACK_SMITH_ASCRIPTIOIN_CLEAR")] SBlackSmithAscriptioinClear = 6704,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL")] CBlackSmithAscriptioinUplevel = 6705,
+        [pbr::OriginalName("obretix_wwC_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL")] CBlackSmithAscriptioinUplevel = 6705,
         [pbr::OriginalName("S_BLACK_SMITH_ASCRIPTIOIN_UPLEVEL")] SBlackSmithAscriptioinUplevel = 6706,
         /// <summary>
         ///铁匠附魔
         /// </summary>
         [pbr::OriginalName("obretix_wwC_BLACK_SMITH_ENCHANT")] CBlackSmithEnchant = 6801,
         [pbr::OriginalName("obretix_wwS_BLACK_SMITH_ENCHANT")] SBlackSmithEnchant = 6802,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_BLACK_SMITH_ENCHANT_CLEAR")] CBlackSmithEnchantClear = 6803,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR")] SBlackSmithEnchantClear = 6804,
+        [pbr::OriginalName("obretix_wwC_BLACK_SMITH_ENCHANT_CLEAR")] CBlackSmithEnchantClear = 6803,
+        [pbr::OriginalName("obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR")] SBlackSmithEnchantClear = 6804,
         [pbr::OriginalName("obretix_wwC_BLACK_SMITH_PET_CHANGEJOB")] CBlackSmithPetChangejob = 6951,
         [pbr::OriginalName("obretix_wwS_BLACK_SMITH_PET_CHANGEJOB")] SBlackSmithPetChangejob = 6952,
         [pbr::OriginalName("obretix_wwC_BLACK_SMITH_XILIAN")] CBlackSmithXilian = 6953,
@@ -930,8 +930,8 @@ namespace Com.Message {
         /// <summary>
         ///购买日志
         /// </summary>
-        [pbr::OriginalName("obretix_wwjjdg_wwC_SHOP_BUY_LOG")] CShopBuyLog = 7551,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_SHOP_BUY_LOG")] SShopBuyLog = 7552,
+        [pbr::OriginalName("obretix_wwC_SHOP_BUY_LOG")] CShopBuyLog = 7551,
+        [pbr::OriginalName("obretix_wwS_SHOP_BUY_LOG")] SShopBuyLog = 7552,
         [pbr::OriginalName("obretix_wwC_SHOP_BUY")] CShopBuy = 7553,
         [pbr::OriginalName("obretix_wwS_SHOP_BUY")] SShopBuy = 7554,
         [pbr::OriginalName("obretix_wwC_UPDATE_GAME_STEP")] CUpdateGameStep = 7601,
@@ -979,8 +979,8 @@ namespace Com.Message {
         [pbr::OriginalName("obretix_wwS_GUILD_LOG")] SGuildLog = 8138,
         [pbr::OriginalName("obretix_wwC_GUILD_SKILL")] CGuildSkill = 8139,
         [pbr::OriginalName("obretix_wwS_GUILD_SKILL")] SGuildSkill = 8140,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_GUILD_SKILL_UPLEVEL")] CGuildSkillUplevel = 8141,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL")] SGuildSkillUplevel = 8142,
+        [pbr::OriginalName("obretix_wwC_GUILD_SKILL_UPLEVEL")] CGuildSkillUplevel = 8141,
+        [pbr::OriginalName("obretix_wwS_GUILD_SKILL_UPLEVEL")] SGuildSkillUplevel = 8142,
         /// <summary>
         ///军团任务
         /// </summary>
@@ -988,7 +988,7 @@ namespace Com.Message {
         [pbr::OriginalName("obretix_wwC_GUILD_TASK_ACCEPT")] CGuildTaskAccept = 8152,
         [pbr::OriginalName("obretix_wwC_GUILD_TASK_SUBMIT")] CGuildTaskSubmit = 8153,
         [pbr::OriginalName("obretix_wwS_SYN_GUILD_TASK")] SSynGuildTask = 8154,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_SYN_GUILD_TASK_STATE")] SSynGuildTaskState = 8155,
+        [pbr::OriginalName("obretix_wwS_SYN_GUILD_TASK_STATE")] SSynGuildTaskState = 8155,
         /// <summary>
         /// SGuildTaskGetList is 8156, five above CGuildTaskGetList at 8151. Accept and submit
         /// (8152, 8153) and the two sync ids (8154, 8155) sit in between, so the S id cannot be
@@ -1007,8 +1007,8 @@ namespace Com.Message {
         /// </summary>
         [pbr::OriginalName("obretix_wwC_GUILD_JIANZHU")] CGuildJianzhu = 8164,
         [pbr::OriginalName("obretix_wwS_GUILD_JIANZHU")] SGuildJianzhu = 8165,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_GUILD_JIANZHU_UPLEVEL")] CGuildJianzhuUplevel = 8166,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_GUILD_JIANZHU_UPLEVEL")] SGuildJianzhuUplevel = 8167,
+        [pbr::OriginalName("obretix_wwC_GUILD_JIANZHU_UPLEVEL")] CGuildJianzhuUplevel = 8166,
+        [pbr::OriginalName("obretix_wwS_GUILD_JIANZHU_UPLEVEL")] SGuildJianzhuUplevel = 8167,
         /// <summary>
         ///军团护送
         /// </summary>
@@ -1104,14 +1104,14 @@ namespace Com.Message {
         [pbr::OriginalName("obretix_wwC_TRADE_MARKET_LOG")] CTradeMarketLog = 8516,
         [pbr::OriginalName("obretix_wwS_TRADE_MARKET_LOG")] STradeMarketLog = 8517,
         [pbr::OriginalName("obretix_wwS_TRADE_MARKET_NOTICE")] STradeMarketNotice = 8518,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_TRADE_MARKET_SELL_AGAIN")] CTradeMarketSellAgain = 8519,
+        [pbr::OriginalName("obretix_wwC_TRADE_MARKET_SELL_AGAIN")] CTradeMarketSellAgain = 8519,
         /// <summary>
         ///交易所新增背包
         /// </summary>
         [pbr::OriginalName("obretix_wwC_TRADE_MARKET_OPEN")] CTradeMarketOpen = 8520,
         [pbr::OriginalName("obretix_wwS_TRADE_MARKET_OPEN")] STradeMarketOpen = 8521,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_TRADE_MARKET_BUYGRID")] CTradeMarketBuygrid = 8522,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_TRADE_MARKET_BUYGRID")] STradeMarketBuygrid = 8523,
+        [pbr::OriginalName("obretix_wwC_TRADE_MARKET_BUYGRID")] CTradeMarketBuygrid = 8522,
+        [pbr::OriginalName("obretix_wwS_TRADE_MARKET_BUYGRID")] STradeMarketBuygrid = 8523,
         /// <summary>
         ///交易所搜索
         /// </summary>
@@ -1151,13 +1151,13 @@ namespace Com.Message {
         ///0新关系请求
         /// </summary>
         [pbr::OriginalName("obretix_wwC_RELATION_ADD")] CRelationAdd = 8703,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_RELATION_ADD_FRIEND")] CRelationAddFriend = 8704,
+        [pbr::OriginalName("obretix_wwC_RELATION_ADD_FRIEND")] CRelationAddFriend = 8704,
         [pbr::OriginalName("obretix_wwC_RELATION_DELETE")] CRelationDelete = 8705,
         [pbr::OriginalName("obretix_wwS_RELATION_DELETE")] SRelationDelete = 8706,
         [pbr::OriginalName("obretix_wwS_RELATION_SYN_ADD")] SRelationSynAdd = 8707,
         [pbr::OriginalName("obretix_wwC_RELATION_RECOMMEND_FRIEND")] CRelationRecommendFriend = 8708,
         [pbr::OriginalName("obretix_wwS_RELATION_RECOMMEND_FRIEND")] SRelationRecommendFriend = 8709,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_RELATION_ADD_BATCH")] CRelationAddBatch = 8710,
+        [pbr::OriginalName("obretix_wwC_RELATION_ADD_BATCH")] CRelationAddBatch = 8710,
         [pbr::OriginalName("obretix_wwS_RELATION_NOTICE_ADD")] SRelationNoticeAdd = 8711,
         [pbr::OriginalName("obretix_wwC_RELATION_CHAT")] CRelationChat = 8712,
         [pbr::OriginalName("obretix_wwS_RELATION_CHAT")] SRelationChat = 8713,
@@ -1198,10 +1198,10 @@ namespace Com.Message {
         [pbr::OriginalName("obretix_wwC_MARRY_LOVE")] CMarryLove = 8910,
         [pbr::OriginalName("obretix_wwC_MARRY_UP")] CMarryUp = 8911,
         [pbr::OriginalName("obretix_wwC_MARRY_DIVORCER")] CMarryDivorcer = 8912,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_MARRY_LOVE_LOG")] CMarryLoveLog = 8913,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_MARRY_LOVE_LOG")] SMarryLoveLog = 8914,
+        [pbr::OriginalName("obretix_wwC_MARRY_LOVE_LOG")] CMarryLoveLog = 8913,
+        [pbr::OriginalName("obretix_wwS_MARRY_LOVE_LOG")] SMarryLoveLog = 8914,
         [pbr::OriginalName("obretix_wwS_MARRY_DIVORCER_REQUEST")] SMarryDivorcerRequest = 8915,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_MARRY_DIVORCER_HANDLE")] CMarryDivorcerHandle = 8916,
+        [pbr::OriginalName("obretix_wwC_MARRY_DIVORCER_HANDLE")] CMarryDivorcerHandle = 8916,
         [pbr::OriginalName("obretix_wwS_MARRY_HANDLE_REQUEST")] SMarryHandleRequest = 8917,
         [pbr::OriginalName("obretix_wwS_MARRY_LOVE")] SMarryLove = 8918,
         [pbr::OriginalName("obretix_wwS_MARRY_DIVORCER_HANDLE")] SMarryDivorcerHandle = 8919,
@@ -1221,21 +1221,21 @@ namespace Com.Message {
         /// </summary>
         [pbr::OriginalName("obretix_wwC_REBATE_HALL_WEEK_INVEST")] CRebateHallWeekInvest = 9001,
         [pbr::OriginalName("obretix_wwS_REBATE_HALL_WEEK_INVEST")] SRebateHallWeekInvest = 9002,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_INFO")] CRebateHallWeekInvestInfo = 9003,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_INFO")] SRebateHallWeekInvestInfo = 9004,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE")] CRebateHallWeekInvestReceive = 9005,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE")] SRebateHallWeekInvestReceive = 9006,
+        [pbr::OriginalName("obretix_wwC_REBATE_HALL_WEEK_INVEST_INFO")] CRebateHallWeekInvestInfo = 9003,
+        [pbr::OriginalName("obretix_wwS_REBATE_HALL_WEEK_INVEST_INFO")] SRebateHallWeekInvestInfo = 9004,
+        [pbr::OriginalName("obretix_wwC_REBATE_HALL_WEEK_INVEST_RECEIVE")] CRebateHallWeekInvestReceive = 9005,
+        [pbr::OriginalName("obretix_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE")] SRebateHallWeekInvestReceive = 9006,
         /// <summary>
         /// Rebate ids run past the 9000–9099 range named above. Level invest uses 9101 to 9106, and
         /// further runs start at 9201, 9301 and 9401. The last one, 9404, stays below the 9500
         /// welfare block.
         /// </summary>
-        [pbr::OriginalName("obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_INFO")] CRebateHallLevelInvestInfo = 9101,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO")] SRebateHallLevelInvestInfo = 9102,
+        [pbr::OriginalName("obretix_wwC_REBATE_HALL_LEVEL_INVEST_INFO")] CRebateHallLevelInvestInfo = 9101,
+        [pbr::OriginalName("obretix_wwS_REBATE_HALL_LEVEL_INVEST_INFO")] SRebateHallLevelInvestInfo = 9102,
         [pbr::OriginalName("obretix_wwC_REBATE_HALL_LEVEL_INVEST")] CRebateHallLevelInvest = 9103,
         [pbr::OriginalName("obretix_wwS_REBATE_HALL_LEVEL_INVEST")] SRebateHallLevelInvest = 9104,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE")] CRebateHallLevelInvestReceive = 9105,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE")] SRebateHallLevelInvestReceive = 9106,
+        [pbr::OriginalName("obretix_wwC_REBATE_HALL_LEVEL_INVEST_RECEIVE")] CRebateHallLevelInvestReceive = 9105,
+        [pbr::OriginalName("obretix_wwS_REBATE_HALL_LEVEL_INVEST_RECEIVE")] SRebateHallLevelInvestReceive = 9106,
         [pbr::OriginalName("obretix_wwC_REBATE_HALL_SINGLE_PAY_RECEIVE")] CRebateHallSinglePayReceive = 9201,
         [pbr::OriginalName("obretix_wwS_REBATE_HALL_SINGLE_PAY_RECEIVE")] SRebateHallSinglePayReceive = 9202,
         [pbr::OriginalName("obretix_wwC_REBATE_HALL_OPEN_SUM_PAY_RECEIVE")] CRebateHallOpenSumPayReceive = 9301,
@@ -1249,14 +1249,14 @@ namespace Com.Message {
         /// <summary>
         ///福利（9500-9599）
         /// </summary>
-        [pbr::OriginalName("obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_INFO")] CWelfareHallSignInfo = 9501,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO")] SWelfareHallSignInfo = 9502,
+        [pbr::OriginalName("obretix_wwC_WELFARE_HALL_SIGN_INFO")] CWelfareHallSignInfo = 9501,
+        [pbr::OriginalName("obretix_wwS_WELFARE_HALL_SIGN_INFO")] SWelfareHallSignInfo = 9502,
         [pbr::OriginalName("obretix_wwC_WELFARE_HALL_SIGN")] CWelfareHallSign = 9503,
         [pbr::OriginalName("obretix_wwS_WELFARE_HALL_SIGN")] SWelfareHallSign = 9504,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_REPLENISH")] CWelfareHallSignReplenish = 9505,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH")] SWelfareHallSignReplenish = 9506,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_WELFARE_HALL_SIGN_RECEIVE")] CWelfareHallSignReceive = 9507,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE")] SWelfareHallSignReceive = 9508,
+        [pbr::OriginalName("obretix_wwC_WELFARE_HALL_SIGN_REPLENISH")] CWelfareHallSignReplenish = 9505,
+        [pbr::OriginalName("obretix_wwS_WELFARE_HALL_SIGN_REPLENISH")] SWelfareHallSignReplenish = 9506,
+        [pbr::OriginalName("obretix_wwC_WELFARE_HALL_SIGN_RECEIVE")] CWelfareHallSignReceive = 9507,
+        [pbr::OriginalName("obretix_wwS_WELFARE_HALL_SIGN_RECEIVE")] SWelfareHallSignReceive = 9508,
         [pbr::OriginalName("obretix_wwS_WELFARE_HALL_SING_RESET")] SWelfareHallSingReset = 9509,
         /// <summary>
         /// Discount package ids 9601–9604, the resource ids from 9701 and the offline ids at 9801
@@ -1319,8 +1319,8 @@ namespace Com.Message {
         [pbr::OriginalName("obretix_wwS_PARTNER_UPLEVEL")] SPartnerUplevel = 11024,
         [pbr::OriginalName("obretix_wwC_PARTNER_FUTI")] CPartnerFuti = 11025,
         [pbr::OriginalName("obretix_wwS_PARTNER_FUTI")] SPartnerFuti = 11026,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_PARTNER_FUTI_DIS")] CPartnerFutiDis = 11027,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_PARTNER_FUTI_DIS")] SPartnerFutiDis = 11028,
+        [pbr::OriginalName("obretix_wwC_PARTNER_FUTI_DIS")] CPartnerFutiDis = 11027,
+        [pbr::OriginalName("obretix_wwS_PARTNER_FUTI_DIS")] SPartnerFutiDis = 11028,
         [pbr::OriginalName("obretix_wwC_PARTNER_CALL")] CPartnerCall = 11029,
         [pbr::OriginalName("obretix_wwS_PARTNER_CALL")] SPartnerCall = 11030,
         [pbr::OriginalName("obretix_wwC_PARTNER_NAME_CHANGE")] CPartnerNameChange = 11031,
@@ -1375,15 +1375,15 @@ namespace Com.Message {
         /// <summary>
         ///(11301-11399)
         /// </summary>
-        [pbr::OriginalName("obretix_wwC_SHOW_STAR_PRECIOUS_INFO")] CShowjjdg_wwStarPreciousInfo = 11312,
-        [pbr::OriginalName("obretix_wwS_SHOW_STAR_PRECIOUS_INFO")] SShowjjdg_wwStarPreciousInfo = 11313,
+        [pbr::OriginalName("obretix_wwC_SHOW_STAR_PRECIOUS_INFO")] CShowStarPreciousInfo = 11312,
+        [pbr::OriginalName("obretix_wwS_SHOW_STAR_PRECIOUS_INFO")] SShowStarPreciousInfo = 11313,
         [pbr::OriginalName("obretix_wwC_ACTIVE_STAR_PRECIOUS")] CActiveStarPrecious = 11314,
         [pbr::OriginalName("obretix_wwS_ACTIVE_STAR_PRECIOUS")] SActiveStarPrecious = 11315,
         [pbr::OriginalName("obretix_wwC_INLAY_STAR_PRECIOUS")] CInlayStarPrecious = 11316,
         [pbr::OriginalName("obretix_wwS_INLAY_STAR_PRECIOUS")] SInlayStarPrecious = 11317,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_REPLACE")] CInlayStarPreciousReplace = 11332,
-        [pbr::OriginalName("obretix_wwjjdg_wwC_INLAY_STAR_PRECIOUS_CLEAR")] CInlayStarPreciousClear = 11333,
-        [pbr::OriginalName("obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR")] SInlayStarPreciousClear = 11334,
+        [pbr::OriginalName("obretix_wwC_INLAY_STAR_PRECIOUS_REPLACE")] CInlayStarPreciousReplace = 11332,
+        [pbr::OriginalName("obretix_wwC_INLAY_STAR_PRECIOUS_CLEAR")] CInlayStarPreciousClear = 11333,
+        [pbr::OriginalName("obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR")] SInlayStarPreciousClear = 11334,
         /// <summary>
         /// CUplvStarPrecious 11318 is listed after 11334. Only the explicit numbers count, so ids
         /// near here have to be checked by value, not by position in the list.

@@ -7,7 +7,7 @@ namespace NetSocket.Handler
 	public class SBlackSmithAscriptionUplevelHandler : IMessageHandler
 	{
 		private int _msg_id;
-		private Com.Message.obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL _msg;
+		private Com.Message.obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL _msg;
 
 		public SBlackSmithAscriptionUplevelHandler() : base()
 		{
@@ -17,7 +17,7 @@ namespace NetSocket.Handler
 		{
 			Google.Protobuf.CodedInputStream _input = new Google.Protobuf.CodedInputStream(data);
 
-			this._msg = new Com.Message.obretix_wwjjdg_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL();
+			this._msg = new Com.Message.obretix_wwS_BLACK_SMITH_ASCRIPTION_UPLEVEL();
 			this._msg.MergeFrom(_input);
 
 		}

@@ -7,7 +7,7 @@ namespace NetSocket.Handler
 	public class SBlackSmithEnchantClearHandler : IMessageHandler
 	{
 		private int _msg_id;
-		private Com.Message.obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR _msg;
+		private Com.Message.obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR _msg;
 
 		public SBlackSmithEnchantClearHandler() : base()
 		{
@@ -17,7 +17,7 @@ namespace NetSocket.Handler
 		{
 			Google.Protobuf.CodedInputStream _input = new Google.Protobuf.CodedInputStream(data);
 
-			this._msg = new Com.Message.obretix_wwjjdg_wwS_BLACK_SMITH_ENCHANT_CLEAR();
+			this._msg = new Com.Message.obretix_wwS_BLACK_SMITH_ENCHANT_CLEAR();
 			this._msg.MergeFrom(_input);
 		}
 

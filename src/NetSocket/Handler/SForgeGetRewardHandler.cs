@@ -19,7 +19,7 @@ namespace NetSocket.Handler
 
         public void action()
         {
-            PadDataManager._bagData.Getjjdg_wwRewardMsgReturn(_msg.CrucibleState);
+            PadDataManager._bagData.GetRewardMsgReturn(_msg.CrucibleState);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace NetSocket.Handler
     public class SGetGatherRewardHandler : IMessageHandler
     {
         private int _msg_id;
-        private Com.Message.obretix_wwjjdg_wwS_START_GATHER_MONSTER _msg;
+        private Com.Message.obretix_wwS_START_GATHER_MONSTER _msg;
 
 
         public SGetGatherRewardHandler()
@@ -20,7 +20,7 @@ namespace NetSocket.Handler
         {
             _msg_id = messageId;
             CodedInputStream input = new CodedInputStream(data);
-            _msg = new Com.Message.obretix_wwjjdg_wwS_START_GATHER_MONSTER();
+            _msg = new Com.Message.obretix_wwS_START_GATHER_MONSTER();
             _msg.MergeFrom(input);
         }
 

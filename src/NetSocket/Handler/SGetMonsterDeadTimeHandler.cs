@@ -11,7 +11,7 @@ namespace NetSocket.Handler
         //服务器为我们定义的消息号
         private int _msg_id;
         //服务器发过来的消息，将被序列化为此类
-        private Com.Message.obretix_wwjjdg_wwS_MONSTER_DEAD_TIME _msg;
+        private Com.Message.obretix_wwS_MONSTER_DEAD_TIME _msg;
         //封装为构造函数
         public SGetMonsterDeadTimeHandler()
         {
@@ -24,7 +24,7 @@ namespace NetSocket.Handler
             this._msg_id = messageId;
             //通过客户端定义的那个构造函数完成消息的反序列化
             Google.Protobuf.CodedInputStream input = new Google.Protobuf.CodedInputStream(data);
-            _msg = new Com.Message.obretix_wwjjdg_wwS_MONSTER_DEAD_TIME();
+            _msg = new Com.Message.obretix_wwS_MONSTER_DEAD_TIME();
             _msg.MergeFrom(input);
         }
 

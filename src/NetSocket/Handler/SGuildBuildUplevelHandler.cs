@@ -10,7 +10,7 @@ namespace NetSocket.Handler
 	public class SGuildBuildUplevelHandler : IMessageHandler
 	{
 		private int _msg_id;
-		private obretix_wwjjdg_wwS_GUILD_JIANZHU_UPLEVEL _msg;
+		private obretix_wwS_GUILD_JIANZHU_UPLEVEL _msg;
 		
 		public SGuildBuildUplevelHandler ()
 		{
@@ -20,7 +20,7 @@ namespace NetSocket.Handler
 		{
 			_msg_id = messageId;
 			CodedInputStream stream = new CodedInputStream (data);
-			_msg = new obretix_wwjjdg_wwS_GUILD_JIANZHU_UPLEVEL ();
+			_msg = new obretix_wwS_GUILD_JIANZHU_UPLEVEL ();
 			_msg.MergeFrom (stream);
 		}
 		

@@ -12,7 +12,7 @@ namespace NetSocket.Handler
 	public class SGuildUpSkillLevelHandler : IMessageHandler
 	{
 		int _msg_id;
-		obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL _msg;
+		obretix_wwS_GUILD_SKILL_UPLEVEL _msg;
 		
 		public SGuildUpSkillLevelHandler ()
 		{
@@ -23,7 +23,7 @@ namespace NetSocket.Handler
 			
 			CodedInputStream nStream = new CodedInputStream(data);
 			
-			this._msg = new obretix_wwjjdg_wwS_GUILD_SKILL_UPLEVEL();
+			this._msg = new obretix_wwS_GUILD_SKILL_UPLEVEL();
 			this._msg.MergeFrom(nStream);
 		}
 		

@@ -10,7 +10,7 @@ namespace NetSocket.Handler
 	public class SInlayStarEquipClear : IMessageHandler
 	{
 		private int _msg_id;
-		private obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR _msg;
+		private obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR _msg;
 		
 		public SInlayStarEquipClear()
 		{
@@ -22,7 +22,7 @@ namespace NetSocket.Handler
 			_msg_id = messageId;
 			CodedInputStream input = new CodedInputStream(data);
 			
-			_msg = new obretix_wwjjdg_wwS_INLAY_STAR_PRECIOUS_CLEAR();
+			_msg = new obretix_wwS_INLAY_STAR_PRECIOUS_CLEAR();
 			
 			_msg.MergeFrom(input);
 		}

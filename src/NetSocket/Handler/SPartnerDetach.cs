@@ -12,7 +12,7 @@ namespace NetSocket.Handler
         /// The message type name repeats its prefix; use it as it stands.
         /// </summary>
         private int _msg_id;
-        obretix_wwjjdg_wwS_PARTNER_FUTI_DIS _msg;
+        obretix_wwS_PARTNER_FUTI_DIS _msg;
 
         public SPartnerDetach()
         {
@@ -23,7 +23,7 @@ namespace NetSocket.Handler
             this._msg_id = messageId;
             CodedInputStream inputStream = new CodedInputStream(data);
 
-            _msg = new obretix_wwjjdg_wwS_PARTNER_FUTI_DIS();
+            _msg = new obretix_wwS_PARTNER_FUTI_DIS();
             _msg.MergeFrom(inputStream);
        }
 

@@ -7,7 +7,7 @@ namespace NetSocket.Handler
 	{
 		private int _msg_id;
 
-		private obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO _msg;
+		private obretix_wwS_REBATE_HALL_LEVEL_INVEST_INFO _msg;
 
 		public SRebateHallLevelInvesInfoHandler()
 		{
@@ -16,7 +16,7 @@ namespace NetSocket.Handler
 		public void buildMessage(byte[] data, int messageId)
 		{
 			CodedInputStream input = new CodedInputStream(data);
-			this._msg = new obretix_wwjjdg_wwS_REBATE_HALL_LEVEL_INVEST_INFO();
+			this._msg = new obretix_wwS_REBATE_HALL_LEVEL_INVEST_INFO();
 			this._msg.MergeFrom(input);
 		}
 

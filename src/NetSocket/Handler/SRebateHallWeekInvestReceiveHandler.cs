@@ -8,7 +8,7 @@ namespace NetSocket.Handler
 	{
 		private int _msg_id;
 
-		private obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE _msg;
+		private obretix_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE _msg;
 
 		public SRebateHallWeekInvestReceiveHandler()
 		{
@@ -17,7 +17,7 @@ namespace NetSocket.Handler
 		public void buildMessage(byte[] data, int messageId)
 		{
 			CodedInputStream input = new CodedInputStream(data);
-			this._msg = new obretix_wwjjdg_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE();
+			this._msg = new obretix_wwS_REBATE_HALL_WEEK_INVEST_RECEIVE();
 			this._msg.MergeFrom(input);
 		}
 

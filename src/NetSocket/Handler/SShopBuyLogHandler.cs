@@ -10,7 +10,7 @@ namespace NetSocket.Handler
 	internal class SShopBuyLogHandler : IMessageHandler
 	{
 		private int _msg_id;
-		private obretix_wwjjdg_wwS_SHOP_BUY_LOG _msg;
+		private obretix_wwS_SHOP_BUY_LOG _msg;
 
 		public SShopBuyLogHandler ()
 		{
@@ -22,7 +22,7 @@ namespace NetSocket.Handler
         {
 			CodedInputStream input = new CodedInputStream(data);
 
-			_msg = new obretix_wwjjdg_wwS_SHOP_BUY_LOG();
+			_msg = new obretix_wwS_SHOP_BUY_LOG();
 
 			_msg.MergeFrom(input);
 

@@ -9,7 +9,7 @@ namespace NetSocket.Handler
         //服务器为我们定义的消息号
         private int _msg_id;
         //服务器发过来的消息，将被序列化为此类
-        private Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE _msg;
+        private Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK_DELETE _msg;
         //封装为构造函数
         public SSynPlayerBackPackDeleteHandler()
         {
@@ -21,7 +21,7 @@ namespace NetSocket.Handler
         {
             //通过客户端定义的那个构造函数完成消息的反序列化
             Google.Protobuf.CodedInputStream input = new Google.Protobuf.CodedInputStream(data);
-            _msg = new Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_BACKPACK_DELETE();
+            _msg = new Com.Message.obretix_wwS_SYN_PLAYER_BACKPACK_DELETE();
             _msg.MergeFrom(input);
         }
 

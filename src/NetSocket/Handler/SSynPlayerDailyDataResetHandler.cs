@@ -9,7 +9,7 @@ namespace NetSocket.Handler
     public class SSynPlayerDailyDataResetHandler : IMessageHandler
     {
         private int _msg_id;
-        private Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_DAILY_DATA_RESET _msg;
+        private Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA_RESET _msg;
 
 
         public SSynPlayerDailyDataResetHandler()
@@ -20,7 +20,7 @@ namespace NetSocket.Handler
         {
             _msg_id = messageId;
             CodedInputStream input = new CodedInputStream(data);
-            _msg = new Com.Message.obretix_wwjjdg_wwS_SYN_PLAYER_DAILY_DATA_RESET();
+            _msg = new Com.Message.obretix_wwS_SYN_PLAYER_DAILY_DATA_RESET();
             _msg.MergeFrom(input);
         }
 

@@ -35,9 +35,9 @@ namespace NetSocket.Handler {
 				PadDataManager._mechanicalArmorData.IsSetFightState = false;
 			} else {
 				//机械装甲替身数据刷新
-				PadDataManager._mechanicalArmorData.Synjjdg_wwPlayerFashionMsgReturn (_msg);
+				PadDataManager._mechanicalArmorData.SynPlayerFashionMsgReturn (_msg);
 				//时装替身数据刷新
-				PadDataManager._fasionShow.Synjjdg_wwPlayerFashionMsgReturn (_msg);
+				PadDataManager._fasionShow.SynPlayerFashionMsgReturn (_msg);
 			}
 
 			// Pending callbacks are invoked once and then cleared, so a later sync does not repeat

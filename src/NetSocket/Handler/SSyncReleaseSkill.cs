@@ -10,7 +10,7 @@ namespace NetSocket.Handler
 	public class SSyncReleaseSkill : IMessageHandler
 	{
 		private int _msg_id;
-		private Com.Message.S_SYNjjdg_wwC_RELEASE_SKILL _msg;
+		private Com.Message.S_SYNC_RELEASE_SKILL _msg;
 
 		public SSyncReleaseSkill() : base()
 		{
@@ -22,7 +22,7 @@ namespace NetSocket.Handler
 
 			Google.Protobuf.CodedInputStream _input = new Google.Protobuf.CodedInputStream(data);
 
-			this._msg = new Com.Message.S_SYNjjdg_wwC_RELEASE_SKILL();
+			this._msg = new Com.Message.S_SYNC_RELEASE_SKILL();
 			this._msg.MergeFrom(_input);
 
 		}

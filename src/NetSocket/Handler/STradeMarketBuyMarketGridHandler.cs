@@ -9,13 +9,13 @@ namespace NetSocket.Handler
     public class STradeMarketBuyMarketGridHandler : IMessageHandler
     {
         int _msg_id;
-        obretix_wwjjdg_wwS_TRADE_MARKET_BUYGRID _msg;
+        obretix_wwS_TRADE_MARKET_BUYGRID _msg;
         public STradeMarketBuyMarketGridHandler() { }
 
         public void buildMessage(byte[] data, int messageId)
         {
             CodedInputStream cis = new CodedInputStream(data);
-            _msg = new obretix_wwjjdg_wwS_TRADE_MARKET_BUYGRID();
+            _msg = new obretix_wwS_TRADE_MARKET_BUYGRID();
             _msg.MergeFrom(cis);
         }
 

@@ -10,7 +10,7 @@ namespace NetSocket.Handler
     public class SWelfareHallSignInfoHandler : IMessageHandler
 	{
 		int _msg_id;
-		obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO _msg;
+		obretix_wwS_WELFARE_HALL_SIGN_INFO _msg;
 				
 		/// <summary>
 		/// The message type name repeats its prefix, and the generated class must be used with
@@ -24,7 +24,7 @@ namespace NetSocket.Handler
 		{
 			_msg_id = messageId;
 			CodedInputStream stream = new CodedInputStream(data);
-			_msg = new obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_INFO();
+			_msg = new obretix_wwS_WELFARE_HALL_SIGN_INFO();
 			_msg.MergeFrom(stream);
 		}
 

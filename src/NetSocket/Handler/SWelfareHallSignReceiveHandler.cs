@@ -10,7 +10,7 @@ namespace NetSocket.Handler
    public class SWelfareHallSignReceiveHandler : IMessageHandler
 	{
 		int _msg_id;
-		obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE _msg;
+		obretix_wwS_WELFARE_HALL_SIGN_RECEIVE _msg;
 				
 		/// <summary>
 		/// The message type name repeats its prefix. GetRegistAwardResult takes the whole reply and
@@ -24,7 +24,7 @@ namespace NetSocket.Handler
 		{
 			_msg_id = messageId;
 			CodedInputStream stream = new CodedInputStream(data);
-			_msg = new obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_RECEIVE();
+			_msg = new obretix_wwS_WELFARE_HALL_SIGN_RECEIVE();
 			_msg.MergeFrom(stream);
 		}
 

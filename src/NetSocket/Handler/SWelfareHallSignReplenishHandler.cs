@@ -10,7 +10,7 @@ namespace NetSocket.Handler
    public class SWelfareHallSignReplenishHandler : IMessageHandler
 	{
 		int _msg_id;
-		obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH _msg;
+		obretix_wwS_WELFARE_HALL_SIGN_REPLENISH _msg;
 				
 		/// <summary>
 		/// The message type name repeats its prefix. MendeRegistResult takes the whole reply and
@@ -24,7 +24,7 @@ namespace NetSocket.Handler
 		{
 			_msg_id = messageId;
 			CodedInputStream stream = new CodedInputStream(data);
-			_msg = new obretix_wwjjdg_wwS_WELFARE_HALL_SIGN_REPLENISH();
+			_msg = new obretix_wwS_WELFARE_HALL_SIGN_REPLENISH();
 			_msg.MergeFrom(stream);
 		}
 

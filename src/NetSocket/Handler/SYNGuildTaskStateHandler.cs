@@ -12,7 +12,7 @@ namespace NetSocket.Handler
 	public class SYNGuildTaskStateHandler: IMessageHandler
 	{
 		int _msg_id;
-		obretix_wwjjdg_wwS_SYN_GUILD_TASK_STATE _msg;
+		obretix_wwS_SYN_GUILD_TASK_STATE _msg;
 		
 		public SYNGuildTaskStateHandler ()
 		{
@@ -24,7 +24,7 @@ namespace NetSocket.Handler
 			
 			CodedInputStream nStream = new CodedInputStream(data);
 			
-			this._msg = new obretix_wwjjdg_wwS_SYN_GUILD_TASK_STATE();
+			this._msg = new obretix_wwS_SYN_GUILD_TASK_STATE();
 			this._msg.MergeFrom(nStream);
 		}
 		
