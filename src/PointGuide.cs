@@ -166,7 +166,6 @@ public class PointGuide : MonoBehaviour {
     
     private float gap = 0;
 
-    private int _expF;
     private string _bossFightId;
     private string _bossName;
     private int _bossPosx;
