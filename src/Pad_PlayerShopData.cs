@@ -583,14 +583,14 @@ public class Pad_PlayerShopData : PadData_base
                     singleItemList.Add(item);
                 }
 
-                // Only the first run of an id is stored. It is sorted by Diamond when stored, so
-                // items added to it later keep their arrival order.
+                // Only the first run of an id is stored. It is sorted by Diamond as each item joins
+                // it.
                 if (!_dicNowShowBuyItem.ContainsKey(itemid))
                 {
-                    singleItemList.Sort((A, B) => A.Diamond.CompareTo(B.Diamond));
                     _dicNowShowBuyItem.Add(itemid, singleItemList);
 
                 }
+                singleItemList.Sort((A, B) => A.Diamond.CompareTo(B.Diamond));
             }
             if (GUIManager._Pad_PlayerShop != null)
             {

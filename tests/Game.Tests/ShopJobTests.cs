@@ -196,6 +196,29 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// A market list whose listings of one item come in no price order (the stand-in sends
+        /// them cheapest first, so the reply is sent as such) shows them cheapest first.
+        /// </summary>
+        [Fact]
+        public void AMarketListOfOneItemInNoPriceOrderShowsItCheapestFirst()
+        {
+            using (var s = new GameSession("trade_order"))
+            {
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App11"));
+                s.RunUntil(() => GUIManager._Pad_PlayerShop != null && GUIManager._Pad_PlayerShop.IsShow());
+                Pad_PlayerShop pad = GUIManager._Pad_PlayerShop;
+                obretix_wwS_TRADE_MARKET_LIST list = new obretix_wwS_TRADE_MARKET_LIST { Size = 3 };
+                foreach (int price in new[] { 30, 10, 20 })
+                {
+                    list.obretix_wwTradeMarketMsg.Add(new obretix_wwTradeMarketMsg { TradeID = price, Diamond = price, TotalDiamond = price, Num = 1, PbMsg = new obretix_wwPlayerBackpackMsg { PlayerBackpackID = price, ItemID = Item, Num = 1 } });
+                }
+                s.Server.SendToView(list);
+                s.RunUntil(() => pad.BuyItems[2].NowBuyItem.transform.parent.gameObject.activeSelf);
+                Assert.Equal(new[] { "10", "20", "30" }, pad.BuyItems.Take(3).Select(r => r.BuyAllPrice.text));
+            }
+        }
+
         private const string Sale = "UI Root/Camera/Tips/PublicSale/";
 
         /// <summary>
