@@ -508,12 +508,12 @@ public class BuffMgr
         if (this.buffs.ContainsKey(msg_.BuffID))
         {
             BuffBase b = this.buffs[msg_.BuffID];
-            b.Refresh(msg_.BuffID, null, null, eBuffType.skill, msg_.EndTime, 0);
+            b.Refresh(msg_.BuffID, owner.FighterID, null, eBuffType.skill, msg_.EndTime, 0);
         }
         else
         {
             // The message's EndTime is the buff's end time (server ms), checked by UpdateOwnedBuffs.
-            BuffBase b = BuffBase.Allocat(msg_.BuffID, null, null, eBuffType.item, msg_.EndTime, 0, 0,0,0);
+            BuffBase b = BuffBase.Allocat(msg_.BuffID, owner.FighterID, null, eBuffType.item, msg_.EndTime, 0, 0,0,0);
             this.buffs[b.BuffId] = b;
             this.buffTEffypes.Add(b.GetBuffEffectType());
             this.skillbuffffypes.Add(b.GetSkillBuffType());

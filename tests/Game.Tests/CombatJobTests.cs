@@ -718,6 +718,34 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Rows of the test's own for a table the client ships none of (t_base_buff, t_base_buff_show),
+        /// read as the client reads a table.
+        /// </summary>
+        private static ByteArray Rows(string table, string text)
+        {
+            return new ByteArray(ConfigTables.Write(table, text));
+        }
+
+        [Fact]
+        public void AnItemBuffThatChangesTheClothesPutsThemOnThePlayerUntilItEnds()
+        {
+            using (var s = new GameSession("dressed"))
+            {
+                PlayController me = Player(s);
+                // Item buff 7001 shows cloth 900.
+                LoadConfigManager.BuffContainer.dict[7001] = new T_base_buffContainer(Rows("t_base_buff", "BUFF_ID\tBUFF_TYPE\n7001\t1")).dict[7001];
+                LoadConfigManager.BuffShowContainer.dict[7001] = new T_base_buff_showContainer(Rows("t_base_buff_show", "BUFFID\tCLOTH\n7001\t900")).dict[7001];
+                obretix_wwS_SYN_ITEM_BUFF item = new obretix_wwS_SYN_ITEM_BUFF();
+                item.obretix_wwItemBuffMsg.Add(new obretix_wwItemBuffMsg { BuffID = 7001, EndTime = APP.Instance.timer.GetServerMilliseconds() + 400 });
+
+                s.Server.SendToView(item);
+                s.RunUntil(() => me.components.buffmgr.buffCloth == 900);
+                s.RunUntil(() => !me.components.buffmgr.ContainsBuff(7001));
+                Assert.Equal(0, me.components.buffmgr.buffCloth);
+            }
+        }
+
         [Fact]
         public void ThePlayerWalksAlongTheAStarPathToThePoint()
         {
