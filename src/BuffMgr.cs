@@ -100,8 +100,8 @@ public class BuffBase
         rinstance.buffShowData = LoadConfigManager.BuffShowContainer.GetBuffShow(rinstance.BuffId);
         if (rinstance.buffShowData != null)
         {
-            // buffEffectType and skillbuffType are not reset in Release, so a reused instance
-            // keeps the old values when the config has no entry for the new id.
+            // Release resets buffEffectType and skillbuffType, so an id with no config entry has
+            // neither type.
             rinstance.buffEffectType = (eBuffEffectType)rinstance.buffShowData.BUFFEFFECTTYPE;
         }
         if (LoadConfigManager.SkillBuffContainer.dict.ContainsKey(rinstance.BuffId))
@@ -127,6 +127,8 @@ public class BuffBase
         rinstance.LeftTime = 0;
         rinstance.Duration = 0;
         rinstance.BuffPosParam = Vector3.zero ;
+        rinstance.buffEffectType = 0;
+        rinstance.skillbuffType = 0;
         // BuffEntered and buffShowData are not reset here; BuffEntered stays true on reuse, so
         // EnterAlBuff will skip a reused buff.
         pool.Release(rinstance);

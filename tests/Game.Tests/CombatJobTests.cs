@@ -747,6 +747,26 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ABuffWithNoShowAfterAnExpiredSlowDownLeavesThePlayersSpeedWhole()
+        {
+            using (var s = new GameSession("slowed"))
+            {
+                PlayController me = Player(s);
+                // Buff 7002 halves the speed (BUFFEFFECTTYPE 2); 5001 has no show row.
+                LoadConfigManager.BuffShowContainer.dict[7002] = new T_base_buff_showContainer(Rows("t_base_buff_show", "BUFFID\tBUFFEFFECTTYPE\n7002\t2")).dict[7002];
+                foreach (int id in new[] { 7002, 5001 })
+                {
+                    obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
+                    buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me.FighterID, FighterID = me.FighterID, BuffID = id, Times = 1, Duration = 400 });
+                    s.Server.SendToView(buff);
+                    s.RunUntil(() => me.components.buffmgr.ContainsBuff(id));
+                    Assert.Equal(id == 7002 ? me.MoveSpeed / 2 : me.MoveSpeed, me.GetFinalMoveSpeed());
+                    s.RunUntil(() => !me.components.buffmgr.ContainsBuff(id));
+                }
+            }
+        }
+
+        [Fact]
         public void ThePlayerWalksAlongTheAStarPathToThePoint()
         {
             using (var s = new GameSession("walker"))
