@@ -129,8 +129,8 @@ public class BuffBase
         rinstance.BuffPosParam = Vector3.zero ;
         rinstance.buffEffectType = 0;
         rinstance.skillbuffType = 0;
-        // BuffEntered and buffShowData are not reset here; BuffEntered stays true on reuse, so
-        // EnterAlBuff will skip a reused buff.
+        rinstance.BuffEntered = false;
+        // buffShowData is not reset here; ReleaseBuff clears it and Allocat sets it again.
         pool.Release(rinstance);
     }
     public eBuffEffectType GetBuffEffectType()
