@@ -100,8 +100,8 @@ public class BuffBase
         rinstance.buffShowData = LoadConfigManager.BuffShowContainer.GetBuffShow(rinstance.BuffId);
         if (rinstance.buffShowData != null)
         {
-            // buffEffectType and skillbuffType are not reset in Release, so a reused instance
-            // keeps the old values when the config has no entry for the new id.
+            // Release resets buffEffectType and skillbuffType, so an id with no config entry has
+            // neither type.
             rinstance.buffEffectType = (eBuffEffectType)rinstance.buffShowData.BUFFEFFECTTYPE;
         }
         if (LoadConfigManager.SkillBuffContainer.dict.ContainsKey(rinstance.BuffId))
@@ -127,8 +127,10 @@ public class BuffBase
         rinstance.LeftTime = 0;
         rinstance.Duration = 0;
         rinstance.BuffPosParam = Vector3.zero ;
-        // BuffEntered and buffShowData are not reset here; BuffEntered stays true on reuse, so
-        // EnterAlBuff will skip a reused buff.
+        rinstance.buffEffectType = 0;
+        rinstance.skillbuffType = 0;
+        rinstance.BuffEntered = false;
+        // buffShowData is not reset here; ReleaseBuff clears it and Allocat sets it again.
         pool.Release(rinstance);
     }
     public eBuffEffectType GetBuffEffectType()
@@ -508,12 +510,12 @@ public class BuffMgr
         if (this.buffs.ContainsKey(msg_.BuffID))
         {
             BuffBase b = this.buffs[msg_.BuffID];
-            b.Refresh(msg_.BuffID, null, null, eBuffType.skill, msg_.EndTime, 0);
+            b.Refresh(msg_.BuffID, owner.FighterID, null, eBuffType.skill, msg_.EndTime, 0);
         }
         else
         {
             // The message's EndTime is the buff's end time (server ms), checked by UpdateOwnedBuffs.
-            BuffBase b = BuffBase.Allocat(msg_.BuffID, null, null, eBuffType.item, msg_.EndTime, 0, 0,0,0);
+            BuffBase b = BuffBase.Allocat(msg_.BuffID, owner.FighterID, null, eBuffType.item, msg_.EndTime, 0, 0,0,0);
             this.buffs[b.BuffId] = b;
             this.buffTEffypes.Add(b.GetBuffEffectType());
             this.skillbuffffypes.Add(b.GetSkillBuffType());

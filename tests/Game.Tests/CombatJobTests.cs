@@ -718,6 +718,54 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Rows of the test's own for a table the client ships none of (t_base_buff, t_base_buff_show),
+        /// read as the client reads a table.
+        /// </summary>
+        private static ByteArray Rows(string table, string text)
+        {
+            return new ByteArray(ConfigTables.Write(table, text));
+        }
+
+        [Fact]
+        public void AnItemBuffThatChangesTheClothesPutsThemOnThePlayerUntilItEnds()
+        {
+            using (var s = new GameSession("dressed"))
+            {
+                PlayController me = Player(s);
+                // Item buff 7001 shows cloth 900.
+                LoadConfigManager.BuffContainer.dict[7001] = new T_base_buffContainer(Rows("t_base_buff", "BUFF_ID\tBUFF_TYPE\n7001\t1")).dict[7001];
+                LoadConfigManager.BuffShowContainer.dict[7001] = new T_base_buff_showContainer(Rows("t_base_buff_show", "BUFFID\tCLOTH\n7001\t900")).dict[7001];
+                obretix_wwS_SYN_ITEM_BUFF item = new obretix_wwS_SYN_ITEM_BUFF();
+                item.obretix_wwItemBuffMsg.Add(new obretix_wwItemBuffMsg { BuffID = 7001, EndTime = APP.Instance.timer.GetServerMilliseconds() + 400 });
+
+                s.Server.SendToView(item);
+                s.RunUntil(() => me.components.buffmgr.buffCloth == 900);
+                s.RunUntil(() => !me.components.buffmgr.ContainsBuff(7001));
+                Assert.Equal(0, me.components.buffmgr.buffCloth);
+            }
+        }
+
+        [Fact]
+        public void ABuffWithNoShowAfterAnExpiredSlowDownLeavesThePlayersSpeedWhole()
+        {
+            using (var s = new GameSession("slowed"))
+            {
+                PlayController me = Player(s);
+                // Buff 7002 halves the speed (BUFFEFFECTTYPE 2); 5001 has no show row.
+                LoadConfigManager.BuffShowContainer.dict[7002] = new T_base_buff_showContainer(Rows("t_base_buff_show", "BUFFID\tBUFFEFFECTTYPE\n7002\t2")).dict[7002];
+                foreach (int id in new[] { 7002, 5001 })
+                {
+                    obretix_wwS_SKILL_BUFF buff = new obretix_wwS_SKILL_BUFF();
+                    buff.BuffMsg.Add(new obretix_wwSkillBuffMsg { TargetID = me.FighterID, FighterID = me.FighterID, BuffID = id, Times = 1, Duration = 400 });
+                    s.Server.SendToView(buff);
+                    s.RunUntil(() => me.components.buffmgr.ContainsBuff(id));
+                    Assert.Equal(id == 7002 ? me.MoveSpeed / 2 : me.MoveSpeed, me.GetFinalMoveSpeed());
+                    s.RunUntil(() => !me.components.buffmgr.ContainsBuff(id));
+                }
+            }
+        }
+
         [Fact]
         public void ThePlayerWalksAlongTheAStarPathToThePoint()
         {
