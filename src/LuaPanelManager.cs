@@ -284,6 +284,11 @@ public class LuaPanelManager : MonoBehaviour
 						{
 							LuaPanelManager.Instance.StartCoroutine(LuaPanelManager.Instance.LoadAtlas<UIAtlas>(atlas.name.ToLower(), (obj) =>
 							{
+								// A failed load (null) fills its slot too, so the wait still ends.
+								if (obj == null)
+								{
+									SetCompleted(ref allCompleted);
+								}
 								for (int j = 0; j < allAtlas.Length; j++)
 								{
 									var uiAtlas = allAtlas[j];
@@ -319,6 +324,10 @@ public class LuaPanelManager : MonoBehaviour
 					{
 						LuaPanelManager.Instance.StartCoroutine(LuaPanelManager.Instance.LoadAtlas<UIFont>(font.name.ToLower(), (obj) =>
 						{
+							if (obj == null)
+							{
+								SetCompleted(ref allCompleted);
+							}
 							for (int j = 0; j < allFonts.Length; j++)
 							{
 								var uiFont = allFonts[j];
