@@ -737,9 +737,7 @@ public class LuaPanelManager : MonoBehaviour
 
 		IEnumerator Loadfont()
 		{
-			// This throws if any persistent font lacks a dynamic font, because
-			// GetPersistUIFontByAtlasName dereferences dynamicFont unconditionally in dynamic
-			// mode.
+			// Persistent fonts without a dynamic font (bitmap fonts) are passed over in dynamic mode.
 			var font = LuaPanelManager.instance.GetPersistUIFontByAtlasName(atlasName, true);
 			if (font != null)
 			{
@@ -946,7 +944,7 @@ public class LuaPanelManager : MonoBehaviour
 		{
 			if (_isDynamicFont)
             {
-				if (instance.persistFont[i].dynamicFont.name.ToLower().Equals(name))
+				if (instance.persistFont[i].dynamicFont != null && instance.persistFont[i].dynamicFont.name.ToLower().Equals(name))
 				{
 					return instance.persistFont[i];
 				}
