@@ -9,7 +9,9 @@ namespace Game.Tests
     /// <summary>
     /// Panels loaded through LuaPanelManager, on a data folder of the test's own: a panel view
     /// "texture/testpanel" whose atlas and font are placeholders named after the art they wait
-    /// for, and that art as "texture/commonatlas" and "texture/commonfont"; the tips layer
+    /// for, and that art as "texture/commonatlas" and "texture/commonfont"; a panel whose art is
+    /// missing ("texture/lostartpanel"); a panel with a pop-up list waiting for its dynamic font
+    /// ("texture/poppanel") and a persistent font holding it ("texture/persistfont"); the tips layer
     /// "ui/tooltips" with its floating message and system message box, which the server's
     /// messages raise in a logged-in game.
     /// </summary>
@@ -38,6 +40,21 @@ namespace Game.Tests
                 "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIAtlas\" } ] } ] }");
             File.WriteAllText(Path.Combine(texture, "commonfont.prefab.json"),
                 "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIFont\" } ] } ] }");
+            // A panel whose atlas and font have no art to load, and one whose pop-up list waits for
+            // the dynamic font "popfont", which a persistent font "persistfont" holds.
+            File.WriteAllText(Path.Combine(texture, "lostartpanel.prefab.json"),
+                "{ \"objects\": [ { \"path\": \"\", \"active\": false, \"components\": [ { \"type\": \"PadBase\", \"fields\": " +
+                "{ \"allAtlas\": [\"@lostatlas\"], \"allFonts\": [\"@lostfont\"] } } ] }," +
+                " { \"path\": \"lostatlas\", \"components\": [ { \"type\": \"UIAtlas\" } ] }," +
+                " { \"path\": \"lostfont\", \"components\": [ { \"type\": \"UIFont\" } ] } ] }");
+            File.WriteAllText(Path.Combine(texture, "poppanel.prefab.json"),
+                "{ \"objects\": [ { \"path\": \"\", \"active\": false, \"components\": [ { \"type\": \"PadBase\", \"fields\": " +
+                "{ \"allPopFont\": [\"@list\"] } } ] }," +
+                " { \"path\": \"list\", \"components\": [ { \"type\": \"UIPopupList\" }," +
+                " { \"type\": \"PopListFont\", \"fields\": { \"poplist\": \"@list\", \"dynamicfontName\": \"PopFont\" } } ] } ] }");
+            File.WriteAllText(Path.Combine(texture, "persistfont.prefab.json"),
+                "{ \"objects\": [ { \"path\": \"\", \"components\": [ { \"type\": \"UIFont\", \"fields\": " +
+                "{ \"mIsDynamic\": true, \"mDynamicFont\": \"$fonts/popfont\" } } ] } ] }");
             Application.ResourcesRoot = root;
 
             new GameObject("GameManager").AddComponent<GameManager>();
@@ -88,6 +105,55 @@ namespace Game.Tests
                 Assert.True(pad.allFonts[0].replacement != null);
                 Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonatlas").referenceCount);
                 Assert.Equal(1, LuaPanelManager.Instance.GetAtlas("commonfont").referenceCount);
+            }
+            finally
+            {
+                DropTestFolder();
+            }
+        }
+
+        /// <summary>
+        /// A panel whose atlas and font are missing from the packages is shown all the same, its
+        /// art left as it came.
+        /// </summary>
+        [Fact]
+        public void APanelWhoseArtIsMissingIsShownAllTheSame()
+        {
+            UseTestFolder();
+            try
+            {
+                LuaPanelManager.Open("lostartpanel");
+                PlayerLoop.RunFrames(8);
+                PadBase pad = LuaPanelManager.Instance.cachedPanel["lostartpanel"].padBase;
+                Assert.True(pad.gameObject.activeSelf);
+                Assert.Null(pad.allAtlas[0].replacement);
+                Assert.Null(pad.allFonts[0].replacement);
+            }
+            finally
+            {
+                DropTestFolder();
+            }
+        }
+
+        /// <summary>
+        /// A pop-up list's dynamic font is taken from the persistent fonts, past a bitmap one kept
+        /// there too, and the panel is shown.
+        /// </summary>
+        [Fact]
+        public void APopupListTakesItsFontFromThePersistentFontsBesideABitmapFont()
+        {
+            UseTestFolder();
+            try
+            {
+                UIFont kept = Resources.Load<UIFont>("texture/persistfont");
+                LuaPanelManager.Instance.persistFont.Add(new GameObject("bitmapfont").AddComponent<UIFont>());
+                LuaPanelManager.Instance.persistFont.Add(kept);
+
+                LuaPanelManager.Open("poppanel");
+                PlayerLoop.RunFrames(8);
+                PadBase pad = LuaPanelManager.Instance.cachedPanel["poppanel"].padBase;
+                Assert.True(pad.gameObject.activeSelf);
+                Assert.Same(kept.dynamicFont, pad.allPopFont[0].poplist.trueTypeFont);
             }
             finally
             {
