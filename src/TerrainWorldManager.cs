@@ -167,8 +167,8 @@ public class TerrainWorldManager : MonoBehaviour {
             yield break;
         }
 
-        // LoadScene resets m_isError first, so the check before it sees the result of the previous
-        // load, and the check after it sees this one.
+        // LoadScene resets m_isError first, and the check after it sees this load's result; a
+        // failed load clears the flag again, so it does not stop the next load.
         yield return StartCoroutine(LoadScene(loadmapname, 9, 15, hide));
 
         // The scene bundle is unloaded without unloading loaded objects, so the instantiated scene
@@ -177,6 +177,7 @@ public class TerrainWorldManager : MonoBehaviour {
 
         if (m_isError)
         {
+            m_isError = false;
             isLoadingMap = false;
             yield break;
         }

@@ -64,6 +64,20 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AMapWithoutASceneDoesNotBlockTheNextMapsScene()
+        {
+            using (var s = new GameSession("rt_noscene"))
+            {
+                // The treasure-box event's map (5001) names no scene, so its load fails.
+                CServicesMap.Transfer(5001, 1);
+                s.RunUntil(() => MapManager.Instance.currentId == 5001 && UnityEngine.GameObject.Find("map_1001") == null);
+                s.RunUntil(() => !SystemManager.Loading.IsLoading);
+                CServicesMap.Transfer(1002, 1);
+                s.RunUntil(() => UnityEngine.GameObject.Find("map_1002") != null);
+            }
+        }
+
+        [Fact]
         public void AnInstanceLostShowsTheFailView()
         {
             using (var s = new GameSession("rt_fail"))
