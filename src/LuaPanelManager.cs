@@ -284,6 +284,11 @@ public class LuaPanelManager : MonoBehaviour
 						{
 							LuaPanelManager.Instance.StartCoroutine(LuaPanelManager.Instance.LoadAtlas<UIAtlas>(atlas.name.ToLower(), (obj) =>
 							{
+								// A failed load (null) fills its slot too, so the wait still ends.
+								if (obj == null)
+								{
+									SetCompleted(ref allCompleted);
+								}
 								for (int j = 0; j < allAtlas.Length; j++)
 								{
 									var uiAtlas = allAtlas[j];
@@ -319,6 +324,10 @@ public class LuaPanelManager : MonoBehaviour
 					{
 						LuaPanelManager.Instance.StartCoroutine(LuaPanelManager.Instance.LoadAtlas<UIFont>(font.name.ToLower(), (obj) =>
 						{
+							if (obj == null)
+							{
+								SetCompleted(ref allCompleted);
+							}
 							for (int j = 0; j < allFonts.Length; j++)
 							{
 								var uiFont = allFonts[j];
@@ -728,9 +737,7 @@ public class LuaPanelManager : MonoBehaviour
 
 		IEnumerator Loadfont()
 		{
-			// This throws if any persistent font lacks a dynamic font, because
-			// GetPersistUIFontByAtlasName dereferences dynamicFont unconditionally in dynamic
-			// mode.
+			// Persistent fonts without a dynamic font (bitmap fonts) are passed over in dynamic mode.
 			var font = LuaPanelManager.instance.GetPersistUIFontByAtlasName(atlasName, true);
 			if (font != null)
 			{
@@ -937,7 +944,7 @@ public class LuaPanelManager : MonoBehaviour
 		{
 			if (_isDynamicFont)
             {
-				if (instance.persistFont[i].dynamicFont.name.ToLower().Equals(name))
+				if (instance.persistFont[i].dynamicFont != null && instance.persistFont[i].dynamicFont.name.ToLower().Equals(name))
 				{
 					return instance.persistFont[i];
 				}
