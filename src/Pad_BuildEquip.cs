@@ -2628,7 +2628,7 @@ public class Pad_BuildEquip : PadBase
                         }
                         else
                         {
-                            CServicesBlackSmith.SendWashEquipMsg(playerbackpackID, location, washidx);
+                            WashBtnBeforeTips();
                         }
                     }
                 }
@@ -2642,7 +2642,7 @@ public class Pad_BuildEquip : PadBase
     /// </summary>
     public void WashBtnBeforeTips()
     {
-        int needMoneyCost = LoadConfigManager.ShopContainer.dict[CostItemShopId.ToString()].DIAMOND * CostItemNum;
+        int needMoneyCost = LoadConfigManager.ShopContainer.dict.ContainsKey(CostItemShopId.ToString()) ? LoadConfigManager.ShopContainer.dict[CostItemShopId.ToString()].DIAMOND * CostItemNum : 0;
         string tips = string.Format(SystemManager.database.GetLanguagePark("buildequip", "washusegem"), needMoneyCost);
         if (UIToolTipManager.Instance != null)
         {

@@ -684,5 +684,35 @@ namespace Game.Tests
                 Assert.Equal("合成完成：成功1次，失败0次", UIToolTipManager.Instance.ToolPopTip.content.text);
             }
         }
+
+        /// <summary>
+        /// With the wash item (10705) stored away and diamonds ticked, a wash that would not be better asks
+        /// before it spends diamonds (the shipped cost row names no shop row: 0); Cancel closes the question.
+        /// </summary>
+        [Fact]
+        public void AWashWithDiamondsAsksFirst()
+        {
+            using (GameSession s = OpenBag("smithy_wash_diamonds"))
+            {
+                NGUIHost.Click(Bag + "WareHouseBtn");
+                s.RunUntil(() => GUIManager._Pad_Bag.WareHousePanel.activeSelf);
+                NGUIHost.Click(Bag + "Cells/Cell0");
+                NGUIHost.Click(ItemTip + "Store");
+                s.RunUntil(() => Items.GetItemNum(10705) == 0);
+                NGUIHost.Click(Bag + "Close");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App1"));
+                s.RunUntil(() => GUIManager._Pad_BuildEquip != null && GUIManager._Pad_BuildEquip.gameObject.activeInHierarchy);
+                s.Frames(1);
+                NGUIHost.Click(Smithy + "Toggles/WashEquBtn");
+                NGUIHost.Click(Smithy + "Wash/OpenBtn");
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(Smithy + "WashSecond/UseDim"));
+                Assert.True(GUIManager._Pad_BuildEquip.UseMoney);
+                Assert.True(NGUIHost.Click(Smithy + "WashSecond/WashBtn"));
+                Assert.Contains("Tips/DialogTip/Text: label \"材料不足，是否花费0钻石洗练？\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Cancel"));
+                Assert.False(UIToolTipManager.Instance.ToolDialogTip.gameObject.activeSelf);
+            }
+        }
     }
 }
