@@ -4161,6 +4161,7 @@ public class Pad_BuildEquip : PadBase
                 string[] item = costArray[i].Split(',');
                 gongzhengItem.gameObject.SetActive(true);
                 gongzhengItem.gameObject.name = i.ToString();
+                tempNeedEquipItemIdList.Add(item[0]);
                 switch (int.Parse(item[0]).GetItemType())
                 {
                     case 1://材料类物品
@@ -4185,7 +4186,6 @@ public class Pad_BuildEquip : PadBase
                         break;
                     case 2://装备类物品
                         sendItem.SetValue((BagItem)null, false);
-                        tempNeedEquipItemIdList.Add(item[0]);
                         sendItem.ActionOnClick = OnClickAddEquip;
                         sendItem.ItemLink.SetActive(true);
                         break;
@@ -4317,7 +4317,7 @@ public class Pad_BuildEquip : PadBase
         else
         {
             NoGemShow.SetActive(true);
-            NoGemShow.GetComponentInChildren<UILabel>().text = SystemManager.database.GetLanguagePark("buildequip", "noequip");
+            NoGemShow.GetComponentInChildren<UILabel>(true).text = SystemManager.database.GetLanguagePark("buildequip", "noequip");
             GemShowPanel.SetActive(true);
             AddShowStoneList(0);
             initShowEquipListInfo(0);

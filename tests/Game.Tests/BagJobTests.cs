@@ -686,6 +686,35 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// The shipped table composes gems only: its one recipe is given the cost given, to compose
+        /// with equipment (each game loads the table afresh).
+        /// </summary>
+        private static void SetComposeCost(string cost)
+        {
+            typeof(com.game.data.bean.T_base_compose).GetField("_COST_ITEM", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(LoadConfigManager.ComposeContainer.list[0], cost);
+        }
+
+        /// <summary>
+        /// A recipe with a gem before its equipment slot: the slot, with no 战马 (170001) in the bag,
+        /// names the equipment it wants.
+        /// </summary>
+        [Fact]
+        public void AnEquipmentSlotAfterAMaterialNamesItsEquipment()
+        {
+            using (GameSession s = OpenSmithy("smithy_compose_slot"))
+            {
+                SetComposeCost("300101,1;170001,1");
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
+                Assert.True(NGUIHost.Click(Smithy + "Toggles/ComposeBtn"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/Need/1"));
+                Assert.True(smithy.NoGemShow.activeSelf);
+                Assert.EndsWith("战马[-]", smithy.GemShowName.text);
+            }
+        }
+
+        /// <summary>
         /// With the wash item (10705) stored away and diamonds ticked, a wash that would not be better asks
         /// before it spends diamonds (the shipped cost row names no shop row: 0); Cancel closes the question.
         /// </summary>
