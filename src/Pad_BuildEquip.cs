@@ -2948,7 +2948,7 @@ public class Pad_BuildEquip : PadBase
             item.transform.localPosition = Vector3.zero;
             item.transform.localScale = Vector3.one;
 
-            item.name = i.ToString();
+            item.name = GemStoneShowList.Count.ToString();
             GemStoneShow newItem = new GemStoneShow();
 
             newItem.GemStoneItemBtn = item.GetComponent<UIButton>();

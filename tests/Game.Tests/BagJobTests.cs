@@ -715,6 +715,31 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// The choice list, first the bag's one gem for a hole, grows to the three swords a compose
+        /// slot takes: the third entry puts its own sword in the slot.
+        /// </summary>
+        [Fact]
+        public void AGrownChoiceListPutsTheChosenEquipmentInTheSlot()
+        {
+            using (GameSession s = OpenSmithy("smithy_compose_choice"))
+            {
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
+                OpenFirstHole(s);
+                NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+                Assert.Single(smithy.GemStoneShowList);
+                s.Server.GiveItem(200101, 2);
+                s.RunUntil(() => Items.BagItemPackIndexs.Values.Count(i => i.ItemId == 200101) == 3);
+                SetComposeCost("200101,1");
+                Assert.True(NGUIHost.Click(Smithy + "Toggles/ComposeBtn"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/Need/0"));
+                Assert.Equal(3, smithy.GemStoneShowList.Count);
+                Assert.True(NGUIHost.Click(Smithy + "GemShow/Scroll/Grid/2"));
+                Assert.Equal(smithy.GemStoneShowList[2].item.bagItem.PlayerBackpackID, smithy.ComposeNeed.transform.GetChild(0).GetComponent<GuiBagItem>().bagItem.PlayerBackpackID);
+            }
+        }
+
+        /// <summary>
         /// With the wash item (10705) stored away and diamonds ticked, a wash that would not be better asks
         /// before it spends diamonds (the shipped cost row names no shop row: 0); Cancel closes the question.
         /// </summary>
