@@ -2628,7 +2628,7 @@ public class Pad_BuildEquip : PadBase
                         }
                         else
                         {
-                            CServicesBlackSmith.SendWashEquipMsg(playerbackpackID, location, washidx);
+                            WashBtnBeforeTips();
                         }
                     }
                 }
@@ -2642,7 +2642,7 @@ public class Pad_BuildEquip : PadBase
     /// </summary>
     public void WashBtnBeforeTips()
     {
-        int needMoneyCost = LoadConfigManager.ShopContainer.dict[CostItemShopId.ToString()].DIAMOND * CostItemNum;
+        int needMoneyCost = LoadConfigManager.ShopContainer.dict.ContainsKey(CostItemShopId.ToString()) ? LoadConfigManager.ShopContainer.dict[CostItemShopId.ToString()].DIAMOND * CostItemNum : 0;
         string tips = string.Format(SystemManager.database.GetLanguagePark("buildequip", "washusegem"), needMoneyCost);
         if (UIToolTipManager.Instance != null)
         {
@@ -2948,7 +2948,7 @@ public class Pad_BuildEquip : PadBase
             item.transform.localPosition = Vector3.zero;
             item.transform.localScale = Vector3.one;
 
-            item.name = i.ToString();
+            item.name = GemStoneShowList.Count.ToString();
             GemStoneShow newItem = new GemStoneShow();
 
             newItem.GemStoneItemBtn = item.GetComponent<UIButton>();
@@ -4161,6 +4161,7 @@ public class Pad_BuildEquip : PadBase
                 string[] item = costArray[i].Split(',');
                 gongzhengItem.gameObject.SetActive(true);
                 gongzhengItem.gameObject.name = i.ToString();
+                tempNeedEquipItemIdList.Add(item[0]);
                 switch (int.Parse(item[0]).GetItemType())
                 {
                     case 1://材料类物品
@@ -4185,7 +4186,6 @@ public class Pad_BuildEquip : PadBase
                         break;
                     case 2://装备类物品
                         sendItem.SetValue((BagItem)null, false);
-                        tempNeedEquipItemIdList.Add(item[0]);
                         sendItem.ActionOnClick = OnClickAddEquip;
                         sendItem.ItemLink.SetActive(true);
                         break;
@@ -4317,7 +4317,7 @@ public class Pad_BuildEquip : PadBase
         else
         {
             NoGemShow.SetActive(true);
-            NoGemShow.GetComponentInChildren<UILabel>().text = SystemManager.database.GetLanguagePark("buildequip", "noequip");
+            NoGemShow.GetComponentInChildren<UILabel>(true).text = SystemManager.database.GetLanguagePark("buildequip", "noequip");
             GemShowPanel.SetActive(true);
             AddShowStoneList(0);
             initShowEquipListInfo(0);

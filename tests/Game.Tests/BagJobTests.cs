@@ -684,5 +684,89 @@ namespace Game.Tests
                 Assert.Equal("合成完成：成功1次，失败0次", UIToolTipManager.Instance.ToolPopTip.content.text);
             }
         }
+
+        /// <summary>
+        /// The shipped table composes gems only: its one recipe is given the cost given, to compose
+        /// with equipment (each game loads the table afresh).
+        /// </summary>
+        private static void SetComposeCost(string cost)
+        {
+            typeof(com.game.data.bean.T_base_compose).GetField("_COST_ITEM", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(LoadConfigManager.ComposeContainer.list[0], cost);
+        }
+
+        /// <summary>
+        /// A recipe with a gem before its equipment slot: the slot, with no 战马 (170001) in the bag,
+        /// names the equipment it wants.
+        /// </summary>
+        [Fact]
+        public void AnEquipmentSlotAfterAMaterialNamesItsEquipment()
+        {
+            using (GameSession s = OpenSmithy("smithy_compose_slot"))
+            {
+                SetComposeCost("300101,1;170001,1");
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
+                Assert.True(NGUIHost.Click(Smithy + "Toggles/ComposeBtn"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/Need/1"));
+                Assert.True(smithy.NoGemShow.activeSelf);
+                Assert.EndsWith("战马[-]", smithy.GemShowName.text);
+            }
+        }
+
+        /// <summary>
+        /// The choice list, first the bag's one gem for a hole, grows to the three swords a compose
+        /// slot takes: the third entry puts its own sword in the slot.
+        /// </summary>
+        [Fact]
+        public void AGrownChoiceListPutsTheChosenEquipmentInTheSlot()
+        {
+            using (GameSession s = OpenSmithy("smithy_compose_choice"))
+            {
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
+                OpenFirstHole(s);
+                NGUIHost.Click(Smithy + "Baoshi/Stones/0");
+                Assert.Single(smithy.GemStoneShowList);
+                s.Server.GiveItem(200101, 2);
+                s.RunUntil(() => Items.BagItemPackIndexs.Values.Count(i => i.ItemId == 200101) == 3);
+                SetComposeCost("200101,1");
+                Assert.True(NGUIHost.Click(Smithy + "Toggles/ComposeBtn"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/Need/0"));
+                Assert.Equal(3, smithy.GemStoneShowList.Count);
+                Assert.True(NGUIHost.Click(Smithy + "GemShow/Scroll/Grid/2"));
+                Assert.Equal(smithy.GemStoneShowList[2].item.bagItem.PlayerBackpackID, smithy.ComposeNeed.transform.GetChild(0).GetComponent<GuiBagItem>().bagItem.PlayerBackpackID);
+            }
+        }
+
+        /// <summary>
+        /// With the wash item (10705) stored away and diamonds ticked, a wash that would not be better asks
+        /// before it spends diamonds (the shipped cost row names no shop row: 0); Cancel closes the question.
+        /// </summary>
+        [Fact]
+        public void AWashWithDiamondsAsksFirst()
+        {
+            using (GameSession s = OpenBag("smithy_wash_diamonds"))
+            {
+                NGUIHost.Click(Bag + "WareHouseBtn");
+                s.RunUntil(() => GUIManager._Pad_Bag.WareHousePanel.activeSelf);
+                NGUIHost.Click(Bag + "Cells/Cell0");
+                NGUIHost.Click(ItemTip + "Store");
+                s.RunUntil(() => Items.GetItemNum(10705) == 0);
+                NGUIHost.Click(Bag + "Close");
+                Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App1"));
+                s.RunUntil(() => GUIManager._Pad_BuildEquip != null && GUIManager._Pad_BuildEquip.gameObject.activeInHierarchy);
+                s.Frames(1);
+                NGUIHost.Click(Smithy + "Toggles/WashEquBtn");
+                NGUIHost.Click(Smithy + "Wash/OpenBtn");
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(Smithy + "WashSecond/UseDim"));
+                Assert.True(GUIManager._Pad_BuildEquip.UseMoney);
+                Assert.True(NGUIHost.Click(Smithy + "WashSecond/WashBtn"));
+                Assert.Contains("Tips/DialogTip/Text: label \"材料不足，是否花费0钻石洗练？\"", NGUIHost.Screen());
+                Assert.True(NGUIHost.Click("UI Root/Camera/Tips/DialogTip/Cancel"));
+                Assert.False(UIToolTipManager.Instance.ToolDialogTip.gameObject.activeSelf);
+            }
+        }
     }
 }
