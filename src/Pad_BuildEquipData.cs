@@ -800,9 +800,8 @@ public class Pad_BuildEquipData : PadData_base
             return false;
 
         // startIndex selects which NeedItemLists slot the equipment matches go into. Slot 0 holds
-        // the page-4 target. Replacements take slot 1, and required equipment follows from
-        // startIndex onwards. With more than five equipment entries the index runs past the array
-        // and throws.
+        // the page-4 target. Replacements take slot 1, and each cost entry takes the next slot, as
+        // the panel's slots do. Equipment past the fifth slot runs past the array and throws.
         int startIndex = 1;
 
         NeedItemLists[0].Clear();
@@ -866,8 +865,8 @@ public class Pad_BuildEquipData : PadData_base
                 if (item.Key.GetItemType() == 2) //检测装备
                 {
                     this.HaveQuipment(item.Key, composeInfo.COMPOSE_TYPE, startIndex);
-                    startIndex++;
                 }
+                startIndex++;
             }
         }
 

@@ -715,6 +715,26 @@ namespace Game.Tests
         }
 
         /// <summary>
+        /// The same recipe with a 战马 in the bag: the slot after the gem offers it.
+        /// </summary>
+        [Fact]
+        public void AnEquipmentSlotAfterAMaterialOffersTheBagsEquipment()
+        {
+            using (GameSession s = OpenSmithy("smithy_compose_owned"))
+            {
+                s.Server.GiveItem(170001);
+                s.RunUntil(() => Items.BagItemPackIndexs.Values.Any(i => i.ItemId == 170001));
+                SetComposeCost("300101,1;170001,1");
+                Pad_BuildEquip smithy = GUIManager._Pad_BuildEquip;
+                Assert.True(NGUIHost.Click(Smithy + "Toggles/ComposeBtn"));
+                s.Frames(1);
+                Assert.True(NGUIHost.Click(Smithy + "Compose/Need/1"));
+                Assert.False(smithy.NoGemShow.activeSelf);
+                Assert.Equal(170001, smithy.GemStoneShowList[0].item.bagItem.ItemId);
+            }
+        }
+
+        /// <summary>
         /// The choice list, first the bag's one gem for a hole, grows to the three swords a compose
         /// slot takes: the third entry puts its own sword in the slot.
         /// </summary>
