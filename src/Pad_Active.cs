@@ -170,7 +170,7 @@ public class Pad_Active : PadBase
     {
         List<T_base_daily_activity> list = PadDataManager._activeData.GetActiveList(type);
 
-        if (SmallToggleIndex != 0)
+        if (SmallToggleIndex != 0 && list != null)
             list = list.Where(obj => { return obj.SUB_TYPE.split(",").Contains((SmallToggleIndex - 1).ToString()); }).ToList();
         if (list == null)
         {
