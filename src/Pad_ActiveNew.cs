@@ -514,7 +514,10 @@ public class Pad_ActiveNew : PadBase
         {
             activeRightArr.SetActive(true);
         }
-        SetOtherActiveData(CurOtherActiveList[0], CurOtherActiveList[0].openState);
+        if (_dailyActiveList.Count > 0)
+        {
+            SetOtherActiveData(CurOtherActiveList[0], CurOtherActiveList[0].openState);
+        }
         // Scrolls back to the start whenever the list is refilled.
         OtherActiveGrid.GetComponent<UIScrollView>().SetDragAmount(0, 0, false);
 

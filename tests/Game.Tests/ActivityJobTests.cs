@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace Game.Tests
@@ -135,6 +136,36 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click("UI Root/Camera/Tips/SystemTip/Ok"));
                 // The world map is entered before S_QUIT_MAP, which closes the guide.
                 s.RunUntil(() => MapManager.Instance.currentId == 1001 && !NGUIHost.Screen().Contains(guide));
+            }
+        }
+
+        /// <summary>
+        /// On a day none of the daily-task tab's activities runs, the hall opens on that empty tab
+        /// with nothing selected, the activity points (which refill the list) mark the Daily Active
+        /// tab's reached box, and the timed tab still lists and selects its first activity.
+        /// </summary>
+        [Fact]
+        public void TheHallOpensOnADayWithoutDailyTaskActivities()
+        {
+            using (var s = new GameSession("act_empty"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Pad_ActiveData data = PadDataManager._activeData;
+                data.GetActiveList(2);
+                var all = data.listDAC;
+                data.listDAC = all.Where(r => r.SUB_TYPE != "0").ToList();
+                try
+                {
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                    s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Tabs/DailyActive/RedMask"));
+                    Assert.DoesNotContain(pad + "Content/Grid/00", NGUIHost.Screen());
+                    Assert.True(NGUIHost.Click(pad + "Tabs/TimeActive"));
+                    Assert.Contains(pad + "Content/Info/Msg: label \"" + data.listDAC.First(r => r.SUB_TYPE == "1").DESC + "\"", NGUIHost.Screen());
+                }
+                finally
+                {
+                    data.listDAC = all;
+                }
             }
         }
 
