@@ -1194,9 +1194,9 @@ public class Pad_ActiveNew : PadBase
 
     bool showTips(T_base_daily_activity temp)
     {
-        // int.Parse throws unless SUB_TYPE is a single integer. Entries with a comma list would
-        // fail here.
-        int type = int.Parse(temp.SUB_TYPE);
+        // A comma list, which only the daily-task tab lists, reads as 0 (DailyTask), as the other
+        // tabs read SUB_TYPE.
+        int type = temp.SUB_TYPE.ToInt();
         int need_level = temp.LEVEL;
         switch (type)
         {

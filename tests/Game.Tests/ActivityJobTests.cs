@@ -169,6 +169,37 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// A daily-task activity whose SUB_TYPE lists more than one tab (as the daily-task tab
+        /// reads it) is entered from the hall, which closes.
+        /// </summary>
+        [Fact]
+        public void ADailyTaskActivityOfSeveralSubTypesIsEnteredFromTheHall()
+        {
+            using (var s = new GameSession("act_subtypes"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                PadDataManager._activeData.GetActiveList(2);
+                var row = PadDataManager._activeData.listDAC.First(r => r.ACTIVITY_ID == 1);
+                var subType = typeof(com.game.data.bean.T_base_daily_activity).GetField("_SUB_TYPE", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                string was = row.SUB_TYPE;
+                subType.SetValue(row, "0,3");
+                try
+                {
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                    s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/00/Name: label \"经验副本\""));
+                    Assert.True(NGUIHost.Click(pad + "Content/Grid/00/Bg"));
+                    Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                    Assert.False(GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
+                    s.RunUntil(() => MapManager.Instance.currentId == 8);
+                }
+                finally
+                {
+                    subType.SetValue(row, was);
+                }
+            }
+        }
+
         [Fact]
         public void TheGuildFreightOpensOnlyInItsHoursAndClosesTheNpcDialog()
         {
