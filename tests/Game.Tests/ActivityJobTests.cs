@@ -140,9 +140,9 @@ namespace Game.Tests
         }
 
         /// <summary>
-        /// On a day none of the daily-task tab's activities runs, the hall opens on that empty tab
-        /// with nothing selected, the activity points (which refill the list) mark the Daily Active
-        /// tab's reached box, and the timed tab still lists and selects its first activity.
+        /// With no daily-task activity in its list, the hall opens on that empty tab, the activity
+        /// points (whose reply refills the list) mark the Daily Active tab's reached box, and the
+        /// timed tab still lists and selects its first activity.
         /// </summary>
         [Fact]
         public void TheHallOpensOnADayWithoutDailyTaskActivities()
