@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace Game.Tests
@@ -135,6 +136,67 @@ namespace Game.Tests
                 Assert.True(NGUIHost.Click("UI Root/Camera/Tips/SystemTip/Ok"));
                 // The world map is entered before S_QUIT_MAP, which closes the guide.
                 s.RunUntil(() => MapManager.Instance.currentId == 1001 && !NGUIHost.Screen().Contains(guide));
+            }
+        }
+
+        /// <summary>
+        /// With no daily-task activity in its list, the hall opens on that empty tab, the activity
+        /// points (whose reply refills the list) mark the Daily Active tab's reached box, and the
+        /// timed tab still lists and selects its first activity.
+        /// </summary>
+        [Fact]
+        public void TheHallOpensOnADayWithoutDailyTaskActivities()
+        {
+            using (var s = new GameSession("act_empty"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                Pad_ActiveData data = PadDataManager._activeData;
+                data.GetActiveList(2);
+                var all = data.listDAC;
+                data.listDAC = all.Where(r => r.SUB_TYPE != "0").ToList();
+                try
+                {
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                    s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Tabs/DailyActive/RedMask"));
+                    Assert.DoesNotContain(pad + "Content/Grid/00", NGUIHost.Screen());
+                    Assert.True(NGUIHost.Click(pad + "Tabs/TimeActive"));
+                    Assert.Contains(pad + "Content/Info/Msg: label \"" + data.listDAC.First(r => r.SUB_TYPE == "1").DESC + "\"", NGUIHost.Screen());
+                }
+                finally
+                {
+                    data.listDAC = all;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A daily-task activity whose SUB_TYPE lists more than one tab (as the daily-task tab
+        /// reads it) is entered from the hall, which closes.
+        /// </summary>
+        [Fact]
+        public void ADailyTaskActivityOfSeveralSubTypesIsEnteredFromTheHall()
+        {
+            using (var s = new GameSession("act_subtypes"))
+            {
+                const string pad = "UI Root/Camera/Pad_ActiveNew/";
+                PadDataManager._activeData.GetActiveList(2);
+                var row = PadDataManager._activeData.listDAC.First(r => r.ACTIVITY_ID == 1);
+                var subType = typeof(com.game.data.bean.T_base_daily_activity).GetField("_SUB_TYPE", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                string was = row.SUB_TYPE;
+                subType.SetValue(row, "0,3");
+                try
+                {
+                    Assert.True(NGUIHost.Click("UI Root/Camera/Pad_MainGUI/Menu/Line1/App10"));
+                    s.RunUntil(() => NGUIHost.Screen().Contains(pad + "Content/Grid/00/Name: label \"经验副本\""));
+                    Assert.True(NGUIHost.Click(pad + "Content/Grid/00/Bg"));
+                    Assert.True(NGUIHost.Click(pad + "Content/Info/JinRu"));
+                    Assert.False(GUIManager._Pad_ActiveNew != null && GUIManager._Pad_ActiveNew.IsShow());
+                    s.RunUntil(() => MapManager.Instance.currentId == 8);
+                }
+                finally
+                {
+                    subType.SetValue(row, was);
+                }
             }
         }
 
